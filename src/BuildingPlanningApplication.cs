@@ -456,7 +456,7 @@ namespace Welririx.CDR.Building
 			strSQL += " where apbldgkey ="+BuildingApplication.BuildingApplicationKey;
 			DBParameterCollection parms=null;
 			DataSet ds=null;
-			r = DataServices.ExecSQL(this.GetProvider(), strSQL, parms, out ds);
+			r = DataServices.ExecSQL(this.GetProvider(), strSQL, parms, ref ds);
 			int intPlanningConditionNumber = this.GetProvider().GetInt(ds.Tables[0].Rows[0][0]);
             intPlanningConditionNumber++;
 			parent.PlanningConditionNumber = intPlanningConditionNumber;

@@ -28,7 +28,7 @@ namespace Welririx.CDR.Building
 	/// <seealso cref="InspectionBase"></seealso>
 	/// <seealso cref="IInspection"></seealso>
 	[Serializable]
-	public class Inspection : InspectionBase, IInspection
+	public class Inspection : InspectionBase, IInspection, IGISComponent
 	{
 
 		#region BuildingInspectionAssemblySectionEnd
@@ -239,7 +239,7 @@ namespace Welririx.CDR.Building
 						bResult = (Boolean) objReturn;
 						if(!bResult)
 						{
-							msgResult = new Result((long) 4748992, ResultSeverity.SevereWarning, this.InspectionType.Code + " cannot be scheduled.");
+							msgResult = new Result((long) 2944992, ResultSeverity.SevereWarning, this.InspectionType.Code + " cannot be scheduled.");
 						}
 					}
 				}

@@ -265,7 +265,7 @@ namespace Welririx.CDR.Building
 				}
 				catch(System.Exception myEx)
 				{
-					myResult += RollBackTransaction("D_1037_4007");
+					myResult += RollBackTransaction("U_1037_4007");
 					myResult += new Result(2033, ResultSeverity.Error, myEx);
 				}
 			}

@@ -260,6 +260,14 @@ namespace Welririx.CDR.Building
             }
         }
 
+        /// <summary>
+        /// Who added this condition (column ADDBY).
+        /// </summary>
+        public string AddedBy
+        {
+            get { return (string)this.GetDataValue("ADDBY"); }
+        }
+
         public string ManuallyAddedBy
         {
             get
