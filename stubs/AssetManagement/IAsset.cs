@@ -1,0 +1,7 @@
+// Stand-in for the absent framework: Welririx.AssetManagement.IAsset.
+namespace Welririx.AssetManagement
+{
+	public interface IAsset
+	{
+	}
+}

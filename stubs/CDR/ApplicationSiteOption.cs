@@ -1,0 +1,7 @@
+// Stand-in for the absent framework: Welririx.CDR.ApplicationSiteOption.
+namespace Welririx.CDR
+{
+	public enum ApplicationSiteOption
+	{
+	}
+}

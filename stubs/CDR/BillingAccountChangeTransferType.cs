@@ -1,0 +1,7 @@
+// Stand-in for the absent framework: Welririx.CDR.BillingAccountChangeTransferType.
+namespace Welririx.CDR
+{
+	public enum BillingAccountChangeTransferType
+	{
+	}
+}

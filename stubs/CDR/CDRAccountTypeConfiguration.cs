@@ -1,0 +1,7 @@
+// Stand-in for the absent framework: Welririx.CDR.CDRAccountTypeConfiguration.
+namespace Welririx.CDR
+{
+	public enum CDRAccountTypeConfiguration
+	{
+	}
+}

@@ -1,0 +1,7 @@
+// Stand-in for the absent framework: Welririx.CDR.CDRConstraintControlEnum.
+namespace Welririx.CDR
+{
+	public enum CDRConstraintControlEnum
+	{
+	}
+}

@@ -1,0 +1,7 @@
+// Stand-in for the absent framework: Welririx.CDR.FeeTypeUsedFor.
+namespace Welririx.CDR
+{
+	public enum FeeTypeUsedFor
+	{
+	}
+}

@@ -1,0 +1,7 @@
+// Stand-in for the absent framework: Welririx.CDR.IFeeCollection.
+namespace Welririx.CDR
+{
+	public interface IFeeCollection
+	{
+	}
+}

@@ -1,0 +1,7 @@
+// Stand-in for the absent framework: Welririx.Property.IParcel.
+namespace Welririx.Property
+{
+	public interface IParcel
+	{
+	}
+}

@@ -1,0 +1,7 @@
+// Stand-in for the absent framework: Welririx.Property.IPropertyInformation.
+namespace Welririx.Property
+{
+	public interface IPropertyInformation
+	{
+	}
+}
