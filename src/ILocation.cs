@@ -1,0 +1,22 @@
+namespace Welririx.CDR.Building
+{
+	using System;
+
+	using Welririx.Core;
+	using Welririx.Core.Business;
+
+	public interface ILocation
+	{
+		string Description { get; set; }
+		int EnumeratedType { get; set; }
+		int GridKey { get; set; }
+		int Key { get; set; }
+		string Type { get; set; }
+	}
+
+	public interface ILocationCollection
+	{
+		void Add(ILocation item);
+		void Clear();
+	}
+}
