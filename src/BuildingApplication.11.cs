@@ -199,7 +199,7 @@ namespace Welririx.CDR.Building
 
                                         // Conditions and Restrictions share one branch. The helper
                                         // tells them apart by CheckType again.
-                                        if ((int)objStatusCheck.CheckType == (int)ProcessStateStatusCheck.CheckTypeEnum.Conditions || (int)objStatusCheck.CheckType == (int)ProcessStateStatusCheck.CheckTypeEnum.Restrictions)
+                                        if ((int)objStatusCheck.CheckType == (int)BuildingProcessStateCheckType.ApplicationCondition || (int)objStatusCheck.CheckType == (int)BuildingProcessStateCheckType.ApplicationProjectConditions)
                                         {
 #pragma warning disable 618
                                             bPassed = CheckApplicationStatusConditions(objStatusCheck);
@@ -224,7 +224,7 @@ namespace Welririx.CDR.Building
 
                                             #endregion Check Conditions
                                         }
-                                        else if ((int)objStatusCheck.CheckType == (int)ProcessStateStatusCheck.CheckTypeEnum.Fees)
+                                        else if ((int)objStatusCheck.CheckType == (int)BuildingProcessStateCheckType.Fee)
                                         {
                                             #region Check Fees
 
@@ -252,7 +252,7 @@ namespace Welririx.CDR.Building
 
                                             #endregion Check Fees
                                         }
-                                        else if ((int)objStatusCheck.CheckType == (int)ProcessStateStatusCheck.CheckTypeEnum.Inspections)
+                                        else if ((int)objStatusCheck.CheckType == (int)BuildingProcessStateCheckType.Inspection)
                                         {
                                             #region Check Inspections
 
@@ -285,7 +285,7 @@ namespace Welririx.CDR.Building
 
                                             #endregion Check Inspections
                                         }
-                                        else if ((int)objStatusCheck.CheckType == (int)ProcessStateStatusCheck.CheckTypeEnum.DocumentReviews)
+                                        else if ((int)objStatusCheck.CheckType == (int)BuildingProcessStateCheckType.Review)
                                         {
                                             #region Check Document Reviews
 
@@ -317,7 +317,7 @@ namespace Welririx.CDR.Building
 
                                             #endregion Check Document Reviews
                                         }
-                                        else if ((int)objStatusCheck.CheckType == (int)ProcessStateStatusCheck.CheckTypeEnum.Licenses)
+                                        else if ((int)objStatusCheck.CheckType == (int)BuildingProcessStateCheckType.BuildingApplicationStatus)
                                         {
                                             #region Check Required Licences
 
@@ -343,7 +343,7 @@ namespace Welririx.CDR.Building
 
                                             #endregion Check Required Licences
                                         }
-                                        else if ((int)objStatusCheck.CheckType == (int)ProcessStateStatusCheck.CheckTypeEnum.OpenCases)
+                                        else if ((int)objStatusCheck.CheckType == (int)BuildingProcessStateCheckType.OpenCase)
                                         {
                                             #region Check Open Cases
 
@@ -449,7 +449,7 @@ namespace Welririx.CDR.Building
             foreach (IProcessStateConditionStatusCheck objStatusCheckCond in objStatusCheck.ProcessStateConditionStatusChecks)
             {
                 iActiveConditions = 0;
-                if ((int)objStatusCheck.CheckType == (int)ProcessStateStatusCheck.CheckTypeEnum.Conditions)
+                if ((int)objStatusCheck.CheckType == (int)BuildingProcessStateCheckType.ApplicationCondition)
                 {
                     // A Conditions check matches the condition type together with its approval
                     // code, and the last argument is true. A Restrictions check matches the type
@@ -462,7 +462,7 @@ namespace Welririx.CDR.Building
                         break;
                     }
                 }
-                else if ((int)objStatusCheck.CheckType == (int)ProcessStateStatusCheck.CheckTypeEnum.Restrictions)
+                else if ((int)objStatusCheck.CheckType == (int)BuildingProcessStateCheckType.ApplicationProjectConditions)
                 {
                     iActiveConditions = CheckConditionStatus(((IConditionType)objStatusCheckCond.ConditionType).Code, "", false);
 
@@ -508,14 +508,14 @@ namespace Welririx.CDR.Building
             foreach (IProcessStateConditionStatusCheck objStatusCheckCond in objStatusCheck.ProcessStateConditionStatusChecks)
             {
                 iActiveConditions = 0;
-                if ((int)objStatusCheck.CheckType == (int)ProcessStateStatusCheck.CheckTypeEnum.Conditions)
+                if ((int)objStatusCheck.CheckType == (int)BuildingProcessStateCheckType.ApplicationCondition)
                 {
 #pragma warning disable 618
                     iActiveConditions = CheckConditionStatus(bShowAll, objStatusCheckCond.ProcessStateStatusCheck.ProcessStateStatusCheckKey.ToString(), ((IConditionType)objStatusCheckCond.ConditionType).Code, ((IComponentCode)objStatusCheckCond.ApprovalCode).Code.ToString(), true, ref dtStatus);
 #pragma warning restore 618
                     if (iActiveConditions > 0) bReturn = true;
                 }
-                else if ((int)objStatusCheck.CheckType == (int)ProcessStateStatusCheck.CheckTypeEnum.Restrictions)
+                else if ((int)objStatusCheck.CheckType == (int)BuildingProcessStateCheckType.ApplicationProjectConditions)
                 {
 #pragma warning disable 618
                     iActiveConditions = CheckConditionStatus(bShowAll, objStatusCheckCond.ProcessStateStatusCheck.ProcessStateStatusCheckKey.ToString(), ((IConditionType)objStatusCheckCond.ConditionType).Code, "", false, ref dtStatus);

@@ -643,30 +643,30 @@ namespace Welririx.CDR.Building
                   //Apply Rule depending on Type
                   else if (IsStatusCheckValid(oStatusCheck))
                   {
-                    if (oStatusCheck.CheckType == CheckType.Conditions ||
-                        oStatusCheck.CheckType == CheckType.Certificates)
+                    if (oStatusCheck.CheckType == BuildingProcessStateCheckType.ApplicationCondition ||
+                        oStatusCheck.CheckType == BuildingProcessStateCheckType.ApplicationProjectConditions)
                     {
                       bFinalResult = CheckApplicationStatusConditions(oStatusCheck);
                     }
-                    else if (oStatusCheck.CheckType == CheckType.Fees)
+                    else if (oStatusCheck.CheckType == BuildingProcessStateCheckType.Fee)
                     {
                       bFinalResult = CheckApplicationStatusFees(oStatusCheck);
                     }
-                    else if (oStatusCheck.CheckType == CheckType.Inspections)
+                    else if (oStatusCheck.CheckType == BuildingProcessStateCheckType.Inspection)
                     {
                       bFinalResult = CheckApplicationStatusInspections(oStatusCheck);
                     }
-                    else if (oStatusCheck.CheckType == CheckType.Reviews)
+                    else if (oStatusCheck.CheckType == BuildingProcessStateCheckType.Review)
                     {
                       bFinalResult = CheckApplicationStatusReviews(oStatusCheck);
                     }
-                    else if (oStatusCheck.CheckType == CheckType.Licenses)
+                    else if (oStatusCheck.CheckType == BuildingProcessStateCheckType.BuildingApplicationStatus)
                     {
                       // The licence check result is inverted: false from
                       // CheckApplicationStatusLicenses means a hold.
                       bFinalResult = !(CheckApplicationStatusLicenses());
                     }
-                    else if (oStatusCheck.CheckType == CheckType.OpenCase)
+                    else if (oStatusCheck.CheckType == BuildingProcessStateCheckType.OpenCase)
                     {
                       bFinalResult = CheckApplicationStatusOpenCase(oStatusCodes);
                     }
@@ -914,13 +914,13 @@ namespace Welririx.CDR.Building
           if (objCondition.ConditionType.Code == Condition.ConditionType.Code ||
               objCondition.ConditionType.Code.Trim().Length <= 0)
           {
-            if (objStatusCheck.CheckType == CheckType.Conditions)
+            if (objStatusCheck.CheckType == BuildingProcessStateCheckType.ApplicationCondition)
             {
               // Certificate checks pass no approval code, so only conditions without an approval
               // code count for them.
               count = CheckMSConditionStatus(bShowAll, statusCheckKey, objCondition.ConditionType.Code, objCondition.ApprovalCode.Code.ToString(), true, ref statusRow, Condition);
             }
-            else if (objStatusCheck.CheckType == CheckType.Certificates)
+            else if (objStatusCheck.CheckType == BuildingProcessStateCheckType.ApplicationProjectConditions)
             {
               count = CheckMSConditionStatus(bShowAll, statusCheckKey, objCondition.ConditionType.Code, "", false, ref statusRow, Condition);
             }

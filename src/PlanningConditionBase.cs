@@ -3308,7 +3308,7 @@ namespace Welririx.CDR.Building
                      LoadByKey();
                 }
 
-                if (value is Welririx.CDR.ConditionTypeEnum)
+                if (value is ConditionTypeEnum)
                 {
                     SetProperty ("ConditionType", value);
                     break;

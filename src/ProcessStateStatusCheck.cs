@@ -48,7 +48,7 @@ namespace Welririx.CDR.Building {
 			try
 			{
 				//delete open cases if necessary...
-				if (this.CheckType == ProcessStateStatusCheckType.CASE_STATUS_CHECK)
+				if (this.CheckType == BuildingProcessStateCheckType.OpenCase)
 				{
 					// The children are copied into a separate list first, because each Delete
 					// below may change ProcessStateCaseStatusChecks, and changing a collection
@@ -150,8 +150,8 @@ namespace Welririx.CDR.Building {
 			if(ProcessStateStatusCheckKey > 1)
 			{
 				// Check types with no branch below also give an empty string.
-				if(CheckType == ProcessStateStatusCheckType.CONDITION_STATUS_CHECK ||
-					CheckType == ProcessStateStatusCheckType.CONDITION_TYPE_CHAIN_CHECK )
+				if(CheckType == BuildingProcessStateCheckType.ApplicationCondition ||
+					CheckType == BuildingProcessStateCheckType.ApplicationProjectConditions )
 				{
 
 					foreach(IProcessStateConditionStatusCheck condObj in ProcessStateConditionStatusChecks)
@@ -182,7 +182,7 @@ namespace Welririx.CDR.Building {
 						iCount++;
 					}
 				}
-				else if(CheckType == ProcessStateStatusCheckType.FEES_STATUS_CHECK)
+				else if(CheckType == BuildingProcessStateCheckType.Fee)
 				{
 					foreach(IProcessStateFeeStatusCheck feeObj in ProcessStateFeeStatusChecks)
 					{
@@ -208,7 +208,7 @@ namespace Welririx.CDR.Building {
 						iCount++;
 					}
 				}
-				else if(CheckType == ProcessStateStatusCheckType.INSPECTION_STATUS_CHECK)
+				else if(CheckType == BuildingProcessStateCheckType.Inspection)
 				{
 					foreach(IProcessStateInspectionStatusCheck inspectionObj in ProcessStateInspStatusChecks)
 					{
@@ -234,7 +234,7 @@ namespace Welririx.CDR.Building {
 						iCount++;
 					}
 				}
-				else if(CheckType == ProcessStateStatusCheckType.REVIEW_STATUS_CHECK)
+				else if(CheckType == BuildingProcessStateCheckType.Review)
 				{
 					foreach(IProcessStateReviewStatusCheck reviewObj in ProcessStateReviewStatusChecks)
 					{
