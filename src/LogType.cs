@@ -7,8 +7,6 @@ namespace Welririx.CDR.Building
 	using Welririx.Core.Data;
 	using System.Runtime.Serialization;
 	using Welririx.Core.Attributes;
-	using Welririx.Core.Utility;
-	using Welririx.Core.ProductInformation;
 	#endregion
 
 	public interface ILogType : ILogTypeBase { }

@@ -7,17 +7,10 @@ namespace Welririx.CDR.Building
 	using System.Linq;
 	
 	using Welririx.Core;
-	using Welririx.Core.Prompting;
-	using Welririx.Core.ProductInformation;
 	using Welririx.Core.Data;
 	using Welririx.Core.Business;
 	using Welririx.Core.Attributes;
-	using Welririx.Core.Security;
-	using Welririx.Core.Security.Business;
-	using Welririx.Core.Prompting.Creator;
-	using Welririx.Core.Prompting.Business;
 	
-	using Welririx.CDR.Common;
 	#endregion
 	
 	public interface ILogTypeBase : IComponentCode { }

@@ -2,7 +2,6 @@ using System;
 
 using Welririx.Core.Business;
 using Welririx.Core.Data;
-using Welririx.Core.Linq;
 using Welririx.Core.Data.Paging;
 
 namespace Welririx.CDR.Building

@@ -7,8 +7,6 @@ namespace Welririx.CDR.Building
 	using Welririx.Core.Attributes;
 	using System.Runtime.Serialization;
 	using System.ComponentModel;
-	using Welririx.Core.Logging;
-	using Welririx.Core.Framework;
 
 
 	[System.CodeDom.Compiler.GeneratedCodeAttribute("Example Vendor - Example Code Generator Rev 8.4.0.0"  , "8.4.0.0" )]

@@ -5,16 +5,8 @@ using System.CodeDom.Compiler;
 using System.Runtime.Serialization;
 
 using Welririx.Core;
-using Welririx.Core.Utils;
-using Welririx.Core.Logging;
-using Welririx.Core.Security;
-using Welririx.Common;
-using Welririx.Common.BusinessComponents;
 using Welririx.Core.Data;
 using Welririx.Core.Business;
-using Welririx.Core.ComponentCode;
-using Welririx.Core.SearchableCollection;
-using Welririx.Common.BusinessProcess;
 
 #endregion
 

@@ -8,16 +8,8 @@ using System.Xml.Serialization;
 using System.Runtime.Serialization;
 
 using Welririx.Core;
-using Welririx.Core.Utils;
-using Welririx.Core.Logging;
-using Welririx.Core.Security;
-using Welririx.Common;
-using Welririx.Common.BusinessComponents;
 using Welririx.Core.Data;
 using Welririx.Core.Business;
-using Welririx.Core.ComponentCode;
-using Welririx.Core.SearchableCollection;
-using Welririx.Common.BusinessProcess;
 using Welririx.Core.Attributes;
 
 #endregion

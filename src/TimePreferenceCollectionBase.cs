@@ -7,10 +7,7 @@ using System.CodeDom.Compiler;
 using Welririx.Core;
 using Welririx.Core.Business;
 using Welririx.Core.Attributes;
-using Welririx.Common;
-using Welririx.Data;
 using Welririx.Core.Data;
-using Welririx.Data.SqlProvider;
 using Welririx.CDR.Building;
 
 

@@ -1,0 +1,808 @@
+// Stand-in for the absent framework: Welririx.Core.Business.Component.
+using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Globalization;
+using System.Runtime.Serialization;
+using System.Text;
+using Welririx.Core.Data;
+
+namespace Welririx.Core.Business
+{
+	/// <summary>
+	/// A business component: one row of the table its schema describes. Add, Update, Delete and
+	/// LoadByKey read and write that row through the component's GetDataValue/SetDataValue; children
+	/// are kept by name (GetChild/SetChild/RemoveChild), and child collections and owned children
+	/// whose parent linkage names this table are saved with it.
+	/// </summary>
+	[Serializable]
+	public abstract class Component : IComponent, INonValidateComponent, IReadOnlyComponent, ITransactable, IStateManager, INotifyPropertyChanged
+	{
+		protected string m_sTableName = "";
+
+		private readonly List<DBRef> m_keyColumns = new List<DBRef>();
+		private readonly List<DBRef> m_idColumns = new List<DBRef>();
+		private readonly List<DBParentLinkage> m_parentLinkages = new List<DBParentLinkage>();
+		[NonSerialized]
+		private Dictionary<string, IComponent> m_children = new Dictionary<string, IComponent>(StringComparer.OrdinalIgnoreCase);
+		[NonSerialized]
+		private UserInfo m_userInfo;
+		[NonSerialized]
+		private Component m_parent;
+		private bool m_isLoaded;
+		private bool m_autoLoadTried;
+		private bool m_inDatabase;
+		[NonSerialized]
+		private bool m_loading;
+
+		[field: NonSerialized]
+		public event PropertyChangedEventHandler PropertyChanged;
+
+		protected Component()
+		{
+		}
+
+		protected Component(SerializationInfo info, StreamingContext context)
+		{
+		}
+
+		#region what the generated classes give
+
+		public abstract IComponentData UnderlyingDataStore { get; }
+
+		public virtual string SystemLicense { get { return ""; } }
+
+		/// <summary>The schema of the component's table.</summary>
+		protected virtual Result GetTheSchemaTable(out SchemaTable oTable)
+		{
+			oTable = null;
+			return new Result(2050, ResultSeverity.Error, "No schema for " + GetType().FullName);
+		}
+
+		/// <summary>Adds the columns of a parent class's table; a component with no such class adds none.</summary>
+		protected virtual Result AppendParentClassColumnsToSchema(ref SchemaTable oTable)
+		{
+			return Result.Success;
+		}
+
+		public virtual object GetDataValue(string name)
+		{
+			return null;
+		}
+
+		public virtual Result SetDataValue(string name, object value)
+		{
+			return new Result(28012, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidField", name, GetType().FullName));
+		}
+
+		/// <summary>Marks every column null and clean (the generated override has set the null values).</summary>
+		public virtual void SetDefaultValues()
+		{
+			IComponentData data = UnderlyingDataStore;
+			if (data != null)
+			{
+				data.SetAllNull();
+				data.ClearDirty();
+			}
+		}
+
+		protected virtual Result CheckAllRequired()
+		{
+			return Result.Success;
+		}
+
+		protected virtual Result CheckChildrenInDatabase()
+		{
+			return Result.Success;
+		}
+
+		#endregion
+
+		#region state
+
+		public UserInfo UserInfo
+		{
+			get { return m_userInfo; }
+			set { m_userInfo = value; }
+		}
+
+		public List<DBRef> KeyColumns { get { return m_keyColumns; } }
+
+		/// <summary>Columns that name a row other than by its key (LoadByID uses them when set).</summary>
+		public List<DBRef> IDColumns { get { return m_idColumns; } }
+
+		public List<DBParentLinkage> ParentLinkages { get { return m_parentLinkages; } }
+
+		/// <summary>The component or collection this one was reached through.</summary>
+		public Component Parent
+		{
+			get { return m_parent; }
+			set { m_parent = value; }
+		}
+
+		public virtual bool IsValid { get; set; }
+
+		/// <summary>True once the row was read from or written to the database; a new key clears it.</summary>
+		public virtual bool IsLoaded
+		{
+			get { return m_isLoaded; }
+			set
+			{
+				m_isLoaded = value;
+				if (!value)
+				{
+					m_autoLoadTried = false;
+					m_inDatabase = false;
+				}
+			}
+		}
+
+		/// <summary>True while the row is known to be in the database.</summary>
+		public bool IsInDatabase { get { return m_inDatabase; } }
+
+		public virtual bool IsEffective { get { return true; } }
+
+		/// <summary>True when the key names no row: an integer key of 1 or below, or a blank code.</summary>
+		public virtual bool IsNullRec
+		{
+			get
+			{
+				foreach (string key in KeyColumnNames)
+				{
+					if (IsNull(key))
+						return true;
+					object value = GetDataValue(key);
+					if (value is int && (int)value <= 1)
+						return true;
+					if (value is string && ((string)value).Trim().Length == 0)
+						return true;
+				}
+				return false;
+			}
+		}
+
+		public bool IsDirty(string name)
+		{
+			IComponentData data = UnderlyingDataStore;
+			return data != null && data.IsDirty(name);
+		}
+
+		public bool IsNull(string name)
+		{
+			IComponentData data = UnderlyingDataStore;
+			return data == null || data.IsNull(name);
+		}
+
+		/// <summary>True for the values that mean null: the NullDefault of the type, null, DBNull.</summary>
+		public static bool IsEmptyValue(object value)
+		{
+			if (value == null || value is DBNull)
+				return true;
+			if (value is string)
+				return ((string)value).Length == 0;
+			if (value is int)
+				return (int)value == NullDefault.IntDefault;
+			if (value is short)
+				return (short)value == NullDefault.ShortDefault;
+			if (value is long)
+				return (long)value == NullDefault.LongDefault;
+			if (value is double)
+				return (double)value == NullDefault.DoubleDefault;
+			if (value is float)
+				return (float)value == NullDefault.FloatDefault;
+			if (value is decimal)
+				return (decimal)value == NullDefault.DecimalDefault;
+			if (value is DateTime)
+				return (DateTime)value == NullDefault.DateTimeDefault;
+			return false;
+		}
+
+		/// <summary>The message text of an id with its parameters.</summary>
+		public string LoadLocalString(string id, params object[] parameters)
+		{
+			return LocalStrings.Format(id, parameters);
+		}
+
+		/// <summary>Raises PropertyChanged for a column that changed.</summary>
+		protected void InternalOnPropertyChanged(string name, object value)
+		{
+			PropertyChangedEventHandler handler = PropertyChanged;
+			if (handler != null)
+				handler(this, new PropertyChangedEventArgs(name));
+		}
+
+		/// <summary>Tells the collection or component this one belongs to that its key changed.</summary>
+		protected void NotifyParent()
+		{
+			if (m_parent != null)
+				m_parent.IsValid = false;
+		}
+
+		/// <summary>True when reading a column should first load the row: the key is set, the row
+		/// is not loaded, no load was tried for this key, and the column was not set by hand.</summary>
+		protected bool CanAutoLoad(string name)
+		{
+			if (m_loading || m_isLoaded || m_autoLoadTried || IsDirty(name) || this is ComponentCollection)
+				return false;
+			List<string> keys = KeyColumnNames;
+			if (keys.Count == 0)
+				return false;
+			foreach (string key in keys)
+			{
+				if (IsNull(key))
+					return false;
+			}
+			return !IsNullRec;
+		}
+
+		#endregion
+
+		#region schema and database
+
+		/// <summary>The component's schema table (null when it has none).</summary>
+		public SchemaTable Schema
+		{
+			get
+			{
+				SchemaTable table;
+				Result result = GetTheSchemaTable(out table);
+				return result.IsSuccess ? table : null;
+			}
+		}
+
+		/// <summary>The key columns: those the component names, else its table's primary key.</summary>
+		protected List<string> KeyColumnNames
+		{
+			get
+			{
+				List<string> names = new List<string>();
+				foreach (DBRef key in m_keyColumns)
+				{
+					if (!names.Contains(key.ColumnName))
+						names.Add(key.ColumnName);
+				}
+				if (names.Count == 0)
+				{
+					SchemaTable table = Schema;
+					if (table != null)
+						names.AddRange(table.PrimaryKeyColl);
+				}
+				return names;
+			}
+		}
+
+		/// <summary>The user's database, with [DBTOWNER] standing for this table's owner.</summary>
+		public DBProvider GetProvider()
+		{
+			if (m_userInfo == null)
+				throw new InvalidOperationException(GetType().FullName + " has no user: create it through ServerApplication.NewComponent.");
+			SchemaTable table = Schema;
+			return m_userInfo.UsersDefaultProvider.ForOwner(table == null ? null : table.Owner);
+		}
+
+		/// <summary>Where the component's data comes from.</summary>
+		public DataSource DataSrc
+		{
+			get
+			{
+				DataSource source = new DataSource();
+				source.Init(Schema, GetProvider());
+				return source;
+			}
+		}
+
+		public Result BeginTransaction(string name)
+		{
+			return GetProvider().BeginTransaction(name);
+		}
+
+		public Result CommitTransaction(string name)
+		{
+			return GetProvider().CommitTransaction(name);
+		}
+
+		public Result RollBackTransaction(string name)
+		{
+			return GetProvider().RollBackTransaction(name);
+		}
+
+		private Result WhereKeys(List<string> keys, StringBuilder sql, DBParameterCollection parameters)
+		{
+			if (keys.Count == 0)
+				return new Result(2051, ResultSeverity.Error, GetType().FullName + " has no key columns.");
+			for (int i = 0; i < keys.Count; i++)
+			{
+				if (IsNull(keys[i]))
+					return new Result(2052, ResultSeverity.Error, LoadLocalString("Component_ErrorRequired", keys[i], GetType().Name));
+				sql.Append(i == 0 ? " WHERE " : " AND ").Append(keys[i]).Append(" = @k").Append(i);
+				parameters.Add(new DBParameter("@k" + i, GetDataValue(keys[i])));
+			}
+			return Result.Success;
+		}
+
+		/// <summary>Reads the row that the key columns name into this component.</summary>
+		public virtual Result LoadByKey()
+		{
+			return LoadBy(KeyColumnNames);
+		}
+
+		/// <summary>Reads the row that the ID columns name (the key when there are none).</summary>
+		public virtual Result LoadByID()
+		{
+			List<string> ids = new List<string>();
+			foreach (DBRef id in m_idColumns)
+			{
+				if (!IsNull(id.ColumnName))
+					ids.Add(id.ColumnName);
+			}
+			return ids.Count > 0 ? LoadBy(ids) : LoadByKey();
+		}
+
+		public virtual Result Load()
+		{
+			return LoadByKey();
+		}
+
+		private Result LoadBy(List<string> columns)
+		{
+			if (m_loading)
+				return Result.Success;
+			SchemaTable table = Schema;
+			if (table == null)
+				return new Result(2050, ResultSeverity.Error, "No schema for " + GetType().FullName);
+			StringBuilder sql = new StringBuilder("SELECT * FROM " + table.FullName);
+			DBParameterCollection parameters = new DBParameterCollection();
+			Result result = WhereKeys(columns, sql, parameters);
+			if (!result.IsSuccess)
+				return result;
+			List<Dictionary<string, object>> rows = GetProvider().SelectRows(table, sql.ToString(), parameters);
+			if (rows.Count == 0)
+			{
+				m_autoLoadTried = true;
+				return Result.NoDataFound;
+			}
+			ApplyRow(rows[0]);
+			return new Result(Result.ResultCode.LoadPerformed, ResultSeverity.Success, "");
+		}
+
+		/// <summary>Sets the columns of a row read from the database (columns set by hand keep their value) and
+		/// marks the component loaded.</summary>
+		public void ApplyRow(IDictionary<string, object> row)
+		{
+			bool wasLoading = m_loading;
+			m_loading = true;
+			try
+			{
+				foreach (KeyValuePair<string, object> column in row)
+				{
+					if (IsDirty(column.Key))
+						continue;
+					SetLoadedValue(column.Key, column.Value);
+				}
+				IComponentData data = UnderlyingDataStore;
+				if (data != null)
+					data.ClearDirty();
+			}
+			finally
+			{
+				m_loading = wasLoading;
+			}
+			m_isLoaded = true;
+			m_inDatabase = true;
+			m_autoLoadTried = false;
+			IsValid = true;
+		}
+
+		/// <summary>Sets one column from a database value, in the type the component's field has.</summary>
+		private void SetLoadedValue(string name, object value)
+		{
+			IComponentData data = UnderlyingDataStore;
+			if (data == null || data.GetColumnIndex(name) < 0)
+				return;
+			object current = GetDataValue(name);
+			Type type = current == null ? (value == null ? typeof(string) : value.GetType()) : current.GetType();
+			object typed = value == null ? NullDefault.For(type) : ConvertValue(value, type);
+			SetDataValue(name, typed);
+			if (value == null)
+				data.SetNull(name);
+			else
+				data.SetNotNull(name);
+		}
+
+		private static object ConvertValue(object value, Type type)
+		{
+			if (type.IsInstanceOfType(value))
+				return value;
+			if (type.IsEnum)
+				return Enum.ToObject(type, Convert.ToInt32(value, CultureInfo.InvariantCulture));
+			if (type == typeof(bool))
+			{
+				string text = Convert.ToString(value, CultureInfo.InvariantCulture);
+				return text == "1" || text == "Y" || text == "y" || string.Equals(text, "true", StringComparison.OrdinalIgnoreCase);
+			}
+			try
+			{
+				return Convert.ChangeType(value, type, CultureInfo.InvariantCulture);
+			}
+			catch (Exception e) when (e is InvalidCastException || e is FormatException || e is OverflowException)
+			{
+				return NullDefault.For(type);
+			}
+		}
+
+		/// <summary>Sets a column while the row is being read or written (no load, no dirty flag kept).</summary>
+		protected void SetColumnQuietly(string name, object value)
+		{
+			bool wasLoading = m_loading;
+			m_loading = true;
+			try
+			{
+				SetLoadedValue(name, value);
+			}
+			finally
+			{
+				m_loading = wasLoading;
+			}
+		}
+
+		/// <summary>The value of a column as it goes to the database (null for a null column).</summary>
+		private object DbValue(SchemaColumn column)
+		{
+			if (IsNull(column.Name))
+				return null;
+			return GetDataValue(column.Name);
+		}
+
+		/// <summary>The value a null column takes from its schema default, or null.</summary>
+		private static object DefaultOf(SchemaColumn column)
+		{
+			string text = column.DefaultValue;
+			if (string.IsNullOrEmpty(text))
+				return null;
+			if (string.Equals(text, "GETDATE()", StringComparison.OrdinalIgnoreCase))
+				return ServerApplication.GetDateNow();
+			try
+			{
+				return DBProvider.FromDb(column, text.Trim('\'', '(', ')'));
+			}
+			catch (FormatException)
+			{
+				return null;
+			}
+		}
+
+		private void StampAudit(SchemaTable table, bool adding)
+		{
+			string user = m_userInfo == null ? "" : m_userInfo.UserName;
+			DateTime now = ServerApplication.GetDateNow();
+			if (adding && table.Columns.ContainsKey("ADDBY"))
+				SetColumnQuietly("ADDBY", user);
+			if (adding && table.Columns.ContainsKey("ADDDTTM"))
+				SetColumnQuietly("ADDDTTM", now);
+			if (table.Columns.ContainsKey("MODBY"))
+				SetColumnQuietly("MODBY", user);
+			if (table.Columns.ContainsKey("MODDTTM"))
+				SetColumnQuietly("MODDTTM", now);
+		}
+
+		/// <summary>Checks the required columns and the rows the component refers to.</summary>
+		public virtual Result Validate()
+		{
+			Result result = CheckAllRequired();
+			if (!result.IsSuccess)
+				return result;
+			return result.Add(CheckChildrenInDatabase());
+		}
+
+		/// <summary>Inserts the row: validates, stamps who added it and when, gives an integer key its
+		/// next value, then saves the children that hang off this row.</summary>
+		protected virtual Result AddInternal()
+		{
+			Result result = Validate();
+			if (!result.IsSuccess)
+				return result;
+			SchemaTable table = Schema;
+			if (table == null)
+				return new Result(2050, ResultSeverity.Error, "No schema for " + GetType().FullName);
+			DBProvider provider = GetProvider();
+			provider.EnsureTable(table);
+			StampAudit(table, true);
+			SchemaColumn identity = table.IdentityColumn;
+			if (identity != null)
+			{
+				object key = IsNull(identity.Name) ? null : GetDataValue(identity.Name);
+				if (!(key is int) || (int)key <= 1)
+					SetColumnQuietly(identity.Name, provider.NextKey(table, identity));
+			}
+			List<string> names = new List<string>();
+			DBParameterCollection parameters = new DBParameterCollection();
+			foreach (SchemaColumn column in table.Columns)
+			{
+				object value = DbValue(column);
+				if (value == null)
+				{
+					value = DefaultOf(column);
+					if (value != null)
+						SetColumnQuietly(column.Name, value);
+				}
+				names.Add(column.Name);
+				parameters.Add(new DBParameter("@p" + names.Count, value));
+			}
+			StringBuilder sql = new StringBuilder("INSERT INTO " + table.FullName + " (" + string.Join(", ", names) + ") VALUES (");
+			for (int i = 1; i <= names.Count; i++)
+				sql.Append(i == 1 ? "@p" : ", @p").Append(i);
+			sql.Append(')');
+			try
+			{
+				provider.Execute(sql.ToString(), parameters);
+			}
+			catch (Microsoft.Data.Sqlite.SqliteException e)
+			{
+				return new Result(2031, ResultSeverity.Error, LoadLocalString("Component_ErrorAddFailed", GetType().Name, e.Message), e);
+			}
+			UnderlyingDataStore.ClearDirty();
+			m_isLoaded = true;
+			m_inDatabase = true;
+			IsValid = true;
+			return result.Add(SaveChildren());
+		}
+
+		/// <summary>Writes the changed columns of the row, then saves the children that hang off it.</summary>
+		protected virtual Result UpdateInternal()
+		{
+			Result result = Validate();
+			if (!result.IsSuccess)
+				return result;
+			SchemaTable table = Schema;
+			if (table == null)
+				return new Result(2050, ResultSeverity.Error, "No schema for " + GetType().FullName);
+			DBProvider provider = GetProvider();
+			provider.EnsureTable(table);
+			List<string> keys = KeyColumnNames;
+			StampAudit(table, false);
+			StringBuilder sql = new StringBuilder("UPDATE " + table.FullName + " SET ");
+			DBParameterCollection parameters = new DBParameterCollection();
+			int count = 0;
+			foreach (SchemaColumn column in table.Columns)
+			{
+				if (keys.Contains(column.Name) || !(IsDirty(column.Name) || column.Name == "MODBY" || column.Name == "MODDTTM"))
+					continue;
+				count++;
+				sql.Append(count == 1 ? "" : ", ").Append(column.Name).Append(" = @p").Append(count);
+				parameters.Add(new DBParameter("@p" + count, DbValue(column)));
+			}
+			if (count > 0)
+			{
+				result = WhereKeys(keys, sql, parameters);
+				if (!result.IsSuccess)
+					return result;
+				int rows;
+				try
+				{
+					rows = provider.Execute(sql.ToString(), parameters);
+				}
+				catch (Microsoft.Data.Sqlite.SqliteException e)
+				{
+					return new Result(2032, ResultSeverity.Error, e);
+				}
+				if (rows == 0)
+					return new Result(Result.DB_ERR_NODATA, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidRecord", GetType().Name));
+			}
+			UnderlyingDataStore.ClearDirty();
+			m_inDatabase = true;
+			return result.Add(SaveChildren());
+		}
+
+		/// <summary>Deletes the row.</summary>
+		protected virtual Result DeleteInternal()
+		{
+			SchemaTable table = Schema;
+			if (table == null)
+				return new Result(2050, ResultSeverity.Error, "No schema for " + GetType().FullName);
+			DBProvider provider = GetProvider();
+			provider.EnsureTable(table);
+			StringBuilder sql = new StringBuilder("DELETE FROM " + table.FullName);
+			DBParameterCollection parameters = new DBParameterCollection();
+			Result result = WhereKeys(KeyColumnNames, sql, parameters);
+			if (!result.IsSuccess)
+				return result;
+			int rows;
+			try
+			{
+				rows = provider.Execute(sql.ToString(), parameters);
+			}
+			catch (Microsoft.Data.Sqlite.SqliteException e)
+			{
+				return new Result(2033, ResultSeverity.Error, e);
+			}
+			if (rows == 0)
+				return new Result(Result.DB_ERR_NODATA, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidRecord", GetType().Name));
+			m_isLoaded = false;
+			m_inDatabase = false;
+			return result;
+		}
+
+		public virtual Result Add()
+		{
+			return InTransaction("A_" + GetType().Name, AddInternal);
+		}
+
+		public virtual Result Update()
+		{
+			return InTransaction("U_" + GetType().Name, UpdateInternal);
+		}
+
+		public virtual Result Delete()
+		{
+			return InTransaction("D_" + GetType().Name, DeleteInternal);
+		}
+
+		private Result InTransaction(string name, Func<Result> work)
+		{
+			Result result = BeginTransaction(name);
+			if (!result.IsSuccess)
+				return result;
+			try
+			{
+				result = work();
+				return result.IsSuccess ? CommitTransaction(name) : result + RollBackTransaction(name);
+			}
+			catch (Exception e)
+			{
+				return RollBackTransaction(name) + new Result(2030, ResultSeverity.Error, e);
+			}
+		}
+
+		/// <summary>Succeeds when the key names a row in the database (or the null record).</summary>
+		public virtual Result CheckInDatabase()
+		{
+			if (IsNullRec || m_inDatabase)
+				return Result.Success;
+			Result result = LoadByKey();
+			if (!result.IsSuccess)
+				return result;
+			if (result.IsNoDataFound)
+				return new Result(Result.DB_ERR_NODATA, ResultSeverity.ValidationError, LoadLocalString("Component_ErrorInvalidRecord", GetType().Name));
+			return Result.Success;
+		}
+
+		/// <summary>Succeeds when every key column has a value.</summary>
+		public virtual Result CheckRequiredIDs()
+		{
+			Result result = Result.Success;
+			foreach (string key in KeyColumnNames)
+			{
+				if (IsNull(key))
+					result.Add(new Result(2052, ResultSeverity.ValidationError, LoadLocalString("Component_ErrorRequired", key, GetType().Name)));
+			}
+			return result;
+		}
+
+		/// <summary>Sets every column back to null and forgets the row and the children.</summary>
+		public virtual void Clear()
+		{
+			SetDefaultValues();
+			m_children.Clear();
+			IsLoaded = false;
+			IsValid = false;
+		}
+
+		#endregion
+
+		#region children
+
+		private Dictionary<string, IComponent> Children
+		{
+			get
+			{
+				if (m_children == null)
+					m_children = new Dictionary<string, IComponent>(StringComparer.OrdinalIgnoreCase);
+				return m_children;
+			}
+		}
+
+		/// <summary>The child kept under a name; when there is none and create is set, a new one of the
+		/// moniker's class, reported with the code Result.StateCode.ResultChildInitialized so the caller
+		/// sets its key.</summary>
+		protected Result GetChild(string moniker, string name, ref IComponent child, bool create)
+		{
+			IComponent existing;
+			if (Children.TryGetValue(name, out existing) && existing != null)
+			{
+				child = existing;
+				return Result.Success;
+			}
+			if (!create)
+			{
+				child = null;
+				return Result.Success;
+			}
+			child = ServerApplication.NewComponent(moniker, this, m_userInfo);
+			if (child == null)
+				return new Result(2053, ResultSeverity.Error, "No component class for " + moniker);
+			Component component = child as Component;
+			if (component != null)
+				component.Parent = this;
+			Children[name] = child;
+			return new Result(Result.StateCode.ResultChildInitialized, ResultSeverity.Information, name);
+		}
+
+		protected Result GetChild(string moniker, string name, out IComponent child)
+		{
+			child = null;
+			return GetChild(moniker, name, ref child, true);
+		}
+
+		/// <summary>Keeps a component as the child of that name.</summary>
+		protected Result SetChild(string moniker, string name, IComponent value)
+		{
+			if (value == null)
+				return RemoveChild(moniker, name);
+			Children[name] = value;
+			return Result.Success;
+		}
+
+		protected Result RemoveChild(string moniker, string name)
+		{
+			Children.Remove(name);
+			return Result.Success;
+		}
+
+		/// <summary>Whether a parent linkage of the child names this component's table.</summary>
+		private List<DBParentLinkage> LinkagesTo(Component child)
+		{
+			List<DBParentLinkage> linkages = new List<DBParentLinkage>();
+			foreach (DBParentLinkage linkage in child.ParentLinkages)
+			{
+				if (string.Equals(linkage.ParentTable, m_sTableName, StringComparison.OrdinalIgnoreCase))
+					linkages.Add(linkage);
+			}
+			return linkages;
+		}
+
+		/// <summary>Gives the children whose parent linkage names this table the parent's column values.</summary>
+		protected internal void PassLinkedValues(Component child)
+		{
+			foreach (DBParentLinkage linkage in LinkagesTo(child))
+			{
+				object value = GetDataValue(linkage.ParentColumn);
+				if (!IsNull(linkage.ParentColumn) && !Equals(child.GetDataValue(linkage.ChildColumn), value))
+					child.SetDataValue(linkage.ChildColumn, value);
+				ComponentCollection collection = child as ComponentCollection;
+				if (collection != null)
+				{
+					foreach (IComponent item in collection.LoadedItems)
+					{
+						Component member = item as Component;
+						if (member != null && !IsNull(linkage.ParentColumn) && !Equals(member.GetDataValue(linkage.ChildColumn), value))
+							member.SetDataValue(linkage.ChildColumn, value);
+					}
+				}
+			}
+		}
+
+		/// <summary>Saves the child collections and owned children whose parent linkage names this table.</summary>
+		protected virtual Result SaveChildren()
+		{
+			Result result = Result.Success;
+			foreach (IComponent child in new List<IComponent>(Children.Values))
+			{
+				Component component = child as Component;
+				if (component == null || component == this || LinkagesTo(component).Count == 0)
+					continue;
+				PassLinkedValues(component);
+				if (component is ComponentCollection)
+					result.Add(component.Update());
+				else if (component.IsInDatabase)
+					result.Add(component.UnderlyingDataStore.IsAnyDirty ? component.Update() : Result.Success);
+				else if (component.UnderlyingDataStore.IsAnyDirty)
+					result.Add(component.Add());
+				if (!result.IsSuccess)
+					break;
+			}
+			return result;
+		}
+
+		#endregion
+	}
+}

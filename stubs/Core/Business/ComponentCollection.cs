@@ -1,0 +1,297 @@
+// Stand-in for the absent framework: Welririx.Core.Business.ComponentCollection.
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Runtime.Serialization;
+using System.Text;
+using System.Xml;
+using System.Xml.Schema;
+using System.Xml.Serialization;
+using Welririx.Core.Data;
+using Welririx.Core.Data.Paging;
+
+namespace Welririx.Core.Business
+{
+	/// <summary>
+	/// The rows of the child class's table that match the collection's own fields (those set, not
+	/// null), loaded as components of the ChildMoniker class. Saving the collection adds its new
+	/// members, updates the changed ones and deletes the removed ones. A collection reached through a
+	/// parent's GetChild loads itself when first read.
+	/// </summary>
+	[Serializable]
+	public abstract class ComponentCollection : Component, IComponentCollection, ICollection, IPager, IListSource, IXmlSerializable, IDisposable
+	{
+		[NonSerialized]
+		private List<IComponent> m_items = new List<IComponent>();
+		[NonSerialized]
+		private List<IComponent> m_removed = new List<IComponent>();
+		private bool m_itemsLoaded;
+
+		protected ComponentCollection()
+		{
+		}
+
+		protected ComponentCollection(SerializationInfo info, StreamingContext context) : base(info, context)
+		{
+		}
+
+		/// <summary>The moniker of the class of the members.</summary>
+		protected abstract string ChildMoniker { get; }
+
+		public string MemberMoniker { get { return ChildMoniker; } }
+
+		public override bool IsNullRec { get { return false; } }
+
+		private List<IComponent> Items
+		{
+			get
+			{
+				if (m_items == null)
+					m_items = new List<IComponent>();
+				if (m_removed == null)
+					m_removed = new List<IComponent>();
+				if (!m_itemsLoaded && Parent != null && Parent.IsInDatabase && UserInfo != null)
+				{
+					m_itemsLoaded = true;
+					Load();
+				}
+				return m_items;
+			}
+		}
+
+		/// <summary>The members held now, without loading.</summary>
+		public IList<IComponent> LoadedItems
+		{
+			get { return m_items ?? (m_items = new List<IComponent>()); }
+		}
+
+		public int Count { get { return Items.Count; } }
+
+		public IComponent this[int index] { get { return Items[index]; } }
+
+		public IEnumerator GetEnumerator()
+		{
+			return new List<IComponent>(Items).GetEnumerator();
+		}
+
+		public void Add(IComponent item)
+		{
+			Component component = item as Component;
+			if (component != null)
+			{
+				component.Parent = this;
+				if (component.UserInfo == null)
+					component.UserInfo = UserInfo;
+			}
+			Items.Add(item);
+		}
+
+		public bool Remove(IComponent item)
+		{
+			bool removed = Items.Remove(item);
+			if (removed)
+				m_removed.Add(item);
+			return removed;
+		}
+
+		public void RemoveAt(int index)
+		{
+			Remove(Items[index]);
+		}
+
+		public bool Contains(IComponent item)
+		{
+			return Items.Contains(item);
+		}
+
+		public int IndexOf(IComponent item)
+		{
+			return Items.IndexOf(item);
+		}
+
+		/// <summary>Empties the collection and its filter.</summary>
+		public override void Clear()
+		{
+			base.Clear();
+			LoadedItems.Clear();
+			m_removed = new List<IComponent>();
+			m_itemsLoaded = false;
+		}
+
+		/// <summary>Loads the rows that match the collection's fields that are set.</summary>
+		public override Result Load()
+		{
+			SchemaTable table = Schema;
+			if (table == null)
+				return new Result(2050, ResultSeverity.Error, "No schema for " + GetType().FullName);
+			StringBuilder sql = new StringBuilder("SELECT * FROM " + table.FullName);
+			DBParameterCollection parameters = new DBParameterCollection();
+			int count = 0;
+			foreach (SchemaColumn column in table.Columns)
+			{
+				if (IsNull(column.Name))
+					continue;
+				object value = GetDataValue(column.Name);
+				if (value == null)
+					continue;
+				count++;
+				sql.Append(count == 1 ? " WHERE " : " AND ").Append(column.Name).Append(" = @f").Append(count);
+				parameters.Add(new DBParameter("@f" + count, value));
+			}
+			AppendOrder(table, sql);
+			return LoadRows(table, sql.ToString(), parameters);
+		}
+
+		public override Result LoadByKey()
+		{
+			return Load();
+		}
+
+		/// <summary>Loads the rows that the where operatives select.</summary>
+		public virtual Result Load(DBOperativeCollection selectFields, DBOperativeCollection whereFields)
+		{
+			SchemaTable table = Schema;
+			if (table == null)
+				return new Result(2050, ResultSeverity.Error, "No schema for " + GetType().FullName);
+			StringBuilder sql = new StringBuilder("SELECT * FROM " + table.FullName);
+			DBParameterCollection parameters = new DBParameterCollection();
+			string where = whereFields == null ? "" : whereFields.ToSql(parameters);
+			if (where.Length > 0)
+				sql.Append(" WHERE ").Append(where);
+			AppendOrder(table, sql);
+			return LoadRows(table, sql.ToString(), parameters);
+		}
+
+		public virtual Result Load(DBOperativeCollection whereFields)
+		{
+			return Load(null, whereFields);
+		}
+
+		private void AppendOrder(SchemaTable table, StringBuilder sql)
+		{
+			List<string> keys = KeyColumnNames;
+			if (keys.Count > 0)
+				sql.Append(" ORDER BY ").Append(string.Join(", ", keys));
+		}
+
+		private Result LoadRows(SchemaTable table, string sql, DBParameterCollection parameters)
+		{
+			LoadedItems.Clear();
+			m_removed = new List<IComponent>();
+			m_itemsLoaded = true;
+			List<Dictionary<string, object>> rows = GetProvider().SelectRows(table, sql, parameters);
+			foreach (Dictionary<string, object> row in rows)
+			{
+				IComponent item = ServerApplication.NewComponent(ChildMoniker, this, UserInfo);
+				Component component = item as Component;
+				if (component == null)
+					return new Result(2053, ResultSeverity.Error, "No component class for " + ChildMoniker);
+				component.Parent = this;
+				component.ApplyRow(row);
+				LoadedItems.Add(item);
+			}
+			IsLoaded = true;
+			return rows.Count == 0 ? Result.NoDataFound : Result.Success;
+		}
+
+		/// <summary>Adds the new members, updates the changed ones and deletes the removed ones.</summary>
+		private Result SaveItems()
+		{
+			Result result = Result.Success;
+			Component parent = Parent;
+			m_itemsLoaded = true;
+			foreach (IComponent item in m_removed ?? new List<IComponent>())
+			{
+				Component component = item as Component;
+				if (component != null && component.IsInDatabase)
+					result.Add(item.Delete());
+				if (!result.IsSuccess)
+					return result;
+			}
+			m_removed = new List<IComponent>();
+			foreach (IComponent item in new List<IComponent>(LoadedItems))
+			{
+				Component component = item as Component;
+				if (component == null)
+					continue;
+				if (parent != null)
+					parent.PassLinkedValues(component);
+				if (!component.IsInDatabase)
+					result.Add(item.Add());
+				else if (component.UnderlyingDataStore.IsAnyDirty)
+					result.Add(item.Update());
+				if (!result.IsSuccess)
+					return result;
+			}
+			return result;
+		}
+
+		protected override Result AddInternal()
+		{
+			return SaveItems();
+		}
+
+		protected override Result UpdateInternal()
+		{
+			return SaveItems();
+		}
+
+		protected override Result DeleteInternal()
+		{
+			Result result = Result.Success;
+			foreach (IComponent item in new List<IComponent>(Items))
+			{
+				result.Add(item.Delete());
+				if (!result.IsSuccess)
+					return result;
+			}
+			LoadedItems.Clear();
+			return result;
+		}
+
+		public override Result CheckInDatabase()
+		{
+			return Result.Success;
+		}
+
+		#region ICollection, IListSource, IXmlSerializable, IDisposable
+
+		void ICollection.CopyTo(Array array, int index)
+		{
+			((ICollection)Items).CopyTo(array, index);
+		}
+
+		bool ICollection.IsSynchronized { get { return false; } }
+
+		object ICollection.SyncRoot { get { return this; } }
+
+		bool IListSource.ContainsListCollection { get { return false; } }
+
+		IList IListSource.GetList()
+		{
+			return new List<IComponent>(Items);
+		}
+
+		XmlSchema IXmlSerializable.GetSchema()
+		{
+			return null;
+		}
+
+		void IXmlSerializable.ReadXml(XmlReader reader)
+		{
+			throw new NotSupportedException("Collections are not read from XML here.");
+		}
+
+		void IXmlSerializable.WriteXml(XmlWriter writer)
+		{
+			throw new NotSupportedException("Collections are not written to XML here.");
+		}
+
+		public void Dispose()
+		{
+		}
+
+		#endregion
+	}
+}

@@ -1,0 +1,87 @@
+// Stand-in for the absent framework: Welririx.Core.Business.IComponent and the small interfaces a component carries.
+using System.Collections;
+using Welririx.Core.Data;
+
+namespace Welririx.Core.Business
+{
+	/// <summary>A business component: one row of its table, loaded and saved by its schema.</summary>
+	public interface IComponent
+	{
+		UserInfo UserInfo { get; set; }
+		string SystemLicense { get; }
+		IComponentData UnderlyingDataStore { get; }
+		bool IsLoaded { get; }
+		bool IsValid { get; }
+		bool IsNullRec { get; }
+		bool IsEffective { get; }
+		object GetDataValue(string name);
+		Result SetDataValue(string name, object value);
+		void SetDefaultValues();
+		void Clear();
+		Result Add();
+		Result Update();
+		Result Delete();
+		Result Load();
+		Result LoadByKey();
+		Result LoadByID();
+		Result CheckInDatabase();
+		Result CheckRequiredIDs();
+		bool IsDirty(string name);
+		bool IsNull(string name);
+	}
+
+	/// <summary>Marks a component that reads without validating.</summary>
+	public interface IReadOnlyComponent
+	{
+	}
+
+	/// <summary>Marks a component that is not validated on its own.</summary>
+	public interface INonValidateComponent
+	{
+	}
+
+	/// <summary>A component whose saves run in named transactions.</summary>
+	public interface ITransactable
+	{
+		Result BeginTransaction(string name);
+		Result CommitTransaction(string name);
+		Result RollBackTransaction(string name);
+	}
+
+	/// <summary>A component that tells whether it was loaded and is valid.</summary>
+	public interface IStateManager
+	{
+	}
+
+	/// <summary>A set-up table row with a code, a description and effective and expiry dates.</summary>
+	public interface IComponentCode : IComponent
+	{
+		string Code { get; set; }
+		string Description { get; set; }
+		System.DateTime EffectiveDate { get; set; }
+		System.DateTime ExpireDate { get; set; }
+	}
+
+	/// <summary>A row of a table that links two others.</summary>
+	public interface ILinkComponent : IComponent
+	{
+	}
+
+	/// <summary>The rows of a table that match the collection's own fields, loaded as child components.</summary>
+	public interface IComponentCollection : IComponent, IEnumerable
+	{
+		int Count { get; }
+		IComponent this[int index] { get; }
+		Result Load(DBOperativeCollection selectFields, DBOperativeCollection whereFields);
+		void Add(IComponent item);
+		bool Remove(IComponent item);
+	}
+
+	public interface IComponentCodeCollection : IComponentCollection
+	{
+	}
+
+	public interface ILinkComponentCollection : IComponentCollection
+	{
+	}
+}

@@ -1,0 +1,129 @@
+// Stand-in for the absent framework: the schema catalogue behind Welririx.Core.Data (tables by owner and name, by common id).
+using System;
+using System.Collections.Generic;
+using System.Reflection;
+
+namespace Welririx.Core.Data
+{
+	/// <summary>Finds the schema tables that the loaded component assemblies declare (each class with a
+	/// static GetSchemaTable(out SchemaTable)).</summary>
+	public static class SchemaRegistry
+	{
+		private static readonly object s_sync = new object();
+		private static readonly HashSet<Assembly> s_scanned = new HashSet<Assembly>();
+		private static readonly Dictionary<string, SchemaTable> s_byFullName = new Dictionary<string, SchemaTable>(StringComparer.OrdinalIgnoreCase);
+		private static readonly Dictionary<string, SchemaTable> s_byCommonID = new Dictionary<string, SchemaTable>(StringComparer.OrdinalIgnoreCase);
+		private static readonly Dictionary<string, Type> s_typeByFullName = new Dictionary<string, Type>(StringComparer.OrdinalIgnoreCase);
+
+		private static void Scan()
+		{
+			lock (s_sync)
+			{
+				foreach (Assembly assembly in AppDomain.CurrentDomain.GetAssemblies())
+				{
+					if (s_scanned.Contains(assembly) || assembly.IsDynamic || !assembly.GetName().Name.StartsWith("Welririx", StringComparison.Ordinal))
+						continue;
+					s_scanned.Add(assembly);
+					Type[] types;
+					try
+					{
+						types = assembly.GetTypes();
+					}
+					catch (ReflectionTypeLoadException e)
+					{
+						types = e.Types;
+					}
+					foreach (Type type in types)
+					{
+						if (type == null || type.ContainsGenericParameters)
+							continue;
+						MethodInfo method = type.GetMethod("GetSchemaTable", BindingFlags.Public | BindingFlags.Static | BindingFlags.DeclaredOnly,
+							null, new Type[] { typeof(SchemaTable).MakeByRefType() }, null);
+						if (method == null)
+							continue;
+						object[] args = new object[1];
+						try
+						{
+							method.Invoke(null, args);
+						}
+						catch (TargetInvocationException)
+						{
+							continue;
+						}
+						SchemaTable table = args[0] as SchemaTable;
+						if (table == null || string.IsNullOrEmpty(table.Name))
+							continue;
+						if (!s_byFullName.ContainsKey(table.FullName))
+						{
+							s_byFullName[table.FullName] = table;
+							s_typeByFullName[table.FullName] = type;
+						}
+						string commonKey = table.ProductFamily + "." + table.CommonID;
+						if (!s_byCommonID.ContainsKey(commonKey))
+							s_byCommonID[commonKey] = table;
+					}
+				}
+			}
+		}
+
+		public static SchemaTable Find(string owner, string tableName)
+		{
+			Scan();
+			SchemaTable table;
+			lock (s_sync)
+				return s_byFullName.TryGetValue(owner + "." + tableName, out table) ? table : null;
+		}
+
+		/// <summary>The table whose product family and common id are given ("CDR.Building", "Priority").</summary>
+		public static SchemaTable FindByCommonID(string productFamily, string commonID)
+		{
+			Scan();
+			SchemaTable table;
+			lock (s_sync)
+				return s_byCommonID.TryGetValue(productFamily + "." + commonID, out table) ? table : null;
+		}
+
+		/// <summary>The table a name like "CDR.Building.BLDGPRIORITY" (product family and table) names.</summary>
+		public static SchemaTable FindByProductFamilyAndName(string prodFamAndTable)
+		{
+			Scan();
+			lock (s_sync)
+			{
+				foreach (SchemaTable table in s_byFullName.Values)
+				{
+					if (string.Equals(table.ProductFamily + "." + table.Name, prodFamAndTable, StringComparison.OrdinalIgnoreCase))
+						return table;
+				}
+			}
+			return null;
+		}
+
+		public static bool IsOwner(string name)
+		{
+			foreach (string owner in Owners)
+			{
+				if (string.Equals(owner, name, StringComparison.OrdinalIgnoreCase))
+					return true;
+			}
+			return false;
+		}
+
+		public static IList<string> Owners
+		{
+			get
+			{
+				Scan();
+				List<string> owners = new List<string>();
+				lock (s_sync)
+				{
+					foreach (SchemaTable table in s_byFullName.Values)
+					{
+						if (!string.IsNullOrEmpty(table.Owner) && !owners.Exists(o => string.Equals(o, table.Owner, StringComparison.OrdinalIgnoreCase)))
+							owners.Add(table.Owner);
+					}
+				}
+				return owners;
+			}
+		}
+	}
+}
