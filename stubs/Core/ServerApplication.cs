@@ -20,6 +20,9 @@ namespace Welririx.Core
 				return null;
 			IComponent component = (IComponent)Activator.CreateInstance(type);
 			component.UserInfo = userInfo;
+			Component created = component as Component;
+			if (created != null)
+				created.InitComponent();
 			return component;
 		}
 

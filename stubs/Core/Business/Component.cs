@@ -34,6 +34,9 @@ namespace Welririx.Core.Business
 		private bool m_inDatabase;
 		[NonSerialized]
 		private bool m_loading;
+		private bool m_deleted;
+		[NonSerialized]
+		private Dictionary<string, object> m_loadedValues = new Dictionary<string, object>(StringComparer.OrdinalIgnoreCase);
 
 		[field: NonSerialized]
 		public event PropertyChangedEventHandler PropertyChanged;
@@ -122,6 +125,39 @@ namespace Welririx.Core.Business
 
 		public virtual bool IsValid { get; set; }
 
+		/// <summary>True while the component checks itself before a save.</summary>
+		public bool IsValidating { get; private set; }
+
+		/// <summary>When false, reading a column never loads the row.</summary>
+		public bool AutoLoad { get; set; } = true;
+
+		/// <summary>When true, saving or deleting the component saves or deletes with it the child
+		/// collections and owned children whose parent linkage names its table.</summary>
+		public bool ProcessCollectionsRecursively { get; set; }
+
+		/// <summary>Whether the component takes the parent's linked values when saved through it.</summary>
+		public bool UseParentLineage { get; set; } = true;
+
+		/// <summary>The component's own table.</summary>
+		public string PrimaryTableName { get { return m_sTableName; } }
+
+		/// <summary>Where the component stands: new, in the database, or deleted.</summary>
+		public ComponentProcessStatus ComponentStatus
+		{
+			get
+			{
+				if (m_deleted)
+					return ComponentProcessStatus.Deleted;
+				return m_inDatabase ? ComponentProcessStatus.ExistingDB : ComponentProcessStatus.New;
+			}
+		}
+
+		/// <summary>Runs once the host has created the component and given it its user.</summary>
+		protected internal virtual Result InitComponent()
+		{
+			return Result.Success;
+		}
+
 		/// <summary>True once the row was read from or written to the database; a new key clears it.</summary>
 		public virtual bool IsLoaded
 		{
@@ -159,6 +195,89 @@ namespace Welririx.Core.Business
 				}
 				return false;
 			}
+		}
+
+		protected void SetDirty(string name)
+		{
+			UnderlyingDataStore.SetDirty(name);
+		}
+
+		protected void SetNull(string name)
+		{
+			UnderlyingDataStore.SetNull(name);
+		}
+
+		protected void SetNotNull(string name)
+		{
+			UnderlyingDataStore.SetNotNull(name);
+		}
+
+		/// <summary>Sets a key column as the database gave it (not marked changed).</summary>
+		protected void SetInternalKeyValue(string name, object value)
+		{
+			SetColumnQuietly(name, value);
+		}
+
+		/// <summary>True when the column that has the common id differs from the value last read or written.</summary>
+		public bool IsDataChanged(string commonID)
+		{
+			SchemaTable table = Schema;
+			SchemaColumn column = table == null ? null : table.GetColumnByCommonID(commonID);
+			if (column == null)
+				return false;
+			object before;
+			LoadedValues.TryGetValue(column.Name, out before);
+			object now = IsNull(column.Name) ? null : GetDataValue(column.Name);
+			return !Equals(before, now);
+		}
+
+		private Dictionary<string, object> LoadedValues
+		{
+			get { return m_loadedValues ?? (m_loadedValues = new Dictionary<string, object>(StringComparer.OrdinalIgnoreCase)); }
+		}
+
+		/// <summary>Remembers the columns as they now stand in the database.</summary>
+		private void KeepLoadedValues(SchemaTable table)
+		{
+			LoadedValues.Clear();
+			if (table == null)
+				return;
+			foreach (SchemaColumn column in table.Columns)
+				LoadedValues[column.Name] = IsNull(column.Name) ? null : GetDataValue(column.Name);
+		}
+
+		/// <summary>Sets the column whose common id is given, or else the property of that name.</summary>
+		public Result SetProperty(string commonID, object value)
+		{
+			SchemaTable table = Schema;
+			SchemaColumn column = table == null ? null : table.GetColumnByCommonID(commonID);
+			if (column != null)
+				return SetDataValue(column.Name, value);
+			System.Reflection.PropertyInfo property = GetType().GetProperty(commonID);
+			if (property == null || !property.CanWrite)
+				return new Result(28012, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidField", commonID, GetType().FullName));
+			property.SetValue(this, value);
+			return Result.Success;
+		}
+
+		/// <summary>The value of the column whose common id is given, or of the property path ("Status.Code").</summary>
+		public object GetProperty(string commonID)
+		{
+			SchemaTable table = Schema;
+			SchemaColumn column = table == null ? null : table.GetColumnByCommonID(commonID);
+			if (column != null)
+				return GetDataValue(column.Name);
+			object target = this;
+			foreach (string part in commonID.Split('.'))
+			{
+				if (target == null)
+					return null;
+				System.Reflection.PropertyInfo property = target.GetType().GetProperty(part);
+				if (property == null)
+					return null;
+				target = property.GetValue(target);
+			}
+			return target;
 		}
 
 		public bool IsDirty(string name)
@@ -222,7 +341,7 @@ namespace Welririx.Core.Business
 		/// is not loaded, no load was tried for this key, and the column was not set by hand.</summary>
 		protected bool CanAutoLoad(string name)
 		{
-			if (m_loading || m_isLoaded || m_autoLoadTried || IsDirty(name) || this is ComponentCollection)
+			if (m_loading || m_isLoaded || m_autoLoadTried || !AutoLoad || IsDirty(name) || this is ComponentCollection)
 				return false;
 			List<string> keys = KeyColumnNames;
 			if (keys.Count == 0)
@@ -389,8 +508,10 @@ namespace Welririx.Core.Business
 			}
 			m_isLoaded = true;
 			m_inDatabase = true;
+			m_deleted = false;
 			m_autoLoadTried = false;
 			IsValid = true;
+			KeepLoadedValues(Schema);
 		}
 
 		/// <summary>Sets one column from a database value, in the type the component's field has.</summary>
@@ -488,10 +609,64 @@ namespace Welririx.Core.Business
 		/// <summary>Checks the required columns and the rows the component refers to.</summary>
 		public virtual Result Validate()
 		{
-			Result result = CheckAllRequired();
-			if (!result.IsSuccess)
-				return result;
-			return result.Add(CheckChildrenInDatabase());
+			IsValidating = true;
+			try
+			{
+				Result result = CheckAllRequired();
+				if (!result.IsSuccess)
+					return result;
+				return result.Add(CheckChildrenInDatabase());
+			}
+			finally
+			{
+				IsValidating = false;
+			}
+		}
+
+		/// <summary>Runs before the row is inserted; a failure stops the add.</summary>
+		protected virtual Result CheckBeforeAdd()
+		{
+			return Result.Success;
+		}
+
+		/// <summary>Runs before the row is updated; a failure stops the update.</summary>
+		protected virtual Result CheckBeforeUpdate()
+		{
+			return Result.Success;
+		}
+
+		/// <summary>Reads the row by its key, or by its ID columns.</summary>
+		public virtual Result Inquire(bool ByKey)
+		{
+			return ByKey ? LoadByKey() : LoadByID();
+		}
+
+		/// <summary>Takes the column values (all but the key) of another component of the same table;
+		/// with retainState the component keeps whether it is loaded.</summary>
+		public virtual Result CopyFrom(IComponent source, bool retainState)
+		{
+			SchemaTable table = Schema;
+			Component other = source as Component;
+			if (table == null || other == null)
+				return new Result(2054, ResultSeverity.Error, "Nothing to copy from.");
+			List<string> keys = KeyColumnNames;
+			bool loaded = m_isLoaded;
+			foreach (SchemaColumn column in table.Columns)
+			{
+				if (keys.Contains(column.Name) || other.UnderlyingDataStore.GetColumnIndex(column.Name) < 0)
+					continue;
+				Result result = other.IsNull(column.Name) ? Result.Success : SetDataValue(column.Name, other.GetDataValue(column.Name));
+				if (!result.IsSuccess)
+					return result;
+			}
+			if (retainState)
+				m_isLoaded = loaded;
+			return Result.Success;
+		}
+
+		public Result CopyFrom(IComponent source)
+		{
+			return CopyFrom(source, false);
 		}
 
 		/// <summary>Inserts the row: validates, stamps who added it and when, gives an integer key its
@@ -499,6 +674,9 @@ namespace Welririx.Core.Business
 		protected virtual Result AddInternal()
 		{
 			Result result = Validate();
+			if (!result.IsSuccess)
+				return result;
+			result.Add(CheckBeforeAdd());
 			if (!result.IsSuccess)
 				return result;
 			SchemaTable table = Schema;
@@ -543,7 +721,9 @@ namespace Welririx.Core.Business
 			UnderlyingDataStore.ClearDirty();
 			m_isLoaded = true;
 			m_inDatabase = true;
+			m_deleted = false;
 			IsValid = true;
+			KeepLoadedValues(table);
 			return result.Add(SaveChildren());
 		}
 
@@ -551,6 +731,9 @@ namespace Welririx.Core.Business
 		protected virtual Result UpdateInternal()
 		{
 			Result result = Validate();
+			if (!result.IsSuccess)
+				return result;
+			result.Add(CheckBeforeUpdate());
 			if (!result.IsSuccess)
 				return result;
 			SchemaTable table = Schema;
@@ -590,6 +773,7 @@ namespace Welririx.Core.Business
 			}
 			UnderlyingDataStore.ClearDirty();
 			m_inDatabase = true;
+			KeepLoadedValues(table);
 			return result.Add(SaveChildren());
 		}
 
@@ -606,6 +790,9 @@ namespace Welririx.Core.Business
 			Result result = WhereKeys(KeyColumnNames, sql, parameters);
 			if (!result.IsSuccess)
 				return result;
+			result.Add(DeleteChildren());
+			if (!result.IsSuccess)
+				return result;
 			int rows;
 			try
 			{
@@ -619,6 +806,7 @@ namespace Welririx.Core.Business
 				return new Result(Result.DB_ERR_NODATA, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidRecord", GetType().Name));
 			m_isLoaded = false;
 			m_inDatabase = false;
+			m_deleted = true;
 			return result;
 		}
 
@@ -679,12 +867,13 @@ namespace Welririx.Core.Business
 		}
 
 		/// <summary>Sets every column back to null and forgets the row and the children.</summary>
-		public virtual void Clear()
+		public virtual Result Clear()
 		{
 			SetDefaultValues();
-			m_children.Clear();
+			Children.Clear();
 			IsLoaded = false;
 			IsValid = false;
+			return Result.Success;
 		}
 
 		#endregion
@@ -781,10 +970,41 @@ namespace Welririx.Core.Business
 			}
 		}
 
-		/// <summary>Saves the child collections and owned children whose parent linkage names this table.</summary>
+		/// <summary>The child collections and owned children whose parent linkage names this table.</summary>
+		private List<Component> LinkedChildren()
+		{
+			List<Component> children = new List<Component>();
+			foreach (IComponent child in new List<IComponent>(Children.Values))
+			{
+				Component component = child as Component;
+				if (component != null && component != this && LinkagesTo(component).Count > 0)
+					children.Add(component);
+			}
+			return children;
+		}
+
+		/// <summary>With ProcessCollectionsRecursively, deletes the linked children before the row.</summary>
+		private Result DeleteChildren()
+		{
+			Result result = Result.Success;
+			if (!ProcessCollectionsRecursively)
+				return result;
+			foreach (Component component in LinkedChildren())
+			{
+				if (component is ComponentCollection || component.IsInDatabase)
+					result.Add(component.Delete());
+				if (!result.IsSuccess)
+					break;
+			}
+			return result;
+		}
+
+		/// <summary>With ProcessCollectionsRecursively, saves the linked children (giving them the linked values).</summary>
 		protected virtual Result SaveChildren()
 		{
 			Result result = Result.Success;
+			if (!ProcessCollectionsRecursively)
+				return result;
 			foreach (IComponent child in new List<IComponent>(Children.Values))
 			{
 				Component component = child as Component;

@@ -111,12 +111,62 @@ namespace Welririx.Core.Business
 		}
 
 		/// <summary>Empties the collection and its filter.</summary>
-		public override void Clear()
+		public override Result Clear()
 		{
-			base.Clear();
+			Result result = base.Clear();
 			LoadedItems.Clear();
 			m_removed = new List<IComponent>();
 			m_itemsLoaded = false;
+			return result;
+		}
+
+		/// <summary>When false, the collection reads all its rows at once (every load here does).</summary>
+		public bool AutoPage { get; set; } = true;
+
+		/// <summary>The number of members.</summary>
+		public int GetTotalCount()
+		{
+			return Count;
+		}
+
+		/// <summary>The members as the given type.</summary>
+		public IEnumerable<T> Cast<T>()
+		{
+			foreach (IComponent item in Items)
+				yield return (T)item;
+		}
+
+		/// <summary>Adds a member for each row of a table of the child class's rows (read by key).</summary>
+		public Result MakeItemList(System.Data.DataTable rows)
+		{
+			Result result = Result.Success;
+			if (rows == null)
+				return result;
+			SchemaTable table = Schema;
+			foreach (System.Data.DataRow row in rows.Rows)
+			{
+				Dictionary<string, object> values = new Dictionary<string, object>(StringComparer.OrdinalIgnoreCase);
+				foreach (System.Data.DataColumn column in rows.Columns)
+				{
+					SchemaColumn schemaColumn = table == null ? null : table.Columns[column.ColumnName];
+					if (schemaColumn != null)
+						values[schemaColumn.Name] = DBProvider.FromDb(schemaColumn, row[column]);
+				}
+				IComponent item = ServerApplication.NewComponent(ChildMoniker, this, UserInfo);
+				Component component = item as Component;
+				if (component == null)
+					return new Result(2053, ResultSeverity.Error, "No component class for " + ChildMoniker);
+				component.Parent = this;
+				component.ApplyRow(values);
+				if (table != null && values.Count < table.Columns.Count)
+				{
+					component.IsLoaded = false;
+					result.Add(component.LoadByKey());
+				}
+				LoadedItems.Add(item);
+			}
+			m_itemsLoaded = true;
+			return result;
 		}
 
 		/// <summary>Loads the rows that match the collection's fields that are set.</summary>

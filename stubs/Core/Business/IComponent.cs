@@ -5,34 +5,36 @@ using Welririx.Core.Data;
 namespace Welririx.Core.Business
 {
 	/// <summary>A business component: one row of its table, loaded and saved by its schema.</summary>
-	public interface IComponent
+	public interface IComponent : IReadOnlyComponent
 	{
 		UserInfo UserInfo { get; set; }
 		string SystemLicense { get; }
 		IComponentData UnderlyingDataStore { get; }
-		bool IsLoaded { get; }
 		bool IsValid { get; }
 		bool IsNullRec { get; }
 		bool IsEffective { get; }
 		object GetDataValue(string name);
 		Result SetDataValue(string name, object value);
 		void SetDefaultValues();
-		void Clear();
 		Result Add();
 		Result Update();
 		Result Delete();
-		Result Load();
 		Result LoadByKey();
 		Result LoadByID();
 		Result CheckInDatabase();
 		Result CheckRequiredIDs();
 		bool IsDirty(string name);
 		bool IsNull(string name);
+		Result SetProperty(string commonID, object value);
+		object GetProperty(string commonID);
 	}
 
-	/// <summary>Marks a component that reads without validating.</summary>
+	/// <summary>What can be read of a component: whether it is loaded, and loading it.</summary>
 	public interface IReadOnlyComponent
 	{
+		bool IsLoaded { get; }
+		Result Load();
+		Result Clear();
 	}
 
 	/// <summary>Marks a component that is not validated on its own.</summary>

@@ -218,6 +218,12 @@ namespace Welririx.Core.Data
 			}
 			if (table.PrimaryKeyColl.Count > 0)
 				create.Append(", PRIMARY KEY (").Append(string.Join(", ", table.PrimaryKeyColl)).Append(')');
+			foreach (string commonID in table.UniqueConstraintColl)
+			{
+				SchemaColumn unique = table.GetColumnByCommonID(commonID) ?? table.Columns[commonID];
+				if (unique != null)
+					create.Append(", UNIQUE (").Append(unique.Name).Append(')');
+			}
 			create.Append(')');
 			m_engine.Execute(create.ToString(), null);
 			if (table.HasNullRec && table.PrimaryKeyColl.Count > 0)

@@ -69,6 +69,8 @@ namespace Welririx.Core.Data
 		public TableType TableType;
 		public SchemaColumnCollection Columns = new SchemaColumnCollection();
 		public List<string> PrimaryKeyColl = new List<string>();
+		/// <summary>Common ids of columns whose values are unique in the table.</summary>
+		public List<string> UniqueConstraintColl = new List<string>();
 
 		/// <summary>Owner and name as given SQL names the table.</summary>
 		public string FullName { get { return Owner + "." + Name; } }

@@ -1,5 +1,6 @@
-// Stand-in for the absent framework: Welririx.Core.Data.Paging.IPager, DataSetPager and DataTablePager.
+// Stand-in for the absent framework: Welririx.Core.Data.Paging.IPager, DataSetPager, DataTablePager and GetTotalCount.
 using System;
+using System.Collections.Generic;
 using System.Data;
 
 namespace Welririx.Core.Data.Paging
@@ -9,10 +10,12 @@ namespace Welririx.Core.Data.Paging
 	{
 	}
 
-	/// <summary>The rows of a select, as a data set.</summary>
+	/// <summary>The rows of a select, as tables of rows.</summary>
 	[Serializable]
-	public class DataSetPager : DataSet, IPager
+	public class DataSetPager : IPager
 	{
+		public List<DataTablePager> Tables { get; } = new List<DataTablePager>();
+
 		public DataSetPager()
 		{
 		}
@@ -20,7 +23,7 @@ namespace Welririx.Core.Data.Paging
 		public DataSetPager(DataSet rows)
 		{
 			foreach (DataTable table in rows.Tables)
-				Tables.Add(table.Copy());
+				Tables.Add(new DataTablePager(table));
 		}
 	}
 
@@ -28,5 +31,29 @@ namespace Welririx.Core.Data.Paging
 	[Serializable]
 	public class DataTablePager : DataTable, IPager
 	{
+		public DataTablePager()
+		{
+		}
+
+		public DataTablePager(DataTable rows)
+		{
+			Merge(rows);
+		}
+
+		public DataTable DataTable { get { return this; } }
+
+		public int GetTotalCount()
+		{
+			return Rows.Count;
+		}
+	}
+
+	public static class PagerExtensions
+	{
+		/// <summary>The number of rows of a table.</summary>
+		public static int GetTotalCount(this DataTable table)
+		{
+			return table == null ? 0 : table.Rows.Count;
+		}
 	}
 }
