@@ -78,6 +78,12 @@ namespace Welririx.Core
 			return null;
 		}
 
+		/// <summary>Builds select schemas by common id on the provider's database.</summary>
+		public static Welririx.Core.Data.SchemaLoader GetSchemaLoader(Welririx.Core.Data.DBProvider provider)
+		{
+			return new Welririx.Core.Data.SchemaLoader(provider);
+		}
+
 		/// <summary>The clock.</summary>
 		public static DateTime GetDateNow()
 		{

@@ -64,7 +64,7 @@ namespace Welririx.Core.Data
 			Concatinator = concatinator;
 		}
 
-		/// <summary>The column the path names ("Priority.Description" is DESCRIPT of BLDGPRIORITY).</summary>
+		/// <summary>The column the path names, with its table ("Priority.Description" is BLDGPRIORITY.DESCRIPT).</summary>
 		public string ColumnName
 		{
 			get
@@ -74,11 +74,11 @@ namespace Welririx.Core.Data
 				if (table == null)
 					throw new InvalidOperationException("No table has the common id " + ProductFamily + "." + parts[0]);
 				if (parts.Length == 1)
-					return "*";
+					return table.Name + ".*";
 				SchemaColumn column = table.GetColumnByCommonID(parts[parts.Length - 1]);
 				if (column == null)
 					throw new InvalidOperationException("No column of " + table.Name + " has the common id " + parts[parts.Length - 1]);
-				return column.Name;
+				return table.Name + "." + column.Name;
 			}
 		}
 

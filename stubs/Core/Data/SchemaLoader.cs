@@ -1,0 +1,63 @@
+// Stand-in for the absent framework: Welririx.Core.Data.SchemaLoader and CDBSchema (tables joined by common id for a select).
+using System;
+using System.Collections.Generic;
+
+namespace Welririx.Core.Data
+{
+	/// <summary>The tables of a select: a first table and the tables joined to it through its foreign keys.</summary>
+	public class CDBSchema
+	{
+		public List<SchemaTable> Tables { get; } = new List<SchemaTable>();
+
+		/// <summary>The joins after the first table, as SQL.</summary>
+		public List<string> Joins { get; } = new List<string>();
+	}
+
+	/// <summary>Builds a CDBSchema from common ids: "BuildingApplication" names a table,
+	/// "BuildingApplication.ApplicationType" the table its ApplicationType column refers to.</summary>
+	public class SchemaLoader
+	{
+		public DBProvider Provider { get; private set; }
+
+		public SchemaLoader(DBProvider provider)
+		{
+			Provider = provider;
+		}
+
+		public Result GenerateSchemaByCommonID(string productFamily, string commonIDPath, ref CDBSchema schema)
+		{
+			schema = new CDBSchema();
+			return AddToSchemaByCommonID(productFamily, commonIDPath, ref schema);
+		}
+
+		public Result AddToSchemaByCommonID(string productFamily, string commonIDPath, ref CDBSchema schema)
+		{
+			if (schema == null)
+				schema = new CDBSchema();
+			string[] parts = commonIDPath.Split('.');
+			SchemaTable table = SchemaRegistry.FindByCommonID(productFamily, parts[0]);
+			if (table == null)
+				return new Result(2070, ResultSeverity.Error, "No table has the common id " + productFamily + "." + parts[0]);
+			if (!schema.Tables.Contains(table))
+			{
+				if (schema.Tables.Count > 0)
+					return new Result(2071, ResultSeverity.Error, table.Name + " is not joined to " + schema.Tables[0].Name);
+				schema.Tables.Add(table);
+			}
+			for (int i = 1; i < parts.Length; i++)
+			{
+				SchemaColumn column = table.GetColumnByCommonID(parts[i]);
+				SchemaTable target = column == null ? null : SchemaRegistry.FindByProductFamilyAndName(column.FKey);
+				if (target == null)
+					return new Result(2072, ResultSeverity.Error, "No table is referred to by " + table.Name + "." + parts[i]);
+				if (!schema.Tables.Contains(target))
+				{
+					schema.Tables.Add(target);
+					schema.Joins.Add(" LEFT JOIN " + target.FullName + " ON " + target.Name + "." + column.FKeyColName + " = " + table.Name + "." + column.Name);
+				}
+				table = target;
+			}
+			return Result.Success;
+		}
+	}
+}
