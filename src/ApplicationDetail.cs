@@ -1,7 +1,6 @@
 using System;
 using System.Collections;
 using System.CodeDom.Compiler;
-using System.ComponentModel;
 using System.Runtime.Serialization;
 
 using Welririx.Core;

@@ -2,7 +2,6 @@ using System;
 #region using Sysetm.Collections
 #endregion using Sysetm.Collections
 using System.CodeDom.Compiler;
-using System.ComponentModel;
 using System.Runtime.Serialization;
 using Welririx.Core;
 using Welririx.Core.Culture;

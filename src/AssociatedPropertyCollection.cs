@@ -9,7 +9,6 @@ using Welririx.Foundation.Business;
 using Welririx.Foundation.Data.SchemaAccess;
 
 using System.Xml.Serialization;
-using System.ComponentModel;
 using Welririx.Core.Attributes;
 using Welririx.Core.Attributes.ValidationRules;
 

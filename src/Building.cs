@@ -2,7 +2,6 @@ using System;
 using System.Resources;
 using System.Xml.Serialization;
 using System.Runtime.Serialization;
-using System.ComponentModel;
 
 using Welririx.Core;
 using Welririx.Core.Attributes;

@@ -2,7 +2,6 @@
 using System;
 using System.Collections;
 using System.Xml.Serialization;
-using System.ComponentModel;
 using System.Data;
 using System.Data.Common;
 

@@ -1,6 +1,5 @@
 using System;
 using System.Data.OleDb;
-using System.ComponentModel;
 using Welririx.Core;
 using Welririx.Core.Utility;
 using Welririx.Core.Data;

@@ -12,7 +12,6 @@ using Welririx.CDR.Building.Oracle;
 using Welririx.CDR.Building.MSSQL;
 using Welririx.CDR.Building.DB2;
 
-using System.ComponentModel;
 namespace Welririx.CDR.Building
 {
 	#region "FeeGroupCollectionBase Class"

@@ -1,6 +1,5 @@
 using System;
 using System.CodeDom.Compiler;
-using System.ComponentModel;
 
 using Welririx.Core;
 using Welririx.Core.Attributes;

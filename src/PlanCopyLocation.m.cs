@@ -4,7 +4,6 @@ using System.Data.Common;
 using System.Xml.Serialization;
 using System.Runtime.Serialization;
 using System.CodeDom.Compiler;
-using System.ComponentModel;
 using System.Transactions;
 using DbType = Welririx.Core.Data.DbType;
 using IsolationLevel = System.Transactions.IsolationLevel;

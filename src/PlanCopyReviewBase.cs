@@ -1,6 +1,5 @@
 using System;
 using System.Runtime.Serialization;
-using System.ComponentModel;
 using System.Xml.Serialization;
 using System.ServiceModel;
 using System.CodeDom.Compiler;

@@ -1,7 +1,6 @@
 #region Namespace
 
 using System;
-using System.ComponentModel;
 using System.Xml.Serialization;
 using Welririx.Core;
 using Welririx.Core.Data;

@@ -1,7 +1,6 @@
 using System;
 using System.IO;
 using System.CodeDom.Compiler;
-using System.ComponentModel;
 using System.Xml.Serialization;
 using System.Runtime.Serialization;
 using Welririx.Core.Collections;
