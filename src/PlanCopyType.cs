@@ -1,12 +1,10 @@
 #region Namespace
 
 using System;
-using System.ComponentModel;
 using System.Xml.Serialization;
 using Welririx.Core;
 using Welririx.Core.Data;
 using Welririx.Core.Business;
-using Welririx.Core.ComponentCode;
 
 #endregion
 
