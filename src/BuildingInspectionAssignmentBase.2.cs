@@ -753,7 +753,7 @@ namespace Welririx.CDR.Building
 		/// The UnderlyingDataStore property provides access to the underlying database
 		/// properties object created to hold the database field informaiton for this table.
 		/// </summary>
-        [ClientVisibility(Welririx.Core.Attributes.ClientVisibility.VisibilityLevel.Important)]
+        [Welririx.Core.Attributes.ClientVisibility(Welririx.Core.Attributes.ClientVisibility.VisibilityLevel.Important)]
 		public override IComponentData UnderlyingDataStore 
 		{
 			get

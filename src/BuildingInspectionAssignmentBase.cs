@@ -2,8 +2,6 @@ using System;
 using Welririx.Core;
 using Welririx.Core.Data;
 using Welririx.Core.Business;
-using Welririx.Messaging;
-using Welririx.User.Preferences;
 
 // Suppress warnings generated because we are declaring C# "new" keyword in the generated code
 #pragma warning disable 108

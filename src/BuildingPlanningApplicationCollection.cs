@@ -6,7 +6,6 @@ using Welririx.Core.Data;
 using Welririx.Core.Logging;
 using Welririx.Core.Attributes;
 using Welririx.Core.Business;
-using Welririx.Core.Data.QBE;
 using System.Data.SqlTypes;
 using System.Xml.Serialization;
 using Welririx.Core.Data.Paging;

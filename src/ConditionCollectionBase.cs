@@ -3,7 +3,6 @@ namespace Welririx.CDR.Building
     using System;
     using System.Runtime.Serialization;
     using System.CodeDom.Compiler;
-    using System.ComponentModel;    
     using Welririx.Core;
     using Welririx.Core.Utils;
     using Welririx.Core.Exceptions;

@@ -8,7 +8,6 @@ using System.Xml.Serialization;
 using Welririx;
 using Welririx.Core;
 using Welririx.Core.Data;
-using Welririx.Core.Data.QueryBuilder;
 using Welririx.Core.Business;
 using Welririx.Core.Attributes;
 

@@ -5,13 +5,12 @@ namespace Welririx.CDR.Building
     using System.Runtime.Serialization;
     using System.Xml.Serialization;
     using System.Collections;
-    using System.ComponentModel;
+    using IListSource = System.ComponentModel.IListSource;
 
     using Welririx.Core;
     using Welririx.Core.Data;
     using Welririx.Core.Security;
     using Welririx.Core.Business;
-    using Welririx.Core.Business.CustomAttributes;
     using Welririx.Core.Utilities;
     using Welririx.Core.Configuration;
     using Welririx.Core.Data.Paging;

@@ -2,7 +2,6 @@ namespace Welririx.CDR.Building
 {
 	using System;
 	using System.Runtime.Serialization;
-	using System.ComponentModel;
 	using System.Runtime.Serialization.Formatters;
 	using Welririx.Core.Business;
 	using Welririx.Core.Data;

@@ -8,9 +8,6 @@ using Welririx.Core.Business;
 using Welririx.Core.Attributes;
 using Welririx.Core.Data.Paging;
 
-using Welririx.CDR.Building.Oracle;
-using Welririx.CDR.Building.MSSQL;
-using Welririx.CDR.Building.DB2;
 
 namespace Welririx.CDR.Building
 {

@@ -6,7 +6,6 @@ using Welririx.Core;
 using Welririx.Core.Attributes;
 using Welririx.Core.Client;
 using Welririx.Core.Data;
-using Welririx.Core.Validator;
 using Welririx.Core.Business;
 
 using Welririx;

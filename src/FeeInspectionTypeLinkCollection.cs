@@ -6,7 +6,6 @@ using Welririx.CDR;
 using Welririx.Core;
 using Welririx.Core.Data;
 using Welririx.Core.Business;
-using Welririx.Core.Data.Entity;
 using Welririx.Core.Data.Paging;
 
 using Welririx.CDR.Building;

@@ -9,7 +9,6 @@ using Welririx.Core;
 using Welririx.Core.Attributes;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
-using Welririx.Core.Data.Entity;
 using Welririx.Core.Data.Paging;
 
 using Welririx.CDR.Building;

@@ -4,10 +4,7 @@ using System.Security.Permissions;
 
 using Welririx.Core;
 using Welririx.Core.Business;
-using Welririx.Core.Business.Events;
 using Welririx.Core.Data;
-using Welririx.Core.Environment;
-using Welririx.Core.Environment.ServerCore;
 
 using Welririx.CDR;
 using Welririx.CDR.Building;

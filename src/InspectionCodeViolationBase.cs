@@ -8,7 +8,6 @@ using Welririx.Core;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
 using Welririx.Core.Attributes;
-using Welririx.Core.Filters;
 
 namespace Welririx.CDR.Building
 {

@@ -1,7 +1,5 @@
 using System;
 using Welririx.Core;
-using Welririx.Core.Environment;
-using Welririx.Core.Environment.ServerCore;
 using Welririx.Core.Business;
 using System.Runtime.Serialization;
 

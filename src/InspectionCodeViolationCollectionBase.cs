@@ -6,8 +6,6 @@ using Welririx.Core;
 using Welririx.Core.Attributes;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
-using Welririx.Core.Environment;
-using Welririx.Core.Environment.ServerCore;
 //---
 using Welririx.CDR;
 using System.CodeDom.Compiler;

@@ -1,7 +1,6 @@
 using System;
 using Welririx.Core.Business;
 using Welririx.Core.Common;
-using Welririx.Core.Data.DataAccess;
 
 namespace Welririx.CDR.Building
 {

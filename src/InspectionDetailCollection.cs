@@ -3,15 +3,10 @@ using System.Runtime;
 using System.Xml.Serialization;
 using Welririx.Core.Data;
 using Welririx.Core.Data.Paging;
-using Welririx.Data.Common;
-using Welririx.Core.Data.Extracting;
-using Welririx.Core.DataSources;
 using Welririx.Core.AccessControl;
-using Welririx.Security.Cryptographic;
 using Welririx.Core;
 using Welririx.Core.Business;
 using Welririx.Common;
-using Welririx.Core.MappedComponents;
 
 namespace Welririx.CDR.Building
 {

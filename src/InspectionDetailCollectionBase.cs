@@ -4,26 +4,14 @@ using System.Runtime.CompilerServices;
 using System.Xml.Schema;
 using System.Xml.Serialization;
 using Welririx.Core.Data;
-using Welririx.Security.Cryptographic;
-using Welririx.Core.DataSources;
-using Welririx.Core.DataSources.DataSourceInformation;
 using Welririx.Core.Data.Paging;
-using Welririx.Core.Data.Extracting;
-using Welririx.Core.Data.Translation;
-using Welririx.Core.Data.SortModels;
 using Welririx.Core.Logging;
 using Welririx.Core;
 using Welririx.Core.AccessControl;
 using Welririx.Data;
-using Welririx.Data.Common;
 using Welririx.Core.Attachments;
-using Welririx.Security.Cryptographic.Hashing;
-using Welririx.Core.Business.ConflictResolutions.ConflictResolution;
-using Welririx.Core.Transactions;
 using Welririx.Core.Business;
 using Welririx.Common;
-using Welririx.Core.MassUpdates;
-using Welririx.Core.MappedComponents;
 
 namespace Welririx.CDR.Building
 {

@@ -8,8 +8,6 @@ using Welririx.Core.Business;
 using Welririx.Core.Attributes;
 using Welririx.Core.Security;
 using Welririx.Core.Data;
-using Welririx.Core.ErrorHandling;
-using Welririx.Core.Data.Types; 
 using Welririx.CDR.Building;
 
 namespace  Welririx.CDR.Building

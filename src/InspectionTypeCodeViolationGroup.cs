@@ -4,16 +4,13 @@ using System.Xml.Serialization;
 
 using Welririx;
 using Welririx.Core;
-using Welririx.Core.Component;
 using Welririx.Core.Collections;
 using Welririx.Core.Data;
-using Welririx.Core.Data.DBInformation;
 using Welririx.Core.Security;
 using Welririx.Core.Messaging;
 using Welririx.Core.Management;
 using Welririx.Core.Business;
 using Welririx.Core.Validation;
-using Welririx.Core.Validation.Conditions;
 using Welririx.Core.Data.Paging;
 using Welririx.Core.Attributes;
 

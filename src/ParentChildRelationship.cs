@@ -5,18 +5,10 @@ using System.Data;
 
 using Welririx.Core;
 using Welririx.Core.Data;
-using Welririx.Core.Math;
-using Welririx.Core.Threading;
-using Welririx.Core.Sequential;
-using Welririx.Core.Transaction;
-using Welririx.Core.Ownerships;
 using Welririx.Core.Business;
 
 using Welririx.CDR.Common;
 using Welririx.CDR.Building;
-using Welririx.CDR.Common.VB;
-using Welririx.CDR.Building.Interface;
-using Welririx.CDR.Common.VB.Ref;
 
 
 namespace Welririx.CDR.Building 

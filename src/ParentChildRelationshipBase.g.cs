@@ -7,7 +7,6 @@ using Welririx.Core.Data;
 using Welririx.Core.Business;
 using Welririx.Core.Logging;
 using Welririx.Core.Attributes;
-using Welririx.Core.DataAccess;
 
 using Welririx.CDR;
 

@@ -3,13 +3,6 @@ using System.Runtime.Serialization;
 using System.Security.Permissions;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
-using Welririx.Core.Data.DataAccess;
-using Welririx.Core.Data.QueryBuilder;
-using Welririx.Core.SecurityManagement;
-using Welririx.Diagnostics;
-using Welririx.Format;
-using Welririx.Other;
-using Welririx.Query;
 
 namespace Welririx.CDR.Building
 {

@@ -2,7 +2,6 @@ using Welririx.Core;
 using Welririx.Core.Attributes;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
-using Welririx.Core.References;
 using System;
 using System.Runtime.Serialization;
 using Welririx.CDR.Building;

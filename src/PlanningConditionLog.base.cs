@@ -7,7 +7,6 @@ using System.Runtime.Serialization;
 using Welririx.Core;
 using Welririx.Core.Data;
 using Welririx.Core.Business;
-using Welririx.Core.ObjectPooling;
 using Welririx.Core.Attributes;
 
 using Welririx.CDR.Building;

@@ -2,7 +2,6 @@ namespace Welririx.CDR.Building
 {
 	using System;
 	using System.Runtime.Serialization;
-	using System.ComponentModel;
 	using Welririx.Core;
 	using Welririx.Core.Business;
 	using Welririx.Core.Data;

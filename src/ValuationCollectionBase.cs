@@ -153,7 +153,7 @@ namespace Welririx.CDR.Building
             get { return "CDR Building Permits"; }
         }
 
-        [Attributes.ClientVisibility(Attributes.ClientVisibility.VisibilityLevel.Client)]
+        [Core.Attributes.ClientVisibility(Core.Attributes.ClientVisibility.VisibilityLevel.Client)]
         public override IComponentData UnderlyingDataStore
         {
             get { return _valuationBaseData; }
