@@ -240,7 +240,7 @@ namespace Welririx.CDR.Building
                 catch (Exception serr)
                 {
 
-                    oResult += RollBackTransaction();
+                    oResult += RollBackTransaction("ReassignArea");
 
                     oResult += new Result(4019998L,
                         Welririx.Core.ResultSeverity.Critical, serr.Message, serr);

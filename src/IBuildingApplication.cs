@@ -51,6 +51,7 @@ namespace Welririx.CDR.Building
 	{
 		IAssociatedPropertyCollection AssociatedSites { get; }
 		IAssociatedPropertyCollection LinkedSites { get; }
+		bool ProcessCollectionsRecursively { get; set; }
 		Result AddApplicant(IApplicant oAppl, bool bCheckFirst);
 		Result AddFee(int nFeeTypeKey);
 		Int32 CountChildrenForPlanningConditions(String apType, String procState, CDRProductFamily prodFam);

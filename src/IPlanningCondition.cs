@@ -35,7 +35,7 @@ namespace Welririx.CDR.Building
 		DateTime StatusDate { get; set; }
 	}
 
-	public interface IPlanningCondition : IPlanningConditionBase
+	public interface IPlanningCondition : IPlanningConditionBase, ITransactable
 	{
 		bool IsInheritedCondition { get; }
 		Result AddPlanningCondition();

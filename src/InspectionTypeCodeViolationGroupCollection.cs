@@ -66,7 +66,7 @@ namespace Welririx.CDR.Building
 			// add in schema for the code violation group
 			schLoader.AddToSchemaByCommonID("CDR.Building", "InspectionTypeCodeViolationGroup", ref schema);
 			ds.Init(schema, this.UserInfo.UsersDefaultProvider);
-			r = ds.Select_AsSingleTable(ops, ops3, sorts, out ResultPager);
+			r = ds.Select_AsSingleTable(ops, ops3, sorts, ref ResultPager);
 
 			if (r.IsSuccess)
 			{
