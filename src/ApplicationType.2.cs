@@ -140,7 +140,7 @@ namespace Welririx.CDR.Building
 								constraint.ConstraintControlType = CDRConstraintControlEnum.SquareFootage;
 								break;
 							case 8:		
-								constraint.ConstraintControlType = CDRConstraintControlEnum.APName;
+								constraint.ConstraintControlType = CDRConstraintControlEnum.ApplicationName;
 								break;
 							case 9:		
 								constraint.ConstraintControlType = CDRConstraintControlEnum.Priority;

@@ -111,7 +111,7 @@ namespace Welririx.CDR.Building
                 // If the case component cannot be created the check reports success, meaning no
                 // open cases.
                 bStatusCheckFailed = oCase.CheckOpenCase( Address.AddressKey, Parcel.ParcelKey, Property.PropertyKey,
-                    CDRProductFamily.BLDG, false, ref dtStatus, oStatusCodes);
+                    CDRProductFamily.Building, false, ref dtStatus, oStatusCodes);
             }
             return bStatusCheckFailed;
         }
@@ -140,7 +140,7 @@ namespace Welririx.CDR.Building
                 // The true flag asks CheckOpenCase to fill dtStatus; the overload above passes
                 // false and discards its local table.
                 bStatusCheckFailed = oCase.CheckOpenCase(Address.AddressKey, Parcel.ParcelKey, Property.PropertyKey,
-                    CDRProductFamily.BLDG, true, ref dtStatus, oStatusCodes);
+                    CDRProductFamily.Building, true, ref dtStatus, oStatusCodes);
             }
             return bStatusCheckFailed;
         }
@@ -168,7 +168,7 @@ namespace Welririx.CDR.Building
             if (oCase != null)
             {
                 bStatusCheckFailed = oCase.CheckOpenCase(nStatusCheckKey, Address.AddressKey, Parcel.ParcelKey, Property.PropertyKey,
-                    CDRProductFamily.BLDG, true, ref dtStatus, oStatusCodes);
+                    CDRProductFamily.Building, true, ref dtStatus, oStatusCodes);
             }
             return bStatusCheckFailed;
         }

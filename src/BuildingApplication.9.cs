@@ -970,7 +970,7 @@ namespace Welririx.CDR.Building
       // A waived-fee check also matches a fee flagged IsWaived even when its FeeStatus differs, so
       // either marker satisfies it.
       if (oFee.FeeStatus == oFeeStatusCheck.FeeStatus ||
-          (oFeeStatusCheck.FeeStatus == FeeStatus.FeeWaived && (oFee.FeeStatus == FeeStatus.FeeWaived || oFee.IsWaived)))
+          (oFeeStatusCheck.FeeStatus == FeeStatus.Waived && (oFee.FeeStatus == FeeStatus.Waived || oFee.IsWaived)))
       {
         bStatusFound = true;
       }

@@ -290,7 +290,7 @@ namespace Welririx.CDR.Building
 				if (_hasAsset == null)
 				{
 					ITemplateSetup objTemplateSetup = ServerApplication.NewComponent<ITemplateSetup>();
-					objTemplateSetup.CDRProductFamily = CDRProductFamily.BL;
+					objTemplateSetup.CDRProductFamily = CDRProductFamily.Building;
 					objTemplateSetup.LoadByKey();
 
 					// This is true only when the BL template shows assets and the "Asset
@@ -437,7 +437,7 @@ namespace Welririx.CDR.Building
                 // empty.
                 foreach (IModel building in BuildingModels)
                 {
-                    if (building.ProjectModel.ModelType == ModelType.MODELOPT)
+                    if (building.ProjectModel.ModelType == ModelType.Option)
                     {
                         if (strModelOption.Length > 0)
                             strModelOption += ", ";
@@ -462,7 +462,7 @@ namespace Welririx.CDR.Building
                 foreach (IModel building in BuildingModels)
                 {
                     // Only the first BASE model is used. Any later BASE models are ignored.
-                    if (building.ProjectModel.ModelType == ModelType.BASE)
+                    if (building.ProjectModel.ModelType == ModelType.Building)
                     {
                         strModelBase = building.ProjectModel.ModelTitle;
                         break;
@@ -693,7 +693,7 @@ namespace Welririx.CDR.Building
             {
                 string strSystemGenerated = "";
 
-                objResult += Application.CDRPrefix(this, CDRProductFamily.BL, ref strSystemGenerated);
+                objResult += Application.CDRPrefix(this, CDRProductFamily.Building, ref strSystemGenerated);
 
                 // The number is only rebuilt when CDRPrefix succeeds. For example, prefix "BLD-"
                 // and generated "000123" give "BLD-000123". Update runs either way, and its result

@@ -398,7 +398,7 @@ namespace Welririx.CDR.Building
 					// itself whether the building application inherits it.
 					if (!addTypes.ContainsKey(key2) && !parent.Status.IsConditionExcludedFromInheritance)
 					{
-						inherit = parent.CheckInheritance(Welririx.CDR.CDRProductFamily.BuildingApplication,BuildingApplication.BuildingApplicationKey);
+						inherit = parent.CheckInheritance(Welririx.CDR.CDRProductFamily.Building,BuildingApplication.BuildingApplicationKey);
 					}
 				}
 			}
@@ -413,7 +413,7 @@ namespace Welririx.CDR.Building
 					string key2 = planningConditionType+parent.ConditionTitle;
 					if (!addTypes.ContainsKey(key2) && !parent.Status.IsConditionExcludedFromInheritance)
 					{
-						inherit = parent.CheckInheritance(Welririx.CDR.CDRProductFamily.BuildingApplication,BuildingApplication.BuildingApplicationKey);
+						inherit = parent.CheckInheritance(Welririx.CDR.CDRProductFamily.Building,BuildingApplication.BuildingApplicationKey);
 					}
 				}
 			}
@@ -428,7 +428,7 @@ namespace Welririx.CDR.Building
 					string key2 = keyPlanningConditionType+parent.ConditionTitle;
 					if (!addTypes.ContainsKey(key2) && !parent.Status.IsConditionExcludedFromInheritance)
 					{
-						inherit = parent.CheckInheritance(Welririx.CDR.CDRProductFamily.BuildingApplication,BuildingApplication.BuildingApplicationKey);
+						inherit = parent.CheckInheritance(Welririx.CDR.CDRProductFamily.Building,BuildingApplication.BuildingApplicationKey);
 					}
 				}
 			}
@@ -487,7 +487,7 @@ namespace Welririx.CDR.Building
 					// The parent fields point back to the source application.
 					// GetInheritedPlanningConditionCount and DeleteInheritedPlanningConditions
 					// match on these fields.
-					parent.ParentCDRType = Welririx.CDR.CDRProductFamily.BuildingApplication;
+					parent.ParentCDRType = Welririx.CDR.CDRProductFamily.Building;
 					parent.ParentApplicationKey = original.BuildingApplication.BuildingApplicationKey;
 					string conditionType = original.PlanningConditionType.PlanningConditionTypeKey.ToString();
 					string key2 = conditionType+original.ConditionTitle;
@@ -520,7 +520,7 @@ namespace Welririx.CDR.Building
 					parent.HasConditionTextChanged = original.HasConditionTextChanged;
 					parent.ConditionType = original.ConditionType;
 					parent.PlanningConditionType.PlanningConditionTypeKey = original.PlanningConditionType.PlanningConditionTypeKey;
-					parent.ParentCDRType = Welririx.CDR.CDRProductFamily.PlanningApplication;
+					parent.ParentCDRType = Welririx.CDR.CDRProductFamily.Planning;
 					parent.ParentApplicationKey = original.PlanningApplication.PlanningApplicationKey;
 					string conditionType = original.PlanningConditionType.PlanningConditionTypeKey.ToString();
 					string key2 = conditionType+original.ConditionTitle;
@@ -551,7 +551,7 @@ namespace Welririx.CDR.Building
 					parent.HasConditionTextChanged = original.HasConditionTextChanged;
 					parent.ConditionType = original.ConditionType;
 					parent.PlanningConditionType.PlanningConditionTypeKey = original.PlanningConditionType.PlanningConditionTypeKey;
-					parent.ParentCDRType = Welririx.CDR.CDRProductFamily.ProjectApplication;
+					parent.ParentCDRType = Welririx.CDR.CDRProductFamily.Project;
 					parent.ParentApplicationKey = original.ProjectApplication.ProjectApplicationKey;
 					string conditionType = original.PlanningConditionType.PlanningConditionTypeKey.ToString();
 					string key2 = conditionType+original.ConditionTitle;
@@ -599,7 +599,7 @@ namespace Welririx.CDR.Building
 					{
 						result += PlanningApplication.FindAllPlanningConditionTypes(ref addTypes, ref planningConditions);
 						if (result.IsSuccess)
-                            result += BuildingApplication.DeleteInheritedPlanningConditions(addTypes, CDRProductFamily.PlanningApplication, PlanningApplication.PlanningApplicationKey);
+                            result += BuildingApplication.DeleteInheritedPlanningConditions(addTypes, CDRProductFamily.Planning, PlanningApplication.PlanningApplicationKey);
 						if (result.IsSuccess)
 						{
 							result = this.CommitTransaction("DeleteInheritedPlanConds");
@@ -632,7 +632,7 @@ namespace Welririx.CDR.Building
 			{
 				foreach (IPlanningCondition pc in this.BuildingApplication.PlanningConditions)
 				{
-					if (pc.ParentCDRType == Welririx.CDR.CDRProductFamily.PlanningApplication && pc.ParentApplicationKey == this.PlanningApplication.PlanningApplicationKey)
+					if (pc.ParentCDRType == Welririx.CDR.CDRProductFamily.Planning && pc.ParentApplicationKey == this.PlanningApplication.PlanningApplicationKey)
 					{
 						rCnt++;
 					}

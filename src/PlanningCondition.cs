@@ -788,9 +788,7 @@ namespace Welririx.CDR.Building
 
             // Conditions originating from this application
             opColl2.Add(new IDOperativeByCommonID("CDR.Building", "PlanningCondition.OriginApplicationKey", ComparisonOperator.Equal, this.BuildingApplication.BuildingApplicationKey));
-            // The value 3 is compared with the product family type columns here and below, so it
-            // has to match the value stored for a building application there.
-            opColl2.Add(new IDOperativeByCommonID("CDR.Building", "PlanningCondition.OriginCDRType", ComparisonOperator.Equal, 3));
+            opColl2.Add(new IDOperativeByCommonID("CDR.Building", "PlanningCondition.OriginCDRType", ComparisonOperator.Equal, (int)CDRProductFamily.Building));
             opColl2.Add(new IDOperativeByCommonID("CDR.Building", "PlanningCondition.ConditionTitle", ComparisonOperator.Equal, this.ConditionTitle));
             // A copy whose text has been edited is marked as changed and no longer follows status
             // changes made here.
@@ -799,7 +797,7 @@ namespace Welririx.CDR.Building
 
             // Conditions whose parent is this application
             opColl3.Add(new IDOperativeByCommonID("CDR.Building", "PlanningCondition.ParentApplicationKey", ComparisonOperator.Equal, this.BuildingApplication.BuildingApplicationKey));
-            opColl3.Add(new IDOperativeByCommonID("CDR.Building", "PlanningCondition.ParentCDRType", ComparisonOperator.Equal, 3));
+            opColl3.Add(new IDOperativeByCommonID("CDR.Building", "PlanningCondition.ParentCDRType", ComparisonOperator.Equal, (int)CDRProductFamily.Building));
             opColl3.Add(new IDOperativeByCommonID("CDR.Building", "PlanningCondition.ConditionTitle", ComparisonOperator.Equal, this.ConditionTitle));
             opColl3.Add(new IDOperativeByCommonID("CDR.Building", "PlanningCondition.HasConditionTextChanged", ComparisonOperator.Equal, "N"));
             opColl3.Add(new IDOperativeByCommonID("CDR.Building", "PlanningCondition.PlanningConditionKey", ComparisonOperator.NotEqual, this.PlanningConditionKey));
