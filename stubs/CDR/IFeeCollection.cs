@@ -1,7 +1,15 @@
-// Stand-in for the absent framework: Welririx.CDR.IFeeCollection.
+// Stand-in for the absent framework: Welririx.CDR.IFeeCollection, the fees of a common application record.
+using Welririx.Core;
+using Welririx.Core.Business;
+using Welririx.Core.Data;
+
 namespace Welririx.CDR
 {
-	public interface IFeeCollection
+	public interface IFeeCollection : IComponentCollection
 	{
+		bool AutoPage { get; set; }
+		Result Add(IFee fee);
+		Result Load(DBOperativeCollection whereFields);
+		void FindByKey(int applicationFeeKey, ref IComponent found);
 	}
 }

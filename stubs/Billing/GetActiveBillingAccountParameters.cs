@@ -1,0 +1,15 @@
+// Stand-in for the absent framework: Welririx.Billing.GetActiveBillingAccountParameters, what names the billing account of a contact and site.
+namespace Welririx.Billing
+{
+	public struct GetActiveBillingAccountParameters
+	{
+		public int contactKey;
+		public int nAddressKey;
+		public int nAssetKey;
+		public int nIdentityKey;
+		public int nParcelKey;
+		public int nPropertyKey;
+		public string sIdentityCapacity;
+		public int nAccoutTypeToLoad;
+	}
+}

@@ -1,0 +1,137 @@
+// Stand-in for the absent framework: Welririx.CDR.FeePayment and FeePaymentCollection, the payments on a common application record (CDR.APPAYMENT).
+using System;
+using System.Collections.Generic;
+using System.Runtime.Serialization;
+using Welririx.Core;
+using Welririx.Core.Business;
+using Welririx.Core.Data;
+using Welririx.Resources;
+
+namespace Welririx.CDR
+{
+	/// <summary>A payment. What it paid of each fee is in the fee transactions that name it.</summary>
+	[Serializable]
+	public class FeePayment : StandInComponent, IFeePayment
+	{
+		public const string SCOMPONENTMONIKER = "Welririx.CDR.FeePayment";
+
+		internal static readonly StandInTable Table = new StandInTable("CDR", "CDR", "APPAYMENT", "FeePayment", SCOMPONENTMONIKER,
+			"PAYMENTKEY", "PaymentKey", typeof(int),
+			"APKEY", "Application", typeof(int),
+			"AMOUNT", "PaymentAmount", typeof(decimal),
+			"AMTCONFIRMED", "AmountConfirmed", typeof(decimal),
+			"PAYDTTM", "PaymentDateTime", typeof(DateTime),
+			"CONFDTTM", "ConfirmationDateTime", typeof(DateTime),
+			"METHOD", "PaymentMethod", typeof(int),
+			"STATUS", "PaymentStatus", typeof(int),
+			"COMMENTS", "Comments", typeof(string));
+
+		private IBudgetNumber m_sourceBudgetNumber;
+
+		public FeePayment() : base(Table) { }
+
+		public FeePayment(SerializationInfo info, StreamingContext context) : base(Table) { }
+
+		public static Result GetSchemaTable(out SchemaTable oTable)
+		{
+			oTable = Table.Schema;
+			return Result.Success;
+		}
+
+		public int PaymentKey { get { return Get<int>("PAYMENTKEY"); } set { Set("PAYMENTKEY", value); } }
+		public IApplication Application { get { return Linked<IApplication>("APKEY", Welririx.CDR.Application.SCOMPONENTMONIKER); } set { Link("APKEY", value); } }
+		public decimal PaymentAmount { get { return IsNull("AMOUNT") ? 0m : Get<decimal>("AMOUNT"); } set { Set("AMOUNT", value); } }
+		public decimal AmountConfirmed { get { return IsNull("AMTCONFIRMED") ? 0m : Get<decimal>("AMTCONFIRMED"); } set { Set("AMTCONFIRMED", value); } }
+		public DateTime PaymentDateTime { get { return Get<DateTime>("PAYDTTM"); } set { Set("PAYDTTM", value); } }
+		public DateTime ConfirmationDateTime { get { return Get<DateTime>("CONFDTTM"); } set { Set("CONFDTTM", value); } }
+		public ApplicationPaymentMethod PaymentMethod { get { return (ApplicationPaymentMethod)Math.Max(0, Get<int>("METHOD")); } set { Set("METHOD", (int)value); } }
+		public PaymentStatus PaymentStatus { get { return (PaymentStatus)Math.Max(0, Get<int>("STATUS")); } set { Set("STATUS", (int)value); } }
+		public string Comments { get { return Get<string>("COMMENTS"); } set { Set("COMMENTS", value); } }
+
+		/// <summary>Who paid, who took it, and the escrow it came from (kept with the component, not stored).</summary>
+		public IContact Contact { get; set; }
+		public IEmployee TakenBy { get; set; }
+		public IEscrowAccount EscrowAccount { get; set; }
+		public IEscrowTransaction EscrowTransaction { get; set; }
+
+		/// <summary>The source budget number the payment came from, created on first use.</summary>
+		public IBudgetNumber SourceBudgetNumber
+		{
+			get
+			{
+				if (m_sourceBudgetNumber == null)
+					m_sourceBudgetNumber = ServerApplication.NewComponent("Welririx.Resources.BudgetNumber", this, UserInfo) as IBudgetNumber;
+				return m_sourceBudgetNumber;
+			}
+			set { m_sourceBudgetNumber = value; }
+		}
+
+		/// <summary>Confirms the whole amount now.</summary>
+		public Result ConfirmPayment(CDRProductFamily family)
+		{
+			if (PaymentStatus == PaymentStatus.Voided)
+				return new Result(3510040, ResultSeverity.Error, "A voided payment cannot be confirmed.");
+			PaymentStatus = PaymentStatus.Confirmed;
+			AmountConfirmed = PaymentAmount;
+			ConfirmationDateTime = ServerApplication.GetDateNow();
+			return Update();
+		}
+
+		/// <summary>Takes back what the payment paid of each fee (a reversing transaction for each)
+		/// and marks the payment voided.</summary>
+		public Result ReversePayment(IFeeTransaction transaction, CDRProductFamily family)
+		{
+			if (PaymentKey <= 1)
+				return new Result(3510041, ResultSeverity.Error, "The payment is not saved.");
+			Result result = LoadByKey();
+			if (!result.IsSuccess)
+				return result;
+			if (PaymentStatus == PaymentStatus.Voided)
+				return new Result(3510042, ResultSeverity.Error, "The payment is already voided.");
+			FeeTransactionCollection transactions = (FeeTransactionCollection)ServerApplication.NewComponent(FeeTransactionCollection.SCOMPONENTMONIKER, this, UserInfo);
+			transactions.SetDataValue("PAYMENTKEY", PaymentKey);
+			transactions.Load();
+			List<IFeeTransaction> made = new List<IFeeTransaction>();
+			foreach (IFeeTransaction made1 in transactions)
+				made.Add(made1);
+			foreach (IFeeTransaction paid in made)
+			{
+				IFee fee = paid.Fee;
+				result += fee.LoadByKey();
+				if (!result.IsSuccess)
+					return result;
+				fee.TotalPaidAmount = fee.TotalPaidAmount - paid.Amount;
+				if (fee.TotalUnpaidAmount > 0m && fee.FeeStatus == FeeStatus.Paid)
+					fee.FeeStatus = FeeStatus.Unpaid;
+				result += fee.Update();
+				IFeeTransaction back = (IFeeTransaction)ServerApplication.NewComponent(FeeTransaction.SCOMPONENTMONIKER, this, UserInfo);
+				back.Application.ApplicationKey = Application.ApplicationKey;
+				back.Fee.ApplicationFeeKey = fee.ApplicationFeeKey;
+				back.AssociatedPaymentKey = PaymentKey;
+				back.Amount = -paid.Amount;
+				back.Comments = transaction != null && !string.IsNullOrEmpty(transaction.Comments) ? transaction.Comments : "Payment reversed";
+				result += back.Add();
+				if (!result.IsSuccess)
+					return result;
+			}
+			PaymentStatus = PaymentStatus.Voided;
+			return result + Update();
+		}
+
+		public Result VoidPayment(CDRProductFamily family)
+		{
+			return ReversePayment(null, family);
+		}
+	}
+
+	/// <summary>The payments whose filter columns are set (the application's APKEY).</summary>
+	[Serializable]
+	public class FeePaymentCollection : StandInCollection, IFeePaymentCollection
+	{
+		public const string SCOMPONENTMONIKER = "Welririx.CDR.FeePaymentCollection";
+
+		public FeePaymentCollection() : base(FeePayment.Table, FeePayment.SCOMPONENTMONIKER) { }
+
+		public FeePaymentCollection(SerializationInfo info, StreamingContext context) : base(FeePayment.Table, FeePayment.SCOMPONENTMONIKER) { }
+	}
+}

@@ -1,0 +1,62 @@
+// Stand-in for the absent framework: Welririx.CDR.FeeTransaction and FeeTransactionCollection (CDR.APFEETRANS).
+using System;
+using System.Runtime.Serialization;
+using Welririx.Core;
+using Welririx.Core.Business;
+using Welririx.Core.Data;
+
+namespace Welririx.CDR
+{
+	[Serializable]
+	public class FeeTransaction : StandInComponent, IFeeTransaction
+	{
+		public const string SCOMPONENTMONIKER = "Welririx.CDR.FeeTransaction";
+
+		internal static readonly StandInTable Table = new StandInTable("CDR", "CDR", "APFEETRANS", "FeeTransaction", SCOMPONENTMONIKER,
+			"FEETRANSKEY", "FeeTransactionKey", typeof(int),
+			"APKEY", "Application", typeof(int),
+			"APFEEKEY", "Fee", typeof(int),
+			"PAYMENTKEY", "AssociatedPayment", typeof(int),
+			"SOURCEFEEKEY", "SourceFee", typeof(int),
+			"AMOUNT", "Amount", typeof(decimal),
+			"COMMENTS", "Comments", typeof(string),
+			"TRANSDTTM", "TransactionDateTime", typeof(DateTime));
+
+		public FeeTransaction() : base(Table) { }
+
+		public FeeTransaction(SerializationInfo info, StreamingContext context) : base(Table) { }
+
+		public static Result GetSchemaTable(out SchemaTable oTable)
+		{
+			oTable = Table.Schema;
+			return Result.Success;
+		}
+
+		public int FeeTransactionKey { get { return Get<int>("FEETRANSKEY"); } set { Set("FEETRANSKEY", value); } }
+		public IApplication Application { get { return Linked<IApplication>("APKEY", Welririx.CDR.Application.SCOMPONENTMONIKER); } set { Link("APKEY", value); } }
+		public IFee Fee { get { return Linked<IFee>("APFEEKEY", Welririx.CDR.Fee.SCOMPONENTMONIKER); } set { Link("APFEEKEY", value); } }
+		public IFeePayment AssociatedPayment { get { return Linked<IFeePayment>("PAYMENTKEY", FeePayment.SCOMPONENTMONIKER); } }
+		public int AssociatedPaymentKey { get { return Get<int>("PAYMENTKEY"); } set { Set("PAYMENTKEY", value); } }
+		public int SourceFeeKey { get { return Get<int>("SOURCEFEEKEY"); } set { Set("SOURCEFEEKEY", value); } }
+		public decimal Amount { get { return IsNull("AMOUNT") ? 0m : Get<decimal>("AMOUNT"); } set { Set("AMOUNT", value); } }
+		public string Comments { get { return Get<string>("COMMENTS"); } set { Set("COMMENTS", value); } }
+
+		public override Result Add()
+		{
+			if (IsNull("TRANSDTTM"))
+				Set("TRANSDTTM", ServerApplication.GetDateNow());
+			return base.Add();
+		}
+	}
+
+	/// <summary>The fee transactions whose filter columns are set (APKEY, PAYMENTKEY).</summary>
+	[Serializable]
+	public class FeeTransactionCollection : StandInCollection, IFeeTransactionCollection
+	{
+		public const string SCOMPONENTMONIKER = "Welririx.CDR.FeeTransactionCollection";
+
+		public FeeTransactionCollection() : base(FeeTransaction.Table, FeeTransaction.SCOMPONENTMONIKER) { }
+
+		public FeeTransactionCollection(SerializationInfo info, StreamingContext context) : base(FeeTransaction.Table, FeeTransaction.SCOMPONENTMONIKER) { }
+	}
+}

@@ -1,0 +1,101 @@
+// Stand-in for the absent framework: Welririx.CDR.FeeTypeVersion and its collection, the dated versions of a fee library type (CDR.FEETYPEVERSION).
+using System;
+using System.Runtime.Serialization;
+using Welririx.Core;
+using Welririx.Core.Business;
+using Welririx.Core.Data;
+using Welririx.Resources.RateTable;
+
+namespace Welririx.CDR
+{
+	/// <summary>One version of a fee library type: the quantity and value its fees take, fixed or from
+	/// a formula the host runs, and the limits of the fee amount.</summary>
+	[Serializable]
+	public class FeeTypeVersion : StandInComponent, IFeeTypeVersion
+	{
+		public const string SCOMPONENTMONIKER = "Welririx.CDR.FeeTypeVersion";
+		private const string FormulaMoniker = "Welririx.Core.EventHandler";
+
+		internal static readonly StandInTable Table = new StandInTable("CDR", "CDR", "FEETYPEVERSION", "FeeTypeVersion", SCOMPONENTMONIKER,
+			"FEETYPEVERSIONKEY", "FeeTypeVersionKey", typeof(int),
+			"FEETYPEKEY", "FeeType", typeof(int),
+			"VERSIONDATE", "EffectiveDate", typeof(DateTime),
+			"QTYCALCTYPE", "QuantityCalculationType", typeof(int),
+			"QTYFORMULA", "QuantityFormula", typeof(int),
+			"QUANTITY", "Quantity", typeof(double),
+			"VALUECALCTYPE", "ValueCalculationType", typeof(int),
+			"VALUEFORMULA", "ValueFormula", typeof(int),
+			"VALUERATEFORMULA", "ValueRateTableFormula", typeof(int),
+			"VALUE", "Value", typeof(double),
+			"MINBALCALCTYPE", "MinimumBalanceCalculationType", typeof(int),
+			"MINBALFORMULA", "MinimumBalanceFormula", typeof(int),
+			"MINBALANCE", "MinimumBalance", typeof(decimal),
+			"USEMINFEE", "UseMinimumFeeAmount", typeof(bool),
+			"MINFEE", "MinimumFeeAmount", typeof(decimal),
+			"USEMAXFEE", "UseMaximumFeeAmount", typeof(bool),
+			"MAXFEE", "MaximumFeeAmount", typeof(decimal));
+
+		public FeeTypeVersion() : base(Table) { }
+
+		public FeeTypeVersion(SerializationInfo info, StreamingContext context) : base(Table) { }
+
+		public static Result GetSchemaTable(out SchemaTable oTable)
+		{
+			oTable = Table.Schema;
+			return Result.Success;
+		}
+
+		public int FeeTypeVersionKey { get { return Get<int>("FEETYPEVERSIONKEY"); } set { Set("FEETYPEVERSIONKEY", value); } }
+		public IFeeType FeeType { get { return Linked<IFeeType>("FEETYPEKEY", Welririx.CDR.FeeType.SCOMPONENTMONIKER); } set { Link("FEETYPEKEY", value); } }
+		public DateTime EffectiveDate { get { return Get<DateTime>("VERSIONDATE"); } set { Set("VERSIONDATE", value); } }
+		public CDRFeeQuantityCalcType QuantityCalculationType { get { return (CDRFeeQuantityCalcType)Math.Max(0, Get<int>("QTYCALCTYPE")); } set { Set("QTYCALCTYPE", (int)value); } }
+		public double Quantity { get { return Number("QUANTITY"); } set { Set("QUANTITY", value); } }
+		public CDRFeeValueCalcType ValueCalculationType { get { return (CDRFeeValueCalcType)Math.Max(0, Get<int>("VALUECALCTYPE")); } set { Set("VALUECALCTYPE", (int)value); } }
+		public double Value { get { return Number("VALUE"); } set { Set("VALUE", value); } }
+		public CDRFeeMinBalanceCalcType MinimumBalanceCalculationType { get { return (CDRFeeMinBalanceCalcType)Math.Max(0, Get<int>("MINBALCALCTYPE")); } set { Set("MINBALCALCTYPE", (int)value); } }
+		public decimal MinimumBalance { get { return Money("MINBALANCE"); } set { Set("MINBALANCE", value); } }
+		public bool UseMinimumFeeAmount { get { return Get<bool>("USEMINFEE"); } set { Set("USEMINFEE", value); } }
+		public decimal MinimumFeeAmount { get { return Money("MINFEE"); } set { Set("MINFEE", value); } }
+		public bool UseMaximumFeeAmount { get { return Get<bool>("USEMAXFEE"); } set { Set("USEMAXFEE", value); } }
+		public decimal MaximumFeeAmount { get { return Money("MAXFEE"); } set { Set("MAXFEE", value); } }
+
+		public IEventHandler QuantityFormula { get { return Linked<IEventHandler>("QTYFORMULA", FormulaMoniker); } }
+		public IEventHandler ValueFormula { get { return Linked<IEventHandler>("VALUEFORMULA", FormulaMoniker); } }
+		public IEventHandler ValueRateTableFormula { get { return Linked<IEventHandler>("VALUERATEFORMULA", FormulaMoniker); } }
+		public IEventHandler MinimumBalanceFormula { get { return Linked<IEventHandler>("MINBALFORMULA", FormulaMoniker); } }
+
+		/// <summary>The rate code of a rate-table value (none here: values are fixed or from a formula).</summary>
+		public IRateCode ValueRateCode { get { return null; } }
+
+		private double Number(string column)
+		{
+			return IsNull(column) ? 0 : Get<double>(column);
+		}
+
+		private decimal Money(string column)
+		{
+			return IsNull(column) ? 0m : Get<decimal>(column);
+		}
+
+		/// <summary>Runs a formula through the host for the application; with no formula (handler key 1
+		/// or below) the answer is null and the fixed figure stands.</summary>
+		public Result Evaluate(IEventHandler formula, IComponent application, out object answer)
+		{
+			answer = null;
+			if (formula == null || formula.HandlerKey <= 1)
+				return Result.Success;
+			return ServerApplication.InvokeSpecificEvent(formula.HandlerKey, UserInfo, out answer, application);
+		}
+	}
+
+	/// <summary>The versions of one fee library type (filter FEETYPEKEY).</summary>
+	[Serializable]
+	public class FeeTypeVersionCollection : StandInCollection
+	{
+		public const string SCOMPONENTMONIKER = "Welririx.CDR.FeeTypeVersionCollection";
+
+		public FeeTypeVersionCollection() : base(FeeTypeVersion.Table, FeeTypeVersion.SCOMPONENTMONIKER) { }
+
+		public FeeTypeVersionCollection(SerializationInfo info, StreamingContext context) : base(FeeTypeVersion.Table, FeeTypeVersion.SCOMPONENTMONIKER) { }
+	}
+}

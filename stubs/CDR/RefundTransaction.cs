@@ -1,0 +1,56 @@
+// Stand-in for the absent framework: Welririx.CDR.RefundTransaction, IRefundTransaction and IRefundTransactionBase, money paid back on an application (CDR.APREFUND).
+using System;
+using System.Runtime.Serialization;
+using Welririx.Core;
+using Welririx.Core.Business;
+using Welririx.Core.Data;
+
+namespace Welririx.CDR
+{
+	public interface IRefundTransactionBase : IComponent
+	{
+		int RefundTransactionNumber { get; set; }
+	}
+
+	public interface IRefundTransaction : IRefundTransactionBase
+	{
+		IApplication Application { get; set; }
+		decimal Amount { get; set; }
+		string Comments { get; set; }
+	}
+
+	[Serializable]
+	public class RefundTransaction : StandInComponent, IRefundTransaction
+	{
+		public const string SCOMPONENTMONIKER = "Welririx.CDR.RefundTransaction";
+
+		internal static readonly StandInTable Table = new StandInTable("CDR", "CDR", "APREFUND", "RefundTransaction", SCOMPONENTMONIKER,
+			"REFUNDKEY", "RefundTransactionNumber", typeof(int),
+			"APKEY", "Application", typeof(int),
+			"AMOUNT", "Amount", typeof(decimal),
+			"COMMENTS", "Comments", typeof(string),
+			"REFUNDDTTM", "RefundDateTime", typeof(DateTime));
+
+		public RefundTransaction() : base(Table) { }
+
+		public RefundTransaction(SerializationInfo info, StreamingContext context) : base(Table) { }
+
+		public static Result GetSchemaTable(out SchemaTable oTable)
+		{
+			oTable = Table.Schema;
+			return Result.Success;
+		}
+
+		public int RefundTransactionNumber { get { return Get<int>("REFUNDKEY"); } set { Set("REFUNDKEY", value); } }
+		public IApplication Application { get { return Linked<IApplication>("APKEY", Welririx.CDR.Application.SCOMPONENTMONIKER); } set { Link("APKEY", value); } }
+		public decimal Amount { get { return IsNull("AMOUNT") ? 0m : Get<decimal>("AMOUNT"); } set { Set("AMOUNT", value); } }
+		public string Comments { get { return Get<string>("COMMENTS"); } set { Set("COMMENTS", value); } }
+
+		public override Result Add()
+		{
+			if (IsNull("REFUNDDTTM"))
+				Set("REFUNDDTTM", ServerApplication.GetDateNow());
+			return base.Add();
+		}
+	}
+}
