@@ -181,7 +181,7 @@ namespace Welririx.CDR
 			object answer;
 			result = FeeTypeVersion.Evaluate(FeeTypeVersion.ValueCalculationType == CDRFeeValueCalcType.Event ? FeeTypeVersion.ValueFormula : null, application, out answer);
 			if (result.IsSuccess)
-				Value = answer == null ? FeeTypeVersion.Value : Convert.ToDecimal(answer);
+				Value = answer == null ? (decimal)FeeTypeVersion.Value : Convert.ToDecimal(answer);
 			return result;
 		}
 

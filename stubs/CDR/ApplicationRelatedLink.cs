@@ -1,0 +1,106 @@
+// Stand-in for the absent framework: Welririx.CDR.ApplicationRelatedLink and its collection, the links between applications of any modules (CDR.APRELATEDLINK).
+using System;
+using System.Runtime.Serialization;
+using Welririx.Core;
+using Welririx.Core.Business;
+using Welririx.Core.Data;
+
+namespace Welririx.CDR
+{
+	/// <summary>A link from one common application record to another.</summary>
+	public interface IApplicationRelatedLink : IComponent
+	{
+		IApplication Application1 { get; }
+		IApplication Application2 { get; }
+		new Result Load();
+		new Result Clear();
+		void SetRelatedRecord();
+		Result AddLink();
+		Result UpdateLink();
+		Result DeleteLink();
+	}
+
+	/// <summary>The links that start (Application1) or end (Application2) at an application key.</summary>
+	public interface IApplicationRelatedLinkCollection : IComponentCollection
+	{
+		int Application1 { get; set; }
+		int Application2 { get; set; }
+	}
+
+	[Serializable]
+	public class ApplicationRelatedLink : StandInComponent, IApplicationRelatedLink
+	{
+		public const string SCOMPONENTMONIKER = "Welririx.CDR.ApplicationRelatedLink";
+
+		internal static readonly StandInTable Table = new StandInTable("CDR", "CDR", "APRELATEDLINK", "ApplicationRelatedLink", SCOMPONENTMONIKER,
+			"APRELATEDLINKKEY", "ApplicationRelatedLinkKey", typeof(int),
+			"APKEY1", "Application1", typeof(int),
+			"APKEY2", "Application2", typeof(int),
+			"ISRELATEDRECORD", "IsRelatedRecord", typeof(bool));
+
+		public ApplicationRelatedLink() : base(Table) { }
+
+		public ApplicationRelatedLink(SerializationInfo info, StreamingContext context) : base(Table) { }
+
+		public static Result GetSchemaTable(out SchemaTable oTable)
+		{
+			oTable = Table.Schema;
+			return Result.Success;
+		}
+
+		public IApplication Application1 { get { return Linked<IApplication>("APKEY1", Application.SCOMPONENTMONIKER); } }
+		public IApplication Application2 { get { return Linked<IApplication>("APKEY2", Application.SCOMPONENTMONIKER); } }
+
+		/// <summary>Loads the link from Application1 to Application2 (NoDataFound when there is none).</summary>
+		public new Result Load()
+		{
+			DBOperativeCollection where = new DBOperativeCollection();
+			where.Add(new IDOperativeByCommonID("CDR", "ApplicationRelatedLink.Application1", ComparisonOperator.Equal, Application1.ApplicationKey));
+			where.Add(new IDOperativeByCommonID("CDR", "ApplicationRelatedLink.Application2", ComparisonOperator.Equal, Application2.ApplicationKey));
+			return Load(where);
+		}
+
+		public new Result Clear()
+		{
+			base.Clear();
+			SetDefaultValues();
+			return Result.Success;
+		}
+
+		/// <summary>Marks the link as the record that relates the two applications.</summary>
+		public void SetRelatedRecord()
+		{
+			Set("ISRELATEDRECORD", true);
+		}
+
+		public Result AddLink()
+		{
+			if (Application1.ApplicationKey <= 1 || Application2.ApplicationKey <= 1)
+				return new Result(3510060, ResultSeverity.Error, "A related link needs two applications.");
+			return Add();
+		}
+
+		public Result UpdateLink()
+		{
+			return Update();
+		}
+
+		public Result DeleteLink()
+		{
+			return Delete();
+		}
+	}
+
+	[Serializable]
+	public class ApplicationRelatedLinkCollection : StandInCollection, IApplicationRelatedLinkCollection
+	{
+		public const string SCOMPONENTMONIKER = "Welririx.CDR.ApplicationRelatedLinkCollection";
+
+		public ApplicationRelatedLinkCollection() : base(ApplicationRelatedLink.Table, ApplicationRelatedLink.SCOMPONENTMONIKER) { }
+
+		public ApplicationRelatedLinkCollection(SerializationInfo info, StreamingContext context) : base(ApplicationRelatedLink.Table, ApplicationRelatedLink.SCOMPONENTMONIKER) { }
+
+		public int Application1 { get { return (int)GetDataValue("APKEY1"); } set { SetDataValue("APKEY1", value); } }
+		public int Application2 { get { return (int)GetDataValue("APKEY2"); } set { SetDataValue("APKEY2", value); } }
+	}
+}

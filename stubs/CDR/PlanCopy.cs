@@ -1,0 +1,98 @@
+// Stand-in for the absent framework: Welririx.CDR.PlanCopy and PlanCopyCollection, the common plan copies of an application (CDR.PLANCOPY).
+using System;
+using System.Globalization;
+using System.Runtime.Serialization;
+using Welririx.Core;
+using Welririx.Core.Business;
+using Welririx.Core.Data;
+
+namespace Welririx.CDR
+{
+	/// <summary>A common plan copy. Its type and location are the building module's code tables, held by code.</summary>
+	[Serializable]
+	public class PlanCopy : StandInComponent, IPlanCopy
+	{
+		public const string SCOMPONENTMONIKER = "Welririx.CDR.PlanCopy";
+
+		internal static readonly StandInTable Table = new StandInTable("CDR", "CDR", "PLANCOPY", "PlanCopy", SCOMPONENTMONIKER,
+			"PLANCOPYKEY", "PlanCopyKey", typeof(int),
+			"APKEY", "Application", typeof(int),
+			"COPYID", "CopyId", typeof(string),
+			"COPYNUMBER", "CopyNumber", typeof(int),
+			"VERSION", "Version", typeof(int),
+			"COPYSTATUS", "CopyStatus", typeof(int),
+			"COPYSTATUSDTTM", "CopyStatusDateTime", typeof(DateTime),
+			"PLANCOPYTYPE", "PlanCopyType", typeof(string),
+			"CURRLOCATION", "CurrentLocation", typeof(string),
+			"CURRLOCATIONDTTM", "CurrentLocationDateTime", typeof(DateTime));
+
+		public PlanCopy() : base(Table) { }
+
+		public PlanCopy(SerializationInfo info, StreamingContext context) : base(Table) { }
+
+		public static Result GetSchemaTable(out SchemaTable oTable)
+		{
+			oTable = Table.Schema;
+			return Result.Success;
+		}
+
+		public int PlanCopyKey { get { return Get<int>("PLANCOPYKEY"); } set { Set("PLANCOPYKEY", value); } }
+		public IPlanCopy CommonPlanCopy { get { return this; } }
+		public int Application { get { return Get<int>("APKEY"); } set { Set("APKEY", value); } }
+		public string CopyId { get { return Get<string>("COPYID"); } set { Set("COPYID", value); } }
+		public int CopyNumber { get { return Get<int>("COPYNUMBER"); } set { Set("COPYNUMBER", value); } }
+		public int Version { get { return Get<int>("VERSION"); } set { Set("VERSION", value); } }
+		public DateTime CopyStatusDateTime { get { return Get<DateTime>("COPYSTATUSDTTM"); } set { Set("COPYSTATUSDTTM", value); } }
+		public DateTime CurrentLocationDateTime { get { return Get<DateTime>("CURRLOCATIONDTTM"); } set { Set("CURRLOCATIONDTTM", value); } }
+
+		/// <summary>The status, stored as its number; set from the module's own copy status.</summary>
+		public Enum CopyStatus
+		{
+			set { Set("COPYSTATUS", value == null ? 0 : Convert.ToInt32(value, CultureInfo.InvariantCulture)); }
+		}
+
+		/// <summary>The building plan copy type whose code the copy holds.</summary>
+		public dynamic PlanCopyType
+		{
+			get { return CodeRow("Welririx.CDR.Building.PlanCopyType", "PLANCOPYTYPE"); }
+			set { Set("PLANCOPYTYPE", value == null ? "" : (string)((IComponentCode)value).Code); }
+		}
+
+		/// <summary>The building plan copy location whose code the copy holds.</summary>
+		public dynamic CurrentLocation
+		{
+			get { return CodeRow("Welririx.CDR.Building.PlanCopyLocation", "CURRLOCATION"); }
+			set { Set("CURRLOCATION", value == null ? "" : (string)((IComponentCode)value).Code); }
+		}
+
+		private IComponent CodeRow(string moniker, string column)
+		{
+			IComponent row = ServerApplication.NewComponent(moniker, this, UserInfo);
+			if (row != null)
+				row.SetDataValue("CODE", Get<string>(column) ?? "");
+			return row;
+		}
+	}
+
+	/// <summary>The common plan copies of an application.</summary>
+	[Serializable]
+	public class PlanCopyCollection : StandInCollection, IPlanCopyCollection
+	{
+		public const string SCOMPONENTMONIKER = "Welririx.CDR.PlanCopyCollection";
+
+		public PlanCopyCollection() : base(PlanCopy.Table, PlanCopy.SCOMPONENTMONIKER) { }
+
+		public PlanCopyCollection(SerializationInfo info, StreamingContext context) : base(PlanCopy.Table, PlanCopy.SCOMPONENTMONIKER) { }
+
+		public int Application { get { return (int)GetDataValue("APKEY"); } set { SetDataValue("APKEY", value); } }
+
+		/// <summary>Adds a copy to the application's copies, saving it when it is new.</summary>
+		public new Result Add(IComponent copy)
+		{
+			IPlanCopy common = copy as IPlanCopy;
+			if (common != null && Application > 1)
+				common.Application = Application;
+			return AddMember(copy);
+		}
+	}
+}

@@ -1,0 +1,75 @@
+// Stand-in for the absent framework: Welririx.CDR.ValuationSetup and ValuationModifier (CDR.APSUVLTN, CDR.VLTNMODIFIER).
+using System;
+using System.Runtime.Serialization;
+using Welririx.Core;
+using Welririx.Core.Business;
+using Welririx.Core.Data;
+
+namespace Welririx.CDR
+{
+	[Serializable]
+	public class ValuationSetup : StandInComponent, IValuationSetup
+	{
+		public const string SCOMPONENTMONIKER = "Welririx.CDR.ValuationSetup";
+
+		internal static readonly StandInTable Table = new StandInTable("CDR", "CDR", "APSUVLTN", "ValuationSetup", SCOMPONENTMONIKER,
+			"SUVLTNKEY", "ValuationSetupKey", typeof(int),
+			"MULTIPLIER", "Multiplier", typeof(double),
+			"VLTNMODIFIERKEY", "ValuationModifier", typeof(int),
+			"EFFDATE", "EffectiveDate", typeof(DateTime),
+			"EXPDATE", "ExpireDate", typeof(DateTime));
+
+		public ValuationSetup() : base(Table) { }
+
+		public ValuationSetup(SerializationInfo info, StreamingContext context) : base(Table) { }
+
+		public static Result GetSchemaTable(out SchemaTable oTable)
+		{
+			oTable = Table.Schema;
+			return Result.Success;
+		}
+
+		public int ValuationSetupKey { get { return Get<int>("SUVLTNKEY"); } set { Set("SUVLTNKEY", value); } }
+		public double Multiplier { get { return IsNull("MULTIPLIER") ? 0 : Get<double>("MULTIPLIER"); } set { Set("MULTIPLIER", value); } }
+		public IValuationModifier ValuationModifier { get { return Linked<IValuationModifier>("VLTNMODIFIERKEY", Welririx.CDR.ValuationModifier.SCOMPONENTMONIKER); } set { Link("VLTNMODIFIERKEY", value); } }
+
+		/// <summary>The set-up must be saved, in effect, and have a modifier that is saved.</summary>
+		public Result ValidateValuationSetup()
+		{
+			if (ValuationSetupKey <= 1)
+				return new Result(3510050, ResultSeverity.Error, "No valuation set-up is given.");
+			Result result = LoadByKey();
+			if (!result.IsSuccess || result.IsNoDataFound)
+				return new Result(3510051, ResultSeverity.Error, "Valuation set-up " + ValuationSetupKey + " does not exist.");
+			if (!IsEffective)
+				return new Result(3510052, ResultSeverity.Error, "Valuation set-up " + ValuationSetupKey + " is not in effect.");
+			result = ValuationModifier.LoadByKey();
+			if (!result.IsSuccess || result.IsNoDataFound)
+				return new Result(3510053, ResultSeverity.Error, "The valuation modifier of set-up " + ValuationSetupKey + " does not exist.");
+			return Result.Success;
+		}
+	}
+
+	[Serializable]
+	public class ValuationModifier : StandInComponent, IValuationModifier
+	{
+		public const string SCOMPONENTMONIKER = "Welririx.CDR.ValuationModifier";
+
+		internal static readonly StandInTable Table = new StandInTable("CDR", "CDR", "VLTNMODIFIER", "ValuationModifier", SCOMPONENTMONIKER,
+			"VLTNMODIFIERKEY", "ValuationModifierKey", typeof(int),
+			"MODIFIER", "ValuationModifier", typeof(double));
+
+		public ValuationModifier() : base(Table) { }
+
+		public ValuationModifier(SerializationInfo info, StreamingContext context) : base(Table) { }
+
+		public static Result GetSchemaTable(out SchemaTable oTable)
+		{
+			oTable = Table.Schema;
+			return Result.Success;
+		}
+
+		public int ValuationModifierKey { get { return Get<int>("VLTNMODIFIERKEY"); } set { Set("VLTNMODIFIERKEY", value); } }
+		double IValuationModifier.ValuationModifier { get { return IsNull("MODIFIER") ? 0 : Get<double>("MODIFIER"); } set { Set("MODIFIER", value); } }
+	}
+}
