@@ -518,7 +518,7 @@ namespace Welririx.CDR.Building
 					parent.EffectiveDate = original.EffectiveDate;
 					parent.ExpireDate = original.ExpireDate;
 					parent.HasConditionTextChanged = original.HasConditionTextChanged;
-					parent.ConditionType = original.ConditionType;
+					parent.ConditionType = (ConditionTypeEnum)original.ConditionType;
 					parent.PlanningConditionType.PlanningConditionTypeKey = original.PlanningConditionType.PlanningConditionTypeKey;
 					parent.ParentCDRType = Welririx.CDR.CDRProductFamily.Planning;
 					parent.ParentApplicationKey = original.PlanningApplication.PlanningApplicationKey;
@@ -549,7 +549,7 @@ namespace Welririx.CDR.Building
 					parent.EffectiveDate = original.EffectiveDate;
 					parent.ExpireDate = original.ExpireDate;
 					parent.HasConditionTextChanged = original.HasConditionTextChanged;
-					parent.ConditionType = original.ConditionType;
+					parent.ConditionType = (ConditionTypeEnum)original.ConditionType;
 					parent.PlanningConditionType.PlanningConditionTypeKey = original.PlanningConditionType.PlanningConditionTypeKey;
 					parent.ParentCDRType = Welririx.CDR.CDRProductFamily.Project;
 					parent.ParentApplicationKey = original.ProjectApplication.ProjectApplicationKey;

@@ -362,7 +362,7 @@ namespace Welririx.CDR.Building
                         managementCond.EffectiveDate = ppcond.EffectiveDate;
                         managementCond.ExpireDate = ppcond.ExpireDate;
                         managementCond.HasConditionTextChanged = ppcond.HasConditionTextChanged;
-                        managementCond.ConditionType = ppcond.ConditionType;
+                        managementCond.ConditionType = (ConditionTypeEnum)ppcond.ConditionType;
                         managementCond.PlanningConditionType.PlanningConditionTypeKey = ppcond.PlanningConditionType.PlanningConditionTypeKey;
                         // Planning sources keep the Planning family as parent. Because of that,
                         // they are not counted by GetInheritedPlanningConditionCount, which only
@@ -395,7 +395,7 @@ namespace Welririx.CDR.Building
                         managementCond.EffectiveDate = pjcond.EffectiveDate;
                         managementCond.ExpireDate = pjcond.ExpireDate;
                         managementCond.HasConditionTextChanged = pjcond.HasConditionTextChanged;
-                        managementCond.ConditionType = pjcond.ConditionType;
+                        managementCond.ConditionType = (ConditionTypeEnum)pjcond.ConditionType;
                         managementCond.PlanningConditionType.PlanningConditionTypeKey = pjcond.PlanningConditionType.PlanningConditionTypeKey;
                         // Project sources keep the Project family as parent and the project
                         // application key.

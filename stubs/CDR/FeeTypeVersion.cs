@@ -14,7 +14,7 @@ namespace Welririx.CDR
 	public class FeeTypeVersion : StandInComponent, IFeeTypeVersion
 	{
 		public const string SCOMPONENTMONIKER = "Welririx.CDR.FeeTypeVersion";
-		private const string FormulaMoniker = "Welririx.Core.EventHandler";
+		internal const string FormulaMoniker = "Welririx.Core.EventHandler";
 
 		internal static readonly StandInTable Table = new StandInTable("CDR", "CDR", "FEETYPEVERSION", "FeeTypeVersion", SCOMPONENTMONIKER,
 			"FEETYPEVERSIONKEY", "FeeTypeVersionKey", typeof(int),

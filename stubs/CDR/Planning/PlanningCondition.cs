@@ -1,0 +1,100 @@
+// Stand-in for the absent framework: Welririx.CDR.Planning.PlanningCondition and its collection (CDR_Planning.PLANCOND).
+using System;
+using System.Runtime.Serialization;
+using Welririx.Core;
+using Welririx.Core.Business;
+using Welririx.Core.Data;
+
+namespace Welririx.CDR.Planning
+{
+	/// <summary>A condition of a planning application; its inheritance rule says which applications
+	/// may inherit it.</summary>
+	[Serializable]
+	public class PlanningCondition : StandInComponent, IPlanningCondition
+	{
+		public const string SCOMPONENTMONIKER = "Welririx.CDR.Planning.PlanningCondition";
+
+		internal static readonly StandInTable Table = ConditionTable("CDR_Planning", "CDR.Planning", "PLANCOND", SCOMPONENTMONIKER, "PLANAPPLKEY", "PlanningApplication");
+
+		/// <summary>The columns of a condition table of the planning or the project module.</summary>
+		internal static StandInTable ConditionTable(string owner, string family, string name, string moniker, string applicationColumn, string applicationCommonId)
+		{
+			return new StandInTable(owner, family, name, "PlanningCondition", moniker,
+				"PLANCONDKEY", "PlanningConditionKey", typeof(int),
+				applicationColumn, applicationCommonId, typeof(int),
+				"CONDTITLE", "ConditionTitle", typeof(string),
+				"CONDTEXT", "ConditionText", typeof(string),
+				"CONDTYPE", "ConditionType", typeof(int),
+				"TEXTCHANGED", "HasConditionTextChanged", typeof(bool),
+				"EFFDATE", "EffectiveDate", typeof(DateTime),
+				"EXPDATE", "ExpireDate", typeof(DateTime),
+				"MILESTONEDATE", "MilestoneDate", typeof(DateTime),
+				"ORIGINAPKEY", "OriginApplicationKey", typeof(int),
+				"ORIGINCDRTYPE", "OriginCDRType", typeof(int),
+				"DEPARTMENT", "Department", typeof(string),
+				"PLANCONDTYPEKEY", "PlanningConditionType", typeof(int),
+				"PLANCONDSTATUSKEY", "Status", typeof(int),
+				"INHERITRULEKEY", "InheritanceRule", typeof(int),
+				"MILESTONERULEKEY", "MilestoneRule", typeof(int),
+				"PLANSTATUSFORMULA", "PlanningAutoStatusFormula", typeof(int),
+				"BLDGSTATUSFORMULA", "BuildingAutoStatusFormula", typeof(int),
+				"PROJSTATUSFORMULA", "ProjectAutoStatusFormula", typeof(int));
+		}
+
+		public PlanningCondition() : base(Table) { }
+
+		public PlanningCondition(SerializationInfo info, StreamingContext context) : base(Table) { }
+
+		public static Result GetSchemaTable(out SchemaTable oTable)
+		{
+			oTable = Table.Schema;
+			return Result.Success;
+		}
+
+		public int PlanningConditionKey { get { return Get<int>("PLANCONDKEY"); } set { Set("PLANCONDKEY", value); } }
+		public IPlanningApplication PlanningApplication { get { return Linked<IPlanningApplication>("PLANAPPLKEY", Welririx.CDR.Planning.PlanningApplication.SCOMPONENTMONIKER); } }
+		public string ConditionTitle { get { return Get<string>("CONDTITLE"); } set { Set("CONDTITLE", value); } }
+		public string ConditionText { get { return Get<string>("CONDTEXT"); } set { Set("CONDTEXT", value); } }
+		public int ConditionType { get { return Math.Max(0, Get<int>("CONDTYPE")); } set { Set("CONDTYPE", value); } }
+		public bool HasConditionTextChanged { get { return Get<bool>("TEXTCHANGED"); } set { Set("TEXTCHANGED", value); } }
+		public DateTime EffectiveDate { get { return Get<DateTime>("EFFDATE"); } set { Set("EFFDATE", value); } }
+		public DateTime ExpireDate { get { return Get<DateTime>("EXPDATE"); } set { Set("EXPDATE", value); } }
+		public DateTime MilestoneDate { get { return Get<DateTime>("MILESTONEDATE"); } set { Set("MILESTONEDATE", value); } }
+		public int OriginApplicationKey { get { return Get<int>("ORIGINAPKEY"); } set { Set("ORIGINAPKEY", value); } }
+		public CDRProductFamily OriginCDRType { get { return (CDRProductFamily)Math.Max(0, Get<int>("ORIGINCDRTYPE")); } set { Set("ORIGINCDRTYPE", (int)value); } }
+
+		public IPlanningConditionDepartment Department
+		{
+			get
+			{
+				IPlanningConditionDepartment department = (IPlanningConditionDepartment)ServerApplication.NewComponent(PlanningConditionDepartment.SCOMPONENTMONIKER, this, UserInfo);
+				department.Code = Get<string>("DEPARTMENT") ?? "";
+				return department;
+			}
+		}
+
+		public IPlanningConditionType PlanningConditionType { get { return Linked<IPlanningConditionType>("PLANCONDTYPEKEY", Welririx.CDR.Planning.PlanningConditionType.SCOMPONENTMONIKER); } }
+		public IPlanningConditionStatus Status { get { return Linked<IPlanningConditionStatus>("PLANCONDSTATUSKEY", PlanningConditionStatus.SCOMPONENTMONIKER); } }
+		public IPlanningConditionInheritanceRule InheritanceRule { get { return Linked<IPlanningConditionInheritanceRule>("INHERITRULEKEY", PlanningConditionInheritanceRule.SCOMPONENTMONIKER); } }
+		public IPlanningConditionMilestoneRule MilestoneRule { get { return Linked<IPlanningConditionMilestoneRule>("MILESTONERULEKEY", PlanningConditionMilestoneRule.SCOMPONENTMONIKER); } }
+		public IEventHandler PlanningAutoStatusFormula { get { return Linked<IEventHandler>("PLANSTATUSFORMULA", FeeTypeVersion.FormulaMoniker); } }
+		public IEventHandler BuildingAutoStatusFormula { get { return Linked<IEventHandler>("BLDGSTATUSFORMULA", FeeTypeVersion.FormulaMoniker); } }
+		public IEventHandler ProjectAutoStatusFormula { get { return Linked<IEventHandler>("PROJSTATUSFORMULA", FeeTypeVersion.FormulaMoniker); } }
+
+		public bool CheckInheritance(CDRProductFamily family, int applicationKey)
+		{
+			return PlanningConditionInheritanceRule.Allows(InheritanceRule, family, applicationKey, UserInfo);
+		}
+	}
+
+	/// <summary>The conditions of one planning application (filter PLANAPPLKEY).</summary>
+	[Serializable]
+	public class PlanningConditionCollection : StandInCollection, IPlanningConditionCollection
+	{
+		public const string SCOMPONENTMONIKER = "Welririx.CDR.Planning.PlanningConditionCollection";
+
+		public PlanningConditionCollection() : base(PlanningCondition.Table, PlanningCondition.SCOMPONENTMONIKER) { }
+
+		public PlanningConditionCollection(SerializationInfo info, StreamingContext context) : base(PlanningCondition.Table, PlanningCondition.SCOMPONENTMONIKER) { }
+	}
+}

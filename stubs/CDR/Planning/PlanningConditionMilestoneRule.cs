@@ -1,0 +1,85 @@
+// Stand-in for the absent framework: Welririx.CDR.Planning.PlanningConditionMilestoneRule and its building process states (CDR_Planning.PLANCONDMSRULE, CDR_Planning.PLANCONDMSBLDGPS).
+using System;
+using System.Runtime.Serialization;
+using Welririx.Core;
+using Welririx.Core.Business;
+using Welririx.Core.Data;
+
+namespace Welririx.CDR.Planning
+{
+	[Serializable]
+	public class PlanningConditionMilestoneRule : StandInComponent, IPlanningConditionMilestoneRule
+	{
+		public const string SCOMPONENTMONIKER = "Welririx.CDR.Planning.PlanningConditionMilestoneRule";
+
+		internal static readonly StandInTable Table = new StandInTable("CDR_Planning", "CDR.Planning", "PLANCONDMSRULE", "PlanningConditionMilestoneRule", SCOMPONENTMONIKER,
+			"MILESTONERULEKEY", "PlanningConditionMilestoneRuleKey", typeof(int),
+			"RULETYPE", "MilestoneRuleType", typeof(int),
+			"BLDGMSFORMULA", "BuildingMilestoneRuleFormula", typeof(int),
+			"BLDGCOUNTFORMULA", "BuildingCountFormula", typeof(int),
+			"EFFDATE", "EffectiveDate", typeof(DateTime),
+			"EXPDATE", "ExpireDate", typeof(DateTime));
+
+		public PlanningConditionMilestoneRule() : base(Table) { }
+
+		public PlanningConditionMilestoneRule(SerializationInfo info, StreamingContext context) : base(Table) { }
+
+		public static Result GetSchemaTable(out SchemaTable oTable)
+		{
+			oTable = Table.Schema;
+			return Result.Success;
+		}
+
+		public int PlanningConditionMilestoneRuleKey { get { return Get<int>("MILESTONERULEKEY"); } set { Set("MILESTONERULEKEY", value); } }
+		public MilestoneTypeEnum MilestoneRuleType { get { return (MilestoneTypeEnum)Math.Max(0, Get<int>("RULETYPE")); } set { Set("RULETYPE", (int)value); } }
+		public IEventHandler BuildingMilestoneRuleFormula { get { return Linked<IEventHandler>("BLDGMSFORMULA", FeeTypeVersion.FormulaMoniker); } }
+		public IEventHandler BuildingCountFormula { get { return Linked<IEventHandler>("BLDGCOUNTFORMULA", FeeTypeVersion.FormulaMoniker); } }
+
+		public IComponentCollection BuildingProcessStates
+		{
+			get
+			{
+				PlanningConditionMilstoneBuildingProcStateCollection states = (PlanningConditionMilstoneBuildingProcStateCollection)ServerApplication.NewComponent(PlanningConditionMilstoneBuildingProcStateCollection.SCOMPONENTMONIKER, this, UserInfo);
+				states.SetDataValue("MILESTONERULEKEY", PlanningConditionMilestoneRuleKey);
+				states.Load();
+				return states;
+			}
+		}
+	}
+
+	[Serializable]
+	public class PlanningConditionMilstoneBuildingProcState : StandInComponent, IPlanningConditionMilstoneBuildingProcState
+	{
+		public const string SCOMPONENTMONIKER = "Welririx.CDR.Planning.PlanningConditionMilstoneBuildingProcState";
+
+		internal static readonly StandInTable Table = new StandInTable("CDR_Planning", "CDR.Planning", "PLANCONDMSBLDGPS", "PlanningConditionMilstoneBuildingProcState", SCOMPONENTMONIKER,
+			"MSBLDGPSKEY", "PlanningConditionMilstoneBuildingProcStateKey", typeof(int),
+			"MILESTONERULEKEY", "MilestoneRule", typeof(int),
+			"APBLDGPROCESSSTATEKEY", "ProcessState", typeof(int));
+
+		public PlanningConditionMilstoneBuildingProcState() : base(Table) { }
+
+		public PlanningConditionMilstoneBuildingProcState(SerializationInfo info, StreamingContext context) : base(Table) { }
+
+		public static Result GetSchemaTable(out SchemaTable oTable)
+		{
+			oTable = Table.Schema;
+			return Result.Success;
+		}
+
+		public dynamic ProcessState
+		{
+			get { return PlanningConditionInheritanceRule.BuildingRow("Welririx.CDR.Building.ApplicationProcessState", "APBLDGPROCESSSTATEKEY", Get<int>("APBLDGPROCESSSTATEKEY"), this); }
+		}
+	}
+
+	[Serializable]
+	public class PlanningConditionMilstoneBuildingProcStateCollection : StandInCollection
+	{
+		public const string SCOMPONENTMONIKER = "Welririx.CDR.Planning.PlanningConditionMilstoneBuildingProcStateCollection";
+
+		public PlanningConditionMilstoneBuildingProcStateCollection() : base(PlanningConditionMilstoneBuildingProcState.Table, PlanningConditionMilstoneBuildingProcState.SCOMPONENTMONIKER) { }
+
+		public PlanningConditionMilstoneBuildingProcStateCollection(SerializationInfo info, StreamingContext context) : base(PlanningConditionMilstoneBuildingProcState.Table, PlanningConditionMilstoneBuildingProcState.SCOMPONENTMONIKER) { }
+	}
+}

@@ -1,0 +1,32 @@
+// Stand-in for the absent framework: Welririx.CDR.Planning.PlanningConditionType, a type of planning condition (CDR_Planning.PLANCONDTYPE).
+using System;
+using System.Runtime.Serialization;
+using Welririx.Core;
+using Welririx.Core.Data;
+
+namespace Welririx.CDR.Planning
+{
+	[Serializable]
+	public class PlanningConditionType : StandInComponent, IPlanningConditionType
+	{
+		public const string SCOMPONENTMONIKER = "Welririx.CDR.Planning.PlanningConditionType";
+
+		internal static readonly StandInTable Table = new StandInTable("CDR_Planning", "CDR.Planning", "PLANCONDTYPE", "PlanningConditionType", SCOMPONENTMONIKER,
+			"PLANCONDTYPEKEY", "PlanningConditionTypeKey", typeof(int),
+			"CODE", "Code", typeof(string),
+			"EFFDATE", "EffectiveDate", typeof(DateTime),
+			"EXPDATE", "ExpireDate", typeof(DateTime));
+
+		public PlanningConditionType() : base(Table) { }
+
+		public PlanningConditionType(SerializationInfo info, StreamingContext context) : base(Table) { }
+
+		public static Result GetSchemaTable(out SchemaTable oTable)
+		{
+			oTable = Table.Schema;
+			return Result.Success;
+		}
+
+		public int PlanningConditionTypeKey { get { return Get<int>("PLANCONDTYPEKEY"); } set { Set("PLANCONDTYPEKEY", value); } }
+	}
+}

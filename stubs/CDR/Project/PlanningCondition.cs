@@ -1,0 +1,75 @@
+// Stand-in for the absent framework: Welririx.CDR.Project.PlanningCondition and its collection (CDR_Project.PROJCOND).
+using System;
+using System.Runtime.Serialization;
+using Welririx.CDR.Planning;
+using Welririx.Core;
+using Welririx.Core.Business;
+using Welririx.Core.Data;
+
+namespace Welririx.CDR.Project
+{
+	/// <summary>A condition of a project application; its status, rules and types are the planning module's.</summary>
+	[Serializable]
+	public class PlanningCondition : StandInComponent, IPlanningCondition
+	{
+		public const string SCOMPONENTMONIKER = "Welririx.CDR.Project.PlanningCondition";
+
+		internal static readonly StandInTable Table = Welririx.CDR.Planning.PlanningCondition.ConditionTable("CDR_Project", "CDR.Project", "PROJCOND", SCOMPONENTMONIKER, "PROJAPPLKEY", "ProjectApplication");
+
+		public PlanningCondition() : base(Table) { }
+
+		public PlanningCondition(SerializationInfo info, StreamingContext context) : base(Table) { }
+
+		public static Result GetSchemaTable(out SchemaTable oTable)
+		{
+			oTable = Table.Schema;
+			return Result.Success;
+		}
+
+		public int PlanningConditionKey { get { return Get<int>("PLANCONDKEY"); } set { Set("PLANCONDKEY", value); } }
+		public IProjectApplication ProjectApplication { get { return Linked<IProjectApplication>("PROJAPPLKEY", Welririx.CDR.Project.ProjectApplication.SCOMPONENTMONIKER); } }
+		public string ConditionTitle { get { return Get<string>("CONDTITLE"); } set { Set("CONDTITLE", value); } }
+		public string ConditionText { get { return Get<string>("CONDTEXT"); } set { Set("CONDTEXT", value); } }
+		public int ConditionType { get { return Math.Max(0, Get<int>("CONDTYPE")); } set { Set("CONDTYPE", value); } }
+		public bool HasConditionTextChanged { get { return Get<bool>("TEXTCHANGED"); } set { Set("TEXTCHANGED", value); } }
+		public DateTime EffectiveDate { get { return Get<DateTime>("EFFDATE"); } set { Set("EFFDATE", value); } }
+		public DateTime ExpireDate { get { return Get<DateTime>("EXPDATE"); } set { Set("EXPDATE", value); } }
+		public DateTime MilestoneDate { get { return Get<DateTime>("MILESTONEDATE"); } set { Set("MILESTONEDATE", value); } }
+		public int OriginApplicationKey { get { return Get<int>("ORIGINAPKEY"); } set { Set("ORIGINAPKEY", value); } }
+		public CDRProductFamily OriginCDRType { get { return (CDRProductFamily)Math.Max(0, Get<int>("ORIGINCDRTYPE")); } set { Set("ORIGINCDRTYPE", (int)value); } }
+
+		public IPlanningConditionDepartment Department
+		{
+			get
+			{
+				IPlanningConditionDepartment department = (IPlanningConditionDepartment)ServerApplication.NewComponent(PlanningConditionDepartment.SCOMPONENTMONIKER, this, UserInfo);
+				department.Code = Get<string>("DEPARTMENT") ?? "";
+				return department;
+			}
+		}
+
+		public IPlanningConditionType PlanningConditionType { get { return Linked<IPlanningConditionType>("PLANCONDTYPEKEY", Welririx.CDR.Planning.PlanningConditionType.SCOMPONENTMONIKER); } }
+		public IPlanningConditionStatus Status { get { return Linked<IPlanningConditionStatus>("PLANCONDSTATUSKEY", PlanningConditionStatus.SCOMPONENTMONIKER); } }
+		public IPlanningConditionInheritanceRule InheritanceRule { get { return Linked<IPlanningConditionInheritanceRule>("INHERITRULEKEY", PlanningConditionInheritanceRule.SCOMPONENTMONIKER); } }
+		public IPlanningConditionMilestoneRule MilestoneRule { get { return Linked<IPlanningConditionMilestoneRule>("MILESTONERULEKEY", PlanningConditionMilestoneRule.SCOMPONENTMONIKER); } }
+		public IEventHandler PlanningAutoStatusFormula { get { return Linked<IEventHandler>("PLANSTATUSFORMULA", FeeTypeVersion.FormulaMoniker); } }
+		public IEventHandler BuildingAutoStatusFormula { get { return Linked<IEventHandler>("BLDGSTATUSFORMULA", FeeTypeVersion.FormulaMoniker); } }
+		public IEventHandler ProjectAutoStatusFormula { get { return Linked<IEventHandler>("PROJSTATUSFORMULA", FeeTypeVersion.FormulaMoniker); } }
+
+		public bool CheckInheritance(CDRProductFamily family, int applicationKey)
+		{
+			return PlanningConditionInheritanceRule.Allows(InheritanceRule, family, applicationKey, UserInfo);
+		}
+	}
+
+	/// <summary>The conditions of one project application (filter PROJAPPLKEY).</summary>
+	[Serializable]
+	public class PlanningConditionCollection : StandInCollection, IPlanningConditionCollection
+	{
+		public const string SCOMPONENTMONIKER = "Welririx.CDR.Project.PlanningConditionCollection";
+
+		public PlanningConditionCollection() : base(PlanningCondition.Table, PlanningCondition.SCOMPONENTMONIKER) { }
+
+		public PlanningConditionCollection(SerializationInfo info, StreamingContext context) : base(PlanningCondition.Table, PlanningCondition.SCOMPONENTMONIKER) { }
+	}
+}

@@ -1,0 +1,119 @@
+// Stand-in for the absent framework: Welririx.CDR.Project.ProjectApplication and ProjectApplicationType (CDR_Project.PROJAPPL, CDR_Project.PROJAPPLTYPE).
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.Runtime.Serialization;
+using Welririx.Core;
+using Welririx.Core.Data;
+
+namespace Welririx.CDR.Project
+{
+	/// <summary>A project application with its planning conditions. It has no parents of its own
+	/// here: the searches that climb through parents stop at it.</summary>
+	[Serializable]
+	public class ProjectApplication : StandInComponent, IProjectApplication
+	{
+		public const string SCOMPONENTMONIKER = "Welririx.CDR.Project.ProjectApplication";
+		private const string Suffix = "PROJ";
+
+		internal static readonly StandInTable Table = new StandInTable("CDR_Project", "CDR.Project", "PROJAPPL", "ProjectApplication", SCOMPONENTMONIKER,
+			"PROJAPPLKEY", "ProjectApplicationKey", typeof(int),
+			"APKEY", "Application", typeof(int),
+			"APNUMBER", "ApplicationNumber", typeof(string),
+			"PROJAPPLTYPEKEY", "ApplicationType", typeof(int));
+
+		public ProjectApplication() : base(Table) { }
+
+		public ProjectApplication(SerializationInfo info, StreamingContext context) : base(Table) { }
+
+		public static Result GetSchemaTable(out SchemaTable oTable)
+		{
+			oTable = Table.Schema;
+			return Result.Success;
+		}
+
+		public int ProjectApplicationKey { get { return Get<int>("PROJAPPLKEY"); } set { Set("PROJAPPLKEY", value); } }
+		public int PrimaryKey { get { return ProjectApplicationKey; } set { ProjectApplicationKey = value; } }
+		public IApplication Application { get { return Linked<IApplication>("APKEY", Welririx.CDR.Application.SCOMPONENTMONIKER); } }
+		public string ApplicationNumber { get { return Get<string>("APNUMBER"); } set { Set("APNUMBER", value); } }
+		public IProjectApplicationType ApplicationType { get { return Linked<IProjectApplicationType>("PROJAPPLTYPEKEY", ProjectApplicationType.SCOMPONENTMONIKER); } }
+
+		public IPlanningConditionCollection PlanningConditions
+		{
+			get
+			{
+				PlanningConditionCollection conditions = (PlanningConditionCollection)ServerApplication.NewComponent(PlanningConditionCollection.SCOMPONENTMONIKER, this, UserInfo);
+				conditions.SetDataValue("PROJAPPLKEY", ProjectApplicationKey);
+				conditions.Load();
+				return conditions;
+			}
+		}
+
+		/// <summary>Project applications have no building children here.</summary>
+		public int CountChildrenForPlanningConditions(string applicationType, string processState, CDRProductFamily family)
+		{
+			return 0;
+		}
+
+		/// <summary>Adds each condition (key + "PROJ") in first-seen order.</summary>
+		public Result FindAllPlanningConditions(ref Hashtable conditions, ref Hashtable processedApplications)
+		{
+			foreach (IPlanningCondition condition in PlanningConditions)
+			{
+				string key = condition.PlanningConditionKey.ToString() + Suffix;
+				if (!conditions.ContainsKey(key))
+					conditions.Add(key, conditions.Count + 1);
+			}
+			return Result.Success;
+		}
+
+		/// <summary>Adds the condition types (type key + title) of the application once.</summary>
+		public Result FindAllPlanningConditionTypes(ref Hashtable conditionTypes, ref Hashtable processedApplications)
+		{
+			string self = PrimaryKey.ToString() + Suffix;
+			if (processedApplications.ContainsKey(self))
+			{
+				conditionTypes = (Hashtable)processedApplications[self];
+				return Result.Success;
+			}
+			foreach (IPlanningCondition condition in PlanningConditions)
+			{
+				string type = condition.PlanningConditionType.PlanningConditionTypeKey.ToString() + condition.ConditionTitle;
+				if (!conditionTypes.ContainsKey(type))
+					conditionTypes.Add(type, 0);
+			}
+			processedApplications.Add(self, conditionTypes);
+			return Result.Success;
+		}
+
+		public Result GetPlanningConditionTypeParentApplications(ref IDictionary<string, int> applicationsToProcess)
+		{
+			string self = PrimaryKey.ToString() + Suffix;
+			if (!applicationsToProcess.ContainsKey(self))
+				applicationsToProcess.Add(self, ProjectApplicationKey);
+			return Result.Success;
+		}
+	}
+
+	[Serializable]
+	public class ProjectApplicationType : StandInComponent, IProjectApplicationType
+	{
+		public const string SCOMPONENTMONIKER = "Welririx.CDR.Project.ProjectApplicationType";
+
+		internal static readonly StandInTable Table = new StandInTable("CDR_Project", "CDR.Project", "PROJAPPLTYPE", "ProjectApplicationType", SCOMPONENTMONIKER,
+			"PROJAPPLTYPEKEY", "ApplicationTypeKey", typeof(int),
+			"APTYPE", "ApplicationType", typeof(string));
+
+		public ProjectApplicationType() : base(Table) { }
+
+		public ProjectApplicationType(SerializationInfo info, StreamingContext context) : base(Table) { }
+
+		public static Result GetSchemaTable(out SchemaTable oTable)
+		{
+			oTable = Table.Schema;
+			return Result.Success;
+		}
+
+		public int ApplicationTypeKey { get { return Get<int>("PROJAPPLTYPEKEY"); } set { Set("PROJAPPLTYPEKEY", value); } }
+	}
+}
