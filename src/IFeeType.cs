@@ -18,7 +18,7 @@ namespace Welririx.CDR.Building
 		IFeeReviewTypeLinkCollection ReviewTypes { get; }
 	}
 
-	public interface IFeeType : IFeeTypeBase
+	public interface IFeeType : IFeeTypeBase, Welririx.CDR.IFeeTypeCommon
 	{
 		string AccountPrefix { get; }
 		bool AutoPayFee { get; }
@@ -28,7 +28,7 @@ namespace Welririx.CDR.Building
 		ApplicationFeeType FeeClass { get; }
 		string FeeCode { get; set; }
 		string FeeDescription { get; set; }
-		IFeeType InitialDepositFeeLibraryType { get; }
+		Welririx.CDR.IFeeType InitialDepositFeeLibraryType { get; }
 		bool IsRefundable { get; }
 		bool IsSurcharge { get; }
 		bool IsWaivable { get; }
