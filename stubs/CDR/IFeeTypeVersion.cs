@@ -2,7 +2,6 @@
 using System;
 using Welririx.Core;
 using Welririx.Core.Business;
-using Welririx.Resources.RateTable;
 
 namespace Welririx.CDR
 {
@@ -12,20 +11,20 @@ namespace Welririx.CDR
 		IFeeType FeeType { get; set; }
 		DateTime EffectiveDate { get; set; }
 		CDRFeeQuantityCalcType QuantityCalculationType { get; set; }
-		IEventHandler QuantityFormula { get; }
+		dynamic QuantityFormula { get; }
 		double Quantity { get; set; }
 		CDRFeeValueCalcType ValueCalculationType { get; set; }
-		IEventHandler ValueFormula { get; }
-		IEventHandler ValueRateTableFormula { get; }
-		IRateCode ValueRateCode { get; }
+		dynamic ValueFormula { get; }
+		dynamic ValueRateTableFormula { get; }
+		dynamic ValueRateCode { get; }
 		double Value { get; set; }
 		CDRFeeMinBalanceCalcType MinimumBalanceCalculationType { get; set; }
-		IEventHandler MinimumBalanceFormula { get; }
+		dynamic MinimumBalanceFormula { get; }
 		decimal MinimumBalance { get; set; }
 		bool UseMinimumFeeAmount { get; set; }
 		decimal MinimumFeeAmount { get; set; }
 		bool UseMaximumFeeAmount { get; set; }
 		decimal MaximumFeeAmount { get; set; }
-		Result Evaluate(IEventHandler formula, IComponent application, out object answer);
+		Result Evaluate(object formula, IComponent application, out object answer);
 	}
 }

@@ -77,9 +77,9 @@ namespace Welririx.CDR.Planning
 		public IPlanningConditionStatus Status { get { return Linked<IPlanningConditionStatus>("PLANCONDSTATUSKEY", PlanningConditionStatus.SCOMPONENTMONIKER); } }
 		public IPlanningConditionInheritanceRule InheritanceRule { get { return Linked<IPlanningConditionInheritanceRule>("INHERITRULEKEY", PlanningConditionInheritanceRule.SCOMPONENTMONIKER); } }
 		public IPlanningConditionMilestoneRule MilestoneRule { get { return Linked<IPlanningConditionMilestoneRule>("MILESTONERULEKEY", PlanningConditionMilestoneRule.SCOMPONENTMONIKER); } }
-		public IEventHandler PlanningAutoStatusFormula { get { return Linked<IEventHandler>("PLANSTATUSFORMULA", FeeTypeVersion.FormulaMoniker); } }
-		public IEventHandler BuildingAutoStatusFormula { get { return Linked<IEventHandler>("BLDGSTATUSFORMULA", FeeTypeVersion.FormulaMoniker); } }
-		public IEventHandler ProjectAutoStatusFormula { get { return Linked<IEventHandler>("PROJSTATUSFORMULA", FeeTypeVersion.FormulaMoniker); } }
+		public dynamic PlanningAutoStatusFormula { get { return Linked<object>("PLANSTATUSFORMULA", FeeTypeVersion.FormulaMoniker); } }
+		public dynamic BuildingAutoStatusFormula { get { return Linked<object>("BLDGSTATUSFORMULA", FeeTypeVersion.FormulaMoniker); } }
+		public dynamic ProjectAutoStatusFormula { get { return Linked<object>("PROJSTATUSFORMULA", FeeTypeVersion.FormulaMoniker); } }
 
 		public bool CheckInheritance(CDRProductFamily family, int applicationKey)
 		{

@@ -34,9 +34,9 @@ namespace Welririx.CDR.Planning
 
 		public int PlanningConditionInheritanceRuleKey { get { return Get<int>("INHERITRULEKEY"); } set { Set("INHERITRULEKEY", value); } }
 		public InheritanceRuleTypeEnum InheritanceRuleType { get { return (InheritanceRuleTypeEnum)Math.Max(0, Get<int>("RULETYPE")); } set { Set("RULETYPE", (int)value); } }
-		public IEventHandler BuildingInheritanceRuleFormula { get { return Linked<IEventHandler>("BLDGFORMULA", FeeTypeVersion.FormulaMoniker); } }
-		public IEventHandler PlanningInheritanceRuleFormula { get { return Linked<IEventHandler>("PLANFORMULA", FeeTypeVersion.FormulaMoniker); } }
-		public IEventHandler ProjectInheritanceRuleFormula { get { return Linked<IEventHandler>("PROJFORMULA", FeeTypeVersion.FormulaMoniker); } }
+		public dynamic BuildingInheritanceRuleFormula { get { return Linked<object>("BLDGFORMULA", FeeTypeVersion.FormulaMoniker); } }
+		public dynamic PlanningInheritanceRuleFormula { get { return Linked<object>("PLANFORMULA", FeeTypeVersion.FormulaMoniker); } }
+		public dynamic ProjectInheritanceRuleFormula { get { return Linked<object>("PROJFORMULA", FeeTypeVersion.FormulaMoniker); } }
 
 		public IComponentCollection BuildingApplicationTypes { get { return Types(PlanningConditionInheritanceBuildingApplTypeCollection.SCOMPONENTMONIKER); } }
 		public IComponentCollection PlanningApplicationTypes { get { return Types(PlanningConditionInheritancePlanningApplTypeCollection.SCOMPONENTMONIKER); } }
@@ -84,14 +84,14 @@ namespace Welririx.CDR.Planning
 					}
 					return false;
 				case InheritanceRuleTypeEnum.Formula:
-					IEventHandler formula = family == CDRProductFamily.Building ? rule.BuildingInheritanceRuleFormula
+					object formula = family == CDRProductFamily.Building ? rule.BuildingInheritanceRuleFormula
 						: family == CDRProductFamily.Planning ? rule.PlanningInheritanceRuleFormula
 						: family == CDRProductFamily.Project ? rule.ProjectInheritanceRuleFormula : null;
 					IComponent application = ApplicationOf(family, key, user);
-					if (formula == null || formula.HandlerKey <= 1 || application == null)
+					if (formula == null || application == null)
 						return false;
 					object answer;
-					Result result = ServerApplication.InvokeSpecificEvent(formula.HandlerKey, user, out answer, new object[] { application });
+					Result result = FeeTypeVersion.Invoke(formula, user, out answer, application);
 					return result.IsSuccess && answer is bool && (bool)answer;
 			}
 			return false;

@@ -32,8 +32,8 @@ namespace Welririx.CDR.Planning
 
 		public int PlanningConditionMilestoneRuleKey { get { return Get<int>("MILESTONERULEKEY"); } set { Set("MILESTONERULEKEY", value); } }
 		public MilestoneTypeEnum MilestoneRuleType { get { return (MilestoneTypeEnum)Math.Max(0, Get<int>("RULETYPE")); } set { Set("RULETYPE", (int)value); } }
-		public IEventHandler BuildingMilestoneRuleFormula { get { return Linked<IEventHandler>("BLDGMSFORMULA", FeeTypeVersion.FormulaMoniker); } }
-		public IEventHandler BuildingCountFormula { get { return Linked<IEventHandler>("BLDGCOUNTFORMULA", FeeTypeVersion.FormulaMoniker); } }
+		public dynamic BuildingMilestoneRuleFormula { get { return Linked<object>("BLDGMSFORMULA", FeeTypeVersion.FormulaMoniker); } }
+		public dynamic BuildingCountFormula { get { return Linked<object>("BLDGCOUNTFORMULA", FeeTypeVersion.FormulaMoniker); } }
 
 		public IComponentCollection BuildingProcessStates
 		{

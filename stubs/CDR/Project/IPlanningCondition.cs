@@ -25,9 +25,9 @@ namespace Welririx.CDR.Project
 		IPlanningConditionStatus Status { get; }
 		IPlanningConditionInheritanceRule InheritanceRule { get; }
 		IPlanningConditionMilestoneRule MilestoneRule { get; }
-		IEventHandler PlanningAutoStatusFormula { get; }
-		IEventHandler BuildingAutoStatusFormula { get; }
-		IEventHandler ProjectAutoStatusFormula { get; }
+		dynamic PlanningAutoStatusFormula { get; }
+		dynamic BuildingAutoStatusFormula { get; }
+		dynamic ProjectAutoStatusFormula { get; }
 		bool CheckInheritance(CDRProductFamily family, int applicationKey);
 		void CopyFrom(IComponent source);
 	}
