@@ -6,7 +6,6 @@ using Welririx.Core.Security;
 using Welririx.Core.Business;
 using Welririx.Resources;
 using Welririx.CDR;
-using Welririx.CDR.Common;
 
 namespace Welririx.CDR.Building
 {

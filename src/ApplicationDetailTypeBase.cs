@@ -7,7 +7,6 @@ using Welririx.Core.Data;
 using Welririx.Core.Utility;
 using Welririx.Core.Business;
 using Welririx.Core.AccessControl;
-using Welririx.CDR.Common;
 using Welririx.Core.Attributes;
 
 

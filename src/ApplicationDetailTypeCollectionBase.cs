@@ -1,7 +1,6 @@
 using System;
 using System.Runtime.Serialization;
 using System.CodeDom.Compiler;
-using Welririx.CDR.Common;
 using Welririx.Core;
 using Welririx.Core.Business;
 using Welririx.Core.BSO;

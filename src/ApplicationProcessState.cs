@@ -20,11 +20,6 @@ namespace Welririx.CDR.Building
     using Welririx.Core.Security;
     using Welririx.Core.Taxation;
     
-    using Welririx.CDR.Common.PDT;
-    using Welririx.CDR.Common.Parcel;
-    using Welririx.CDR.Common.Places;
-    using Welririx.CDR.Common.PublicObjects;
-    using Welririx.CDR.Common.Social;
     
     #endregion
 

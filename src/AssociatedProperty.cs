@@ -3,7 +3,6 @@ using System.Data;
 using System.Linq;
 using System.Xml;
 
-using Welririx.CDR.Common;
 using Welririx.Core;
 using Welririx.Core.Business;
 using Welririx.Logging;

@@ -17,25 +17,6 @@ namespace Welririx.CDR.Building
 	using Welririx.Core.SystemConfigManager;
 	using Welririx.GISLib;
 	using Welririx.CDR.Project;
-	using Welririx.CDR.Inspection;
-	using Welririx.CDR.StandardCondition;
-	using Welririx.CDR.Scheduling;
-    using Welririx.CDR.Zone;
-    using Welririx.CDR.Licensing;
-    using Welririx.CDR.Billing;
-    using Welririx.CDR.ActivityReporting;
-    using Welririx.CDR.OM;
-    using Welririx.CDR.Enforcement.ComplaintBase;
-    using Welririx.CDR.Enforcement.EnforcementCorrespondence;
-    using Welririx.CDR.Enforcement.Litigation;
-    using Welririx.CDR.Enforcement.EmergencyOrders;
-    using Welririx.CDR.Enforcement.Citation;
-    using Welririx.CDR.Enforcement;
-    using Welririx.CDR.Inspection.Deprecated;
-    using Welririx.CDR.EnergyPlan;
-    using Welririx.CDR.SoilPlan;
-    using Welririx.CDR.WaterPlan;
-    using Welririx.CDR.EnergyPlusPlan;
 
 
 	#region BuildingApplication

@@ -4,9 +4,7 @@ using Welririx.Core.Business;
 using Welririx.Core.Security;
 using Welririx.Core.AccessControl;
 using Welririx.CDR;
-using Welririx.CDR.Component;
 using Welririx.CDR.Building.Exceptions;
-using Welririx.CDR.Component.Exceptions;
 using Welririx.Billing;
 using Welririx.Resources;
 

@@ -19,10 +19,6 @@ using Welririx.Core.Security;
 using Welririx.Core.Data.Paging;
 
 using Welririx.CDR;
-using Welririx.CDR.ObjectManager;
-using Welririx.CDR.Configuration;
-using Welririx.CDR.Metadata;
-using Welririx.CDR.Report;
 using Welririx.Core.Attachments;
 
 using Welririx.DataAccess.DatabaseHelper;

@@ -17,13 +17,10 @@ using Welririx.Core.UtilityClasses;
 using Welririx.Core.UtilityClasses.UI;
 using Welririx.Core.Inspections;
 using Welririx.CDR;
-using Welririx.CDR.Common;
 using Welririx.Common.UI.UIManager;
 using Welririx.Common.RemotelyAccessibleObjects;
-using Welririx.CDR.Exceptions;
 using Welririx.EJBClient.Invoker;
 using Welririx.Common.UI;
-using Welririx.CDR.Desktop.UI;
 using System.Windows.Forms;
 using Welririx.Resources;
 using Welririx.Common.Reporting;
@@ -35,11 +32,6 @@ using Infragistics.Win.UltraWinTree;
 using Infragistics.Win.UltraWinListView;
 using Infragistics.Win.UltraWinGrid;
 using Welririx.Common.UI.Button.Manager;
-using Welririx.CDR.Common.UI.SupportingFormHandler;
-using Welririx.CDR.UI;
-using Welririx.CDR.ExternalInterface.WorkflowServicesManager;
-using Welririx.CDR.Person;
-using Welririx.CDR.ExternalInterface;
 using Welririx.CDR.Building;
 
 namespace Welririx.CDR.Building

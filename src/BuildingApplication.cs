@@ -19,10 +19,7 @@ using Welririx.Loader.Attachment;
 using Welririx.Loader.Xml;
 
 using Welririx.CDR;
-using Welririx.CDR.ValuationData;
 using Welririx.CDR.Project;
-using Welririx.CDR.Process;
-using Welririx.CDR.Fee;
 using Welririx.CDR.Building;
 
 using Welririx.Property;				// Defines Parcel, ParcelType, ParcelCollection classes

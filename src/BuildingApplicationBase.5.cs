@@ -7,7 +7,6 @@ using System.Security.Principal;
 using System.CodeDom.Compiler;
 using Welririx.Core.Utility.Encryption;
 
-using Welririx.CDR.FrameworkBase.Business;
 using Welririx.HProperty;
 using Welririx.USecurity;
 using Welririx.One800Loc;
@@ -21,18 +20,10 @@ using Welririx.FlexProperty;
 using Welririx.Core.RuleProcessingEngine.Business;
 using Welririx.Core.Business.Accessor;
 using Welririx.Core.LicenseBase;
-using Welririx.CDR.Prelude.Business.ComponentConnectionLicense.Business;
-using Welririx.CDR.FrameworkBase.Utilities;
 using Welririx.Resources;
 using Welririx.Core.EntityFramework;
-using Welririx.CDR.AttachmentBase.Business;
-using Welririx.CDR.FrameworkBase.License.Business;
 using Welririx.CDR.Project;
-using Welririx.CDR.CDServiceModel.Business;
 using Welririx.CDR.Building;
-using Welririx.CDR.Utilitites;
-using Welririx.CDR.FrameworkBase.DataStatus;
-using Welririx.CDR.FrameworkBase.DataStatus.Interfaces;
 
 namespace Welririx.CDR.Building {
     public abstract partial class BuildingApplicationBase : Welririx.Core.Business.Component, IBuildingApplicationBase {

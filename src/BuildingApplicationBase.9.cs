@@ -7,7 +7,6 @@ namespace Welririx.CDR.Building
 	using Welririx.Core;
 	using Welririx.Core.Business;
 
-	using Welririx.CDR.Common;
 
 	#region BuildingApplicationBase
 	

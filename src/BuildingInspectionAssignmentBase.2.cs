@@ -7,7 +7,6 @@ using Welririx.Core.Data;
 using Welririx.Core.Data.Paging;
 using Welririx.Core.Business;
 using Welririx.Core;
-using Welririx.CDR.Common;
 using Welririx.CDR.Building;   
 
 namespace Welririx.CDR.Building

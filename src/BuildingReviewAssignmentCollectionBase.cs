@@ -12,10 +12,8 @@ using Welririx.Core.ClientServerSync;
 using Welririx.Core.Utilities ;
 using Welririx.Core.Configuration;
 using Welririx.Log;
-using Welririx.CDR.Common.Configuration;
 using Welririx.Core.Interfaces ;
 using Welririx.Core.Encryption ;
-using Welririx.CDR.Exception ;
 using Welririx.Core.Data.SchemaMapping;
 using Welririx.Resources;
 

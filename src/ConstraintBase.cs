@@ -15,7 +15,6 @@ namespace Welririx.CDR.Building
   using Welririx.Core.Business;
   using Welririx.Core.BusinessAccess;
   using Welririx.Core.Framework;
-  using Welririx.CDR.Common;
   using Welririx.CDR.Building.Group;
 
 

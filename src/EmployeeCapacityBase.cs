@@ -4,7 +4,6 @@ using Welririx.Core.Business;
 using Welririx.Core.Data;
 using Welririx.Core.Util;
 using Welririx.Core.Attributes;
-using Welririx.CDR.ComponentBase;
 
 
 namespace Welririx.CDR.Building

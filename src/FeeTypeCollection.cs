@@ -5,8 +5,6 @@ using Welririx.Core.Data;
 using Welririx.Core.Business;
 using Welririx.Core;
 using Welririx.Core.Data.Paging;
-using Welririx.CDR.Common;
-using Welririx.CDR.Common.Business;
 using Welririx.Core.Attributes;
 namespace Welririx.CDR.Building
 {

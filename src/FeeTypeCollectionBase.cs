@@ -8,8 +8,6 @@ using Welririx.Core.Business;
 using Welririx.Core;
 using Welririx.Core.Data.Paging;
 using Welririx.Core.Utils;
-using Welririx.CDR.Common;
-using Welririx.CDR.Common.Business;
 using Welririx.Core.Attributes;
 namespace Welririx.CDR.Building
 {

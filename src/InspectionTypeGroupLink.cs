@@ -1,6 +1,4 @@
 using System;
-using Welririx.CDR.Common;
-using Welririx.CDR.Common.Data;
 using Welririx.Configuration;
 using Welririx.Core;
 using Welririx.Core.Attachments;

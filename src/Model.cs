@@ -6,7 +6,6 @@ using Welririx.Core.Business;
 using Welririx.Core.Data;
 using Welririx.Core.Data.Paging;
 using Welririx.Core.Attributes;
-using Welririx.CDR.Common;
 namespace Welririx.CDR.Building
 {
 	/// <summary>

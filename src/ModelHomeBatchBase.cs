@@ -17,7 +17,6 @@ namespace Welririx.CDR.Building
 	using Welririx.Core.Attributes;
 	using Welririx.Core.Data;
 	using Welririx.Common.Data;
-	using Welririx.CDR.Base.Business;
 	using Welririx.Property;
 	using Welririx.Person;
 	using Welririx.Resident;

@@ -12,11 +12,8 @@ using Welririx.Core.Transaction;
 using Welririx.Core.Ownerships;
 using Welririx.Core.Business;
 
-using Welririx.CDR.Common;
 using Welririx.CDR.Building;
-using Welririx.CDR.Common.VB;
 using Welririx.CDR.Building.Interface;
-using Welririx.CDR.Common.VB.Ref;
 
 
 namespace Welririx.CDR.Building 

@@ -9,7 +9,6 @@ using Welririx.Core.Business;
 using Welririx.Core.Business.ChangeTracking; 
 using Welririx.Core.Security.Utility; 
 using Welririx.Core.Utility; 
-using Welririx.CDR.Common; 
 using Welririx.Resources; 
 
 

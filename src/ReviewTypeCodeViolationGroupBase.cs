@@ -15,7 +15,6 @@ using Welririx.Core.Data.DBAbstraction;
 using Welririx.Utility;
 using CDR;
 using CDR.Attachments;
-using Welririx.CDR.Data;
 
 namespace Welririx.CDR.Building
 {

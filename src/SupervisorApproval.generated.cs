@@ -9,7 +9,6 @@ using Welririx.Core.Collections;
 using Welririx.Core.DataAccess;
 
 using Welririx.Foundation;
-using Welririx.CDR.Common;
 namespace Welririx.CDR.Building 
 {
     #region SupervisorApproval Class

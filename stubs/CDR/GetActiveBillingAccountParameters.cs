@@ -1,5 +1,5 @@
-// Stand-in for the absent framework: Welririx.Billing.GetActiveBillingAccountParameters, what names the billing account of a contact and site.
-namespace Welririx.Billing
+// Stand-in for the absent framework: Welririx.CDR.GetActiveBillingAccountParameters, what names the billing account of a contact and site.
+namespace Welririx.CDR
 {
 	public struct GetActiveBillingAccountParameters
 	{
