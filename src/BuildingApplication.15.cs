@@ -758,7 +758,7 @@ namespace Welririx.CDR.Building
                 {
                     // The building template setup supplies the cash budget number that is used as
                     // the payment's source.
-                    AR_TemplateSetup.PrimaryKey = (int)CDRProductFamily.Building;
+                    AR_TemplateSetup.PrimaryKey = CDRProductFamily.Building;
                     result = AR_TemplateSetup.LoadByKey();
                 }
 

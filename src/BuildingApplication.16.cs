@@ -52,7 +52,7 @@ namespace Welririx.CDR.Building
 				{
 					// The building template setup is keyed by product family, so this loads the
 					// Building setup whose cash budget number becomes the payment's source budget.
-					oBldgTemplateSetup.PrimaryKey = (int)CDRProductFamily.Building;
+					oBldgTemplateSetup.PrimaryKey = CDRProductFamily.Building;
 					resReturn = oBldgTemplateSetup.LoadByKey();
 				}
 				

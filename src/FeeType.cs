@@ -117,7 +117,7 @@ namespace Welririx.CDR.Building
 			get{ return FeeLibraryType.IsRefundable; }
 		}
 
-		public IFeeType InitialDepositFeeLibraryType
+		public Welririx.CDR.IFeeType InitialDepositFeeLibraryType
 		{
 			get{ return FeeLibraryType.InitialDepositFee; }
 		}

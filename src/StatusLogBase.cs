@@ -1264,7 +1264,7 @@ namespace Welririx.CDR.Building
 					{
 						LoadByKey();
 					}
-					if ( value is Welririx.CDR.Building.ApplicationStatus )
+					if ( value is ApplicationStatus )
 					{
 						SetProperty( "ApplicationStatus", value );
 					}
