@@ -38,7 +38,6 @@ namespace Welririx.CDR
 		public int Account { get { return Get<int>("ACCOUNTKEY"); } set { Set("ACCOUNTKEY", value); } }
 		public CDRProductFamily CDRProductFamily { get { return (CDRProductFamily)Get<int>("CDRPRODFAM"); } set { Set("CDRPRODFAM", (int)value); } }
 		public int CDRProductFamilyApplicationKey { get { return Get<int>("CDRPRODFAMAPKEY"); } set { Set("CDRPRODFAMAPKEY", value); } }
-		public bool ProcessCollectionsRecursively { get; set; }
 
 		public IFeeCollection Fees
 		{

@@ -259,8 +259,6 @@ namespace Welririx.CDR
 
 		public FeeCollection(SerializationInfo info, StreamingContext context) : base(Fee.Table, Fee.SCOMPONENTMONIKER) { }
 
-		public bool AutoPage { get; set; }
-
 		/// <summary>Adds a fee to the application's fees, saving it when it is new.</summary>
 		public Result Add(IFee fee)
 		{

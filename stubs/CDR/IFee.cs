@@ -56,6 +56,6 @@ namespace Welririx.CDR
 		Result CalculateAllFeeAmounts(IComponent application, bool applyLimits);
 		Result CalculateAllFeeAmounts(ArrayList fees, int lastOrder, IComponent application, bool applyLimits);
 		Result ModifyAtCostFee(IFee original);
-		void CopyFrom(IComponent source);
+		Result CopyFrom(IComponent source);
 	}
 }

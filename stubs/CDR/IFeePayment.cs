@@ -30,7 +30,7 @@ namespace Welririx.CDR
 		Result ConfirmPayment(CDRProductFamily family);
 		Result ReversePayment(IFeeTransaction transaction, CDRProductFamily family);
 		Result VoidPayment(CDRProductFamily family);
-		void CopyFrom(IComponent source);
+		Result CopyFrom(IComponent source);
 	}
 
 	public interface IFeePaymentCollection : IComponentCollection

@@ -261,16 +261,6 @@ namespace Welririx.CDR
 			return Result.Success;
 		}
 
-		/// <summary>Copies the columns of another component of the same table, but for the key.</summary>
-		public void CopyFrom(IComponent source)
-		{
-			StandInComponent other = source as StandInComponent;
-			if (other == null || other.m_table != m_table)
-				return;
-			for (int i = 1; i < m_table.Names.Length; i++)
-				Put(i, other.GetDataValue(m_table.Names[i]));
-		}
-
 		/// <summary>True while today lies between the row's effective and expiry dates (columns EFFDATE and EXPDATE).</summary>
 		public override bool IsEffective
 		{

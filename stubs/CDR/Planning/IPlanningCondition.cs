@@ -28,7 +28,7 @@ namespace Welririx.CDR.Planning
 		dynamic BuildingAutoStatusFormula { get; }
 		dynamic ProjectAutoStatusFormula { get; }
 		bool CheckInheritance(CDRProductFamily family, int applicationKey);
-		void CopyFrom(IComponent source);
+		Result CopyFrom(IComponent source);
 	}
 
 	public interface IPlanningConditionCollection : IComponentCollection

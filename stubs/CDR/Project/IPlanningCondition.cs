@@ -29,7 +29,7 @@ namespace Welririx.CDR.Project
 		dynamic BuildingAutoStatusFormula { get; }
 		dynamic ProjectAutoStatusFormula { get; }
 		bool CheckInheritance(CDRProductFamily family, int applicationKey);
-		void CopyFrom(IComponent source);
+		Result CopyFrom(IComponent source);
 	}
 
 	public interface IPlanningConditionCollection : IComponentCollection
