@@ -17,7 +17,7 @@ namespace Welririx.CDR.Planning
 		private const string Suffix = "PLAN";
 
 		internal static readonly StandInTable Table = new StandInTable("CDR_Planning", "CDR.Planning", "PLANAPPL", "PlanningApplication", SCOMPONENTMONIKER,
-			"PLANAPPLKEY", "PlanningApplicationKey", typeof(int),
+			"APPLANKEY", "PlanningApplicationKey", typeof(int),
 			"APKEY", "Application", typeof(int),
 			"APNUMBER", "ApplicationNumber", typeof(string),
 			"PLANAPPLTYPEKEY", "ApplicationType", typeof(int));
@@ -32,7 +32,7 @@ namespace Welririx.CDR.Planning
 			return Result.Success;
 		}
 
-		public int PlanningApplicationKey { get { return Get<int>("PLANAPPLKEY"); } set { Set("PLANAPPLKEY", value); } }
+		public int PlanningApplicationKey { get { return Get<int>("APPLANKEY"); } set { Set("APPLANKEY", value); } }
 		public int PrimaryKey { get { return PlanningApplicationKey; } set { PlanningApplicationKey = value; } }
 		public IApplication Application { get { return Linked<IApplication>("APKEY", Welririx.CDR.Application.SCOMPONENTMONIKER); } }
 		public string ApplicationNumber { get { return Get<string>("APNUMBER"); } set { Set("APNUMBER", value); } }
@@ -43,7 +43,7 @@ namespace Welririx.CDR.Planning
 			get
 			{
 				PlanningConditionCollection conditions = (PlanningConditionCollection)ServerApplication.NewComponent(PlanningConditionCollection.SCOMPONENTMONIKER, this, UserInfo);
-				conditions.SetDataValue("PLANAPPLKEY", PlanningApplicationKey);
+				conditions.SetDataValue("APPLANKEY", PlanningApplicationKey);
 				conditions.Load();
 				return conditions;
 			}

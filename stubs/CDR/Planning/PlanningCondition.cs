@@ -14,7 +14,7 @@ namespace Welririx.CDR.Planning
 	{
 		public const string SCOMPONENTMONIKER = "Welririx.CDR.Planning.PlanningCondition";
 
-		internal static readonly StandInTable Table = ConditionTable("CDR_Planning", "CDR.Planning", "PLANCOND", SCOMPONENTMONIKER, "PLANAPPLKEY", "PlanningApplication");
+		internal static readonly StandInTable Table = ConditionTable("CDR_Planning", "CDR.Planning", "PLANCOND", SCOMPONENTMONIKER, "APPLANKEY", "PlanningApplication");
 
 		/// <summary>The columns of a condition table of the planning or the project module.</summary>
 		internal static StandInTable ConditionTable(string owner, string family, string name, string moniker, string applicationColumn, string applicationCommonId)
@@ -32,10 +32,10 @@ namespace Welririx.CDR.Planning
 				"ORIGINAPKEY", "OriginApplicationKey", typeof(int),
 				"ORIGINCDRTYPE", "OriginCDRType", typeof(int),
 				"DEPARTMENT", "Department", typeof(string),
-				"PLANCONDTYPEKEY", "PlanningConditionType", typeof(int),
-				"PLANCONDSTATUSKEY", "Status", typeof(int),
-				"INHERITRULEKEY", "InheritanceRule", typeof(int),
-				"MILESTONERULEKEY", "MilestoneRule", typeof(int),
+				"APPLANPLCONDTYPEKEY", "PlanningConditionType", typeof(int),
+				"APPLANPLCONDSTATUSKEY", "Status", typeof(int),
+				"APPLANPLCONDINHERITRULEKEY", "InheritanceRule", typeof(int),
+				"PLANCONDMILESTONERULEKEY", "MilestoneRule", typeof(int),
 				"PLANSTATUSFORMULA", "PlanningAutoStatusFormula", typeof(int),
 				"BLDGSTATUSFORMULA", "BuildingAutoStatusFormula", typeof(int),
 				"PROJSTATUSFORMULA", "ProjectAutoStatusFormula", typeof(int));
@@ -52,7 +52,7 @@ namespace Welririx.CDR.Planning
 		}
 
 		public int PlanningConditionKey { get { return Get<int>("PLANCONDKEY"); } set { Set("PLANCONDKEY", value); } }
-		public IPlanningApplication PlanningApplication { get { return Linked<IPlanningApplication>("PLANAPPLKEY", Welririx.CDR.Planning.PlanningApplication.SCOMPONENTMONIKER); } }
+		public IPlanningApplication PlanningApplication { get { return Linked<IPlanningApplication>("APPLANKEY", Welririx.CDR.Planning.PlanningApplication.SCOMPONENTMONIKER); } }
 		public string ConditionTitle { get { return Get<string>("CONDTITLE"); } set { Set("CONDTITLE", value); } }
 		public string ConditionText { get { return Get<string>("CONDTEXT"); } set { Set("CONDTEXT", value); } }
 		public int ConditionType { get { return Math.Max(0, Get<int>("CONDTYPE")); } set { Set("CONDTYPE", value); } }
@@ -73,10 +73,10 @@ namespace Welririx.CDR.Planning
 			}
 		}
 
-		public IPlanningConditionType PlanningConditionType { get { return Linked<IPlanningConditionType>("PLANCONDTYPEKEY", Welririx.CDR.Planning.PlanningConditionType.SCOMPONENTMONIKER); } }
-		public IPlanningConditionStatus Status { get { return Linked<IPlanningConditionStatus>("PLANCONDSTATUSKEY", PlanningConditionStatus.SCOMPONENTMONIKER); } }
-		public IPlanningConditionInheritanceRule InheritanceRule { get { return Linked<IPlanningConditionInheritanceRule>("INHERITRULEKEY", PlanningConditionInheritanceRule.SCOMPONENTMONIKER); } }
-		public IPlanningConditionMilestoneRule MilestoneRule { get { return Linked<IPlanningConditionMilestoneRule>("MILESTONERULEKEY", PlanningConditionMilestoneRule.SCOMPONENTMONIKER); } }
+		public IPlanningConditionType PlanningConditionType { get { return Linked<IPlanningConditionType>("APPLANPLCONDTYPEKEY", Welririx.CDR.Planning.PlanningConditionType.SCOMPONENTMONIKER); } }
+		public IPlanningConditionStatus Status { get { return Linked<IPlanningConditionStatus>("APPLANPLCONDSTATUSKEY", PlanningConditionStatus.SCOMPONENTMONIKER); } }
+		public IPlanningConditionInheritanceRule InheritanceRule { get { return Linked<IPlanningConditionInheritanceRule>("APPLANPLCONDINHERITRULEKEY", PlanningConditionInheritanceRule.SCOMPONENTMONIKER); } }
+		public IPlanningConditionMilestoneRule MilestoneRule { get { return Linked<IPlanningConditionMilestoneRule>("PLANCONDMILESTONERULEKEY", PlanningConditionMilestoneRule.SCOMPONENTMONIKER); } }
 		public dynamic PlanningAutoStatusFormula { get { return Linked<object>("PLANSTATUSFORMULA", FeeTypeVersion.FormulaMoniker); } }
 		public dynamic BuildingAutoStatusFormula { get { return Linked<object>("BLDGSTATUSFORMULA", FeeTypeVersion.FormulaMoniker); } }
 		public dynamic ProjectAutoStatusFormula { get { return Linked<object>("PROJSTATUSFORMULA", FeeTypeVersion.FormulaMoniker); } }

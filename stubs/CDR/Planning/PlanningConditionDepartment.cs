@@ -1,4 +1,4 @@
-// Stand-in for the absent framework: Welririx.CDR.Planning.PlanningConditionDepartment, the department a planning condition belongs to (CDR_Planning.PLANCONDDEPT).
+// Stand-in for the absent framework: Welririx.CDR.Planning.PlanningConditionDepartment, the department a planning condition belongs to (CDR_Planning.PLANPLCONDDEPT).
 using System;
 using System.Runtime.Serialization;
 using Welririx.CDR;
@@ -12,7 +12,7 @@ namespace Welririx.CDR.Planning
 	{
 		public const string SCOMPONENTMONIKER = "Welririx.CDR.Planning.PlanningConditionDepartment";
 
-		internal static readonly StandInTable Table = CodeTable("CDR_Planning", "PLANCONDDEPT", "PlanningConditionDepartment", SCOMPONENTMONIKER);
+		internal static readonly StandInTable Table = CodeTable("CDR_Planning", "PLANPLCONDDEPT", "PlanningConditionDepartment", SCOMPONENTMONIKER);
 
 		public PlanningConditionDepartment() : base(Table) { }
 

@@ -1,4 +1,4 @@
-// Stand-in for the absent framework: Welririx.CDR.Planning.PlanningConditionInheritanceRule and the application types it names (CDR_Planning.PLANCONDINHRULE and its type tables).
+// Stand-in for the absent framework: Welririx.CDR.Planning.PlanningConditionInheritanceRule and the application types it names (CDR_Planning.PLANPLCONDINHERITRULE and its type tables).
 using System;
 using System.Runtime.Serialization;
 using Welririx.Core;
@@ -13,8 +13,8 @@ namespace Welririx.CDR.Planning
 	{
 		public const string SCOMPONENTMONIKER = "Welririx.CDR.Planning.PlanningConditionInheritanceRule";
 
-		internal static readonly StandInTable Table = new StandInTable("CDR_Planning", "CDR.Planning", "PLANCONDINHRULE", "PlanningConditionInheritanceRule", SCOMPONENTMONIKER,
-			"INHERITRULEKEY", "PlanningConditionInheritanceRuleKey", typeof(int),
+		internal static readonly StandInTable Table = new StandInTable("CDR_Planning", "CDR.Planning", "PLANPLCONDINHERITRULE", "PlanningConditionInheritanceRule", SCOMPONENTMONIKER,
+			"APPLANPLCONDINHERITRULEKEY", "PlanningConditionInheritanceRuleKey", typeof(int),
 			"RULETYPE", "InheritanceRuleType", typeof(int),
 			"BLDGFORMULA", "BuildingInheritanceRuleFormula", typeof(int),
 			"PLANFORMULA", "PlanningInheritanceRuleFormula", typeof(int),
@@ -32,7 +32,7 @@ namespace Welririx.CDR.Planning
 			return Result.Success;
 		}
 
-		public int PlanningConditionInheritanceRuleKey { get { return Get<int>("INHERITRULEKEY"); } set { Set("INHERITRULEKEY", value); } }
+		public int PlanningConditionInheritanceRuleKey { get { return Get<int>("APPLANPLCONDINHERITRULEKEY"); } set { Set("APPLANPLCONDINHERITRULEKEY", value); } }
 		public InheritanceRuleTypeEnum InheritanceRuleType { get { return (InheritanceRuleTypeEnum)Math.Max(0, Get<int>("RULETYPE")); } set { Set("RULETYPE", (int)value); } }
 		public dynamic BuildingInheritanceRuleFormula { get { return Linked<object>("BLDGFORMULA", FeeTypeVersion.FormulaMoniker); } }
 		public dynamic PlanningInheritanceRuleFormula { get { return Linked<object>("PLANFORMULA", FeeTypeVersion.FormulaMoniker); } }
@@ -45,7 +45,7 @@ namespace Welririx.CDR.Planning
 		private IComponentCollection Types(string moniker)
 		{
 			IComponentCollection types = (IComponentCollection)ServerApplication.NewComponent(moniker, this, UserInfo);
-			types.SetDataValue("INHERITRULEKEY", PlanningConditionInheritanceRuleKey);
+			types.SetDataValue("APPLANPLCONDINHERITRULEKEY", PlanningConditionInheritanceRuleKey);
 			types.Load();
 			return types;
 		}
@@ -102,7 +102,7 @@ namespace Welririx.CDR.Planning
 			string moniker = family == CDRProductFamily.Building ? "Welririx.CDR.Building.BuildingApplication"
 				: family == CDRProductFamily.Planning ? PlanningApplication.SCOMPONENTMONIKER
 				: family == CDRProductFamily.Project ? Welririx.CDR.Project.ProjectApplication.SCOMPONENTMONIKER : null;
-			string keyColumn = family == CDRProductFamily.Building ? "APBLDGKEY" : family == CDRProductFamily.Planning ? "PLANAPPLKEY" : "PROJAPPLKEY";
+			string keyColumn = family == CDRProductFamily.Building ? "APBLDGKEY" : family == CDRProductFamily.Planning ? "APPLANKEY" : "APPROJKEY";
 			if (moniker == null)
 				return null;
 			IComponent application = ServerApplication.NewComponent(moniker, null, user);
@@ -135,7 +135,7 @@ namespace Welririx.CDR.Planning
 		{
 			return new StandInTable("CDR_Planning", "CDR.Planning", name, commonId, moniker,
 				name + "KEY", commonId + "Key", typeof(int),
-				"INHERITRULEKEY", "InheritanceRule", typeof(int),
+				"APPLANPLCONDINHERITRULEKEY", "InheritanceRule", typeof(int),
 				"APPLTYPEKEY", "ApplicationType", typeof(int));
 		}
 

@@ -1,4 +1,4 @@
-// Stand-in for the absent framework: Welririx.CDR.Planning.PlanningConditionMilestoneRule and its building process states (CDR_Planning.PLANCONDMSRULE, CDR_Planning.PLANCONDMSBLDGPS).
+// Stand-in for the absent framework: Welririx.CDR.Planning.PlanningConditionMilestoneRule and its building process states (CDR_Planning.PLANPLCONDMILESTONERULE, CDR_Planning.PLANCONDMSBLDGPS).
 using System;
 using System.Runtime.Serialization;
 using Welririx.Core;
@@ -12,8 +12,8 @@ namespace Welririx.CDR.Planning
 	{
 		public const string SCOMPONENTMONIKER = "Welririx.CDR.Planning.PlanningConditionMilestoneRule";
 
-		internal static readonly StandInTable Table = new StandInTable("CDR_Planning", "CDR.Planning", "PLANCONDMSRULE", "PlanningConditionMilestoneRule", SCOMPONENTMONIKER,
-			"MILESTONERULEKEY", "PlanningConditionMilestoneRuleKey", typeof(int),
+		internal static readonly StandInTable Table = new StandInTable("CDR_Planning", "CDR.Planning", "PLANPLCONDMILESTONERULE", "PlanningConditionMilestoneRule", SCOMPONENTMONIKER,
+			"PLANCONDMILESTONERULEKEY", "PlanningConditionMilestoneRuleKey", typeof(int),
 			"RULETYPE", "MilestoneRuleType", typeof(int),
 			"BLDGMSFORMULA", "BuildingMilestoneRuleFormula", typeof(int),
 			"BLDGCOUNTFORMULA", "BuildingCountFormula", typeof(int),
@@ -30,7 +30,7 @@ namespace Welririx.CDR.Planning
 			return Result.Success;
 		}
 
-		public int PlanningConditionMilestoneRuleKey { get { return Get<int>("MILESTONERULEKEY"); } set { Set("MILESTONERULEKEY", value); } }
+		public int PlanningConditionMilestoneRuleKey { get { return Get<int>("PLANCONDMILESTONERULEKEY"); } set { Set("PLANCONDMILESTONERULEKEY", value); } }
 		public MilestoneTypeEnum MilestoneRuleType { get { return (MilestoneTypeEnum)Math.Max(0, Get<int>("RULETYPE")); } set { Set("RULETYPE", (int)value); } }
 		public dynamic BuildingMilestoneRuleFormula { get { return Linked<object>("BLDGMSFORMULA", FeeTypeVersion.FormulaMoniker); } }
 		public dynamic BuildingCountFormula { get { return Linked<object>("BLDGCOUNTFORMULA", FeeTypeVersion.FormulaMoniker); } }
@@ -40,7 +40,7 @@ namespace Welririx.CDR.Planning
 			get
 			{
 				PlanningConditionMilstoneBuildingProcStateCollection states = (PlanningConditionMilstoneBuildingProcStateCollection)ServerApplication.NewComponent(PlanningConditionMilstoneBuildingProcStateCollection.SCOMPONENTMONIKER, this, UserInfo);
-				states.SetDataValue("MILESTONERULEKEY", PlanningConditionMilestoneRuleKey);
+				states.SetDataValue("PLANCONDMILESTONERULEKEY", PlanningConditionMilestoneRuleKey);
 				states.Load();
 				return states;
 			}
@@ -54,7 +54,7 @@ namespace Welririx.CDR.Planning
 
 		internal static readonly StandInTable Table = new StandInTable("CDR_Planning", "CDR.Planning", "PLANCONDMSBLDGPS", "PlanningConditionMilstoneBuildingProcState", SCOMPONENTMONIKER,
 			"MSBLDGPSKEY", "PlanningConditionMilstoneBuildingProcStateKey", typeof(int),
-			"MILESTONERULEKEY", "MilestoneRule", typeof(int),
+			"PLANCONDMILESTONERULEKEY", "MilestoneRule", typeof(int),
 			"APBLDGPROCESSSTATEKEY", "ProcessState", typeof(int));
 
 		public PlanningConditionMilstoneBuildingProcState() : base(Table) { }

@@ -1,4 +1,4 @@
-// Stand-in for the absent framework: Welririx.CDR.Planning.PlanningConditionStatus and PlanningConditionStatusOrder (CDR_Planning.PLANCONDSTATUS, CDR_Planning.PLANCONDSTATUSORDER).
+// Stand-in for the absent framework: Welririx.CDR.Planning.PlanningConditionStatus and PlanningConditionStatusOrder (CDR_Planning.PLANPLCONDSTATUS, CDR_Planning.PLANCONDSTATUSORDER).
 using System;
 using System.Runtime.Serialization;
 using Welririx.Core;
@@ -13,8 +13,8 @@ namespace Welririx.CDR.Planning
 	{
 		public const string SCOMPONENTMONIKER = "Welririx.CDR.Planning.PlanningConditionStatus";
 
-		internal static readonly StandInTable Table = new StandInTable("CDR_Planning", "CDR.Planning", "PLANCONDSTATUS", "PlanningConditionStatus", SCOMPONENTMONIKER,
-			"PLANCONDSTATUSKEY", "PlanningConditionStatusKey", typeof(int),
+		internal static readonly StandInTable Table = new StandInTable("CDR_Planning", "CDR.Planning", "PLANPLCONDSTATUS", "PlanningConditionStatus", SCOMPONENTMONIKER,
+			"APPLANPLCONDSTATUSKEY", "PlanningConditionStatusKey", typeof(int),
 			"CODE", "Code", typeof(string),
 			"ISACTIVE", "IsConditionActive", typeof(bool),
 			"ISMET", "IsConditionMet", typeof(bool),
@@ -37,7 +37,7 @@ namespace Welririx.CDR.Planning
 			return Result.Success;
 		}
 
-		public int PlanningConditionStatusKey { get { return Get<int>("PLANCONDSTATUSKEY"); } set { Set("PLANCONDSTATUSKEY", value); } }
+		public int PlanningConditionStatusKey { get { return Get<int>("APPLANPLCONDSTATUSKEY"); } set { Set("APPLANPLCONDSTATUSKEY", value); } }
 		public string Code { get { return Get<string>("CODE"); } set { Set("CODE", value); } }
 		public bool IsConditionActive { get { return Get<bool>("ISACTIVE"); } set { Set("ISACTIVE", value); } }
 		public bool IsConditionMet { get { return Get<bool>("ISMET"); } set { Set("ISMET", value); } }
@@ -57,7 +57,7 @@ namespace Welririx.CDR.Planning
 			get
 			{
 				PlanningConditionStatusOrderCollection orders = (PlanningConditionStatusOrderCollection)ServerApplication.NewComponent(PlanningConditionStatusOrderCollection.SCOMPONENTMONIKER, this, UserInfo);
-				orders.SetDataValue("PLANCONDSTATUSKEY", PlanningConditionStatusKey);
+				orders.SetDataValue("APPLANPLCONDSTATUSKEY", PlanningConditionStatusKey);
 				orders.Load();
 				return orders;
 			}
@@ -71,7 +71,7 @@ namespace Welririx.CDR.Planning
 
 		internal static readonly StandInTable Table = new StandInTable("CDR_Planning", "CDR.Planning", "PLANCONDSTATUSORDER", "PlanningConditionStatusOrder", SCOMPONENTMONIKER,
 			"PLANCONDSTATUSORDERKEY", "PlanningConditionStatusOrderKey", typeof(int),
-			"PLANCONDSTATUSKEY", "PlanningConditionStatus", typeof(int),
+			"APPLANPLCONDSTATUSKEY", "PlanningConditionStatus", typeof(int),
 			"NEXTSTATUSKEY", "NextPlanningConditionStatus", typeof(int));
 
 		public PlanningConditionStatusOrder() : base(Table) { }
@@ -84,7 +84,7 @@ namespace Welririx.CDR.Planning
 			return Result.Success;
 		}
 
-		public int PlanningConditionStatusKey { get { return Get<int>("PLANCONDSTATUSKEY"); } set { Set("PLANCONDSTATUSKEY", value); } }
+		public int PlanningConditionStatusKey { get { return Get<int>("APPLANPLCONDSTATUSKEY"); } set { Set("APPLANPLCONDSTATUSKEY", value); } }
 		public IPlanningConditionStatus NextPlanningConditionStatus { get { return Linked<IPlanningConditionStatus>("NEXTSTATUSKEY", PlanningConditionStatus.SCOMPONENTMONIKER); } set { Link("NEXTSTATUSKEY", value); } }
 	}
 

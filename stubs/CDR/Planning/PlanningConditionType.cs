@@ -1,4 +1,4 @@
-// Stand-in for the absent framework: Welririx.CDR.Planning.PlanningConditionType, a type of planning condition (CDR_Planning.PLANCONDTYPE).
+// Stand-in for the absent framework: Welririx.CDR.Planning.PlanningConditionType, a type of planning condition (CDR_Planning.PLANPLCONDTYPE).
 using System;
 using System.Runtime.Serialization;
 using Welririx.Core;
@@ -11,8 +11,8 @@ namespace Welririx.CDR.Planning
 	{
 		public const string SCOMPONENTMONIKER = "Welririx.CDR.Planning.PlanningConditionType";
 
-		internal static readonly StandInTable Table = new StandInTable("CDR_Planning", "CDR.Planning", "PLANCONDTYPE", "PlanningConditionType", SCOMPONENTMONIKER,
-			"PLANCONDTYPEKEY", "PlanningConditionTypeKey", typeof(int),
+		internal static readonly StandInTable Table = new StandInTable("CDR_Planning", "CDR.Planning", "PLANPLCONDTYPE", "PlanningConditionType", SCOMPONENTMONIKER,
+			"APPLANPLCONDTYPEKEY", "PlanningConditionTypeKey", typeof(int),
 			"CODE", "Code", typeof(string),
 			"EFFDATE", "EffectiveDate", typeof(DateTime),
 			"EXPDATE", "ExpireDate", typeof(DateTime));
@@ -27,6 +27,6 @@ namespace Welririx.CDR.Planning
 			return Result.Success;
 		}
 
-		public int PlanningConditionTypeKey { get { return Get<int>("PLANCONDTYPEKEY"); } set { Set("PLANCONDTYPEKEY", value); } }
+		public int PlanningConditionTypeKey { get { return Get<int>("APPLANPLCONDTYPEKEY"); } set { Set("APPLANPLCONDTYPEKEY", value); } }
 	}
 }

@@ -14,7 +14,7 @@ namespace Welririx.CDR.Project
 	{
 		public const string SCOMPONENTMONIKER = "Welririx.CDR.Project.PlanningCondition";
 
-		internal static readonly StandInTable Table = Welririx.CDR.Planning.PlanningCondition.ConditionTable("CDR_Project", "CDR.Project", "PROJCOND", SCOMPONENTMONIKER, "PROJAPPLKEY", "ProjectApplication");
+		internal static readonly StandInTable Table = Welririx.CDR.Planning.PlanningCondition.ConditionTable("CDR_Project", "CDR.Project", "PROJCOND", SCOMPONENTMONIKER, "APPROJKEY", "ProjectApplication");
 
 		public PlanningCondition() : base(Table) { }
 
@@ -27,7 +27,7 @@ namespace Welririx.CDR.Project
 		}
 
 		public int PlanningConditionKey { get { return Get<int>("PLANCONDKEY"); } set { Set("PLANCONDKEY", value); } }
-		public IProjectApplication ProjectApplication { get { return Linked<IProjectApplication>("PROJAPPLKEY", Welririx.CDR.Project.ProjectApplication.SCOMPONENTMONIKER); } }
+		public IProjectApplication ProjectApplication { get { return Linked<IProjectApplication>("APPROJKEY", Welririx.CDR.Project.ProjectApplication.SCOMPONENTMONIKER); } }
 		public string ConditionTitle { get { return Get<string>("CONDTITLE"); } set { Set("CONDTITLE", value); } }
 		public string ConditionText { get { return Get<string>("CONDTEXT"); } set { Set("CONDTEXT", value); } }
 		public int ConditionType { get { return Math.Max(0, Get<int>("CONDTYPE")); } set { Set("CONDTYPE", value); } }
@@ -48,10 +48,10 @@ namespace Welririx.CDR.Project
 			}
 		}
 
-		public IPlanningConditionType PlanningConditionType { get { return Linked<IPlanningConditionType>("PLANCONDTYPEKEY", Welririx.CDR.Planning.PlanningConditionType.SCOMPONENTMONIKER); } }
-		public IPlanningConditionStatus Status { get { return Linked<IPlanningConditionStatus>("PLANCONDSTATUSKEY", PlanningConditionStatus.SCOMPONENTMONIKER); } }
-		public IPlanningConditionInheritanceRule InheritanceRule { get { return Linked<IPlanningConditionInheritanceRule>("INHERITRULEKEY", PlanningConditionInheritanceRule.SCOMPONENTMONIKER); } }
-		public IPlanningConditionMilestoneRule MilestoneRule { get { return Linked<IPlanningConditionMilestoneRule>("MILESTONERULEKEY", PlanningConditionMilestoneRule.SCOMPONENTMONIKER); } }
+		public IPlanningConditionType PlanningConditionType { get { return Linked<IPlanningConditionType>("APPLANPLCONDTYPEKEY", Welririx.CDR.Planning.PlanningConditionType.SCOMPONENTMONIKER); } }
+		public IPlanningConditionStatus Status { get { return Linked<IPlanningConditionStatus>("APPLANPLCONDSTATUSKEY", PlanningConditionStatus.SCOMPONENTMONIKER); } }
+		public IPlanningConditionInheritanceRule InheritanceRule { get { return Linked<IPlanningConditionInheritanceRule>("APPLANPLCONDINHERITRULEKEY", PlanningConditionInheritanceRule.SCOMPONENTMONIKER); } }
+		public IPlanningConditionMilestoneRule MilestoneRule { get { return Linked<IPlanningConditionMilestoneRule>("PLANCONDMILESTONERULEKEY", PlanningConditionMilestoneRule.SCOMPONENTMONIKER); } }
 		public dynamic PlanningAutoStatusFormula { get { return Linked<object>("PLANSTATUSFORMULA", FeeTypeVersion.FormulaMoniker); } }
 		public dynamic BuildingAutoStatusFormula { get { return Linked<object>("BLDGSTATUSFORMULA", FeeTypeVersion.FormulaMoniker); } }
 		public dynamic ProjectAutoStatusFormula { get { return Linked<object>("PROJSTATUSFORMULA", FeeTypeVersion.FormulaMoniker); } }

@@ -17,7 +17,7 @@ namespace Welririx.CDR.Project
 		private const string Suffix = "PROJ";
 
 		internal static readonly StandInTable Table = new StandInTable("CDR_Project", "CDR.Project", "PROJAPPL", "ProjectApplication", SCOMPONENTMONIKER,
-			"PROJAPPLKEY", "ProjectApplicationKey", typeof(int),
+			"APPROJKEY", "ProjectApplicationKey", typeof(int),
 			"APKEY", "Application", typeof(int),
 			"APNUMBER", "ApplicationNumber", typeof(string),
 			"PROJAPPLTYPEKEY", "ApplicationType", typeof(int));
@@ -32,7 +32,7 @@ namespace Welririx.CDR.Project
 			return Result.Success;
 		}
 
-		public int ProjectApplicationKey { get { return Get<int>("PROJAPPLKEY"); } set { Set("PROJAPPLKEY", value); } }
+		public int ProjectApplicationKey { get { return Get<int>("APPROJKEY"); } set { Set("APPROJKEY", value); } }
 		public int PrimaryKey { get { return ProjectApplicationKey; } set { ProjectApplicationKey = value; } }
 		public IApplication Application { get { return Linked<IApplication>("APKEY", Welririx.CDR.Application.SCOMPONENTMONIKER); } }
 		public string ApplicationNumber { get { return Get<string>("APNUMBER"); } set { Set("APNUMBER", value); } }
@@ -43,7 +43,7 @@ namespace Welririx.CDR.Project
 			get
 			{
 				PlanningConditionCollection conditions = (PlanningConditionCollection)ServerApplication.NewComponent(PlanningConditionCollection.SCOMPONENTMONIKER, this, UserInfo);
-				conditions.SetDataValue("PROJAPPLKEY", ProjectApplicationKey);
+				conditions.SetDataValue("APPROJKEY", ProjectApplicationKey);
 				conditions.Load();
 				return conditions;
 			}

@@ -30,7 +30,7 @@ namespace Welririx.CDR.Project
 
 		internal static readonly StandInTable Table = new StandInTable("CDR_Project", "CDR.Project", "PROJBLDGAPPL", "ProjectBuildingApplication", SCOMPONENTMONIKER,
 			"PROJBLDGAPPLKEY", "ProjectBuildingApplicationKey", typeof(int),
-			"PROJAPPLKEY", "ProjectApplication", typeof(int),
+			"APPROJKEY", "ProjectApplication", typeof(int),
 			"APBLDGKEY", "BuildingApplication", typeof(int));
 
 		public ProjectBuildingApplication() : base(Table) { }
@@ -43,7 +43,7 @@ namespace Welririx.CDR.Project
 			return Result.Success;
 		}
 
-		public IProjectApplication ProjectApplication { get { return Linked<IProjectApplication>("PROJAPPLKEY", Welririx.CDR.Project.ProjectApplication.SCOMPONENTMONIKER); } }
+		public IProjectApplication ProjectApplication { get { return Linked<IProjectApplication>("APPROJKEY", Welririx.CDR.Project.ProjectApplication.SCOMPONENTMONIKER); } }
 
 		/// <summary>Removes the building application from the project.</summary>
 		public Result DeleteProjectBuilding()
