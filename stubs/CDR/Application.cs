@@ -266,28 +266,43 @@ namespace Welririx.CDR
 			return PostPayments(ref fees, ref payments, overpayment, family, recalc);
 		}
 
-		/// <summary>Pays the at-cost fees from the deposit money available, in payment order; the fees
-		/// paid (in full or in part) are returned in the second list.</summary>
-		public Result PostAtCostFeePayments(ref ComponentList atCostFees, ref ComponentList paid, decimal available, CDRProductFamily family, IFeeRecalc recalc)
+		/// <summary>Pays the at-cost fees, in payment order, with the payments made from the deposit
+		/// money: each fee takes what it still owes until the amount available runs out. The money
+		/// is drawn from each fee's initial deposit.</summary>
+		public Result PostAtCostFeePayments(ref ComponentList atCostFees, ref ComponentList payments, decimal available, CDRProductFamily family, IFeeRecalc recalc)
 		{
 			Result result = Result.Success;
-			if (paid == null)
-				paid = new ComponentList();
+			int paymentKey = 1;
+			foreach (IComponent item in payments ?? new ComponentList())
+			{
+				IFeePayment payment = item as IFeePayment;
+				if (payment != null && payment.PaymentKey > 1)
+				{
+					paymentKey = payment.PaymentKey;
+					break;
+				}
+			}
+			List<IFee> owing = new List<IFee>();
 			foreach (IComponent item in atCostFees)
 			{
 				IFee fee = item as IFee;
-				if (fee == null || available <= 0m)
-					continue;
+				if (fee != null)
+					owing.Add(fee);
+			}
+			owing.Sort((a, b) => a.PaymentOrder.CompareTo(b.PaymentOrder));
+			foreach (IFee fee in owing)
+			{
+				if (available <= 0m)
+					break;
 				decimal due = fee.TotalUnpaidAmount;
 				if (due <= 0m)
 					continue;
 				decimal amount = Math.Min(due, available);
 				available -= amount;
 				int depositKey = fee.InitialDepositFee == null ? 1 : fee.InitialDepositFee.ApplicationFeeKey;
-				result += PayFee(fee, amount, 1, depositKey, "At cost");
+				result += PayFee(fee, amount, paymentKey, depositKey, "At cost");
 				if (!result.IsSuccess)
 					return result;
-				paid.Add(fee);
 			}
 			return result;
 		}

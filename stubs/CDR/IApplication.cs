@@ -34,7 +34,7 @@ namespace Welririx.CDR
 		Result GetOverpaymentBalance(out decimal balance, CDRProductFamily family);
 		Result PostPayments(ref ComponentList fees, ref ComponentList payments, decimal overpayment, CDRProductFamily family, IFeeRecalc recalc);
 		Result PostCashieringPayments(ref ComponentList fees, ref ComponentList payments, decimal overpayment, CDRProductFamily family, IFeeRecalc recalc);
-		Result PostAtCostFeePayments(ref ComponentList atCostFees, ref ComponentList paid, decimal available, CDRProductFamily family, IFeeRecalc recalc);
+		Result PostAtCostFeePayments(ref ComponentList atCostFees, ref ComponentList payments, decimal available, CDRProductFamily family, IFeeRecalc recalc);
 		Result PostAtCostFeePaymentsBilling(ref ComponentList atCostFees, IFee depositFee);
 		Result ApplyRegularPaymentsBilling(ComponentList payments, ComponentList fees, IContact contact);
 		Result ReversePaymentBilling(IPayment payment);
