@@ -12,8 +12,6 @@ namespace Welririx.CDR
 	{
 		IApplication Application1 { get; }
 		IApplication Application2 { get; }
-		new Result Load();
-		new Result Clear();
 		void SetRelatedRecord();
 		Result AddLink();
 		Result UpdateLink();
@@ -52,19 +50,12 @@ namespace Welririx.CDR
 		public IApplication Application2 { get { return Linked<IApplication>("APKEY2", Application.SCOMPONENTMONIKER); } }
 
 		/// <summary>Loads the link from Application1 to Application2 (NoDataFound when there is none).</summary>
-		public new Result Load()
+		public override Result Load()
 		{
 			DBOperativeCollection where = new DBOperativeCollection();
 			where.Add(new IDOperativeByCommonID("CDR", "ApplicationRelatedLink.Application1", ComparisonOperator.Equal, Application1.ApplicationKey));
 			where.Add(new IDOperativeByCommonID("CDR", "ApplicationRelatedLink.Application2", ComparisonOperator.Equal, Application2.ApplicationKey));
 			return Load(where);
-		}
-
-		public new Result Clear()
-		{
-			base.Clear();
-			SetDefaultValues();
-			return Result.Success;
 		}
 
 		/// <summary>Marks the link as the record that relates the two applications.</summary>

@@ -79,8 +79,14 @@ namespace Welririx.CDR
 		{
 			m_table = table;
 			Values = new object[table.Names.Length];
+			Reset();
+		}
+
+		/// <summary>Sets every value to the null value of its column's type.</summary>
+		internal void Reset()
+		{
 			for (int i = 0; i < Values.Length; i++)
-				Values[i] = NullDefault.For(table.Types[i]);
+				Values[i] = NullDefault.For(m_table.Types[i]);
 		}
 
 		public override int GetColumnIndex(string name)
@@ -118,6 +124,22 @@ namespace Welririx.CDR
 		{
 			oTable = m_table.Schema;
 			return Result.Success;
+		}
+
+		/// <summary>Every column back to its null value, null and clean.</summary>
+		public override void SetDefaultValues()
+		{
+			if (m_data != null)
+				m_data.Reset();
+			base.SetDefaultValues();
+		}
+
+		/// <summary>Forgets the row and the components its key columns named.</summary>
+		public override Result Clear()
+		{
+			if (m_linked != null)
+				m_linked.Clear();
+			return base.Clear();
 		}
 
 		public override object GetDataValue(string name)
@@ -296,6 +318,14 @@ namespace Welririx.CDR
 		}
 
 		protected override string ChildMoniker { get { return m_childMoniker; } }
+
+		/// <summary>Every filter column back to its null value, null and clean.</summary>
+		public override void SetDefaultValues()
+		{
+			if (m_data != null)
+				m_data.Reset();
+			base.SetDefaultValues();
+		}
 
 		public override IComponentData UnderlyingDataStore { get { return m_data; } }
 
