@@ -59,10 +59,10 @@ namespace Welririx.CDR
 		public bool UseMaximumFeeAmount { get { return Get<bool>("USEMAXFEE"); } set { Set("USEMAXFEE", value); } }
 		public decimal MaximumFeeAmount { get { return Money("MAXFEE"); } set { Set("MAXFEE", value); } }
 
-		public dynamic QuantityFormula { get { return Linked<object>("QTYFORMULA", FormulaMoniker); } }
-		public dynamic ValueFormula { get { return Linked<object>("VALUEFORMULA", FormulaMoniker); } }
-		public dynamic ValueRateTableFormula { get { return Linked<object>("VALUERATEFORMULA", FormulaMoniker); } }
-		public dynamic MinimumBalanceFormula { get { return Linked<object>("MINBALFORMULA", FormulaMoniker); } }
+		public dynamic QuantityFormula { get { return Linked<object>("QTYFORMULA", FormulaMoniker, "HANDLERKEY"); } }
+		public dynamic ValueFormula { get { return Linked<object>("VALUEFORMULA", FormulaMoniker, "HANDLERKEY"); } }
+		public dynamic ValueRateTableFormula { get { return Linked<object>("VALUERATEFORMULA", FormulaMoniker, "HANDLERKEY"); } }
+		public dynamic MinimumBalanceFormula { get { return Linked<object>("MINBALFORMULA", FormulaMoniker, "HANDLERKEY"); } }
 
 		/// <summary>The rate code of a rate-table value (none here: values are fixed or from a formula).</summary>
 		public dynamic ValueRateCode { get { return null; } }

@@ -108,6 +108,8 @@ namespace Welririx.CDR
 		private readonly StandInData m_data;
 		[NonSerialized]
 		private Dictionary<string, IComponent> m_linked = new Dictionary<string, IComponent>(StringComparer.OrdinalIgnoreCase);
+		[NonSerialized]
+		private Dictionary<string, string> m_linkedKeys = new Dictionary<string, string>(StringComparer.OrdinalIgnoreCase);
 
 		protected StandInComponent(StandInTable table)
 		{
@@ -200,6 +202,12 @@ namespace Welririx.CDR
 		/// written back to the column before the row is saved.</summary>
 		protected T Linked<T>(string column, string moniker) where T : class
 		{
+			return Linked<T>(column, moniker, column);
+		}
+
+		/// <summary>As above, for a component of another module whose key column has another name.</summary>
+		protected T Linked<T>(string column, string moniker, string childKeyColumn) where T : class
+		{
 			IComponent child;
 			if (m_linked == null)
 				m_linked = new Dictionary<string, IComponent>(StringComparer.OrdinalIgnoreCase);
@@ -213,8 +221,11 @@ namespace Welririx.CDR
 				if (standIn != null)
 					standIn.SetDataValue(standIn.m_table.KeyName, key == NullDefault.IntDefault ? 1 : key);
 				else
-					child.SetDataValue(column, key == NullDefault.IntDefault ? 1 : key);
+					child.SetDataValue(childKeyColumn, key == NullDefault.IntDefault ? 1 : key);
 				m_linked[column] = child;
+				if (m_linkedKeys == null)
+					m_linkedKeys = new Dictionary<string, string>(StringComparer.OrdinalIgnoreCase);
+				m_linkedKeys[column] = childKeyColumn;
 			}
 			return child as T;
 		}
@@ -231,14 +242,17 @@ namespace Welririx.CDR
 				return;
 			}
 			m_linked[column] = value;
-			Set(column, KeyOf(value));
+			Set(column, KeyOf(value, column));
 		}
 
-		private static object KeyOf(IComponent component)
+		private object KeyOf(IComponent component, string column)
 		{
 			StandInComponent standIn = component as StandInComponent;
 			if (standIn != null)
 				return standIn.m_data.Values[0];
+			string childKeyColumn;
+			if (m_linkedKeys != null && m_linkedKeys.TryGetValue(column, out childKeyColumn))
+				return component.GetDataValue(childKeyColumn);
 			return null;
 		}
 
@@ -248,7 +262,7 @@ namespace Welririx.CDR
 				return;
 			foreach (KeyValuePair<string, IComponent> link in m_linked)
 			{
-				object key = KeyOf(link.Value);
+				object key = KeyOf(link.Value, link.Key);
 				if (key is int && (int)key != NullDefault.IntDefault && !Equals(key, m_data.Values[m_table.IndexOf(link.Key)]))
 					Set(link.Key, key);
 			}

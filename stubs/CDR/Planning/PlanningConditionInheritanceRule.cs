@@ -34,9 +34,9 @@ namespace Welririx.CDR.Planning
 
 		public int PlanningConditionInheritanceRuleKey { get { return Get<int>("APPLANPLCONDINHERITRULEKEY"); } set { Set("APPLANPLCONDINHERITRULEKEY", value); } }
 		public InheritanceRuleTypeEnum InheritanceRuleType { get { return (InheritanceRuleTypeEnum)Math.Max(0, Get<int>("RULETYPE")); } set { Set("RULETYPE", (int)value); } }
-		public dynamic BuildingInheritanceRuleFormula { get { return Linked<object>("BLDGFORMULA", FeeTypeVersion.FormulaMoniker); } }
-		public dynamic PlanningInheritanceRuleFormula { get { return Linked<object>("PLANFORMULA", FeeTypeVersion.FormulaMoniker); } }
-		public dynamic ProjectInheritanceRuleFormula { get { return Linked<object>("PROJFORMULA", FeeTypeVersion.FormulaMoniker); } }
+		public dynamic BuildingInheritanceRuleFormula { get { return Linked<object>("BLDGFORMULA", FeeTypeVersion.FormulaMoniker, "HANDLERKEY"); } }
+		public dynamic PlanningInheritanceRuleFormula { get { return Linked<object>("PLANFORMULA", FeeTypeVersion.FormulaMoniker, "HANDLERKEY"); } }
+		public dynamic ProjectInheritanceRuleFormula { get { return Linked<object>("PROJFORMULA", FeeTypeVersion.FormulaMoniker, "HANDLERKEY"); } }
 
 		public IComponentCollection BuildingApplicationTypes { get { return Types(PlanningConditionInheritanceBuildingApplTypeCollection.SCOMPONENTMONIKER); } }
 		public IComponentCollection PlanningApplicationTypes { get { return Types(PlanningConditionInheritancePlanningApplTypeCollection.SCOMPONENTMONIKER); } }
