@@ -34,7 +34,7 @@ namespace Welririx.CDR.Building
 			if (objupdFeeType != null)
 			{
 				//CHECK ALL FEES
-				foreach (IFee objFee in this.Fees)
+				foreach (IFee objFee in Application.Fees)
 				{
 					int nCheckCode = 0;
 					if (objFee.IsHiddenInApplication == false)

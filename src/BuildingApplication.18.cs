@@ -710,7 +710,7 @@ namespace Welririx.CDR.Building
                         decimal decOverpayment = 0.00m;
                         // The current overpayment balance is fetched before posting, so it can be
                         // applied to the selected fees along with the new payments.
-                        Application.GetOverpaymentBalance(ref decOverpayment, CDRProductFamily.Building);
+                        Application.GetOverpaymentBalance(out decOverpayment, CDRProductFamily.Building);
                         oResult = Application.PostCashieringPayments(ref collFeeList, ref collFeePayments, decOverpayment, CDRProductFamily.Building, this);
                         oResult += TransferPaymentsFromBuilding(oResult);
 

@@ -21,22 +21,6 @@ namespace Welririx.CDR.Building
 	/// </summary>
 	public partial class BuildingApplication
 	{
-		public IAssociatedPropertyCollection LinkedSites
-		{
-			get
-			{
-				return base.AssociatedProperties;
-			}
-		}
-
-		public IAssociatedPropertyCollection AssociatedSites
-		{
-			get
-			{
-				return base.RelatedProperties;
-			}
-		}
-
 		/// <summary>
 		/// Adds a group of ParentChildRelationships to this application,
 		/// using the passed keys as paired parent/child keys.

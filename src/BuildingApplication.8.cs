@@ -735,7 +735,7 @@ namespace Welririx.CDR.Building
             object oTemp = null;
             // A failing BeforePayFees handler stops the payment; no transaction is opened and
             // AfterPayFees does not run.
-            res = ServerApplication.InvokeAllAgencyEvents(this.GetType().ToString(), "BeforePayFees", this.UserInfo, out oTemp, new object[] { this });
+            res = ServerApplication.InvokeAllAgencyEvents(this.GetType().ToString(), "BeforePayFees", this.UserInfo, ref oTemp, new object[] { this });
             if (res.IsSuccess) // StopProcessing?
             {
                 res = this.BeginTransaction("PayFees");
@@ -776,7 +776,7 @@ namespace Welririx.CDR.Building
             if (res.IsSuccess) // StopProcessing?
             {
                 // AfterPayFees runs only once the payment has been committed.
-                res = ServerApplication.InvokeAllAgencyEvents(this.GetType().ToString(), "AfterPayFees", this.UserInfo, out oTemp, new object[] { this });
+                res = ServerApplication.InvokeAllAgencyEvents(this.GetType().ToString(), "AfterPayFees", this.UserInfo, ref oTemp, new object[] { this });
             }
 
             return res;
@@ -796,7 +796,7 @@ namespace Welririx.CDR.Building
             Result resFinal = Result.Success;
             object oTemp = null;
             // A failing BeforeRefundFee handler stops the refund before any transaction is opened.
-            resFinal = ServerApplication.InvokeAllAgencyEvents(this.GetType().ToString(), "BeforeRefundFee", this.UserInfo, out oTemp, new object[] { this });
+            resFinal = ServerApplication.InvokeAllAgencyEvents(this.GetType().ToString(), "BeforeRefundFee", this.UserInfo, ref oTemp, new object[] { this });
             if (resFinal.IsSuccess) // StopProcessing?
             {
                 resFinal = this.BeginTransaction("RefundFee");
@@ -848,7 +848,7 @@ namespace Welririx.CDR.Building
             if (resFinal.IsSuccess) // StopProcessing?
             {
                 // AfterRefundFee runs only when the refund has been committed.
-                resFinal = ServerApplication.InvokeAllAgencyEvents(this.GetType().ToString(), "AfterRefundFee", this.UserInfo, out oTemp, new object[] { this });
+                resFinal = ServerApplication.InvokeAllAgencyEvents(this.GetType().ToString(), "AfterRefundFee", this.UserInfo, ref oTemp, new object[] { this });
             }
 
             return resFinal;
@@ -882,7 +882,7 @@ namespace Welririx.CDR.Building
             // commit or rollback, After hook.
             Result resFinal = Result.Success;
             object oTemp = null;
-            resFinal = ServerApplication.InvokeAllAgencyEvents(this.GetType().ToString(), "BeforeRecalculateFees", this.UserInfo, out oTemp, new object[] { this });
+            resFinal = ServerApplication.InvokeAllAgencyEvents(this.GetType().ToString(), "BeforeRecalculateFees", this.UserInfo, ref oTemp, new object[] { this });
 
             if (resFinal.IsSuccess) // StopProcessing?
             {
@@ -933,7 +933,7 @@ namespace Welririx.CDR.Building
             if (resFinal.IsSuccess) // StopProcessing?
             {
                 // AfterRecalculateFees runs only after a successful commit.
-                resFinal = ServerApplication.InvokeAllAgencyEvents(this.GetType().ToString(), "AfterRecalculateFees", this.UserInfo, out oTemp, new object[] { this });
+                resFinal = ServerApplication.InvokeAllAgencyEvents(this.GetType().ToString(), "AfterRecalculateFees", this.UserInfo, ref oTemp, new object[] { this });
             }
             return resFinal;
         }

@@ -1091,8 +1091,8 @@ namespace Welririx.CDR.Building
                         // The columns are read by position. Columns 0 to 4, 7 and 8 are used, and
                         // 5 and 6 are skipped, so the query's column order must not change. Values
                         // are inserted as raw text without HTML encoding.
-                        strInfo = string.Format(strLIFormat, dr.ItemArray[0].ToString(), dr.ItemArray[1].ToString(),
-                                        dr.ItemArray[2].ToString(), dr.ItemArray[3].ToString(), dr.ItemArray[4].ToString(),
+                        strInfo = string.Format(strLIFormat, dr.ItemArray[0].ToString(), dr.ItemArray[2].ToString(),
+                                        dr.ItemArray[1].ToString(), dr.ItemArray[3].ToString(), dr.ItemArray[4].ToString(),
                                         dr.ItemArray[7].ToString(), dr.ItemArray[8].ToString());
 
                         strAPInfo += strInfo;

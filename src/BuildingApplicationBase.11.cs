@@ -89,7 +89,7 @@ namespace Welririx.CDR.Building
               AssociatedProperty oProp = (AssociatedProperty)ServerApplication.NewComponent("Welririx.CDR.Building.AssociatedProperty", this, UserInfo);
               oProp.AutoLoad = false;
               oProp.Address.AddressKey = oAddress.Address.AddressKey;
-              oProp.Type = ApplicationSiteOption.SectionAddress;
+              oProp.Type = ApplicationSiteOption.Address;
               // The key must be set before the duplicate check, because that check skips entries
               // whose key equals the candidate's own key.
               oProp.AssociatedPropertyKey = this.AssociatedProperties.NextAvailableKey;
@@ -107,7 +107,7 @@ namespace Welririx.CDR.Building
               AssociatedProperty oProp = (AssociatedProperty)ServerApplication.NewComponent("Welririx.CDR.Building.AssociatedProperty", this, UserInfo);
               oProp.AutoLoad = false;
               oProp.Property.PropertyKey = oProperty.PropertyKey.PropertyKey;
-              oProp.Type = ApplicationSiteOption.LegalDescription;
+              oProp.Type = ApplicationSiteOption.Property;
               oProp.AssociatedPropertyKey = this.AssociatedProperties.NextAvailableKey;
 
               if (isAssocPropADuplicate((IAssociatedProperty)oProp).IsNoDataFound == true)
@@ -141,7 +141,7 @@ namespace Welririx.CDR.Building
               AssociatedProperty oProp = (AssociatedProperty)ServerApplication.NewComponent("Welririx.CDR.Building.AssociatedProperty", this, UserInfo);
               oProp.AutoLoad = false;
               oProp.Property.PropertyKey = oProperty.PropertyKey.PropertyKey;
-              oProp.Type = ApplicationSiteOption.LegalDescription;
+              oProp.Type = ApplicationSiteOption.Property;
               oProp.AssociatedPropertyKey = this.AssociatedProperties.NextAvailableKey;
 
               if (isAssocPropADuplicate((IAssociatedProperty)oProp).IsNoDataFound == true)
@@ -175,7 +175,7 @@ namespace Welririx.CDR.Building
               AssociatedProperty oProp = (AssociatedProperty)ServerApplication.NewComponent("Welririx.CDR.Building.AssociatedProperty", this, UserInfo);
               oProp.AutoLoad = false;
               oProp.Address.AddressKey = oAddress.AddressKey.AddressKey;
-              oProp.Type = ApplicationSiteOption.SectionAddress;
+              oProp.Type = ApplicationSiteOption.Address;
               oProp.AssociatedPropertyKey = this.AssociatedProperties.NextAvailableKey;
 
               if (isAssocPropADuplicate((IAssociatedProperty)oProp).IsNoDataFound == true)
@@ -202,7 +202,7 @@ namespace Welririx.CDR.Building
               {
                 AssociatedProperty oProp = (AssociatedProperty)ServerApplication.NewComponent("Welririx.CDR.Building.AssociatedProperty", this, UserInfo);
                 oProp.Address.AddressKey = oAddress.Address.AddressKey;
-                oProp.Type = ApplicationSiteOption.SectionAddress;
+                oProp.Type = ApplicationSiteOption.Address;
                 // Tying the site to this application's key lets AddAssociatedProperty persist it
                 // against the right application.
                 oProp.BuildingApplication.BuildingApplicationKey = this.BuildingApplicationKey;
@@ -218,7 +218,7 @@ namespace Welririx.CDR.Building
               {
                 AssociatedProperty oProp = (AssociatedProperty)ServerApplication.NewComponent("Welririx.CDR.Building.AssociatedProperty", this, UserInfo);
                 oProp.Property.PropertyKey = oProperty.PropertyKey.PropertyKey;
-                oProp.Type = ApplicationSiteOption.LegalDescription;
+                oProp.Type = ApplicationSiteOption.Property;
                 oProp.BuildingApplication.BuildingApplicationKey = this.BuildingApplicationKey;
 
                 if (isAssocPropADuplicate(oProp).IsNoDataFound == true)
@@ -254,7 +254,7 @@ namespace Welririx.CDR.Building
               {
                 AssociatedProperty oProp = (AssociatedProperty)ServerApplication.NewComponent("Welririx.CDR.Building.AssociatedProperty", this, UserInfo);
                 oProp.Property.PropertyKey = oProperty.PropertyKey.PropertyKey;
-                oProp.Type = ApplicationSiteOption.LegalDescription;
+                oProp.Type = ApplicationSiteOption.Property;
                 oProp.BuildingApplication.BuildingApplicationKey = this.BuildingApplicationKey;
 
                 if (isAssocPropADuplicate(oProp).IsNoDataFound == true)
@@ -290,7 +290,7 @@ namespace Welririx.CDR.Building
               {
                 AssociatedProperty oProp = (AssociatedProperty)ServerApplication.NewComponent("Welririx.CDR.Building.AssociatedProperty", this, UserInfo);
                 oProp.Address.AddressKey = oAddress.AddressKey.AddressKey;
-                oProp.Type = ApplicationSiteOption.SectionAddress;
+                oProp.Type = ApplicationSiteOption.Address;
                 oProp.BuildingApplication.BuildingApplicationKey = this.BuildingApplicationKey;
 
                 if (isAssocPropADuplicate(oProp).IsNoDataFound == true)
@@ -335,7 +335,7 @@ namespace Welririx.CDR.Building
         {
           switch (oProp.Type)
           {
-            case ApplicationSiteOption.SectionAddress:
+            case ApplicationSiteOption.Address:
               if (oProp.Address.AddressKey == oTestProp.Address.AddressKey)
               {
                 return Result.Success;
@@ -351,7 +351,7 @@ namespace Welririx.CDR.Building
 
               break;
 
-            case ApplicationSiteOption.LegalDescription:
+            case ApplicationSiteOption.Property:
               if (oProp.Property.PropertyKey == oTestProp.Property.PropertyKey)
               {
                 return Result.Success;
@@ -399,7 +399,7 @@ namespace Welririx.CDR.Building
         {
           switch (oProp.Type)
           {
-            case ApplicationSiteOption.SectionAddress:
+            case ApplicationSiteOption.Address:
               if (oProp.Address.AddressKey == oAssocProp.Address.AddressKey)
               {
                 oAssocProp.isLinkedLocation = true;
@@ -413,7 +413,7 @@ namespace Welririx.CDR.Building
               }
 
               break;
-            case ApplicationSiteOption.LegalDescription:
+            case ApplicationSiteOption.Property:
               if (oProp.Property.PropertyKey == oAssocProp.Property.PropertyKey)
               {
                 oAssocProp.isLinkedLocation = true;

@@ -70,7 +70,7 @@ namespace Welririx.CDR.Building {
             // An out parameter must be assigned on every path before returning.
             oTable = null;
             // get columns from this class
-            oResult = this.GetSchemaTable(out oTable);
+            oResult = GetSchemaTable(out oTable);
             if (oResult.IsSuccess)
             {
                 // Parent columns are appended only after this class's own columns load, so they

@@ -16,9 +16,6 @@ namespace Welririx.CDR.Building
 	{
 		protected static SchemaTable m_SchemaTable = null;
 		
-		/// <summary>Property for Property of type IPropertyInformation</summary>
-		public virtual global::Welririx.Property.IPropertyInformation Property  {get; set;}
-		
 		
 		private BuildingApplicationBaseData	_buildingApplicationBaseData = new BuildingApplicationBaseData();
 
