@@ -27,7 +27,7 @@ namespace Welririx.CDR.Building
     /// </summary>		
 	//@@GENERATED_CODE_REGION_BEGIN {B1253C28-8E22-479D-9F1B-92259CFDC941}
 	public partial class BuildingApplication : BuildingApplicationBase
-		,Welririx.CDR.IBuildingApplication
+		,IBuildingApplication
 		,Welririx.CDR.IFeeRecalc
 	//@@GENERATED_CODE_REGION_END
     {

@@ -17,7 +17,7 @@ using Welririx.Core.Users;
 namespace Welririx.CDR.Building
 {
   public partial class BuildingApplication : BuildingApplicationBase
-		,Welririx.CDR.IBuildingApplication
+		,IBuildingApplication
 	{
     #region Additional Properties
 

@@ -3,7 +3,6 @@ namespace Welririx.CDR.Building
   using System;
   using System.Runtime.Serialization;
   using System.Xml.Serialization;
-  using System.ComponentModel;
   using Welririx.Core;
   using Welririx.Core.Business;
   using Welririx.Core.Data;
