@@ -20,11 +20,6 @@ namespace Welririx.CDR.Building
     using Welririx.Core.Security;
     using Welririx.Core.Taxation;
     
-    using Welririx.CDR.Common.PDT;
-    using Welririx.CDR.Common.Parcel;
-    using Welririx.CDR.Common.Places;
-    using Welririx.CDR.Common.PublicObjects;
-    using Welririx.CDR.Common.Social;
     
     #endregion
 
@@ -124,10 +119,10 @@ namespace Welririx.CDR.Building
                         switch (i)
                         {
                             case 0:
-                                constraint.ConstraintControlType = CDRConstraintControlEnum.Site;
+                                constraint.ConstraintControlType = CDRConstraintControlEnum.PrimarySite;
                                 break;
                             case 1:
-                                constraint.ConstraintControlType = CDRConstraintControlEnum.Sites;
+                                constraint.ConstraintControlType = CDRConstraintControlEnum.AssociatedSites;
                                 break;
                             case 2:
                                 constraint.ConstraintControlType = CDRConstraintControlEnum.DeclaredValuation;
@@ -145,7 +140,7 @@ namespace Welririx.CDR.Building
                                 constraint.ConstraintControlType = CDRConstraintControlEnum.SquareFootage;
                                 break;
                             case 7:
-                                constraint.ConstraintControlType = CDRConstraintControlEnum.Name;
+                                constraint.ConstraintControlType = CDRConstraintControlEnum.ApplicationName;
                                 break;
                             case 8:
                                 constraint.ConstraintControlType = CDRConstraintControlEnum.Priority;

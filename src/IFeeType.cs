@@ -18,7 +18,7 @@ namespace Welririx.CDR.Building
 		IFeeReviewTypeLinkCollection ReviewTypes { get; }
 	}
 
-	public interface IFeeType : IFeeTypeBase
+	public interface IFeeType : IFeeTypeBase, Welririx.CDR.IFeeTypeCommon
 	{
 		string AccountPrefix { get; }
 		bool AutoPayFee { get; }
