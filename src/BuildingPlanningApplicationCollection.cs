@@ -3,7 +3,6 @@ namespace Welririx.CDR.Building
 using System;
 using Welririx.Core;
 using Welririx.Core.Data;
-using Welririx.Core.Logging;
 using Welririx.Core.Attributes;
 using Welririx.Core.Business;
 using System.Data.SqlTypes;

@@ -4,7 +4,6 @@ namespace Welririx.CDR.Building
 	using System.CodeDom.Compiler;
 	using System.Runtime.Serialization;
 	using Welririx.Core;
-	using Welririx.Core.Utils;
 	using Welririx.Core.Data;
 	using Welririx.Core.Business;
 	using Welririx.Core.Data.Paging;

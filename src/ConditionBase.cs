@@ -3,7 +3,6 @@ using Welririx.Core;
 using Welririx.Core.Data;
 using Welririx.Core.Business;
 using Welririx.Core.Attributes;
-using Welririx.Core.Util;
 using Welririx.CDR.Building;
 using Welririx.Resources;
 using System.Runtime.Serialization;

@@ -4,12 +4,9 @@ namespace Welririx.CDR.Building
     using System.Runtime.Serialization;
     using System.CodeDom.Compiler;
     using Welririx.Core;
-    using Welririx.Core.Utils;
-    using Welririx.Core.Exceptions;
     using Welririx.Core.Business;
     using Welririx.Core.Data;
     using Welririx.Core.Data.Paging;
-    using Welririx.Core.Security;
     using Welririx.Core.Attributes;
 
 

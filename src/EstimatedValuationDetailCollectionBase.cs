@@ -9,9 +9,7 @@ namespace Welririx.CDR.Building
 
     using Welririx.Core;
     using Welririx.Core.Data;
-    using Welririx.Core.Security;
     using Welririx.Core.Business;
-    using Welririx.Core.Utilities;
     using Welririx.Core.Configuration;
     using Welririx.Core.Data.Paging;
 	using Welririx.Core.Attributes;

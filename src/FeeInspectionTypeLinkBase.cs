@@ -4,7 +4,6 @@ using System.Linq;
 
 using Welririx.Core;
 using Welririx.Core.Attributes;
-using Welririx.Core.Client;
 using Welririx.Core.Data;
 using Welririx.Core.Business;
 

@@ -7,7 +7,6 @@ using Welririx.Core.Data;
 using Welririx.Core.Business;
 using Welririx.Core;
 using Welririx.Core.Data.Paging;
-using Welririx.Core.Utils;
 using Welririx.Core.Attributes;
 namespace Welririx.CDR.Building
 {

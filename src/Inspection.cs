@@ -1,13 +1,9 @@
 using System;
 using System.Runtime.Serialization;
-using Welririx.Configuration;
 using Welririx.CDR;
 using Welririx.Core;
 using Welririx.Core.AccessControl;
 using Welririx.Core.Business;
-using Welririx.Core.Query;
-using Welririx.Core.Security;
-using Welririx.Core.Logging;
 using Welririx.Utility;
 using Welririx.Resources;
 using Welririx.GISLib;

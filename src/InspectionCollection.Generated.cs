@@ -1,6 +1,5 @@
 using System;
 using Welririx.Core.Business;
-using Welririx.Core.Common;
 
 namespace Welririx.CDR.Building
 {

@@ -7,11 +7,8 @@ using System.Xml.Serialization;
 using System.Xml.Schema;
 using Welririx.Core;
 using Welririx.Core.AccessControl;
-using Welririx.Data;
 using Welririx.Core.Attachments;
-using Welririx.Core.Logging;
 using Welririx.Core.Data.Paging;
-using Welririx.Common;
 using Welririx.Core.Data;
 using Welririx.Core.Business;
 

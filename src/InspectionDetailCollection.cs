@@ -6,7 +6,6 @@ using Welririx.Core.Data.Paging;
 using Welririx.Core.AccessControl;
 using Welririx.Core;
 using Welririx.Core.Business;
-using Welririx.Common;
 
 namespace Welririx.CDR.Building
 {

@@ -5,13 +5,10 @@ using System.Xml.Schema;
 using System.Xml.Serialization;
 using Welririx.Core.Data;
 using Welririx.Core.Data.Paging;
-using Welririx.Core.Logging;
 using Welririx.Core;
 using Welririx.Core.AccessControl;
-using Welririx.Data;
 using Welririx.Core.Attachments;
 using Welririx.Core.Business;
-using Welririx.Common;
 
 namespace Welririx.CDR.Building
 {

@@ -4,7 +4,6 @@ using Welririx.CDR.Building;
 using Welririx.Core;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
-using Welririx.Core.Security;
 
 namespace Welririx.CDR.Building
 {

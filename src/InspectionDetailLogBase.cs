@@ -6,7 +6,6 @@ using System.Diagnostics.CodeAnalysis;
 using Welririx.Core;
 using Welririx.Core.Business;
 using Welririx.Core.Attributes;
-using Welririx.Core.Security;
 using Welririx.Core.Data;
 using Welririx.CDR.Building;
 

@@ -1,7 +1,6 @@
 using Welririx.Core;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
-using Welririx.Core.Exceptions;
 using System;
 using System.Runtime.Serialization;
 using System.Security.Permissions;

@@ -4,13 +4,8 @@ using System.Xml.Serialization;
 
 using Welririx;
 using Welririx.Core;
-using Welririx.Core.Collections;
 using Welririx.Core.Data;
-using Welririx.Core.Security;
-using Welririx.Core.Messaging;
-using Welririx.Core.Management;
 using Welririx.Core.Business;
-using Welririx.Core.Validation;
 using Welririx.Core.Data.Paging;
 using Welririx.Core.Attributes;
 
@@ -137,7 +132,7 @@ namespace Welririx.CDR.Building
                                 // application type instead of the original one.
                                 rule.m_oReplacementRules.Add("InspectionType.InspectionTypeKey", oInspType.InspectionTypeKey); 
 								IComponent cmp = null;
-								r += oCV.Clone(rule, out cmp);
+								r += oCV.Clone(rule, ref cmp);
 								}
 							}
 							

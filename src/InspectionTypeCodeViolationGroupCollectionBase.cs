@@ -5,13 +5,8 @@ using System.CodeDom.Compiler;
 
 using Welririx;
 using Welririx.Core;
-using Welririx.Core.Collections;
 using Welririx.Core.Data;
-using Welririx.Core.Security;
-using Welririx.Core.Messaging;
-using Welririx.Core.Management;
 using Welririx.Core.Business;
-using Welririx.Core.Validation;
 using Welririx.Core.Data.Paging;
 using Welririx.Core.Attributes;
 
