@@ -5,15 +5,9 @@ using System.Data;
 
 using Welririx.Core;
 using Welririx.Core.Data;
-using Welririx.Core.Math;
-using Welririx.Core.Threading;
-using Welririx.Core.Sequential;
-using Welririx.Core.Transaction;
-using Welririx.Core.Ownerships;
 using Welririx.Core.Business;
 
 using Welririx.CDR.Building;
-using Welririx.CDR.Building.Interface;
 
 
 namespace Welririx.CDR.Building 
