@@ -207,7 +207,7 @@ namespace Welririx.CDR.Building
             if ((this.Contact.Identity.ContractorId.Length > 0) && (this.Contact.Identity.ContractorId != " "))
             {
                 oWhereCollection.Add(new IDOperativeByCommonID("CDR.Building",
-                                "BuildingApplication.Applicants.Contacts.Identity.ContractorId", Welririx.Core.Data.ComparisonOperator.EqualTo, this.Contact.Identity.ContractorId));
+                                "BuildingApplication.Applicants.Contact.Identity.ContractorId", Welririx.Core.Data.ComparisonOperator.EqualTo, this.Contact.Identity.ContractorId));
             }
 
 

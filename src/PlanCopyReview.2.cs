@@ -72,10 +72,15 @@ namespace Welririx.CDR.Building
 		{
 			Result result = Result.Success;
 
-			PlanCopy.Reviewer = Review.AssignedTo;
 			#region loading the reviewer for the plan copy and performing the queries to the database 
-			// The save runs through the overridden Update, which opens its own transaction.
+			// The save runs through the overridden Update, which opens its own transaction and reloads
+			// the plan copy; the reloaded copy then takes the reviewer and is saved.
 			result = Update();
+			if (result.IsSuccess)
+			{
+				PlanCopy.Reviewer = Review.AssignedTo;
+				result = PlanCopy.Update();
+			}
 			#endregion
 			return result;
 		}

@@ -783,8 +783,8 @@ namespace Welririx.CDR.Building
 				sAssigned = "N";
 			}			
 			
-			string sql = "UPDATE [DBTOWNER].APBLDGACT SET ASSIGNED = @ASSIGNED, MODBY = @MODBY"
-						+ " , MODDTTM = @MODDTTM WHERE APBLDGACTKEY = @APBLDGACTKEY";
+			string sql = "UPDATE [DBTOWNER].BLDGREVIEW SET ASSIGNED = @ASSIGNED, MODBY = @MODBY"
+						+ " , MODDTTM = @MODDTTM WHERE APBLDGREVIEWKEY = @APBLDGACTKEY";
 			DBParameterCollection parms = new DBParameterCollection();
 			parms.Add(new DBParameter("@ASSIGNED", sAssigned));
 			parms.Add(new DBParameter("@MODBY", Convert.ToString(this.LastModifiedBy)));
@@ -812,8 +812,8 @@ namespace Welririx.CDR.Building
 				sReviewStarted = "N";
 			}			
 			
-			string sql = "UPDATE [DBTOWNER].APBLDGACT SET STARTED = @STARTED, MODBY = @MODBY"
-						+ " , MODDTTM = @MODDTTM WHERE APBLDGACTKEY = @APBLDGACTKEY";
+			string sql = "UPDATE [DBTOWNER].BLDGREVIEW SET STARTED = @STARTED, MODBY = @MODBY"
+						+ " , MODDTTM = @MODDTTM WHERE APBLDGREVIEWKEY = @APBLDGACTKEY";
 			DBParameterCollection parms = new DBParameterCollection();
 			parms.Add(new DBParameter("@STARTED", sReviewStarted));
 			parms.Add(new DBParameter("@MODBY", Convert.ToString(this.LastModifiedBy)));
@@ -831,9 +831,9 @@ namespace Welririx.CDR.Building
 		{
 			Result result = Result.Success;
 			
-			string sql = "UPDATE [DBTOWNER].APBLDGACT SET RESULTBY = @RESULTBY , RESULTDTTM = @RESULTDTTM"
+			string sql = "UPDATE [DBTOWNER].BLDGREVIEW SET RESULTBY = @RESULTBY , RESULTDTTM = @RESULTDTTM"
 						+ ", MODBY = @MODBY"
-						+ " , MODDTTM = @MODDTTM WHERE APBLDGACTKEY = @APBLDGACTKEY";
+						+ " , MODDTTM = @MODDTTM WHERE APBLDGREVIEWKEY = @APBLDGACTKEY";
 			DBParameterCollection parms = new DBParameterCollection();
 			parms.Add(new DBParameter("@RESULTBY", Convert.ToString(this.ResultBy)));
 			parms.Add(new DBParameter("@RESULTDTTM", this.ResultDateTime));
@@ -1031,7 +1031,7 @@ namespace Welririx.CDR.Building
 		/// </summary>
 		private void CheckIfStartedOrCompleted()
 		{
-			if (this.IsDirty("STARTDTTM") & this.IsDataChanged("StartDateTime"))
+			if (this.IsDirty("STARTDTTM") & this.IsDataChanged("STARTDTTM"))
 			{
 				if (Component.IsEmptyValue(StartDateTime))
 				{
@@ -1044,7 +1044,7 @@ namespace Welririx.CDR.Building
 						this.StartedBy.EmployeeID = this.UserInfo.Employee.EmployeeID;
 				}
 			}
-			if (this.IsDirty("COMPDTTM") & this.IsDataChanged("CompletedDateTime"))
+			if (this.IsDirty("COMPDTTM") & this.IsDataChanged("COMPDTTM"))
 			{
 				if (Component.IsEmptyValue(CompletedDateTime))
 				{
