@@ -2,11 +2,9 @@ using System;
 using Welririx.Core;
 using Welririx.Core.Data;
 using Welririx.Core.Data.Paging;
-using Welririx.Core.Security;
 using Welririx.Core.Business;
 using Welririx.Resources;
 using Welririx.CDR;
-using Welririx.CDR.Common;
 
 namespace Welririx.CDR.Building
 {

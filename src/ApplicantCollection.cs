@@ -6,7 +6,6 @@ using System.Runtime.Serialization;
 using Welririx.Core;
 using Welririx.Core.Business;
 using Welririx.Resources;
-using Welririx.Text;
 
 #endregion
 

@@ -1,9 +1,7 @@
 using System;
 using Welririx.Core;
 using Welririx.Core.Data;
-using Welririx.Core.Culture;
 using Welririx.Core.Business;
-using Welririx.Core.AccessControl;
 using System.Collections;
 
 namespace Welririx.CDR.Building

@@ -3,14 +3,12 @@ using System;
 #endregion using Sysetm.Collections
 using System.CodeDom.Compiler;
 using System.ComponentModel;
+using ComponentCollection = Welririx.Core.Business.ComponentCollection;
 using System.Runtime.Serialization;
 using Welririx.Core;
-using Welririx.Core.Culture;
 using Welririx.Core.Data;
-using Welririx.Core.Data.QDL;
 using Welririx.Core.Data.Paging;
 using Welririx.Core.Business;
-using Welririx.Core.AccessControl;
 
 namespace Welririx.CDR.Building
 {

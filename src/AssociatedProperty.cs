@@ -3,16 +3,11 @@ using System.Data;
 using System.Linq;
 using System.Xml;
 
-using Welririx.CDR.Common;
 using Welririx.Core;
 using Welririx.Core.Business;
-using Welririx.Logging;
 using Welririx.Property;
 using Welririx.AssetManagement.Building;
 using Welririx.AssetManagement;
-using Welririx.Utility;
-using Welririx.Site;
-using Welririx.Inspections;
 
 namespace Welririx.CDR.Building
 {

@@ -4,9 +4,6 @@ using System.Runtime.Serialization;
 
 using Welririx.Core;
 using Welririx.Core.Business;
-using Welririx.Security;
-using Welririx.Security.Privileges;
-using Welririx.Core.Integration;
 using Welririx.Core.Data;
 
 namespace Welririx.CDR.Building

@@ -4,14 +4,10 @@ using System.Runtime.Serialization;
 using Welririx.Core;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
-using Welririx.Foundation.Data;
-using Welririx.Foundation.Business;
-using Welririx.Foundation.Data.SchemaAccess;
 
 using System.Xml.Serialization;
 using System.ComponentModel;
 using Welririx.Core.Attributes;
-using Welririx.Core.Attributes.ValidationRules;
 
 namespace Welririx.CDR.Building
 {

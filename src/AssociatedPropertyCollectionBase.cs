@@ -5,18 +5,10 @@ using System.Runtime.Serialization;
 using System.ComponentModel;
 
 using Welririx.Core;
-using Welririx.Core.Configuration;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
-using Welririx.Core.Data.QueryParser;
-using Welririx.Foundation.Data;
-using Welririx.Foundation.Business;
-using Welririx.Foundation.Data.SchemaAccess;
-using Welririx.Core.Business.Query;
 using Welririx.Core.Data.Paging;
 using Welririx.Core.Attributes;
-using Welririx.Core.Attributes.ValidationRules;
-using Welririx.Core.Attributes.NestedComponent;
 
 namespace Welririx.CDR.Building
 {

@@ -1,11 +1,8 @@
 using System;
 using System.Collections;
 using Welririx.Core;
-using Welririx.Core.Configuration;
 using Welririx.Core.Data.Paging;
 using Welririx.Core.Data;
-using Welririx.Core.Interfaces;
-using Welririx.Core.ClientServerSync;
 
 namespace Welririx.CDR.Building
 {

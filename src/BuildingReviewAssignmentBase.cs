@@ -4,10 +4,7 @@ using System.Xml.Serialization;
 using Welririx.Core.Attributes;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
-using Welririx.Core.Util;
-using Welririx.Utilities.LicenseUtility;
 using Welririx.Core;
-using Welririx.Common.BusinessRule;
 namespace Welririx.CDR.Building{
 	#region BuildingReviewAssignmentBase
 

@@ -1,22 +1,11 @@
 using System;
 
 using Welririx.Core.Business;
-using Welririx.Core.ClientServer;
-using Welririx.Services;
 using System.Runtime.Serialization;
 
 using Welririx.Core;
 using Welririx.Core.Data;
 using Welririx.Core.Data.Paging;
-using Welririx.Core.ClientServerSync;
-using Welririx.Core.Utilities ;
-using Welririx.Core.Configuration;
-using Welririx.Log;
-using Welririx.CDR.Common.Configuration;
-using Welririx.Core.Interfaces ;
-using Welririx.Core.Encryption ;
-using Welririx.CDR.Exception ;
-using Welririx.Core.Data.SchemaMapping;
 using Welririx.Resources;
 
 namespace Welririx.CDR.Building

@@ -1,11 +1,9 @@
 namespace Welririx.CDR.Building
 {
-    using Attachments.Util;
     using Welririx.Core;
     using Welririx.Core.Attributes;
     using Welririx.Core.Business;
     using Welririx.Core.Data;
-    using Welririx.Core.Utilities;
     using System;
     using System.CodeDom.Compiler;
     using System.Runtime.Serialization;

@@ -5,10 +5,7 @@ using Welririx.Core.Data;
 using Welririx.Core;
 using Welririx.Core.Data.Paging;
 using Welririx.Core.Business;
-using Welririx.Core.Serialization;
 using Welririx.Core.Attributes;
-using Welririx.Core.Validation;
-using Welririx.Core.Expressions;
 using System.CodeDom.Compiler;
 
 namespace Welririx.CDR.Building

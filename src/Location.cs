@@ -1,5 +1,4 @@
 using System;
-using System.Runtime.Serialization.Formatters.Soap;
 
 namespace Welririx.CDR.Building
 {

@@ -1,5 +1,4 @@
 using System.Collections;
-using System.Runtime.Serialization.Formatters.Soap;
 
 namespace Welririx.CDR.Building
 {

@@ -3,13 +3,7 @@ using System;
 using Welririx.Core;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
-using Welririx.Core.Metadata;
-using Welririx.Core.Security;
-using Welririx.Core.Logger;
-using Welririx.Core.Migration;
-using Welririx.Data;
 using Welririx.Resources;
-using Welririx.Resources.Data;
 using System.Xml.Serialization;
 using Welririx.Core.Attributes;
 

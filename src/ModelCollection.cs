@@ -1,12 +1,10 @@
 using System;
 using System.Runtime.Serialization;
-using System.Runtime.Serialization.Formatters.Soap;
 using Welririx.Core;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
 using Welririx.Core.Data.Paging;
 using Welririx.Core.Attributes;
-using Welririx.CDR.Common;
 namespace Welririx.CDR.Building
 {
 	/// <summary>

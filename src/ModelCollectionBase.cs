@@ -1,12 +1,8 @@
 using System;
 using System.Runtime.Serialization;
-using System.Runtime.Serialization.Formatters.Soap;
 using System.CodeDom.Compiler;
 using System.Xml.Serialization;
 using Welririx.Core;
-using Welririx.Core.Exceptions;
-using Welririx.Core.Validation;
-using Welririx.Core.Validation.Rules;
 using Welririx.Core.Attributes;
 using Welririx.Core.Business;
 using Welririx.Core.Data;

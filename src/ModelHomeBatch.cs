@@ -5,12 +5,7 @@ using System.Runtime.Serialization.Formatters.Binary;
 
 using Welririx.Core;
 using Welririx.Core.Data;
-using Welririx.Core.DataTypeTranslators;
-using Welririx.Core.Messaging;
-using Welririx.Security.Authentication;
 using Welririx.Core.Business;
-using Welririx.Core.Exceptions;
-using Welririx.Core.Security;
 
 using Welririx.CDR.Building;
 using Welririx.Property;

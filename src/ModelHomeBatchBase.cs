@@ -10,31 +10,12 @@ namespace Welririx.CDR.Building
 	using System.Xml.XPath;
 	using System.Xml.Serialization;
 	using Welririx.Core;
-	using Welririx.Core.Security;
-	using Welririx.Core.Job;
-	using Welririx.Core.Configuration;
 	using Welririx.Core.Business;
 	using Welririx.Core.Attributes;
 	using Welririx.Core.Data;
-	using Welririx.Common.Data;
-	using Welririx.CDR.Base.Business;
 	using Welririx.Property;
-	using Welririx.Person;
-	using Welririx.Resident;
-	using Welririx.FinLib;
 	using Welririx.CDR.Planning;
 	using Welririx.CDR.Building;
-	using Welririx.CrossModule;
-	using Welririx.Fee;
-	using Welririx.Workflow;
-	using Welririx.PubWks;
-	using Welririx.BusLic;
-	using Welririx.AR;
-	using Welririx.PLPmt;
-	using Welririx.Inspection;
-	using Welririx.Core.Client;
-	using Welririx.FinSys;
-	using Welririx.Admin;
 	/// <summary>This is a Model class for Batches of Manufactured Homes.</summary> 
 	[System.CodeDom.Compiler.GeneratedCode("Dorveren Global Solutions - Dorveren Public Sector Rev 8.4.0.0", "8.4.0.0")]
 	public abstract class ModelHomeBatchBase : Welririx.Core.Business.Component, IModelHomeBatchBase

@@ -2,11 +2,7 @@ using System;
 using System.Runtime.Serialization;
 using Welririx.Core;
 using Welririx.Core.Business;
-using Welririx.Core.Utilities;
-using Welririx.Core.Exceptions;
-using Welririx.Core.DataTypeTranslators;
 using Welririx.Core.Data;
-using Welririx.Security.Authentication;
 using Welririx.CDR.Building;
 
 namespace Welririx.CDR.Building

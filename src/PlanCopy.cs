@@ -6,14 +6,7 @@ using System.Collections;
 
 using Welririx.Core;
 using Welririx.Core.Business;
-using Welririx.Core.Persistence;
-using Welririx.Core.TransactionalInterfaces;
-using Welririx.Core.Utilities;
-using Welririx.Core.Persistence.Queries;
-using Welririx.ExceptionManagement;
 using Welririx.Resources;
-using Welririx.LanguagePreference;
-using Welririx.Core.Utilities.DataConversion;
 
 using CDRCommon = Welririx.CDR;
 

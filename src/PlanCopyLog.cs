@@ -2,10 +2,7 @@ using System;
 using System.Runtime.Serialization;
 using Welririx.Core;
 using Welririx.Core.Business;
-using Welririx.Core.Client;
 using Welririx.Core.Data;
-using Welririx.Core.Metrics;
-using Welririx.Core.Reflection;
 
 namespace Welririx.CDR.Building
 {

@@ -2,14 +2,10 @@ using System;
 using System.Runtime.Serialization;
 using System.CodeDom.Compiler;
 
-using Welririx.Utility;
 using Welririx.Core;
 using Welririx.Core.Data;
 using Welririx.Core.Business;
 using Welririx.Core.Attributes;
-using Welririx.Propel.Utilities;
-using Welririx.Propel.FileAttachments;
-using Welririx.Propel.AppConfigService;
 
 namespace Welririx.CDR.Building
 {

@@ -4,10 +4,6 @@ using Welririx.Core;
 using Welririx.Core.Attributes;
 using Welririx.Core.Data;
 using Welririx.Core.Business;
-using Welririx.Core.Client;
-using Welririx.Core.Metrics;
-using Welririx.Core.Reflection;
-using Welririx.Core.Security;
 
 namespace Welririx.CDR.Building
 {

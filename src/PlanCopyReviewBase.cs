@@ -12,8 +12,6 @@ using Welririx.Core.Data;
 using CoreData = Welririx.Core.Data;
 using Welririx.Core.Business;
 using CoreBusiness = Welririx.Core.Business;
-using Welririx.Core.Services.Formatting;
-using Welririx.Core.Security;
 using Welririx.Core.Attributes;
 
 using Welririx.CDR.Building; 

@@ -3,12 +3,6 @@ using System.CodeDom.Compiler;
 using Welririx.Core;
 using Welririx.Core.Data;
 using Welririx.Core.Business;
-using Welririx.Core.Utility;
-using Welririx.Core.Runtime;
-using Welririx.Core.UserAccess;
-using Welririx.Core.BusinessOwner;
-using Welririx.Core.RuntimeManipulator;
-using Welririx.Core.Resources;
 using Welririx.Core.Attributes;
 
 using Welririx.Resources;

@@ -6,9 +6,6 @@ using Welririx.Core.Business;
 using Welririx.Core.Data;
 using Welririx.Core.Data.Paging;
 using Welririx.Core;
-using Welririx.Fee;
-using Welririx.BL;
-using Welririx.Functions;
 namespace Welririx.CDR.Building
 {
     /// <summary>

@@ -9,10 +9,6 @@ using Welririx.Core.Attributes;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
 using Welririx.Core.Data.Paging;
-using Welririx.Core.Design;
-using Welririx.Core.Exceptions;
-using Welririx.Core.Utility;
-using Welririx.Foundation;
 
 namespace Welririx.CDR.Building {
 #region Class:  ReviewDetailLogCollectionBase

@@ -6,8 +6,6 @@ using Welririx.Core;
 using Welririx.Core.Business;
 using Welririx.Core.Attributes;
 using Welririx.Core.Data;
-using Welririx.Core.Data.ConnectionManager;
-using Welririx.Core.Security;
 using System.Runtime.Serialization;
 
 

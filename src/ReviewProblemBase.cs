@@ -3,13 +3,7 @@ using System.Xml.Serialization;
 using System.Runtime.Serialization; 
 using Welririx.Core; 
 using Welririx.Core.Data; 
-using Welririx.Core.IO; 
-using Welririx.Core.Logging; 
 using Welririx.Core.Business; 
-using Welririx.Core.Business.ChangeTracking; 
-using Welririx.Core.Security.Utility; 
-using Welririx.Core.Utility; 
-using Welririx.CDR.Common; 
 using Welririx.Resources; 
 
 

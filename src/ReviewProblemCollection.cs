@@ -6,8 +6,6 @@ using Welririx.Core;
 using Welririx.Core.Business;
 using Welririx.Core.Attributes;
 using Welririx.Core.Data;
-using Welririx.Core.Data.ConnectionManager;
-using Welririx.Core.Security;
 using System.Runtime.Serialization;
 
 namespace Welririx.CDR.Building
@@ -113,13 +111,13 @@ namespace Welririx.CDR.Building
 	using System;
 	using System.CodeDom.Compiler;
 	using System.ComponentModel;
+	using ComponentCollection = Welririx.Core.Business.ComponentCollection;
 	using System.Runtime.Serialization;
 	using Welririx.Core;
 	using Welririx.Core.Attributes;
 	using Welririx.Core.Business;
 	using Welririx.Core.Data;
 	using Welririx.Core.Data.Paging;
-	using Welririx.Core.Security;
 
 	/// <summary>Provides a collection of ReviewProblem business objects.</summary>
 	[GeneratedCode("Component Factory Rev 8.4.0.0", "8.4.0.0")]

@@ -6,16 +6,7 @@ using System.CodeDom.Compiler;
 using Welririx.Core;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
-using Welririx.Core.Queries;
 using Welririx.Core.Attributes;
-using Welririx.Core.Security;
-using Welririx.Core.Data.ConnectionManager;
-using Welririx.Core.Data.QueryEngine;
-using Welririx.Core.Data.DBAbstraction;
-using Welririx.Utility;
-using CDR;
-using CDR.Attachments;
-using Welririx.CDR.Data;
 
 namespace Welririx.CDR.Building
 {

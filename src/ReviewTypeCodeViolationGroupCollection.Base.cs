@@ -5,7 +5,6 @@ namespace Welririx.CDR.Building
 	using System.Runtime.Serialization;
 	using Welririx.Core;
 	using Welririx.Core.Business;
-	using Welririx.Core.Exceptions;
 	using Welririx.Core.Attributes;
 	using Welririx.Core.Data;
 	using Welririx.Core.Data.Paging;

@@ -3,12 +3,10 @@ using System.CodeDom.Compiler;
 using System.Runtime.Serialization;
 
 using Welririx.Core;
-using Welririx.Core.Attachments;
 using Welririx.Core.Attributes;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
 using Welririx.Core.Data.Paging;
-using Welririx.Core.Security;
 
 namespace Welririx.CDR.Building
 {

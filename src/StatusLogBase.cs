@@ -5,19 +5,9 @@ namespace Welririx.CDR.Building
 	using System.Xml.Serialization;
 	using System.Runtime.Serialization;
 	using Welririx.Core;
-	using Welririx.Core.Security;
 	using Welririx.Core.Data;
-	using Welririx.Core.Sorting;
-	using Welririx.Core.Searching;
-	using Welririx.Core.Logging;
-	using Welririx.Core.Messaging;
-	using Welririx.Core.Events;
-	using Welririx.Core.Data.Expressions;
-	using Welririx.Core.Exceptions;
 	using Welririx.Core.Business;
 	using Welririx.Core.Attributes;
-	using Welririx.Core.Configuration.Component;
-	using Welririx.Utility;
 	using Welririx.Resources;
 
 	/// <summary>

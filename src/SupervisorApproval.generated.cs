@@ -5,11 +5,7 @@ using System.Runtime.Serialization;
 using System.Runtime.Serialization.Formatters.Binary;
 using Welririx.Core;
 using Welririx.Core.Business;
-using Welririx.Core.Collections;
-using Welririx.Core.DataAccess;
 
-using Welririx.Foundation;
-using Welririx.CDR.Common;
 namespace Welririx.CDR.Building 
 {
     #region SupervisorApproval Class

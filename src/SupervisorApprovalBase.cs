@@ -5,14 +5,10 @@ using System.Runtime.Serialization;
 using Welririx.Core;
 using Welririx.Core.Data;
 using Welririx.Core.Business;
-using Welririx.Core.Utilities.AppLogger;
 using Welririx.Core.Attributes;
-using Welririx.Core.GlobalConstant;
-using Welririx.Core.Types.ReadOnlyDataGatewayTypes;
 
 using Welririx.Billing;
 
-using Welririx.Core.AccessControl;
 
 namespace Welririx.CDR.Building 
 {

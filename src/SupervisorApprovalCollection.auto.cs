@@ -10,6 +10,7 @@ namespace Welririx.CDR.Building
     using System;
     using System.CodeDom.Compiler;
     using System.ComponentModel;
+    using ComponentCollection = Welririx.Core.Business.ComponentCollection;
     using System.Runtime.CompilerServices;
     using System.Runtime.Serialization;
     using System.Xml.Serialization;
