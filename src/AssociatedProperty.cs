@@ -149,7 +149,7 @@ namespace Welririx.CDR.Building
                         if (Address is IUSAddress)
                         {
                             IUSAddress usAddr = (IUSAddress)Address;
-                            if (usAddr.Type != AddressType.Address)
+                            if (usAddr.Type != AddressType.Primary)
                             {
                                 displayType = "Address - " + usAddr.Type.ToString();
                             }
@@ -161,7 +161,7 @@ namespace Welririx.CDR.Building
                         else if (Address is IAUAddress)
                         {
                             IAUAddress usAddr = (IAUAddress)Address;
-                            if (usAddr.Type != AddressType.Address)
+                            if (usAddr.Type != AddressType.Primary)
                             {
                                 displayType = "Address - " + usAddr.Type.ToString();
                             }

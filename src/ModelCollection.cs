@@ -139,11 +139,11 @@ namespace Welririx.CDR.Building
               // can be requested.
               if (loadBaseModels)
               {
-                  whereList.Add(new IDOperativeByCommonID("CDR.Building", "Model.ProjectModel.ModelType", ComparisonOperator.Equal, ApplicationModel.Base));
+                  whereList.Add(new IDOperativeByCommonID("CDR.Building", "Model.ProjectModel.ModelType", ComparisonOperator.Equal, ModelType.Building));
               }
               else
               {
-                  whereList.Add(new IDOperativeByCommonID("CDR.Building", "Model.ProjectModel.ModelType", ComparisonOperator.Equal, ApplicationModel.Occupancy));
+                  whereList.Add(new IDOperativeByCommonID("CDR.Building", "Model.ProjectModel.ModelType", ComparisonOperator.Equal, ModelType.Option));
               }
           }
 
