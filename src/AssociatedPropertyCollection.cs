@@ -6,7 +6,6 @@ using Welririx.Core.Business;
 using Welririx.Core.Data;
 
 using System.Xml.Serialization;
-using System.ComponentModel;
 using Welririx.Core.Attributes;
 
 namespace Welririx.CDR.Building

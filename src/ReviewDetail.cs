@@ -8,8 +8,6 @@ namespace Welririx.CDR.Building
 	using System.Runtime.Serialization;
 	using Welririx.Core.Business;
 	using Welririx.Core.Data;
-	using System.ComponentModel;
-	using ComponentCollection = Welririx.Core.Business.ComponentCollection;
 	using System;
 	using System.Collections;
 	using System.Xml.Serialization;
@@ -17,7 +15,6 @@ namespace Welririx.CDR.Building
 	using Welririx.Core.Business;
 	using Welririx.Core.Data;
 	using Welririx.Core;
-	using System.ComponentModel;
 	using System;
 	using System.Collections;
 	using System.Xml.Serialization;

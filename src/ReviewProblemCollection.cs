@@ -110,8 +110,6 @@ namespace Welririx.CDR.Building
 {
 	using System;
 	using System.CodeDom.Compiler;
-	using System.ComponentModel;
-	using ComponentCollection = Welririx.Core.Business.ComponentCollection;
 	using System.Runtime.Serialization;
 	using Welririx.Core;
 	using Welririx.Core.Attributes;
