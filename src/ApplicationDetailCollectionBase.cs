@@ -4,12 +4,9 @@ using System;
 using System.CodeDom.Compiler;
 using System.Runtime.Serialization;
 using Welririx.Core;
-using Welririx.Core.Culture;
 using Welririx.Core.Data;
-using Welririx.Core.Data.QDL;
 using Welririx.Core.Data.Paging;
 using Welririx.Core.Business;
-using Welririx.Core.AccessControl;
 
 namespace Welririx.CDR.Building
 {

@@ -5,7 +5,6 @@ using Welririx.Core.Attributes;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
 using Welririx.Core.Data.Paging;
-using Welririx.Core.Exceptions;
 namespace Welririx.CDR.Building
 {
 	[System.CodeDom.Compiler.GeneratedCode("Welririx.Core.CodeGenerator", "6.0.0.0")]
