@@ -10,7 +10,7 @@ namespace Welririx.CDR.Building
 	/// The ProcessStateConditionStatusCheck component.
 	/// </summary>
 	[Serializable()]
-	public class ProcessStateConditionStatusCheck : ProcessStateConditionStatusCheckBase
+	public class ProcessStateConditionStatusCheck : ProcessStateConditionStatusCheckBase, IProcessStateConditionStatusCheck
 	{
 		/// <summary>
 		/// Constructor accepting serialized data.

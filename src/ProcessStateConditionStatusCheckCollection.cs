@@ -8,7 +8,7 @@ namespace Welririx.CDR.Building
 	/// The ProcessStateConditionStatusCheck collection component.
 	/// </summary>
 	[Serializable()]
-	public class ProcessStateConditionStatusCheckCollection : ProcessStateConditionStatusCheckCollectionBase
+	public class ProcessStateConditionStatusCheckCollection : ProcessStateConditionStatusCheckCollectionBase, IProcessStateConditionStatusCheckCollection
 	{
 		/// <summary>
 		/// Constructor accepting serialized data.

@@ -13,7 +13,7 @@ namespace Welririx.CDR.Building
 	
 	/// <summary>ReviewTypeCodeViolationGroup generated component.</summary>
 	[Serializable()]
-	public class ReviewTypeCodeViolationGroup : ReviewTypeCodeViolationGroupBase
+	public class ReviewTypeCodeViolationGroup : ReviewTypeCodeViolationGroupBase, IReviewTypeCodeViolationGroup
 	{
 		#region | Constructors |
 		

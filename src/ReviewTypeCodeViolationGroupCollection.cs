@@ -13,7 +13,7 @@ namespace Welririx.CDR.Building
 	
 	/// <summary>ReviewTypeCodeViolationGroup generated component.</summary>
 	[Serializable()]
-	public class ReviewTypeCodeViolationGroupCollection : ReviewTypeCodeViolationGroupCollectionBase
+	public class ReviewTypeCodeViolationGroupCollection : ReviewTypeCodeViolationGroupCollectionBase, IReviewTypeCodeViolationGroupCollection
 	{
 		#region | Constructors |
 		

@@ -13,7 +13,7 @@ using Welririx.Core.Attributes;
 using System.Runtime.Serialization;
 using System.Security.Permissions;
 
-namespace Welririx.SELTAVO.Building
+namespace Welririx.CDR.Building
 {
 	/// <summary>
 	/// This object models a collection of a configuration item.(generic)

@@ -16,7 +16,7 @@ using System.Runtime;
 using System.Security.Permissions;
 using Welririx.BusinessLogic.Workflow;
 
-namespace Welririx.SELTAVO.Building
+namespace Welririx.CDR.Building
 {
 	/// <summary>
 	/// nonuserclass
@@ -75,7 +75,7 @@ namespace Welririx.SELTAVO.Building
 		{
 			get
 			{
-				return "Welririx.SELTAVO.Building.ApplicantCapacityType";
+				return "Welririx.CDR.Building.ApplicantCapacityType";
 			}
 		}
 
