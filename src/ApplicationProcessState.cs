@@ -124,10 +124,10 @@ namespace Welririx.CDR.Building
                         switch (i)
                         {
                             case 0:
-                                constraint.ConstraintControlType = CDRConstraintControlEnum.Site;
+                                constraint.ConstraintControlType = CDRConstraintControlEnum.PrimarySite;
                                 break;
                             case 1:
-                                constraint.ConstraintControlType = CDRConstraintControlEnum.Sites;
+                                constraint.ConstraintControlType = CDRConstraintControlEnum.AssociatedSites;
                                 break;
                             case 2:
                                 constraint.ConstraintControlType = CDRConstraintControlEnum.DeclaredValuation;
@@ -145,7 +145,7 @@ namespace Welririx.CDR.Building
                                 constraint.ConstraintControlType = CDRConstraintControlEnum.SquareFootage;
                                 break;
                             case 7:
-                                constraint.ConstraintControlType = CDRConstraintControlEnum.Name;
+                                constraint.ConstraintControlType = CDRConstraintControlEnum.APName;
                                 break;
                             case 8:
                                 constraint.ConstraintControlType = CDRConstraintControlEnum.Priority;

@@ -296,7 +296,7 @@ namespace Welririx.CDR.Building
                 // Each block below loads the constraint configured for one control type in the
                 // current milestone. The control name is added when that constraint is Required
                 // and the field is empty.
-                dbWhereOperator.Add(new IDOperativeByCommonID("CDR.Building", "Constraint.ConstraintControlType", ComparisonOperator.Equal, CDRConstraintControlEnum.PrimaryAppointment));
+                dbWhereOperator.Add(new IDOperativeByCommonID("CDR.Building", "Constraint.ConstraintControlType", ComparisonOperator.Equal, CDRConstraintControlEnum.PrimarySite));
                 dbWhereOperator.Add(new IDOperativeByCommonID("CDR.Building", "Constraint.Milestone.ProcessStateKey", ComparisonOperator.Equal, nStateKey));
 
 				result = oConstraint.Load(dbWhereOperator);
@@ -315,7 +315,7 @@ namespace Welririx.CDR.Building
                 // The constraint is cleared before each reload so that a setting or name from the
                 // previous control cannot carry over when no row is found.
                 result += oConstraint.Clear();
-                dbWhereOperator.Add(new IDOperativeByCommonID("CDR.Building", "Constraint.ConstraintControlType", ComparisonOperator.Equal, CDRConstraintControlEnum.AssociatedProperty));
+                dbWhereOperator.Add(new IDOperativeByCommonID("CDR.Building", "Constraint.ConstraintControlType", ComparisonOperator.Equal, CDRConstraintControlEnum.AssociatedSites));
                 dbWhereOperator.Add(new IDOperativeByCommonID("CDR.Building", "Constraint.Milestone.ProcessStateKey", ComparisonOperator.Equal, nStateKey));
 
                 result += oConstraint.Load(dbWhereOperator);
@@ -353,7 +353,7 @@ namespace Welririx.CDR.Building
 				// Declared Valuation 
                 dbWhereOperator = new DBOperativeCollection();
                 result += oConstraint.Clear();
-                dbWhereOperator.Add(new IDOperativeByCommonID("CDR.Building", "Constraint.ConstraintControlType", ComparisonOperator.Equal, CDRConstraintControlEnum.DeclaredValuaton));
+                dbWhereOperator.Add(new IDOperativeByCommonID("CDR.Building", "Constraint.ConstraintControlType", ComparisonOperator.Equal, CDRConstraintControlEnum.DeclaredValuation));
                 dbWhereOperator.Add(new IDOperativeByCommonID("CDR.Building", "Constraint.Milestone.ProcessStateKey", ComparisonOperator.Equal, nStateKey));
                 result += oConstraint.Load(dbWhereOperator);
                 if (result.IsSuccess && !result.IsNoDataFound && oConstraint.Setting == CDRConstraintsEnum.Required)
@@ -409,7 +409,7 @@ namespace Welririx.CDR.Building
                 // Gross Area
                 dbWhereOperator = new DBOperativeCollection();
                 result += oConstraint.Clear();
-                dbWhereOperator.Add(new IDOperativeByCommonID("CDR.Building", "Constraint.ConstraintControlType", ComparisonOperator.Equal, CDRConstraintControlEnum.BuildingArea));
+                dbWhereOperator.Add(new IDOperativeByCommonID("CDR.Building", "Constraint.ConstraintControlType", ComparisonOperator.Equal, CDRConstraintControlEnum.SquareFootage));
                 dbWhereOperator.Add(new IDOperativeByCommonID("CDR.Building", "Constraint.Milestone.ProcessStateKey", ComparisonOperator.Equal, nStateKey));
                 result += oConstraint.Load(dbWhereOperator);
                 if (result.IsSuccess && !result.IsNoDataFound && oConstraint.Setting == CDRConstraintsEnum.Required)
@@ -423,7 +423,7 @@ namespace Welririx.CDR.Building
                 // Full Name
                 dbWhereOperator = new DBOperativeCollection();
                 result += oConstraint.Clear();
-                dbWhereOperator.Add(new IDOperativeByCommonID("CDR.Building", "Constraint.ConstraintControlType", ComparisonOperator.Equal, CDRConstraintControlEnum.ApplicationName));
+                dbWhereOperator.Add(new IDOperativeByCommonID("CDR.Building", "Constraint.ConstraintControlType", ComparisonOperator.Equal, CDRConstraintControlEnum.APName));
                 dbWhereOperator.Add(new IDOperativeByCommonID("CDR.Building", "Constraint.Milestone.ProcessStateKey", ComparisonOperator.Equal, nStateKey));
                 result += oConstraint.Load(dbWhereOperator);
                 if (result.IsSuccess && !result.IsNoDataFound && oConstraint.Setting == CDRConstraintsEnum.Required)
@@ -451,7 +451,7 @@ namespace Welririx.CDR.Building
                 // Number of Plans
                 dbWhereOperator = new DBOperativeCollection();
                 result += oConstraint.Clear();
-                dbWhereOperator.Add(new IDOperativeByCommonID("CDR.Building", "Constraint.ConstraintControlType", ComparisonOperator.Equal, CDRConstraintControlEnum.NumberOfPlans));
+                dbWhereOperator.Add(new IDOperativeByCommonID("CDR.Building", "Constraint.ConstraintControlType", ComparisonOperator.Equal, CDRConstraintControlEnum.Plans));
                 dbWhereOperator.Add(new IDOperativeByCommonID("CDR.Building", "Constraint.Milestone.ProcessStateKey", ComparisonOperator.Equal, nStateKey));
                 result += oConstraint.Load(dbWhereOperator);
                 if (result.IsSuccess && !result.IsNoDataFound && oConstraint.Setting == CDRConstraintsEnum.Required)
@@ -465,7 +465,7 @@ namespace Welririx.CDR.Building
                 // Number of Pages
                 dbWhereOperator = new DBOperativeCollection();
                 result += oConstraint.Clear();
-                dbWhereOperator.Add(new IDOperativeByCommonID("CDR.Building", "Constraint.ConstraintControlType", ComparisonOperator.Equal, CDRConstraintControlEnum.NumberOfPages));
+                dbWhereOperator.Add(new IDOperativeByCommonID("CDR.Building", "Constraint.ConstraintControlType", ComparisonOperator.Equal, CDRConstraintControlEnum.Pages));
                 dbWhereOperator.Add(new IDOperativeByCommonID("CDR.Building", "Constraint.Milestone.ProcessStateKey", ComparisonOperator.Equal, nStateKey));
                 result += oConstraint.Load(dbWhereOperator);
                 if (result.IsSuccess && !result.IsNoDataFound && oConstraint.Setting == CDRConstraintsEnum.Required)
@@ -479,7 +479,7 @@ namespace Welririx.CDR.Building
                 // Notes / Commments
                 dbWhereOperator = new DBOperativeCollection();
                 result += oConstraint.Clear();
-                dbWhereOperator.Add(new IDOperativeByCommonID("CDR.Building", "Constraint.ConstraintControlType", ComparisonOperator.Equal, CDRConstraintControlEnum.Comments));
+                dbWhereOperator.Add(new IDOperativeByCommonID("CDR.Building", "Constraint.ConstraintControlType", ComparisonOperator.Equal, CDRConstraintControlEnum.DescriptionOfWork));
                 dbWhereOperator.Add(new IDOperativeByCommonID("CDR.Building", "Constraint.Milestone.ProcessStateKey", ComparisonOperator.Equal, nStateKey));
                 result += oConstraint.Load(dbWhereOperator);
                 if (result.IsSuccess && !result.IsNoDataFound && oConstraint.Setting == CDRConstraintsEnum.Required)
@@ -493,7 +493,7 @@ namespace Welririx.CDR.Building
                 // Applicant
                 dbWhereOperator = new DBOperativeCollection();
                 result += oConstraint.Clear();
-                dbWhereOperator.Add(new IDOperativeByCommonID("CDR.Building", "Constraint.ConstraintControlType", ComparisonOperator.Equal, CDRConstraintControlEnum.Applicant));
+                dbWhereOperator.Add(new IDOperativeByCommonID("CDR.Building", "Constraint.ConstraintControlType", ComparisonOperator.Equal, CDRConstraintControlEnum.Applicants));
                 dbWhereOperator.Add(new IDOperativeByCommonID("CDR.Building", "Constraint.Milestone.ProcessStateKey", ComparisonOperator.Equal, nStateKey));
                 result += oConstraint.Load(dbWhereOperator);
                 if (result.IsSuccess && !result.IsNoDataFound && oConstraint.Setting == CDRConstraintsEnum.Required)
