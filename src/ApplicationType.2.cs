@@ -1248,7 +1248,7 @@ namespace Welririx.CDR.Building
 								}
 							}
 						}
-						// The Account constraint of the new type is switched to Link only when the
+						// The PrimarySite constraint of the new type is switched to Link only when the
 						// CDR Billing server licence has been purchased and the new type uses
 						// AccountAndSite. This mirrors the rule that Update enforces.
 						if(success.IsSuccess && UserInfo.HasPurchasedServerLicense("CDR Billing"))
@@ -1257,7 +1257,7 @@ namespace Welririx.CDR.Building
 							{
 								foreach(IConstraint constraint in newAppType.Constraints)
 								{
-									if(constraint.ConstraintControlType == CDRConstraintControlEnum.Account)
+									if(constraint.ConstraintControlType == CDRConstraintControlEnum.PrimarySite)
 									{
 										// BldgApp2 - Configuration : Set Link For Account Constraint For AccountAndSite
 										constraint.Setting = CDRConstraintsEnum.Link;
@@ -1362,8 +1362,8 @@ namespace Welririx.CDR.Building
 					// update below then commits or rolls back together with it.
 					success += UpdateInternal();
 
-					// For the AccountAndSite configuration, the Account constraint must always be
-					// saved with the Link setting. The loop keeps the last Account constraint it
+					// For the AccountAndSite configuration, the PrimarySite constraint must always be
+					// saved with the Link setting. The loop keeps the last PrimarySite constraint it
 					// finds, and that one gets the update.
 					if (AccountTypeConfiguration == CDRAccountTypeConfiguration.AccountAndSite)
 					{
@@ -1371,7 +1371,7 @@ namespace Welririx.CDR.Building
 						IConstraint constraint = null;
 						foreach(IConstraint currConstraint in Constraints)
 						{							
-							if(currConstraint.ConstraintControlType == CDRConstraintControlEnum.Account)
+							if(currConstraint.ConstraintControlType == CDRConstraintControlEnum.PrimarySite)
 							{	
 								constraint = currConstraint;
 							}
