@@ -15,7 +15,7 @@ namespace Welririx.CDR.Building
 	/// A single Application Type to be used when starting a building Application.
 	/// </summary>
 	[Serializable]
-	public class ApplicationType : ApplicationTypeBase, IApplicationType
+	public partial class ApplicationType : ApplicationTypeBase, IApplicationType
 	{
 		/// <summary>
 		/// This exposes AccountTypeConfiguration as its numeric value. Assigned numbers are cast to

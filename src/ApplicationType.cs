@@ -21,10 +21,10 @@ namespace Welririx.CDR.Building
 	//| 'Welririx.CDR.Building.ApplicationTypeCollection' business class.
 	//|	</remarks>
 	//|---------------------------------------------------------------------------
-	[GeneratedCode("Dorveren Global Solutions - Dorveren Public Sector Rev 8.4.0.0", "8.4.0.0"), Serializable]
+	[GeneratedCode("Dorveren Global Solutions - Dorveren Public Sector Rev 8.4.0.0", "8.4.0.0")]
 	[ClientVisibility(ClientVisibility.VisibilityLevel.All)]
 	[XmlRoot("ApplicationType")]
-	public class ApplicationType : ApplicationTypeBase
+	public partial class ApplicationType : ApplicationTypeBase
     {
 	}
 }
