@@ -1,14 +1,10 @@
 using System;
 using System.Runtime.Serialization;
-using System.ComponentModel;
 
 using Welririx.Core;
-using Welririx.Core.Helper;
-using Welririx.Core.Logging;
 using Welririx.Core.Attributes;
 using Welririx.Core.Data;
 using Welririx.Core.Business;
-using Welririx.Core.ProjectStamp;
 
 namespace Welririx.CDR.Building
 {

@@ -6,7 +6,6 @@ using Welririx.Core;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
 using Welririx.Core.Data.Paging;
-using Welririx.Core.Security;
 namespace Welririx.CDR.Building
 {
 	/// <summary><para>This class is in charge of managing a collection of ApplTypeGroupLink components for the Building System</para></summary>

@@ -1,7 +1,6 @@
 using System;
 using System.CodeDom.Compiler;
 using System.Collections;
-using System.ComponentModel;
 using System.Runtime.Serialization;
 using System.Security.Permissions;
 using System.Xml.Serialization;
@@ -10,8 +9,6 @@ using Welririx.Core.Attributes;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
 using Welririx.Core.Data.Paging;
-using Welririx.Core.Logging;
-using Welririx.Core.Security;
 namespace Welririx.CDR.Building
 {
 	/// <summary><para>This class is in charge of managing a collection of ApplTypeGroupLink components for the Building System</para></summary>

@@ -7,7 +7,6 @@ using Welririx.Core;
 using Welririx.Core.Attributes;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
-using Welririx.CDR.Common;
 using Welririx.CDR.Building;
 
 namespace Welririx.CDR.Building

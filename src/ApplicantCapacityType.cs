@@ -5,8 +5,6 @@ using System.Runtime.Serialization.Formatters.Binary;
 using System.CodeDom.Compiler;
 using Welririx.Core;
 using Welririx.Core.Business;
-using Welririx.Core.Utility;
-using Welririx.Core.Security;
 using Welririx.Core.Attributes;
 
 namespace Welririx.CDR.Building

@@ -5,9 +5,7 @@ using System.Runtime.Serialization.Formatters.Binary;
 using System.Xml.Serialization;
 using Welririx.Core;
 using Welririx.Core.Data;
-using Welririx.Core.Utility;
 using Welririx.Core.Business;
-using Welririx.Core.ComponentCode;
 
 namespace Welririx.CDR.Building
 {

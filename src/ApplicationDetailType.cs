@@ -2,11 +2,9 @@ using System;
 using System.Runtime.Serialization;
 
 using Welririx.Core;
-using Welririx.Core.BSO;	 
 using Welririx.Core.Business;
 using Welririx.Core.Data;
 
-using Welririx.CDR.Common;
 
 namespace Welririx.CDR.Building
 {

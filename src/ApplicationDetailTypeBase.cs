@@ -4,10 +4,8 @@ using System.Runtime.Serialization;
 using System.CodeDom.Compiler;
 using Welririx.Core;
 using Welririx.Core.Data;
-using Welririx.Core.Utility;
 using Welririx.Core.Business;
 using Welririx.Core.AccessControl;
-using Welririx.CDR.Common;
 using Welririx.Core.Attributes;
 
 

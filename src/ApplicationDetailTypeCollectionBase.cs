@@ -1,15 +1,10 @@
 using System;
-using System.ComponentModel;
 using System.Runtime.Serialization;
 using System.CodeDom.Compiler;
-using Welririx.CDR.Common;
 using Welririx.Core;
 using Welririx.Core.Business;
-using Welririx.Core.BSO;
 using Welririx.Core.Data;
 using Welririx.Core.Data.Paging;
-using Welririx.Core.Queries;
-using Welririx.Core.Utilities;
 
 namespace Welririx.CDR.Building
 {

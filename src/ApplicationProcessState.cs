@@ -8,23 +8,8 @@ namespace Welririx.CDR.Building
 
     using Welririx.Core;
     using Welririx.Core.Business;
-    using Welririx.Core.Exceptions;
-    using Welririx.Core.UserCalendars;
-    using Welririx.Core.Configuration;
     using Welririx.Core.Data;
-    using Welririx.Core.Interface;
-    using Welririx.Core.JobManager;
-    using Welririx.Core.Jurisdiction;
-    using Welririx.Core.Logging;
-    using Welririx.Core.Printing;
-    using Welririx.Core.Security;
-    using Welririx.Core.Taxation;
     
-    using Welririx.CDR.Common.PDT;
-    using Welririx.CDR.Common.Parcel;
-    using Welririx.CDR.Common.Places;
-    using Welririx.CDR.Common.PublicObjects;
-    using Welririx.CDR.Common.Social;
     
     #endregion
 

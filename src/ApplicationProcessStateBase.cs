@@ -7,8 +7,6 @@ namespace Welririx.CDR.Building
     using Welririx.Core.Attributes;
     using Welririx.Core.Data;
     using Welririx.Core.Business;
-    using Welririx.Core.ComponentServer.DynamicColumns;
-    using Welririx.Core.ComponentServer.Services;
 
     /// <summary>
     /// CDR.Building.BLDGPROCESSSTATE Base class 

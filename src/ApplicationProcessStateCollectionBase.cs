@@ -12,11 +12,6 @@ namespace Welririx.CDR.Building
     using Welririx.Core.Data;
     using Welririx.Core.Data.Paging;
     
-    using Welririx.CDR.Common.PDT;
-    using Welririx.CDR.Common.Parcel;
-    using Welririx.CDR.Common.Places;
-    using Welririx.CDR.Common.PublicObjects;
-    using Welririx.CDR.Common.Social;
     
     #endregion
 

@@ -9,6 +9,10 @@ namespace Welririx.CDR.Building
 	[Serializable()]
 	public class ApplicationTypeCategory:ApplicationTypeCategoryBase , IApplicationTypeCategory
 	{
+		/// <summary>Column names the collection base dirties and reads by.</summary>
+		public const string APBLDGAPPLTYPECATKEYPropertyName = "APBLDGAPPLTYPECATKEY";
+		public const string PARENTPropertyName = "PARENT";
+
 		#region Deserialization Constructor
 
 		/// <summary>

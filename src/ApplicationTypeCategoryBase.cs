@@ -5,7 +5,6 @@ using Welririx.Core;
 using Welririx.Core.Attributes;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
-using Welririx.CDR.Common;
 using System.CodeDom.Compiler;
 
 namespace Welririx.CDR.Building

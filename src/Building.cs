@@ -2,14 +2,11 @@ using System;
 using System.Resources;
 using System.Xml.Serialization;
 using System.Runtime.Serialization;
-using System.ComponentModel;
 
 using Welririx.Core;
 using Welririx.Core.Attributes;
 using Welririx.Core.Data;
 using Welririx.Core.Business;
-using Welririx.Core.Business.TableDataGateway;
-using Welririx.Core.Utilities;
 
 namespace Welririx.CDR.Building
 {

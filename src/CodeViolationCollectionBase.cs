@@ -5,10 +5,7 @@ using System.Xml.Serialization;
 using Welririx.Core;
 using Welririx.Core.Attributes;
 using Welririx.Core.Data;
-using Welririx.Core.Data.SQLBuilder;
 using Welririx.Core.Business;
-using Welririx.Core.Utils;
-using Welririx.Core.Provider;
 
 namespace Welririx.CDR.Building
 {

@@ -1,15 +1,11 @@
 using System;
-using System.ComponentModel;
 using System.Data.SqlClient;
 using System.Xml.Serialization;
-using Welririx.Configuration;
 using Welririx.Core;
-using Welririx.Core.Attachments;
 using Welririx.Core.Attributes;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
 using Welririx.Core.Data.Paging;
-using Welririx.Core.Utilities.Data;
 
 namespace Welririx.CDR.Building
 {

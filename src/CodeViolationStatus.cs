@@ -7,9 +7,7 @@ namespace Welririx.CDR.Building
 
   using Welririx.Core;
   using Welririx.Core.Data;
-  using Welririx.Core.Passwords;
   using Welririx.Core.Business;
-  using Welririx.Core.Sql;
   using Welririx.Core.Attributes;
 
   /// <summary>

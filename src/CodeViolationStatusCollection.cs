@@ -3,12 +3,8 @@ using System.Runtime.Serialization;
 using System.Xml.Serialization;
 using Welririx.Core;
 using Welririx.Core.Business;
-using Welririx.Core.Management;
 using Welririx.Core.Data;
 using Welririx.Core.Data.Paging;
-using Welririx.Core.Diagnostics;
-using Welririx.Core.Security;
-using Welririx.Util;
 using Welririx.Core.Attributes;
 
 namespace Welririx.CDR.Building

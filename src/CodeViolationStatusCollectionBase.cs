@@ -5,9 +5,6 @@ using Welririx.Core;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
 using Welririx.Core.Data.Paging;
-using Welririx.Core.Diagnostics;
-using Welririx.Core.Security;
-using Welririx.Util;
 using Welririx.Core.Attributes;
 
 namespace Welririx.CDR.Building

@@ -5,10 +5,8 @@ namespace Welririx.CDR.Building
 
    using Welririx.Core;
    using Welririx.Core.Business;
-   using Welririx.Core.Exceptions;
 
    using Welririx.CDR.Building;
-   using Welririx.CDR.Building.Exceptions;
    
    // __BEGIN_CHANGE_SECTION__
    // ***********************************************************************

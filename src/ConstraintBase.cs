@@ -7,16 +7,8 @@ namespace Welririx.CDR.Building
   using System.CodeDom.Compiler;
   using Welririx.Core;
   using Welririx.Core.Attributes;
-  using Welririx.Core.Exceptions;
-  using Welririx.Utility;
-  using Welririx.Utility.Exceptions;
   using Welririx.Core.Data;
-  using Welririx.Core.Security;
   using Welririx.Core.Business;
-  using Welririx.Core.BusinessAccess;
-  using Welririx.Core.Framework;
-  using Welririx.CDR.Common;
-  using Welririx.CDR.Building.Group;
 
 
   [GeneratedCode("Dorveren Global Solutions - Dorveren Public Sector Rev 8.4.0.0", "8.4.0.0")]

@@ -7,11 +7,9 @@ namespace Welririx.CDR.Building
    using Welririx.Core;
    using Welririx.Core.Data;
    using Welririx.Core.Business;
-   using Welririx.Core.Exceptions;
    using Welririx.Core.Attributes;
    
    using Welririx.CDR.Building;
-   using Welririx.CDR.Building.Exceptions;
 
    /// <summary>
    /// Business object collection class for Constraint.

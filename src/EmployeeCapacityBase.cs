@@ -2,9 +2,7 @@ using System;
 using Welririx.Core;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
-using Welririx.Core.Util;
 using Welririx.Core.Attributes;
-using Welririx.CDR.ComponentBase;
 
 
 namespace Welririx.CDR.Building

@@ -1,14 +1,11 @@
 namespace Welririx.CDR.Building
 {
 	using System;
-	using System.ComponentModel;
 
 	using Welririx.Core;
 	using Welririx.Core.Business;
 	using Welririx.Core.Data;
-	using Welririx.Core.Exceptions;
 	using Welririx.Core.Attributes;
-	using Welririx.Foundation.Business;
 
 	/// <summary>
 	/// This is the base collection class for EmployeeCapacity.

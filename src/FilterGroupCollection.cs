@@ -4,10 +4,7 @@ using System.Data.Common;
 using System.Runtime.Serialization;
 using Welririx.CDR;
 using Welririx.CDR.Building;
-using Welririx.CDR.Building.Data;
 using Welririx.Core.Business;
-using Welririx.Core.Client;
-using Welririx.Utilities.Extensions;
 
 namespace Welririx.CDR.Building
 {

@@ -2,16 +2,10 @@ using System;
 using System.CodeDom.Compiler;
 using System.Runtime.CompilerServices;
 using System.Data.Common;
-using Welririx.Utilities;
 using Welririx.Core;
-using Welririx.Core.Client;
 using Welririx.Core.Business;
-using Welririx.Core.UserMetadata;
 using Welririx.Core.Attributes;
-using Welririx.Core.Logging;
 using Welririx.Core.Data;
-using Welririx.Core.Security;
-using Welririx.Utilities.Extensions;
 using System.Runtime.Serialization;
 
 namespace Welririx.CDR.Building

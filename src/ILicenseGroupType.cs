@@ -23,4 +23,17 @@ namespace Welririx.CDR.Building
 	public interface ILicenseGroupTypeCollection : ILicenseGroupTypeCollectionBase
 	{
 	}
+
+	/// <summary>
+	/// Result codes of the licence group type's own failures: the add, update and delete
+	/// exceptions carry the framework's 2031/2032/2033, a value of the wrong type its 28011.
+	/// </summary>
+	public enum ResultMessage : long
+	{
+		SubTypeLicenseGroupTypeAddExceptionError = 2031,
+		SubTypeLicenseGroupTypeUpdateExceptionError = 2032,
+		SubTypeLicenseGroupTypeDeleteExceptionError = 2033,
+		SubTypeLicenseGroupTypeErrorInvalidTypeInt = 28011,
+		SubTypeLicenseGroupTypeErrorInvalidTypeString = 28011
+	}
 }

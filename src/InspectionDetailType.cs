@@ -5,12 +5,7 @@ using Welririx.Core;
 using Welririx.Core.Data;
 using Welririx.Core.Data.Paging;
 using Welririx.Core.Business;
-using Welririx.Core.XmlSerializer;
-using Welririx.Core.Clustering;
-using Welririx.Core.Query;
 
-using Welririx.Logging;
-using Welririx.Security;
 
 namespace Welririx.CDR.Building
 {

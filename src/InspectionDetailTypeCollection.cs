@@ -1,17 +1,11 @@
 using System;
-using System.ComponentModel;
 using System.Runtime.Serialization;
 
 using Welririx.Core;
 using Welririx.Core.Data;
 using Welririx.Core.Business;
-using Welririx.Core.Utilities;
 using Welririx.Core.Data.Paging;
-using Welririx.Core.XmlSerializer;
-using Welririx.Core.Clustering;
 
-using Welririx.Logging;
-using Welririx.Security;
 
 namespace Welririx.CDR.Building
 {

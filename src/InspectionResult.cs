@@ -7,10 +7,7 @@ using Welririx.Core;
 using Welririx.Core.Attributes;
 using Welririx.Core.Data;
 using Welririx.Core.Business;
-using Welririx.Core.Utilities;
 using Welririx.Core.Data.Paging;
-using Welririx.Core.Collections;
-using Welririx.Core.Messaging;
 
 namespace Welririx.CDR.Building
 {

@@ -2,7 +2,6 @@ using System;
 using Welririx.Core;
 using Welririx.Core.Attributes;
 using Welririx.Core.Business;
-using Welririx.Core.Utils;
 using Welririx.Core.Data;
 
 namespace Welririx.CDR.Building

@@ -3,21 +3,14 @@ using System.Runtime.Serialization;
 using System.Security.Cryptography;
 using System.Security.Permissions;
 using System.ServiceModel;
-using System.ServiceModel.Channels;
 using System.Xml.Schema;
 using System.Xml.Serialization;
 
 using Welririx.Core;
-using Welririx.Core.Security;
 using Welririx.Core.Business;
 using Welririx.Core.Attributes;
-using Welririx.Security.Cryptography;
 using Welririx.CDR.Building;
-using Welririx.Core.Rules.Parameter;
-using Welririx.Core.Util;
 using Welririx.Core.Data;
-using Welririx.Core.Classes;
-using Welririx.Core.Data.Attachments;
 
 namespace Welririx.CDR.Building
 {

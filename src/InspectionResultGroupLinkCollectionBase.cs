@@ -4,17 +4,13 @@ using System.Xml.Schema;
 using System.Runtime.Serialization;
 using System.Security.Permissions;
 using System.ServiceModel;
-using System.ServiceModel.Channels;
 using System.Security.Cryptography;
 
 using Welririx.CDR.Building;
 using Welririx.Core;
 using Welririx.Core.Business;
-using Welririx.Core.Security;
 using Welririx.Core.Attributes;
 using Welririx.Core.Data;
-using Welririx.Security.Cryptography;
-using Welririx.Core.Rules.Parameter;
 
 namespace Welririx.CDR.Building
 {

@@ -1,12 +1,8 @@
 using System;
-using Welririx.CDR.Common;
-using Welririx.CDR.Common.Data;
-using Welririx.Configuration;
 using Welririx.Core;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
 using Welririx.Core.Data.Paging;
-using Welririx.Core.Exceptions;
 namespace Welririx.CDR.Building
 {
       /// <summary>

@@ -1,14 +1,9 @@
 using System;
-using Welririx.CDR.Common;
-using Welririx.CDR.Common.Data;
-using Welririx.Configuration;
 using Welririx.Core;
-using Welririx.Core.Attachments;
 using Welririx.Core.Attributes;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
 using Welririx.Core.Data.Paging;
-using Welririx.Core.Exceptions;
 
 namespace Welririx.CDR.Building
 {

@@ -5,7 +5,6 @@ using System.Runtime.Serialization.Formatters.Binary;
 
 using Welririx.Core;
 using Welririx.Core.Data;
-using Welririx.Core.Data.AppMigrator;
 using Welririx.Core.Business;
 
 namespace Welririx.CDR.Building

@@ -4,7 +4,6 @@ using System.Runtime.Serialization;
 
 using Welririx.Core;
 using Welririx.Core.Business;
-using Welririx.Core.Utilities.Serialization;
 
 using Welririx.CDR.Building;
 

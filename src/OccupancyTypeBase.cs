@@ -6,7 +6,6 @@ using System.CodeDom.Compiler;
 
 using Welririx.Core;
 using Welririx.Core.Business;
-using Welririx.Core.Utilities;
 using Welririx.Core.Data;
 using Welririx.Core.Attributes;
 

@@ -6,9 +6,6 @@ using Welririx.Core;
 using Welririx.Core.Attributes;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
-using Welririx.Core.Enumerations;
-using Welririx.CDR.Building.Resources;
-using State = Welririx.Core.Business.ComponentState;
 namespace Welririx.CDR.Building
 {
 	/// <summary>

@@ -8,10 +8,7 @@ using Welririx.Core.Attributes;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
 using Welririx.Core.Data.Paging;
-using Welririx.Core.Enumerations;
-using Welririx.CDR.Building.Resources;
 
-using State = Welririx.Core.Business.ComponentState;
 namespace Welririx.CDR.Building
 {
     /// <summary>

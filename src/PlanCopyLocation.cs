@@ -1,4 +1,3 @@
-using Welririx.CDR.Common;
 using System;
 using System.Data.Common;
 using System.Runtime.Serialization;

@@ -4,15 +4,12 @@ using System.Data.Common;
 using System.Xml.Serialization;
 using System.Runtime.Serialization;
 using System.CodeDom.Compiler;
-using System.ComponentModel;
 using System.Transactions;
-using DbType = Welririx.Core.Data.DbType;
 using IsolationLevel = System.Transactions.IsolationLevel;
 using Welririx.Core;
 using Welririx.Core.Attributes;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
-using Welririx.Core.Utilities;
 
 namespace Welririx.CDR.Building
 {

@@ -4,6 +4,7 @@ namespace Welririx.CDR.Building
     using System.CodeDom.Compiler;
     using System.Collections;
     using System.ComponentModel;
+    using IComponent = Welririx.Core.Business.IComponent;
     using System.Runtime.Serialization;
     using System.Security.Permissions;
     using System.Xml.Serialization;

@@ -5,10 +5,7 @@ using System.Xml.Serialization;
 using Welririx.Core;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
-using Welririx.Core.Data.Query;
-using Welririx.Core.Data.Source;
 using Welririx.Core.Attributes;
-using Attachments = Welririx.Core.Business.Attachments;
 namespace Welririx.CDR.Building
 {
 	///<summary>

@@ -1,19 +1,13 @@
 using System;
 using System.CodeDom.Compiler;
-using System.ComponentModel;
 using System.Runtime.Serialization;
 using System.Xml.Schema;
 using System.Xml.Serialization;
 using Welririx.Core;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
-using Welririx.Core.Data.Query;
-using Welririx.Core.Data.Source;
 using Welririx.Core.Data.Paging;
 using Welririx.Core.Attributes;
-using Welririx.Core.Fault;
-using Welririx.Core.EventModel;
-using Attachments = Welririx.Core.Business.Attachments;
 namespace Welririx.CDR.Building
 {
 	///<summary>

@@ -7,13 +7,8 @@ using System.Runtime.Serialization;
 using Welririx.Core;
 using Welririx.Core.Attributes;
 using Welririx.Core.Business;
-using Welririx.Core.Collections;
 using Welririx.Core.Data;
 using Welririx.Core.Data.Paging;
-using Welririx.Core.Security;
-using Welririx.Core.Security.Dsm;
-using Welririx.Core.Utilities;
-using Welririx.Core.Utilities.CommonMessageManager;
 
 #endregion
 

@@ -6,9 +6,6 @@ using System.Xml.Serialization;
 using Welririx.Core;
 using Welririx.Core.Data;
 using Welririx.Core.Business;
-using Welririx.Core.Utils;
-using Welririx.Core.Properties;
-using Welririx.CDR.Building.Properties;
 
 namespace Welririx.CDR.Building
 {

@@ -7,12 +7,7 @@ using Welririx.Core.Attributes;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
 using Welririx.Core.Data.Paging;
-using Welririx.Core.Logging;
-using Welririx.Core.Messaging;
-using Welririx.Core.Rules;
-using Welririx.Core.Security;
 using System.CodeDom.Compiler;
-using Attachments = Welririx.Core.Attachments; 	
 
 namespace Welririx.CDR.Building
 {

@@ -4,10 +4,8 @@ namespace Welririx.CDR.Building {
     using Welririx.Core.Data;
     using Welririx.Core;
     using System.Xml.Serialization;
-    using Welririx.Core.Logging;
     using Welririx.Core.Business;
     using Welririx.CDR.Building;
-    using Welririx.Core.Utils;
     using Welririx.Core.Attributes;
     
     

@@ -1,14 +1,9 @@
 namespace Welririx.CDR.Building {
     using Welririx.Core;
-    using Welririx.Core.Context;
     using Welririx.Core.Data;
-    using Welririx.Core.Attachments;
     using Welririx.Core.Business;
-    using Welririx.Core.Resources;
     using Welririx.Core.Attributes;
-    using Welririx.Core.ExceptionHandling;
     using System;
-    using System.ComponentModel;
     using System.Runtime.Serialization;
     using System.Xml.Serialization;
     using System.Xml.XPath;

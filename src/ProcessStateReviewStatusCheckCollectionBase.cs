@@ -3,7 +3,6 @@ using System.CodeDom.Compiler;
 using System.Runtime.Serialization;
 using Welririx.Core;
 using Welririx.Core.Business;
-using Welririx.Core.Diagnostics;
 using Welririx.Core.Data;
  
 namespace Welririx.CDR.Building

@@ -1,6 +1,5 @@
 using Welririx.Core;
 using System;
-using System.ComponentModel;
 using System.Runtime.Serialization;
 
 namespace Welririx.CDR.Building

@@ -5,15 +5,8 @@ using System.Xml.Serialization;
 
 using Welririx.Core;
 using Welririx.Core.Data;
-using Welririx.Core.Security;
 using Welririx.Core.Attributes;
 using Welririx.Core.Business;
-using Welririx.CDR.Common.Business;
-using Welririx.Core.Collections;
-using Welririx.Core.Business.ApprovalProcess.LinkedProcess;
-using Welririx.Core.Business.ApprovalProcess;
-using Welririx.CDR.Common;
-using Welririx.Core.UserExits;
 #if ATTACHMENTS
 using Welririx.Core.Attachments;
 #endif

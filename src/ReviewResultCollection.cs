@@ -1,7 +1,6 @@
 using System;
 using System.Runtime.Serialization;
 using Welririx.Core;
-using Welririx.Core.Exceptions;
 
 namespace Welririx.CDR.Building
 {

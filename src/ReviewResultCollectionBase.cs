@@ -1,6 +1,5 @@
 using System;
 using System.CodeDom.Compiler;
-using System.ComponentModel;
 using System.Runtime.Serialization;
 using System.Xml.Serialization;
 using System.Xml.Schema;
@@ -8,13 +7,7 @@ using Welririx.Core;
 using Welririx.Core.Attributes;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
-using Welririx.Core.Data.DataDictionary;
 using Welririx.Core.Data.Paging;
-using Welririx.Core.Escrow;
-using Welririx.Core.Exceptions;
-using Welririx.Core.Security;
-using Welririx.Core.Utility;
-using Welririx.Core.Localization;
 namespace Welririx.CDR.Building
 {
     #region ReviewResultCollectionBase

@@ -4,9 +4,6 @@ using System.Xml.Serialization;
 using Welririx.Core;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
-using Welririx.Core.Services;
-using Welririx.Core.Data.DBMS;
-using Welririx.Core.Data.Connections;
 
 #pragma warning disable
 

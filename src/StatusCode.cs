@@ -5,16 +5,6 @@ using Welririx.Core;
 using Welririx.Core.Data;
 using Welririx.Core.Attributes;
 using Welririx.Core.Business;
-using Welririx.Core.Common;
-using Welririx.Core.Data.SQLBuilder;
-using Welririx.Core.Preferences;
-using Welririx.Core.Logging;
-using Welririx.Core.Utilities;
-using Welririx.Core.Schema;
-using Welririx.Core.AccessControl;
-using Welririx.Core.Security;
-using Welririx.Core.Business.Relationship;
-using Welririx.Core.Configuration;
 
 namespace Welririx.CDR.Building
 {

@@ -3,9 +3,7 @@ using System.Xml.Serialization;
 using System.Runtime.Serialization;
 using Welririx.Core;
 using Welririx.Core.Data;
-using Welririx.Core.Data.SQLBuilder;
 using Welririx.Core.Business;
-using Welririx.Core.Business.Proxies;
 using Welririx.Core.Attributes;
 
 namespace Welririx.CDR.Building

@@ -2,23 +2,10 @@ using System;
 using System.CodeDom.Compiler;
 using System.Runtime.Serialization;
 using System.Xml.Serialization;
-using System.ComponentModel;
 using Welririx.Core;
 using Welririx.Core.Data;
-using Welririx.Core.Common;
 using Welririx.Core.Attributes;
-using Welririx.Core.Data.SQLBuilder;
 using Welririx.Core.Business;
-using Welririx.Core.Preferences;
-using Welririx.Core.Logging;
-using Welririx.Core.Utilities;
-using Welririx.Core.Schema;
-using Welririx.Core.AccessControl;
-using Welririx.Core.Security;
-using Welririx.Core.Business.Libraries;
-using Welririx.Core.Business.Library;
-using Welririx.Core.Business.Relationship;
-using Welririx.Core.Configuration;
 using Welririx.Core.Data.Paging;
 
 namespace Welririx.CDR.Building

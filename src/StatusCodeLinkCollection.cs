@@ -1,5 +1,4 @@
 using Welririx.Core;
-using Welririx.Core.Utility;
 using Welririx.Core.Data;
 using Welririx.Core.Business;
 using System;

@@ -4,10 +4,7 @@ using System.Runtime.Serialization;
 using Welririx.Core;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
-using Welririx.Core.Utility;
-using Welririx.Core.Security;
 using Welririx.Core.Attributes;
-using Welririx.Core.Logging;
 
 namespace Welririx.CDR.Building
 {       

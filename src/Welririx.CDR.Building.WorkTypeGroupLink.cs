@@ -4,9 +4,7 @@ using System.Runtime.Serialization;
 using Welririx.Core;
 using Welririx.Core.Attributes;
 using Welririx.Core.Data;
-using Welririx.Core.Utilities;
 using Welririx.Core.Business;
-using Welririx.Foundation.Configuration;
 using Welririx.CDR.Building;
 
 

@@ -1,13 +1,10 @@
 using System;
-using System.ComponentModel;
 using System.Runtime.Serialization;
 
 using Welririx.Core;
 using Welririx.Core.Attributes;
 using Welririx.Core.Data;
-using Welririx.Core.Utilities;
 using Welririx.Core.Business;
-using Welririx.Foundation.Configuration;
 using Welririx.CDR.Building;
 
 

@@ -3,15 +3,8 @@ using System.CodeDom.Compiler;
 using Welririx.Core;
 using Welririx.Core.Attributes;
 using Welririx.Core.Business;
-using Welririx.Core.Configuration;
 using Welririx.Core.Data;
 using Welririx.Core.Data.Paging;
-using Welririx.Core.Exceptions;
-using Welririx.Core.Resources;
-using Welririx.Core.Security;
-using Welririx.Core.Security.Authentication;
-using Welririx.Core.Services;
-using Welririx.Core.Xml;
 using System.Runtime.Serialization;
 #region User Property Definitions
 #endregion

@@ -5,12 +5,10 @@ namespace Welririx.CDR.Building {
 	using Welririx.CDR;
 	using Welririx.Core;
 	using Welririx.Core.Data;
-	using Welririx.Core.Utilities;
 	using Welririx.Core.Business;
 	using System.Xml.Schema;
 	using Welririx.Core.Data.Paging;
 	using System.Runtime.Serialization;
-	using System.ComponentModel;
 	using Welririx.CDR.Building;
 	using Welririx.Core.Attributes;
 

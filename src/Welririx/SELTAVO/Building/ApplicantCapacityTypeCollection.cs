@@ -1,14 +1,9 @@
 using System;
 using System.Xml.Serialization;
 using Welririx.Core;
-using Welririx.Core.BusinessLogic;
 using Welririx.Core.Data;
-using Welririx.Core.Exceptions;
-using Welririx.Core.Attachments;
 using Welririx.Core.Data.Paging;
 using Welririx.Core.Business;
-using Welririx.Core.Configuration.Reflection;
-using Welririx.Core.Configuration;
 using Welririx.Core.Attributes;
 using System.Runtime.Serialization;
 using System.Security.Permissions;

@@ -3,18 +3,12 @@ using System.CodeDom.Compiler;
 using System.Runtime.Serialization;
 using System.Xml.Serialization;
 using Welririx.Core;
-using Welririx.Core.BusinessLogic;
-using Welririx.Core.Configuration;
 using Welririx.Core.Data;
-using Welririx.Core.Exceptions;
-using Welririx.Core.Attachments;
 using Welririx.Core.Data.Paging;
 using Welririx.Core.Business;
-using Welririx.Core.Configuration.Reflection;
 using Welririx.Core.Attributes;
 using System.Runtime;
 using System.Security.Permissions;
-using Welririx.BusinessLogic.Workflow;
 
 namespace Welririx.CDR.Building
 {
