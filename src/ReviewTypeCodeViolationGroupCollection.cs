@@ -11,7 +11,7 @@ namespace Welririx.CDR.Building
 	
 	/// <summary>ReviewTypeCodeViolationGroup generated component.</summary>
 	[Serializable()]
-	public class ReviewTypeCodeViolationGroupCollection : ReviewTypeCodeViolationGroupCollectionBase
+	public class ReviewTypeCodeViolationGroupCollection : ReviewTypeCodeViolationGroupCollectionBase, IReviewTypeCodeViolationGroupCollection
 	{
 		#region | Constructors |
 		

@@ -1,19 +1,14 @@
 using System;
 using System.Xml.Serialization;
 using Welririx.Core;
-using Welririx.Core.BusinessLogic;
 using Welririx.Core.Data;
-using Welririx.Core.Exceptions;
-using Welririx.Core.Attachments;
 using Welririx.Core.Data.Paging;
 using Welririx.Core.Business;
-using Welririx.Core.Configuration.Reflection;
-using Welririx.Core.Configuration;
 using Welririx.Core.Attributes;
 using System.Runtime.Serialization;
 using System.Security.Permissions;
 
-namespace Welririx.SELTAVO.Building
+namespace Welririx.CDR.Building
 {
 	/// <summary>
 	/// This object models a collection of a configuration item.(generic)
