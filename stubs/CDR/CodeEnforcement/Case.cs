@@ -1,4 +1,4 @@
-// Stand-in for the absent framework: Welririx.CDR.CodeEnforcement.Case and ICase, the code-enforcement cases at a site (CDR_CodeEnforcement.CECASE).
+// Stand-in for the absent framework: Welririx.CDR.CodeEnforcement.Case and ICase, the code-enforcement cases at a site (CDR.CECASE).
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -22,7 +22,7 @@ namespace Welririx.CDR.CodeEnforcement
 	{
 		public const string SCOMPONENTMONIKER = "Welririx.CDR.CodeEnforcement.Case";
 
-		internal static readonly StandInTable Table = new StandInTable("CDR_CodeEnforcement", "CDR.CodeEnforcement", "CECASE", "Case", SCOMPONENTMONIKER,
+		internal static readonly StandInTable Table = new StandInTable("CDR", "CDR.CodeEnforcement", "CECASE", "Case", SCOMPONENTMONIKER,
 			"CASEKEY", "CaseKey", typeof(int),
 			"CASENUMBER", "CaseNumber", typeof(string),
 			"ADDRESSKEY", "Address", typeof(int),

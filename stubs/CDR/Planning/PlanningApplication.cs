@@ -1,4 +1,4 @@
-// Stand-in for the absent framework: Welririx.CDR.Planning.PlanningApplication and PlanningApplicationType (CDR_Planning.PLANAPPL, CDR_Planning.PLANAPPLTYPE).
+// Stand-in for the absent framework: Welririx.CDR.Planning.PlanningApplication and PlanningApplicationType (CDR.PLANAPPL, CDR.PLANAPPLTYPE).
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -16,7 +16,7 @@ namespace Welririx.CDR.Planning
 		public const string SCOMPONENTMONIKER = "Welririx.CDR.Planning.PlanningApplication";
 		private const string Suffix = "PLAN";
 
-		internal static readonly StandInTable Table = new StandInTable("CDR_Planning", "CDR.Planning", "PLANAPPL", "PlanningApplication", SCOMPONENTMONIKER,
+		internal static readonly StandInTable Table = new StandInTable("CDR", "CDR.Planning", "PLANAPPL", "PlanningApplication", SCOMPONENTMONIKER,
 			"APPLANKEY", "PlanningApplicationKey", typeof(int),
 			"APKEY", "Application", typeof(int),
 			"APNUMBER", "ApplicationNumber", typeof(string),
@@ -100,7 +100,7 @@ namespace Welririx.CDR.Planning
 	{
 		public const string SCOMPONENTMONIKER = "Welririx.CDR.Planning.PlanningApplicationType";
 
-		internal static readonly StandInTable Table = new StandInTable("CDR_Planning", "CDR.Planning", "PLANAPPLTYPE", "PlanningApplicationType", SCOMPONENTMONIKER,
+		internal static readonly StandInTable Table = new StandInTable("CDR", "CDR.Planning", "PLANAPPLTYPE", "PlanningApplicationType", SCOMPONENTMONIKER,
 			"PLANAPPLTYPEKEY", "ApplicationTypeKey", typeof(int),
 			"APTYPE", "ApplicationType", typeof(string));
 

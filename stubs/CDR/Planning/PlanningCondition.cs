@@ -1,4 +1,4 @@
-// Stand-in for the absent framework: Welririx.CDR.Planning.PlanningCondition and its collection (CDR_Planning.PLANCOND).
+// Stand-in for the absent framework: Welririx.CDR.Planning.PlanningCondition and its collection (CDR.PLANCOND).
 using System;
 using System.Runtime.Serialization;
 using Welririx.Core;
@@ -14,7 +14,7 @@ namespace Welririx.CDR.Planning
 	{
 		public const string SCOMPONENTMONIKER = "Welririx.CDR.Planning.PlanningCondition";
 
-		internal static readonly StandInTable Table = ConditionTable("CDR_Planning", "CDR.Planning", "PLANCOND", SCOMPONENTMONIKER, "APPLANKEY", "PlanningApplication");
+		internal static readonly StandInTable Table = ConditionTable("CDR", "CDR.Planning", "PLANCOND", SCOMPONENTMONIKER, "APPLANKEY", "PlanningApplication");
 
 		/// <summary>The columns of a condition table of the planning or the project module.</summary>
 		internal static StandInTable ConditionTable(string owner, string family, string name, string moniker, string applicationColumn, string applicationCommonId)

@@ -1,4 +1,4 @@
-// Stand-in for the absent framework: Welririx.CDR.Planning.PlanningConditionDepartment, the department a planning condition belongs to (CDR_Planning.PLANPLCONDDEPT).
+// Stand-in for the absent framework: Welririx.CDR.Planning.PlanningConditionDepartment, the department a planning condition belongs to (CDR.PLANPLCONDDEPT).
 using System;
 using System.Runtime.Serialization;
 using Welririx.CDR;
@@ -12,7 +12,7 @@ namespace Welririx.CDR.Planning
 	{
 		public const string SCOMPONENTMONIKER = "Welririx.CDR.Planning.PlanningConditionDepartment";
 
-		internal static readonly StandInTable Table = CodeTable("CDR_Planning", "PLANPLCONDDEPT", "PlanningConditionDepartment", SCOMPONENTMONIKER);
+		internal static readonly StandInTable Table = CodeTable("CDR", "PLANPLCONDDEPT", "PlanningConditionDepartment", SCOMPONENTMONIKER);
 
 		public PlanningConditionDepartment() : base(Table) { }
 

@@ -1,4 +1,4 @@
-// Stand-in for the absent framework: Welririx.CDR.Planning.PlanningConditionInheritanceRule and the application types it names (CDR_Planning.PLANPLCONDINHERITRULE and its type tables).
+// Stand-in for the absent framework: Welririx.CDR.Planning.PlanningConditionInheritanceRule and the application types it names (CDR.PLANPLCONDINHERITRULE and its type tables).
 using System;
 using System.Runtime.Serialization;
 using Welririx.Core;
@@ -13,7 +13,7 @@ namespace Welririx.CDR.Planning
 	{
 		public const string SCOMPONENTMONIKER = "Welririx.CDR.Planning.PlanningConditionInheritanceRule";
 
-		internal static readonly StandInTable Table = new StandInTable("CDR_Planning", "CDR.Planning", "PLANPLCONDINHERITRULE", "PlanningConditionInheritanceRule", SCOMPONENTMONIKER,
+		internal static readonly StandInTable Table = new StandInTable("CDR", "CDR.Planning", "PLANPLCONDINHERITRULE", "PlanningConditionInheritanceRule", SCOMPONENTMONIKER,
 			"APPLANPLCONDINHERITRULEKEY", "PlanningConditionInheritanceRuleKey", typeof(int),
 			"RULETYPE", "InheritanceRuleType", typeof(int),
 			"BLDGFORMULA", "BuildingInheritanceRuleFormula", typeof(int),
@@ -133,7 +133,7 @@ namespace Welririx.CDR.Planning
 
 		internal static StandInTable TypeTable(string name, string commonId, string moniker)
 		{
-			return new StandInTable("CDR_Planning", "CDR.Planning", name, commonId, moniker,
+			return new StandInTable("CDR", "CDR.Planning", name, commonId, moniker,
 				name + "KEY", commonId + "Key", typeof(int),
 				"APPLANPLCONDINHERITRULEKEY", "InheritanceRule", typeof(int),
 				"APPLTYPEKEY", "ApplicationType", typeof(int));

@@ -1,4 +1,4 @@
-// Stand-in for the absent framework: Welririx.CDR.Planning.PlanningConditionMilestoneRule and its building process states (CDR_Planning.PLANPLCONDMILESTONERULE, CDR_Planning.PLANCONDMSBLDGPS).
+// Stand-in for the absent framework: Welririx.CDR.Planning.PlanningConditionMilestoneRule and its building process states (CDR.PLANPLCONDMILESTONERULE, CDR.PLANCONDMSBLDGPS).
 using System;
 using System.Runtime.Serialization;
 using Welririx.Core;
@@ -12,7 +12,7 @@ namespace Welririx.CDR.Planning
 	{
 		public const string SCOMPONENTMONIKER = "Welririx.CDR.Planning.PlanningConditionMilestoneRule";
 
-		internal static readonly StandInTable Table = new StandInTable("CDR_Planning", "CDR.Planning", "PLANPLCONDMILESTONERULE", "PlanningConditionMilestoneRule", SCOMPONENTMONIKER,
+		internal static readonly StandInTable Table = new StandInTable("CDR", "CDR.Planning", "PLANPLCONDMILESTONERULE", "PlanningConditionMilestoneRule", SCOMPONENTMONIKER,
 			"PLANCONDMILESTONERULEKEY", "PlanningConditionMilestoneRuleKey", typeof(int),
 			"RULETYPE", "MilestoneRuleType", typeof(int),
 			"BLDGMSFORMULA", "BuildingMilestoneRuleFormula", typeof(int),
@@ -52,7 +52,7 @@ namespace Welririx.CDR.Planning
 	{
 		public const string SCOMPONENTMONIKER = "Welririx.CDR.Planning.PlanningConditionMilstoneBuildingProcState";
 
-		internal static readonly StandInTable Table = new StandInTable("CDR_Planning", "CDR.Planning", "PLANCONDMSBLDGPS", "PlanningConditionMilstoneBuildingProcState", SCOMPONENTMONIKER,
+		internal static readonly StandInTable Table = new StandInTable("CDR", "CDR.Planning", "PLANCONDMSBLDGPS", "PlanningConditionMilstoneBuildingProcState", SCOMPONENTMONIKER,
 			"MSBLDGPSKEY", "PlanningConditionMilstoneBuildingProcStateKey", typeof(int),
 			"PLANCONDMILESTONERULEKEY", "MilestoneRule", typeof(int),
 			"APBLDGPROCESSSTATEKEY", "ProcessState", typeof(int));

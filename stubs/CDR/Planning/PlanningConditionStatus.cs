@@ -1,4 +1,4 @@
-// Stand-in for the absent framework: Welririx.CDR.Planning.PlanningConditionStatus and PlanningConditionStatusOrder (CDR_Planning.PLANPLCONDSTATUS, CDR_Planning.PLANCONDSTATUSORDER).
+// Stand-in for the absent framework: Welririx.CDR.Planning.PlanningConditionStatus and PlanningConditionStatusOrder (CDR.PLANPLCONDSTATUS, CDR.PLANCONDSTATUSORDER).
 using System;
 using System.Runtime.Serialization;
 using Welririx.Core;
@@ -13,7 +13,7 @@ namespace Welririx.CDR.Planning
 	{
 		public const string SCOMPONENTMONIKER = "Welririx.CDR.Planning.PlanningConditionStatus";
 
-		internal static readonly StandInTable Table = new StandInTable("CDR_Planning", "CDR.Planning", "PLANPLCONDSTATUS", "PlanningConditionStatus", SCOMPONENTMONIKER,
+		internal static readonly StandInTable Table = new StandInTable("CDR", "CDR.Planning", "PLANPLCONDSTATUS", "PlanningConditionStatus", SCOMPONENTMONIKER,
 			"APPLANPLCONDSTATUSKEY", "PlanningConditionStatusKey", typeof(int),
 			"CODE", "Code", typeof(string),
 			"ISACTIVE", "IsConditionActive", typeof(bool),
@@ -69,7 +69,7 @@ namespace Welririx.CDR.Planning
 	{
 		public const string SCOMPONENTMONIKER = "Welririx.CDR.Planning.PlanningConditionStatusOrder";
 
-		internal static readonly StandInTable Table = new StandInTable("CDR_Planning", "CDR.Planning", "PLANCONDSTATUSORDER", "PlanningConditionStatusOrder", SCOMPONENTMONIKER,
+		internal static readonly StandInTable Table = new StandInTable("CDR", "CDR.Planning", "PLANCONDSTATUSORDER", "PlanningConditionStatusOrder", SCOMPONENTMONIKER,
 			"PLANCONDSTATUSORDERKEY", "PlanningConditionStatusOrderKey", typeof(int),
 			"APPLANPLCONDSTATUSKEY", "PlanningConditionStatus", typeof(int),
 			"NEXTSTATUSKEY", "NextPlanningConditionStatus", typeof(int));

@@ -1,4 +1,4 @@
-// Stand-in for the absent framework: Welririx.CDR.Planning.PlanningConditionType, a type of planning condition (CDR_Planning.PLANPLCONDTYPE).
+// Stand-in for the absent framework: Welririx.CDR.Planning.PlanningConditionType, a type of planning condition (CDR.PLANPLCONDTYPE).
 using System;
 using System.Runtime.Serialization;
 using Welririx.Core;
@@ -11,7 +11,7 @@ namespace Welririx.CDR.Planning
 	{
 		public const string SCOMPONENTMONIKER = "Welririx.CDR.Planning.PlanningConditionType";
 
-		internal static readonly StandInTable Table = new StandInTable("CDR_Planning", "CDR.Planning", "PLANPLCONDTYPE", "PlanningConditionType", SCOMPONENTMONIKER,
+		internal static readonly StandInTable Table = new StandInTable("CDR", "CDR.Planning", "PLANPLCONDTYPE", "PlanningConditionType", SCOMPONENTMONIKER,
 			"APPLANPLCONDTYPEKEY", "PlanningConditionTypeKey", typeof(int),
 			"CODE", "Code", typeof(string),
 			"EFFDATE", "EffectiveDate", typeof(DateTime),

@@ -1,4 +1,4 @@
-// Stand-in for the absent framework: Welririx.CDR.Project.PlanningCondition and its collection (CDR_Project.PROJCOND).
+// Stand-in for the absent framework: Welririx.CDR.Project.PlanningCondition and its collection (CDR.PROJCOND).
 using System;
 using System.Runtime.Serialization;
 using Welririx.CDR.Planning;
@@ -14,7 +14,7 @@ namespace Welririx.CDR.Project
 	{
 		public const string SCOMPONENTMONIKER = "Welririx.CDR.Project.PlanningCondition";
 
-		internal static readonly StandInTable Table = Welririx.CDR.Planning.PlanningCondition.ConditionTable("CDR_Project", "CDR.Project", "PROJCOND", SCOMPONENTMONIKER, "APPROJKEY", "ProjectApplication");
+		internal static readonly StandInTable Table = Welririx.CDR.Planning.PlanningCondition.ConditionTable("CDR", "CDR.Project", "PROJCOND", SCOMPONENTMONIKER, "APPROJKEY", "ProjectApplication");
 
 		public PlanningCondition() : base(Table) { }
 

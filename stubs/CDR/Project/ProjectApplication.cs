@@ -1,4 +1,4 @@
-// Stand-in for the absent framework: Welririx.CDR.Project.ProjectApplication and ProjectApplicationType (CDR_Project.PROJAPPL, CDR_Project.PROJAPPLTYPE).
+// Stand-in for the absent framework: Welririx.CDR.Project.ProjectApplication and ProjectApplicationType (CDR.PROJAPPL, CDR.PROJAPPLTYPE).
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -16,7 +16,7 @@ namespace Welririx.CDR.Project
 		public const string SCOMPONENTMONIKER = "Welririx.CDR.Project.ProjectApplication";
 		private const string Suffix = "PROJ";
 
-		internal static readonly StandInTable Table = new StandInTable("CDR_Project", "CDR.Project", "PROJAPPL", "ProjectApplication", SCOMPONENTMONIKER,
+		internal static readonly StandInTable Table = new StandInTable("CDR", "CDR.Project", "PROJAPPL", "ProjectApplication", SCOMPONENTMONIKER,
 			"APPROJKEY", "ProjectApplicationKey", typeof(int),
 			"APKEY", "Application", typeof(int),
 			"APNUMBER", "ApplicationNumber", typeof(string),
@@ -100,7 +100,7 @@ namespace Welririx.CDR.Project
 	{
 		public const string SCOMPONENTMONIKER = "Welririx.CDR.Project.ProjectApplicationType";
 
-		internal static readonly StandInTable Table = new StandInTable("CDR_Project", "CDR.Project", "PROJAPPLTYPE", "ProjectApplicationType", SCOMPONENTMONIKER,
+		internal static readonly StandInTable Table = new StandInTable("CDR", "CDR.Project", "PROJAPPLTYPE", "ProjectApplicationType", SCOMPONENTMONIKER,
 			"PROJAPPLTYPEKEY", "ApplicationTypeKey", typeof(int),
 			"APTYPE", "ApplicationType", typeof(string));
 

@@ -1,4 +1,4 @@
-// Stand-in for the absent framework: Welririx.CDR.Project.ProjectBuildingApplication and its collection, the building applications of a project (CDR_Project.PROJBLDGAPPL).
+// Stand-in for the absent framework: Welririx.CDR.Project.ProjectBuildingApplication and its collection, the building applications of a project (CDR.PROJBLDGAPPL).
 using System;
 using System.Runtime.Serialization;
 using Welririx.Core;
@@ -28,7 +28,7 @@ namespace Welririx.CDR.Project
 	{
 		public const string SCOMPONENTMONIKER = "Welririx.CDR.Project.ProjectBuildingApplication";
 
-		internal static readonly StandInTable Table = new StandInTable("CDR_Project", "CDR.Project", "PROJBLDGAPPL", "ProjectBuildingApplication", SCOMPONENTMONIKER,
+		internal static readonly StandInTable Table = new StandInTable("CDR", "CDR.Project", "PROJBLDGAPPL", "ProjectBuildingApplication", SCOMPONENTMONIKER,
 			"PROJBLDGAPPLKEY", "ProjectBuildingApplicationKey", typeof(int),
 			"APPROJKEY", "ProjectApplication", typeof(int),
 			"APBLDGKEY", "BuildingApplication", typeof(int));

@@ -1,4 +1,4 @@
-// Stand-in for the absent framework: Welririx.CDR.Project.ProjectModel, ProjectModelCharacteristic and ModelCharacteristicType (CDR_Project.PROJMODEL, PROJMODELCHAR, MODELCHARTYPE).
+// Stand-in for the absent framework: Welririx.CDR.Project.ProjectModel, ProjectModelCharacteristic and ModelCharacteristicType (CDR.PROJMODEL, PROJMODELCHAR, MODELCHARTYPE).
 using System;
 using System.Runtime.Serialization;
 using Welririx.Core;
@@ -12,7 +12,7 @@ namespace Welririx.CDR.Project
 	{
 		public const string SCOMPONENTMONIKER = "Welririx.CDR.Project.ProjectModel";
 
-		internal static readonly StandInTable Table = new StandInTable("CDR_Project", "CDR.Project", "PROJMODEL", "ProjectModel", SCOMPONENTMONIKER,
+		internal static readonly StandInTable Table = new StandInTable("CDR", "CDR.Project", "PROJMODEL", "ProjectModel", SCOMPONENTMONIKER,
 			"PROJMODELKEY", "ProjectModelKey", typeof(int),
 			"MODELTITLE", "ModelTitle", typeof(string),
 			"MODELTYPE", "ModelType", typeof(int));
@@ -48,7 +48,7 @@ namespace Welririx.CDR.Project
 	{
 		public const string SCOMPONENTMONIKER = "Welririx.CDR.Project.ProjectModelCharacteristic";
 
-		internal static readonly StandInTable Table = new StandInTable("CDR_Project", "CDR.Project", "PROJMODELCHAR", "ProjectModelCharacteristic", SCOMPONENTMONIKER,
+		internal static readonly StandInTable Table = new StandInTable("CDR", "CDR.Project", "PROJMODELCHAR", "ProjectModelCharacteristic", SCOMPONENTMONIKER,
 			"PROJMODELCHARKEY", "ProjectModelCharacteristicKey", typeof(int),
 			"PROJMODELKEY", "ProjectModel", typeof(int),
 			"MODELCHARTYPEKEY", "ModelCharacteristicType", typeof(int),
@@ -83,7 +83,7 @@ namespace Welririx.CDR.Project
 	{
 		public const string SCOMPONENTMONIKER = "Welririx.CDR.Project.ModelCharacteristicType";
 
-		internal static readonly StandInTable Table = new StandInTable("CDR_Project", "CDR.Project", "MODELCHARTYPE", "ModelCharacteristicType", SCOMPONENTMONIKER,
+		internal static readonly StandInTable Table = new StandInTable("CDR", "CDR.Project", "MODELCHARTYPE", "ModelCharacteristicType", SCOMPONENTMONIKER,
 			"MODELCHARTYPEKEY", "ModelCharacteristicTypeKey", typeof(int),
 			"CHARTITLE", "CharacteristicTitle", typeof(string));
 

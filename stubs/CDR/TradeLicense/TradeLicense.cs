@@ -1,4 +1,4 @@
-// Stand-in for the absent framework: Welririx.CDR.TradeLicense.TradeLicense, ITradeLicense and ITradeLicenseBase, a trade licence (CDR_TradeLicense.TRADELICENSE).
+// Stand-in for the absent framework: Welririx.CDR.TradeLicense.TradeLicense, ITradeLicense and ITradeLicenseBase, a trade licence (CDR.TRADELICENSE).
 using System;
 using System.Runtime.Serialization;
 using Welririx.Core;
@@ -21,7 +21,7 @@ namespace Welririx.CDR.TradeLicense
 	{
 		public const string SCOMPONENTMONIKER = "Welririx.CDR.TradeLicense.TradeLicense";
 
-		internal static readonly StandInTable Table = new StandInTable("CDR_TradeLicense", "CDR.TradeLicense", "TRADELICENSE", "TradeLicense", SCOMPONENTMONIKER,
+		internal static readonly StandInTable Table = new StandInTable("CDR", "CDR.TradeLicense", "TRADELICENSE", "TradeLicense", SCOMPONENTMONIKER,
 			"APTRADEKEY", "TradeLicenseKey", typeof(int),
 			"LICENSENUMBER", "LicenseNumber", typeof(string),
 			"EFFDATE", "EffectiveDate", typeof(DateTime),
