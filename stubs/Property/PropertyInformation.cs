@@ -1,0 +1,88 @@
+// Stand-in for the absent framework: Welririx.Property.PropertyInformation and PropertyInformationCollection (table Property.PROPERTYINFORMATION).
+using System;
+using Welririx.Core;
+using Welririx.Core.Data;
+using Welririx.Stubs;
+
+namespace Welririx.Property
+{
+	/// <summary>A property: its ID and name, subdivision, map coordinates and expiry, and its links.</summary>
+	[Serializable]
+	public class PropertyInformation : StoredComponent, IPropertyInformation
+	{
+		private static readonly SchemaTable s_table = StoredSchema.Table("Property", "PROPERTYINFORMATION", "PropertyInformation", "Welririx.Property.PropertyInformation",
+			"PROPKEY:I:PropertyKey:key", "PROPID:V:PropertyID", "PROPNAME:V:PropertyName", "SUBDIVISION:V:SubDivision:Property.SUBDIVISION.CODE",
+			"GPSX:F:GPSXCoordinate", "GPSY:F:GPSYCoordinate",
+			"EXPDATE:T:ExpireDate", "ADDBY:V:AddedBy", "ADDDTTM:T:AddedDateTime", "MODBY:V:LastModifiedBy", "MODDTTM:T:LastModifiedDateTime");
+
+		public static Result GetSchemaTable(out SchemaTable oTable)
+		{
+			oTable = s_table;
+			return Result.Success;
+		}
+
+		protected override Result GetTheSchemaTable(out SchemaTable oTable)
+		{
+			return GetSchemaTable(out oTable);
+		}
+
+		public int PropertyKey { get { return GetInt("PROPKEY"); } set { Set("PROPKEY", value); } }
+
+		public string PropertyID { get { return GetString("PROPID"); } set { Set("PROPID", value); } }
+
+		public string PropertyName { get { return GetString("PROPNAME"); } set { Set("PROPNAME", value); } }
+
+		public ISubDivision SubDivision
+		{
+			get { return Child<ISubDivision>("Welririx.Property.SubDivision", "SubDivision", "SUBDIVISION", "CODE"); }
+			set { SetChildKey("Welririx.Property.SubDivision", "SubDivision", "SUBDIVISION", value, "CODE"); }
+		}
+
+		public double GPSXCoordinate { get { return GetDouble("GPSX"); } }
+
+		public double GPSYCoordinate { get { return GetDouble("GPSY"); } }
+
+		public DateTime ExpireDate { get { return GetDate("EXPDATE"); } set { Set("EXPDATE", value); } }
+
+		/// <summary>Not expired: no expiry date, or one that has not passed.</summary>
+		public bool IsCurrent
+		{
+			get { return ExpireDate == DateTime.MinValue || ExpireDate >= ServerApplication.GetDateNow(); }
+		}
+
+		/// <summary>The addresses linked to the property.</summary>
+		public IPropertyAddressLinkCollection PropertyAddressLinks
+		{
+			get { return ChildCollection<IPropertyAddressLinkCollection>("Welririx.Property.PropertyAddressLinkCollection", "PropertyAddressLinks", "PROPKEY", PropertyKey); }
+		}
+
+		/// <summary>The parcels linked to the property.</summary>
+		public IProperty_ParcelCollection Property_Parcels
+		{
+			get { return ChildCollection<IProperty_ParcelCollection>("Welririx.Property.Property_ParcelCollection", "Property_Parcels", "PROPKEY", PropertyKey); }
+		}
+
+		/// <summary>The hierarchy rows that name this property as the child (its parents).</summary>
+		public IPropertyHierarchyCollection PropertyParents
+		{
+			get { return ChildCollection<IPropertyHierarchyCollection>("Welririx.Property.PropertyHierarchyCollection", "PropertyParents", "CHILDKEY", PropertyKey); }
+		}
+
+		/// <summary>The hierarchy rows that name this property as the parent (its children).</summary>
+		public IPropertyHierarchyCollection PropertyChildren
+		{
+			get { return ChildCollection<IPropertyHierarchyCollection>("Welririx.Property.PropertyHierarchyCollection", "PropertyChildren", "PARENTKEY", PropertyKey); }
+		}
+	}
+
+	[Serializable]
+	public class PropertyInformationCollection : StoredCollection, IPropertyInformationCollection
+	{
+		protected override Result GetTheSchemaTable(out SchemaTable oTable)
+		{
+			return PropertyInformation.GetSchemaTable(out oTable);
+		}
+
+		protected override string ChildMoniker { get { return "Welririx.Property.PropertyInformation"; } }
+	}
+}

@@ -1,0 +1,31 @@
+// Stand-in for the absent framework: Welririx.Property.SubDivision (code table Property.SUBDIVISION).
+using System;
+using Welririx.Core;
+using Welririx.Core.Business;
+using Welririx.Core.Data;
+using Welririx.Stubs;
+
+namespace Welririx.Property
+{
+	public interface ISubDivision : IComponentCode
+	{
+	}
+
+	/// <summary>A subdivision, named by its code.</summary>
+	[Serializable]
+	public class SubDivision : StoredComponentCode, ISubDivision
+	{
+		private static readonly SchemaTable s_table = StoredSchema.CodeTable("Property", "SUBDIVISION", "SubDivision", "Welririx.Property.SubDivision");
+
+		public static Result GetSchemaTable(out SchemaTable oTable)
+		{
+			oTable = s_table;
+			return Result.Success;
+		}
+
+		protected override Result GetTheSchemaTable(out SchemaTable oTable)
+		{
+			return GetSchemaTable(out oTable);
+		}
+	}
+}
