@@ -1,13 +1,11 @@
 using System;
 using System.CodeDom.Compiler;
-using System.ComponentModel;
 
 using Welririx.Core;
 using Welririx.Core.Attributes;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
 using Welririx.Core.Data.Paging;
-using Welririx.Core.Linq;
 
 namespace Welririx.CDR.Building
 {

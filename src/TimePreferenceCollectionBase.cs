@@ -1,5 +1,4 @@
 using System;
-using System.ComponentModel;
 using System.Runtime.Serialization;
 using System.Xml.Serialization;
 using System.CodeDom.Compiler;
@@ -7,10 +6,7 @@ using System.CodeDom.Compiler;
 using Welririx.Core;
 using Welririx.Core.Business;
 using Welririx.Core.Attributes;
-using Welririx.Common;
-using Welririx.Data;
 using Welririx.Core.Data;
-using Welririx.Data.SqlProvider;
 using Welririx.CDR.Building;
 
 
