@@ -1,0 +1,137 @@
+// Stand-in for the absent framework: Welririx.AssetManagement.Building: buildings, their floors and rooms (tables AssetManagement.BLDG, BLDGFLOR, BLDGROOM).
+using System;
+using System.Globalization;
+using Welririx.Core;
+using Welririx.Core.Business;
+using Welririx.Core.Data;
+using Welririx.Stubs;
+
+namespace Welririx.AssetManagement.Building
+{
+	public interface IBuilding : IComponent
+	{
+		int AssetKey { get; set; }
+	}
+
+	public interface IBuildingCollection : IComponentCollection
+	{
+		int Address { get; set; }
+		int Parcel { get; set; }
+	}
+
+	public interface IBuildingFloorBase : IComponent
+	{
+		int FloorDetailKey { get; set; }
+	}
+
+	public interface IBuildingFloor : IBuildingFloorBase
+	{
+		string FloorID { get; set; }
+	}
+
+	public interface IBuildingRoomBase : IComponent
+	{
+		int RoomDetailKey { get; set; }
+	}
+
+	public interface IBuildingRoom : IBuildingRoomBase
+	{
+		string RoomID { get; set; }
+	}
+
+	/// <summary>A building: the asset it is, where it stands, and when it is in effect.</summary>
+	[Serializable]
+	public class Building : StoredComponent, IBuilding
+	{
+		private static readonly SchemaTable s_table = StoredSchema.Table("AssetManagement", "BLDG", "Building", "Welririx.AssetManagement.Building.Building",
+			"COMPKEY:I:AssetKey:key", "ADDRKEY:I:Address:Property.ADDRESS.ADDRKEY", "PRCLKEY:I:Parcel:Property.PARCEL.PRCLKEY", "EFFDATE:T:EffectiveDate", "EXPDATE:T:ExpireDate");
+
+		public static Result GetSchemaTable(out SchemaTable oTable)
+		{
+			oTable = s_table;
+			return Result.Success;
+		}
+
+		protected override Result GetTheSchemaTable(out SchemaTable oTable)
+		{
+			return GetSchemaTable(out oTable);
+		}
+
+		public int AssetKey { get { return GetInt("COMPKEY"); } set { Set("COMPKEY", value); } }
+
+		/// <summary>In effect from the effective date (when set) through the expiry date (when set).</summary>
+		public override bool IsEffective
+		{
+			get
+			{
+				DateTime today = ServerApplication.GetDateNow().Date;
+				DateTime expires = GetDate("EXPDATE");
+				DateTime starts = GetDate("EFFDATE");
+				return (expires == DateTime.MinValue || expires.Date >= today) && (starts == DateTime.MinValue || starts.Date <= today);
+			}
+		}
+	}
+
+	[Serializable]
+	public class BuildingCollection : StoredCollection, IBuildingCollection
+	{
+		protected override Result GetTheSchemaTable(out SchemaTable oTable)
+		{
+			return Building.GetSchemaTable(out oTable);
+		}
+
+		protected override string ChildMoniker { get { return "Welririx.AssetManagement.Building.Building"; } }
+
+		/// <summary>Loads only the rows of this address.</summary>
+		public int Address { get { return (int)GetDataValue("ADDRKEY"); } set { SetDataValue("ADDRKEY", value); } }
+
+		/// <summary>Loads only the rows of this parcel.</summary>
+		public int Parcel { get { return (int)GetDataValue("PRCLKEY"); } set { SetDataValue("PRCLKEY", value); } }
+	}
+
+	/// <summary>A floor of a building.</summary>
+	[Serializable]
+	public class BuildingFloor : StoredComponent, IBuildingFloor
+	{
+		private static readonly SchemaTable s_table = StoredSchema.Table("AssetManagement", "BLDGFLOR", "BuildingFloor", "Welririx.AssetManagement.Building.BuildingFloor",
+			"BLDGDTLKEY:I:FloorDetailKey:key", "COMPKEY:I:Building:AssetManagement.BLDG.COMPKEY", "FLOORID:V:FloorID");
+
+		public static Result GetSchemaTable(out SchemaTable oTable)
+		{
+			oTable = s_table;
+			return Result.Success;
+		}
+
+		protected override Result GetTheSchemaTable(out SchemaTable oTable)
+		{
+			return GetSchemaTable(out oTable);
+		}
+
+		public int FloorDetailKey { get { return GetInt("BLDGDTLKEY"); } set { Set("BLDGDTLKEY", value); } }
+
+		public string FloorID { get { return GetString("FLOORID"); } set { Set("FLOORID", value); } }
+	}
+
+	/// <summary>A room of a building.</summary>
+	[Serializable]
+	public class BuildingRoom : StoredComponent, IBuildingRoom
+	{
+		private static readonly SchemaTable s_table = StoredSchema.Table("AssetManagement", "BLDGROOM", "BuildingRoom", "Welririx.AssetManagement.Building.BuildingRoom",
+			"BLDGDTLKEY:I:RoomDetailKey:key", "COMPKEY:I:Building:AssetManagement.BLDG.COMPKEY", "ROOMID:V:RoomID");
+
+		public static Result GetSchemaTable(out SchemaTable oTable)
+		{
+			oTable = s_table;
+			return Result.Success;
+		}
+
+		protected override Result GetTheSchemaTable(out SchemaTable oTable)
+		{
+			return GetSchemaTable(out oTable);
+		}
+
+		public int RoomDetailKey { get { return GetInt("BLDGDTLKEY"); } set { Set("BLDGDTLKEY", value); } }
+
+		public string RoomID { get { return GetString("ROOMID"); } set { Set("ROOMID", value); } }
+	}
+}

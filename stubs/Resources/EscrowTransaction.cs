@@ -1,0 +1,83 @@
+// Stand-in for the absent framework: Welririx.Resources.EscrowTransaction and EscrowAccount (tables Resources.ESCROWTRAN, ESCROWACCT).
+using System;
+using Welririx.Core;
+using Welririx.Core.Business;
+using Welririx.Core.Data;
+using Welririx.Stubs;
+
+namespace Welririx.Resources
+{
+	/// <summary>The kind of an escrow transaction.</summary>
+	public enum EscrowTransactionType
+	{
+		Payment = 1
+	}
+
+	/// <summary>An escrow account that payments are drawn from.</summary>
+	[Serializable]
+	public class EscrowAccount : StoredComponent, IEscrowAccount
+	{
+		private static readonly SchemaTable s_table = StoredSchema.Table("Resources", "ESCROWACCT", "EscrowAccount", "Welririx.Resources.EscrowAccount",
+			"ESCROWACCTKEY:I:EscrowAccountKey:key");
+
+		public static Result GetSchemaTable(out SchemaTable oTable)
+		{
+			oTable = s_table;
+			return Result.Success;
+		}
+
+		protected override Result GetTheSchemaTable(out SchemaTable oTable)
+		{
+			return GetSchemaTable(out oTable);
+		}
+
+		public int EscrowAccountKey { get { return GetInt("ESCROWACCTKEY"); } set { Set("ESCROWACCTKEY", value); } }
+	}
+
+	/// <summary>A transaction on an escrow account: its amount, kind, who made it and when.</summary>
+	[Serializable]
+	public class EscrowTransaction : StoredComponent, IEscrowTransaction
+	{
+		private static readonly SchemaTable s_table = StoredSchema.Table("Resources", "ESCROWTRAN", "EscrowTransaction", "Welririx.Resources.EscrowTransaction",
+			"TRANSNUM:I:TransactionNumber:key", "ESCROWACCT:I:EscrowAccount:Resources.ESCROWACCT.ESCROWACCTKEY", "AMOUNT:N:TransactionAmount", "TRANSBY:V:TransactionBy:Resources.EMPLOYEE.EMPID", "TRANSTYPE:I:TransactionType", "TRANSDTTM:T:TransactionDateTime", "COMMENTS:V:Comments", "ADDBY:V:AddedBy", "ADDDTTM:T:AddedDateTime", "MODBY:V:LastModifiedBy", "MODDTTM:T:LastModifiedDateTime");
+
+		public static Result GetSchemaTable(out SchemaTable oTable)
+		{
+			oTable = s_table;
+			return Result.Success;
+		}
+
+		protected override Result GetTheSchemaTable(out SchemaTable oTable)
+		{
+			return GetSchemaTable(out oTable);
+		}
+
+		public int TransactionNumber { get { return GetInt("TRANSNUM"); } set { Set("TRANSNUM", value); } }
+
+		public IEscrowAccount EscrowAccount
+		{
+			get { return Child<IEscrowAccount>("Welririx.Resources.EscrowAccount", "EscrowAccount", "ESCROWACCT", "ESCROWACCTKEY"); }
+			set { SetChildKey("Welririx.Resources.EscrowAccount", "EscrowAccount", "ESCROWACCT", value, "ESCROWACCTKEY"); }
+		}
+
+		public decimal TransactionAmount { get { return (decimal)GetDataValue("AMOUNT"); } set { Set("AMOUNT", value); } }
+
+		public IEmployee TransactionBy
+		{
+			get { return Child<IEmployee>("Welririx.Resources.Employee", "TransactionBy", "TRANSBY", "EMPID"); }
+			set { SetChildKey("Welririx.Resources.Employee", "TransactionBy", "TRANSBY", value, "EMPID"); }
+		}
+
+		public EscrowTransactionType TransactionType { get { return (EscrowTransactionType)GetInt("TRANSTYPE"); } set { Set("TRANSTYPE", (int)value); } }
+
+		public DateTime TransactionDateTime { get { return GetDate("TRANSDTTM"); } set { Set("TRANSDTTM", value); } }
+
+		public string Comments { get { return GetString("COMMENTS"); } set { Set("COMMENTS", value); } }
+
+		/// <summary>Adds the transaction; it takes the next transaction number.</summary>
+		public Result AddTransaction()
+		{
+			return Add();
+		}
+	}
+}
