@@ -1,12 +1,8 @@
 using System;
 using System.Data.OleDb;
 using Welririx.Core;
-using Welririx.Core.Utility;
 using Welririx.Core.Data;
-using Welririx.Core.Serialization;
 using Welririx.Core.Business;
-using Welririx.Security.Authentication;
-using Welririx.Security.Authorization;
 
 namespace Welririx.CDR.Building
 {

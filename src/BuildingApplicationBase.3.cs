@@ -14,9 +14,6 @@ namespace Welririx.CDR.Building
     using Welririx.Core;
     using Welririx.Core.Attachments;
     using Welririx.Core.Business;
-    using Welririx.Core.Business.Configuration;
-    using Welririx.Utility;
-    using Welririx.Utility.Transactions;
     using Assembly = System.Reflection.Assembly;
 
     /// <summary>

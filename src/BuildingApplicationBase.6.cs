@@ -1,7 +1,5 @@
 using System;
 using Welririx.Core.Business;
-using Welririx.Core.Persistence;
-using Welririx.Core.Utility;
 
 namespace Welririx.CDR.Building
 {

@@ -4,8 +4,6 @@ namespace Welririx.CDR.Building {
 	using Welririx.Core;
 	using Welririx.Core.Data;
 	using Welririx.Core.Business;
-	using Welririx.Exceptions;
-	using Attachments;
 	using Welririx.Property;
 
 	/// <summary>

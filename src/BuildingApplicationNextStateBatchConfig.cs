@@ -1,6 +1,5 @@
 using System;
 using Welririx.Core;
-using Welririx.Foundation.Log;
 
 namespace Welririx.CDR.Building
 {

@@ -1,7 +1,6 @@
 namespace Welririx.CDR.Building
 {
 	using System;
-	using Welririx.Core.Utils;
 	using System.CodeDom.Compiler;
 	using System.Runtime.Serialization;
 	using Welririx.Core;

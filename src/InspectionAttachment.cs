@@ -9,7 +9,6 @@ namespace Welririx.CDR.Building
 	using Welririx.Core.Business;
 	using Welririx.Core.Data;
 	using Welririx.Core.Data.Paging;
-	using Welririx.Core.Security;
 	using Welririx.Core.Attachments;
 	
 	/// <summary>

@@ -6,7 +6,6 @@ namespace Welririx.CDR.Building
 	using System.Xml.Schema;
 	using Welririx.Core;
 	using Welririx.Core.Business;
-	using Welririx.Core.Security;
 	using Welririx.Core.Data;
 	using Welririx.Core.Data.Paging;
 	using Welririx.Core.Attachments;

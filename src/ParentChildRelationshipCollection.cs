@@ -4,8 +4,6 @@ using System.CodeDom.Compiler;
 using Welririx.Core;
 using Welririx.Core.Data;
 using Welririx.Core.Business;
-using Welririx.Core.Security;
-using Welririx.Core.Utility;
 using Welririx.Core.Data.Paging;
 
 namespace Welririx.CDR.Building

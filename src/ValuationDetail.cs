@@ -2,7 +2,6 @@ namespace Welririx.CDR.Building
 {
 	using System;
 	using Welririx.Core;
-	using Welririx.Core.Collections;
 	using Welririx.Core.Attributes;
 	using Welririx.Core.Business;
 	using Welririx.Core.Data;

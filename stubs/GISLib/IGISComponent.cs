@@ -6,5 +6,6 @@ namespace Welririx.GISLib
 	{
 		double GPSXCoordinate { get; }
 		double GPSYCoordinate { get; }
+		double GPSZCoordinate { get; }
 	}
 }

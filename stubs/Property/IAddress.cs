@@ -13,7 +13,6 @@ namespace Welririx.Property
 
 	public interface IAddress : IAddressBase, IGISComponent
 	{
-		double GPSZCoordinate { get; }
 		DateTime ExpireDate { get; set; }
 		bool IsCurrent { get; }
 		bool ProcessCollectionsRecursively { get; set; }

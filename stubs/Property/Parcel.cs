@@ -12,7 +12,7 @@ namespace Welririx.Property
 	{
 		private static readonly SchemaTable s_table = StoredSchema.Table("Property", "PARCEL", "Parcel", "Welririx.Property.Parcel",
 			"PRCLKEY:I:ParcelKey:key", "PRCLID:V:ParcelID", "PRCLNAME:V:ParcelName", "SUBDIVISION:V:SubDivisionCode:Property.SUBDIVISION.CODE",
-			"LOT:V:Lot", "BLOCK:V:Block", "GPSX:F:GPSXCoordinate", "GPSY:F:GPSYCoordinate",
+			"LOT:V:Lot", "BLOCK:V:Block", "GPSX:F:GPSXCoordinate", "GPSY:F:GPSYCoordinate", "GPSZ:F:GPSZCoordinate",
 			"EXPDATE:T:ExpireDate", "ADDBY:V:AddedBy", "ADDDTTM:T:AddedDateTime", "MODBY:V:LastModifiedBy", "MODDTTM:T:LastModifiedDateTime");
 
 		public static Result GetSchemaTable(out SchemaTable oTable)
@@ -45,6 +45,8 @@ namespace Welririx.Property
 		public double GPSXCoordinate { get { return GetDouble("GPSX"); } }
 
 		public double GPSYCoordinate { get { return GetDouble("GPSY"); } }
+
+		public double GPSZCoordinate { get { return GetDouble("GPSZ"); } }
 
 		public DateTime ExpireDate { get { return GetDate("EXPDATE"); } set { Set("EXPDATE", value); } }
 

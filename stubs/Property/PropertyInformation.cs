@@ -12,7 +12,7 @@ namespace Welririx.Property
 	{
 		private static readonly SchemaTable s_table = StoredSchema.Table("Property", "PROPERTYINFORMATION", "PropertyInformation", "Welririx.Property.PropertyInformation",
 			"PROPKEY:I:PropertyKey:key", "PROPID:V:PropertyID", "PROPNAME:V:PropertyName", "SUBDIVISION:V:SubDivision:Property.SUBDIVISION.CODE",
-			"GPSX:F:GPSXCoordinate", "GPSY:F:GPSYCoordinate",
+			"GPSX:F:GPSXCoordinate", "GPSY:F:GPSYCoordinate", "GPSZ:F:GPSZCoordinate",
 			"EXPDATE:T:ExpireDate", "ADDBY:V:AddedBy", "ADDDTTM:T:AddedDateTime", "MODBY:V:LastModifiedBy", "MODDTTM:T:LastModifiedDateTime");
 
 		public static Result GetSchemaTable(out SchemaTable oTable)
@@ -41,6 +41,8 @@ namespace Welririx.Property
 		public double GPSXCoordinate { get { return GetDouble("GPSX"); } }
 
 		public double GPSYCoordinate { get { return GetDouble("GPSY"); } }
+
+		public double GPSZCoordinate { get { return GetDouble("GPSZ"); } }
 
 		public DateTime ExpireDate { get { return GetDate("EXPDATE"); } set { Set("EXPDATE", value); } }
 

@@ -10,7 +10,8 @@ namespace Welririx.Resources
 	/// <summary>The kind of an escrow transaction.</summary>
 	public enum EscrowTransactionType
 	{
-		Payment = 1
+		Payment = 1,
+		Debit = 2
 	}
 
 	/// <summary>An escrow account that payments are drawn from.</summary>
