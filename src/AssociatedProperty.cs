@@ -3,16 +3,11 @@ using System.Data;
 using System.Linq;
 using System.Xml;
 
-using Welririx.CDR.Common;
 using Welririx.Core;
 using Welririx.Core.Business;
-using Welririx.Logging;
 using Welririx.Property;
 using Welririx.AssetManagement.Building;
 using Welririx.AssetManagement;
-using Welririx.Utility;
-using Welririx.Site;
-using Welririx.Inspections;
 
 namespace Welririx.CDR.Building
 {
@@ -154,7 +149,7 @@ namespace Welririx.CDR.Building
                         if (Address is IUSAddress)
                         {
                             IUSAddress usAddr = (IUSAddress)Address;
-                            if (usAddr.Type != AddressType.Address)
+                            if (usAddr.Type != AddressType.Primary)
                             {
                                 displayType = "Address - " + usAddr.Type.ToString();
                             }
@@ -166,7 +161,7 @@ namespace Welririx.CDR.Building
                         else if (Address is IAUAddress)
                         {
                             IAUAddress usAddr = (IAUAddress)Address;
-                            if (usAddr.Type != AddressType.Address)
+                            if (usAddr.Type != AddressType.Primary)
                             {
                                 displayType = "Address - " + usAddr.Type.ToString();
                             }

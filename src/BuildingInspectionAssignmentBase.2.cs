@@ -7,7 +7,6 @@ using Welririx.Core.Data;
 using Welririx.Core.Data.Paging;
 using Welririx.Core.Business;
 using Welririx.Core;
-using Welririx.CDR.Common;
 using Welririx.CDR.Building;   
 
 namespace Welririx.CDR.Building
@@ -240,7 +239,7 @@ namespace Welririx.CDR.Building
                 catch (Exception serr)
                 {
 
-                    oResult += RollBackTransaction();
+                    oResult += RollBackTransaction("ReassignArea");
 
                     oResult += new Result(4019998L,
                         Welririx.Core.ResultSeverity.Critical, serr.Message, serr);
@@ -753,7 +752,7 @@ namespace Welririx.CDR.Building
 		/// The UnderlyingDataStore property provides access to the underlying database
 		/// properties object created to hold the database field informaiton for this table.
 		/// </summary>
-        [ClientVisibility(Welririx.Core.Attributes.ClientVisibility.VisibilityLevel.Important)]
+        [Welririx.Core.Attributes.ClientVisibility(Welririx.Core.Attributes.ClientVisibility.VisibilityLevel.Important)]
 		public override IComponentData UnderlyingDataStore 
 		{
 			get

@@ -1,12 +1,10 @@
 using System;
 using System.Runtime.Serialization;
-using System.Runtime.Serialization.Formatters.Soap;
 using Welririx.Core;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
 using Welririx.Core.Data.Paging;
 using Welririx.Core.Attributes;
-using Welririx.CDR.Common;
 namespace Welririx.CDR.Building
 {
 	/// <summary>
@@ -141,11 +139,11 @@ namespace Welririx.CDR.Building
               // can be requested.
               if (loadBaseModels)
               {
-                  whereList.Add(new IDOperativeByCommonID("CDR.Building", "Model.ProjectModel.ModelType", ComparisonOperator.Equal, ApplicationModel.Base));
+                  whereList.Add(new IDOperativeByCommonID("CDR.Building", "Model.ProjectModel.ModelType", ComparisonOperator.Equal, ModelType.Building));
               }
               else
               {
-                  whereList.Add(new IDOperativeByCommonID("CDR.Building", "Model.ProjectModel.ModelType", ComparisonOperator.Equal, ApplicationModel.Occupancy));
+                  whereList.Add(new IDOperativeByCommonID("CDR.Building", "Model.ProjectModel.ModelType", ComparisonOperator.Equal, ModelType.Option));
               }
           }
 

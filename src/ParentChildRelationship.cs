@@ -5,18 +5,9 @@ using System.Data;
 
 using Welririx.Core;
 using Welririx.Core.Data;
-using Welririx.Core.Math;
-using Welririx.Core.Threading;
-using Welririx.Core.Sequential;
-using Welririx.Core.Transaction;
-using Welririx.Core.Ownerships;
 using Welririx.Core.Business;
 
-using Welririx.CDR.Common;
 using Welririx.CDR.Building;
-using Welririx.CDR.Common.VB;
-using Welririx.CDR.Building.Interface;
-using Welririx.CDR.Common.VB.Ref;
 
 
 namespace Welririx.CDR.Building 
@@ -362,7 +353,7 @@ namespace Welririx.CDR.Building
                         managementCond.EffectiveDate = ppcond.EffectiveDate;
                         managementCond.ExpireDate = ppcond.ExpireDate;
                         managementCond.HasConditionTextChanged = ppcond.HasConditionTextChanged;
-                        managementCond.ConditionType = ppcond.ConditionType;
+                        managementCond.ConditionType = (ConditionTypeEnum)ppcond.ConditionType;
                         managementCond.PlanningConditionType.PlanningConditionTypeKey = ppcond.PlanningConditionType.PlanningConditionTypeKey;
                         // Planning sources keep the Planning family as parent. Because of that,
                         // they are not counted by GetInheritedPlanningConditionCount, which only
@@ -395,7 +386,7 @@ namespace Welririx.CDR.Building
                         managementCond.EffectiveDate = pjcond.EffectiveDate;
                         managementCond.ExpireDate = pjcond.ExpireDate;
                         managementCond.HasConditionTextChanged = pjcond.HasConditionTextChanged;
-                        managementCond.ConditionType = pjcond.ConditionType;
+                        managementCond.ConditionType = (ConditionTypeEnum)pjcond.ConditionType;
                         managementCond.PlanningConditionType.PlanningConditionTypeKey = pjcond.PlanningConditionType.PlanningConditionTypeKey;
                         // Project sources keep the Project family as parent and the project
                         // application key.

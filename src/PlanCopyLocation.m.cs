@@ -5,13 +5,11 @@ using System.Xml.Serialization;
 using System.Runtime.Serialization;
 using System.CodeDom.Compiler;
 using System.Transactions;
-using DbType = Welririx.Core.Data.DbType;
 using IsolationLevel = System.Transactions.IsolationLevel;
 using Welririx.Core;
 using Welririx.Core.Attributes;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
-using Welririx.Core.Utilities;
 
 namespace Welririx.CDR.Building
 {

@@ -3,14 +3,7 @@ using System.Runtime.Serialization;
 using System.Text;
 using Welririx.Core;
 using Welririx.Core.Data;
-using Welririx.Core.Message;
-using Welririx.Core.Security;
-using Welririx.Core.Logging;
 using Welririx.Core.Business;
-using Welririx.Core.UserException;
-using Welririx.Core.Collections;
-using Welririx.Core.AccessControl;
-using Welririx.Core.ExceptionHandling;
 using Welririx.Core.Extensions;
 using Welririx.CDR;
 using Welririx.GISLib;
@@ -782,8 +775,8 @@ namespace Welririx.CDR.Building
 				sAssigned = "N";
 			}			
 			
-			string sql = "UPDATE [DBTOWNER].APBLDGACT SET ASSIGNED = @ASSIGNED, MODBY = @MODBY"
-						+ " , MODDTTM = @MODDTTM WHERE APBLDGACTKEY = @APBLDGACTKEY";
+			string sql = "UPDATE [DBTOWNER].BLDGREVIEW SET ASSIGNED = @ASSIGNED, MODBY = @MODBY"
+						+ " , MODDTTM = @MODDTTM WHERE APBLDGREVIEWKEY = @APBLDGACTKEY";
 			DBParameterCollection parms = new DBParameterCollection();
 			parms.Add(new DBParameter("@ASSIGNED", sAssigned));
 			parms.Add(new DBParameter("@MODBY", Convert.ToString(this.LastModifiedBy)));
@@ -811,8 +804,8 @@ namespace Welririx.CDR.Building
 				sReviewStarted = "N";
 			}			
 			
-			string sql = "UPDATE [DBTOWNER].APBLDGACT SET STARTED = @STARTED, MODBY = @MODBY"
-						+ " , MODDTTM = @MODDTTM WHERE APBLDGACTKEY = @APBLDGACTKEY";
+			string sql = "UPDATE [DBTOWNER].BLDGREVIEW SET STARTED = @STARTED, MODBY = @MODBY"
+						+ " , MODDTTM = @MODDTTM WHERE APBLDGREVIEWKEY = @APBLDGACTKEY";
 			DBParameterCollection parms = new DBParameterCollection();
 			parms.Add(new DBParameter("@STARTED", sReviewStarted));
 			parms.Add(new DBParameter("@MODBY", Convert.ToString(this.LastModifiedBy)));
@@ -830,9 +823,9 @@ namespace Welririx.CDR.Building
 		{
 			Result result = Result.Success;
 			
-			string sql = "UPDATE [DBTOWNER].APBLDGACT SET RESULTBY = @RESULTBY , RESULTDTTM = @RESULTDTTM"
+			string sql = "UPDATE [DBTOWNER].BLDGREVIEW SET RESULTBY = @RESULTBY , RESULTDTTM = @RESULTDTTM"
 						+ ", MODBY = @MODBY"
-						+ " , MODDTTM = @MODDTTM WHERE APBLDGACTKEY = @APBLDGACTKEY";
+						+ " , MODDTTM = @MODDTTM WHERE APBLDGREVIEWKEY = @APBLDGACTKEY";
 			DBParameterCollection parms = new DBParameterCollection();
 			parms.Add(new DBParameter("@RESULTBY", Convert.ToString(this.ResultBy)));
 			parms.Add(new DBParameter("@RESULTDTTM", this.ResultDateTime));
@@ -1030,7 +1023,7 @@ namespace Welririx.CDR.Building
 		/// </summary>
 		private void CheckIfStartedOrCompleted()
 		{
-			if (this.IsDirty("STARTDTTM") & this.IsDataChanged("StartDateTime"))
+			if (this.IsDirty("STARTDTTM") & this.IsDataChanged("STARTDTTM"))
 			{
 				if (Component.IsEmptyValue(StartDateTime))
 				{
@@ -1043,7 +1036,7 @@ namespace Welririx.CDR.Building
 						this.StartedBy.EmployeeID = this.UserInfo.Employee.EmployeeID;
 				}
 			}
-			if (this.IsDirty("COMPDTTM") & this.IsDataChanged("CompletedDateTime"))
+			if (this.IsDirty("COMPDTTM") & this.IsDataChanged("COMPDTTM"))
 			{
 				if (Component.IsEmptyValue(CompletedDateTime))
 				{
