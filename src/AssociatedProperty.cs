@@ -5,13 +5,9 @@ using System.Xml;
 
 using Welririx.Core;
 using Welririx.Core.Business;
-using Welririx.Logging;
 using Welririx.Property;
 using Welririx.AssetManagement.Building;
 using Welririx.AssetManagement;
-using Welririx.Utility;
-using Welririx.Site;
-using Welririx.Inspections;
 
 namespace Welririx.CDR.Building
 {
@@ -153,7 +149,7 @@ namespace Welririx.CDR.Building
                         if (Address is IUSAddress)
                         {
                             IUSAddress usAddr = (IUSAddress)Address;
-                            if (usAddr.Type != AddressType.Address)
+                            if (usAddr.Type != AddressType.Primary)
                             {
                                 displayType = "Address - " + usAddr.Type.ToString();
                             }
@@ -165,7 +161,7 @@ namespace Welririx.CDR.Building
                         else if (Address is IAUAddress)
                         {
                             IAUAddress usAddr = (IAUAddress)Address;
-                            if (usAddr.Type != AddressType.Address)
+                            if (usAddr.Type != AddressType.Primary)
                             {
                                 displayType = "Address - " + usAddr.Type.ToString();
                             }
