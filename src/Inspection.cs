@@ -4,7 +4,6 @@ using Welririx.CDR;
 using Welririx.Core;
 using Welririx.Core.AccessControl;
 using Welririx.Core.Business;
-using Welririx.Utility;
 using Welririx.Resources;
 using Welririx.GISLib;
 #region BuildingInspectionAssemblySectionStart
