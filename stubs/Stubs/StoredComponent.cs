@@ -11,16 +11,20 @@ namespace Welririx.Stubs
 {
 	/// <summary>Builds the schema of an outside module's table from short column specs
 	/// "NAME:TYPE:CommonID" with an optional fourth part: "key" for the primary key, or the
-	/// foreign table as "Owner.TABLE.COLUMN".</summary>
+	/// foreign table as "ProductFamily.TABLE.COLUMN".</summary>
 	public static class StoredSchema
 	{
-		public static SchemaTable Table(string owner, string name, string commonID, string moniker, params string[] columns)
+		/// <summary>The one database owner of the outside modules' tables (the database holds only a few
+		/// attached owners); the product family still names the module.</summary>
+		public const string Owner = "Welririx";
+
+		public static SchemaTable Table(string productFamily, string name, string commonID, string moniker, params string[] columns)
 		{
 			SchemaTable table = new SchemaTable();
 			table.Name = name;
-			table.Owner = owner;
+			table.Owner = Owner;
 			table.CommonID = commonID;
-			table.ProductFamily = owner;
+			table.ProductFamily = productFamily;
 			table.Moniker = moniker;
 			table.HasNullRec = true;
 			table.TableType = TableType.Default;
@@ -49,9 +53,9 @@ namespace Welririx.Stubs
 		}
 
 		/// <summary>A code table: code, description, effective and expiry dates, and who added and changed it.</summary>
-		public static SchemaTable CodeTable(string owner, string name, string commonID, string moniker)
+		public static SchemaTable CodeTable(string productFamily, string name, string commonID, string moniker)
 		{
-			return Table(owner, name, commonID, moniker, "ADDBY:V:AddedBy", "ADDDTTM:T:AddedDateTime", "CODE:V:Code:key",
+			return Table(productFamily, name, commonID, moniker, "ADDBY:V:AddedBy", "ADDDTTM:T:AddedDateTime", "CODE:V:Code:key",
 				"DESCRIPT:V:Description", "EFFDATE:T:EffectiveDate", "EXPDATE:T:ExpireDate", "MODBY:V:LastModifiedBy", "MODDTTM:T:LastModifiedDateTime");
 		}
 

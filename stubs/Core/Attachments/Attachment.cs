@@ -1,4 +1,4 @@
-// Stand-in for the absent framework: Welririx.Core.Attachments.Attachment and IAttachment (table Core.ATTCHMT).
+// Stand-in for the absent framework: Welririx.Core.Attachments.Attachment and IAttachment (table ATTCHMT).
 using System;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
@@ -19,12 +19,11 @@ namespace Welririx.Core.Attachments
 	[Serializable]
 	public class Attachment : StoredComponent, IAttachment
 	{
-		private static readonly SchemaTable s_table = StoredSchema.Table("Core", "ATTCHMT", "Attachment", "Welririx.Core.Attachments.Attachment",
+		private static readonly SchemaTable s_table = StoredSchema.Table("Core.Attachments", "ATTCHMT", "Attachment", "Welririx.Core.Attachments.Attachment",
 			"ATTCHMTKEY:I:AttachmentKey:key", "ADDBY:V:AddedBy", "ADDDTTM:T:AddedDateTime", "MODBY:V:LastModifiedBy", "MODDTTM:T:LastModifiedDateTime");
 
 		public static Result GetSchemaTable(out SchemaTable oTable)
 		{
-			s_table.ProductFamily = "Core.Attachments";
 			oTable = s_table;
 			return Result.Success;
 		}
