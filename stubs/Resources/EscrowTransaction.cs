@@ -19,7 +19,7 @@ namespace Welririx.Resources
 	public class EscrowAccount : StoredComponent, IEscrowAccount
 	{
 		private static readonly SchemaTable s_table = StoredSchema.Table("Resources", "ESCROWACCT", "EscrowAccount", "Welririx.Resources.EscrowAccount",
-			"ESCROWACCTKEY:I:EscrowAccountKey:key");
+			"ESCROWACCTKEY:I:EscrowAccountKey:key", "BALANCE:N:AccountBalance", "MINBALANCE:N:MinimumAccountBalanceValue");
 
 		public static Result GetSchemaTable(out SchemaTable oTable)
 		{
@@ -33,6 +33,18 @@ namespace Welririx.Resources
 		}
 
 		public int EscrowAccountKey { get { return GetInt("ESCROWACCTKEY"); } set { Set("ESCROWACCTKEY", value); } }
+
+		/// <summary>The money in the account (none when never set).</summary>
+		public decimal AccountBalance { get { return Amount("BALANCE"); } set { Set("BALANCE", value); } }
+
+		/// <summary>The balance the account should not fall below.</summary>
+		public decimal MinimumAccountBalanceValue { get { return Amount("MINBALANCE"); } set { Set("MINBALANCE", value); } }
+
+		private decimal Amount(string column)
+		{
+			decimal value = (decimal)GetDataValue(column);
+			return value == NullDefault.DecimalDefault ? 0m : value;
+		}
 	}
 
 	/// <summary>A transaction on an escrow account: its amount, kind, who made it and when.</summary>
@@ -75,10 +87,25 @@ namespace Welririx.Resources
 
 		public string Comments { get { return GetString("COMMENTS"); } set { Set("COMMENTS", value); } }
 
-		/// <summary>Adds the transaction; it takes the next transaction number.</summary>
+		/// <summary>Adds the transaction (it takes the next transaction number) and draws its amount from
+		/// the escrow account it names, both or neither.</summary>
 		public Result AddTransaction()
 		{
-			return Add();
+			Result result = BeginTransaction("AddEscrowTransaction");
+			if (!result.IsSuccess)
+				return result;
+			result = Add();
+			IEscrowAccount account = EscrowAccount;
+			if (result.IsSuccess && account != null && !account.IsNullRec)
+			{
+				result = account.LoadByKey();
+				if (result.IsSuccess && !result.IsNoDataFound)
+				{
+					account.AccountBalance -= TransactionAmount;
+					result = account.Update();
+				}
+			}
+			return result.IsSuccess ? CommitTransaction("AddEscrowTransaction") : result + RollBackTransaction("AddEscrowTransaction");
 		}
 	}
 }

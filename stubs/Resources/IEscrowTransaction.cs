@@ -8,6 +8,8 @@ namespace Welririx.Resources
 	public interface IEscrowAccount : IComponent
 	{
 		int EscrowAccountKey { get; set; }
+		decimal AccountBalance { get; set; }
+		decimal MinimumAccountBalanceValue { get; set; }
 	}
 
 	public interface IEscrowTransaction : IComponent
