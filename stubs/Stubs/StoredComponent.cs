@@ -230,13 +230,18 @@ namespace Welririx.Stubs
 			SetDataValue(name, value ? "Y" : "N");
 		}
 
-		/// <summary>The child component kept under a name, its key set from this row's column when new.</summary>
+		/// <summary>The child component kept under a name: a new one takes its key from this row's column;
+		/// a kept one gives this row's column its key (its key may have been set through it).</summary>
 		protected T Child<T>(string moniker, string name, string column, string childKey) where T : class
 		{
 			IComponent child = null;
 			Result result = GetChild(moniker, name, ref child, true);
-			if (child != null && result.Code == Result.StateCode.ResultChildInitialized)
+			if (child == null)
+				return null;
+			if (result.Code == Result.StateCode.ResultChildInitialized)
 				child.SetDataValue(childKey, GetDataValue(column));
+			else if (!child.IsNull(childKey) && !Equals(child.GetDataValue(childKey), GetDataValue(column)))
+				SetDataValue(column, child.GetDataValue(childKey));
 			return child as T;
 		}
 
