@@ -23,6 +23,22 @@ namespace Welririx.Core
 			}
 		}
 
+		/// <summary>Runs a select; its rows are read (and the command closed) before the reader comes back.</summary>
+		public static Result ExecSQL(DBProvider provider, string sql, DBParameterCollection parameters, out IDataReader reader)
+		{
+			reader = null;
+			try
+			{
+				DataSet dataSet = provider.Select(sql, parameters);
+				reader = dataSet.Tables[0].CreateDataReader();
+				return dataSet.Tables[0].Rows.Count == 0 ? Result.NoDataFound : Result.Success;
+			}
+			catch (Exception e) when (e is Microsoft.Data.Sqlite.SqliteException || e is InvalidOperationException)
+			{
+				return new Result(2060, ResultSeverity.Error, e);
+			}
+		}
+
 		/// <summary>Runs a statement that returns no rows.</summary>
 		public static Result ExecSQLNonSelect(DBProvider provider, string sql, DBParameterCollection parameters)
 		{

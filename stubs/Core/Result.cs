@@ -36,10 +36,14 @@ namespace Welririx.Core
 		public const ResultSeverity DEF_SEVERITY_ERROR = ResultSeverity.Error;
 		public const ResultSeverity SEVERITY_ERROR = ResultSeverity.Error;
 
+		/// <summary>The code of success, as a number (Result[0].Code is compared with it).</summary>
+		public const long DEF_SUCCESS = SUCCESS_CODE;
+
 		/// <summary>Codes of states a result reports.</summary>
 		public static class StateCode
 		{
-			public const long ResultChildInitialized = 1001;
+			/// <summary>GetChild made a new child: the caller gives it its key (callers also test the plain 30).</summary>
+			public const long ResultChildInitialized = 30;
 		}
 
 		/// <summary>Codes of the data layer's results.</summary>
@@ -71,6 +75,33 @@ namespace Welririx.Core
 			m_items.Add(new ResultItem(code, severity, exception == null ? "" : exception.Message, exception));
 		}
 
+		/// <summary>A result with the details of the failure (the value's type, the table, ...) after the message.</summary>
+		public Result(long code, ResultSeverity severity, string message, string detail, string source)
+			: this(code, severity, WithDetails(message, detail, source))
+		{
+		}
+
+		public Result(long code, ResultSeverity severity, string message, object detail1, object detail2, object detail3, object detail4)
+			: this(code, severity, WithDetails(message, detail1, detail2, detail3, detail4))
+		{
+		}
+
+		/// <summary>A result raised by a component (the source), with a detail after the message.</summary>
+		public Result(long code, object source, ResultSeverity severity, string message, string detail)
+			: this(code, severity, WithDetails(message, detail, source == null ? null : source.GetType().Name))
+		{
+		}
+
+		/// <summary>A failure with a message.</summary>
+		public Result(long code, string message) : this(code, ResultSeverity.Error, message)
+		{
+		}
+
+		/// <summary>A result with no message (callers add it through Messages).</summary>
+		public Result(long code, ResultSeverity severity) : this(code, severity, "")
+		{
+		}
+
 		public Result(ulong code, ResultSeverity severity, string message) : this((long)code, severity, message) { }
 
 		public Result(ulong code, ResultSeverity severity, Exception exception) : this((long)code, severity, exception) { }
@@ -79,12 +110,22 @@ namespace Welririx.Core
 
 		public static Result SUCCESS { get { return new Result(); } }
 
-		public static Result DEF_SUCCESS { get { return new Result(); } }
-
 		public static Result Failure { get { return new Result(1, ResultSeverity.Error, "Failure"); } }
 
 		/// <summary>A result that succeeds but tells that no row was found.</summary>
 		public static Result NoDataFound { get { return new Result(DB_ERR_NODATA, ResultSeverity.Information, "No data found"); } }
+
+		private static string WithDetails(string message, params object[] details)
+		{
+			List<string> parts = new List<string>();
+			foreach (object detail in details)
+			{
+				string text = detail == null ? "" : detail.ToString();
+				if (text.Length > 0)
+					parts.Add(text);
+			}
+			return parts.Count == 0 ? message : message + " (" + string.Join(", ", parts) + ")";
+		}
 
 		public int Count { get { return m_items.Count; } }
 
@@ -143,6 +184,34 @@ namespace Welririx.Core
 			}
 		}
 
+		/// <summary>The text of the result (its messages).</summary>
+		public string Description { get { return Message; } }
+
+		/// <summary>The messages of the entries; a message added here joins the last entry's message.</summary>
+		public IList<string> Messages { get { return new MessageList(this); } }
+
+		private sealed class MessageList : System.Collections.ObjectModel.Collection<string>
+		{
+			private readonly Result m_result;
+
+			public MessageList(Result result)
+			{
+				m_result = result;
+				foreach (ResultItem item in result.m_items)
+				{
+					if (!string.IsNullOrEmpty(item.Message))
+						Items.Add(item.Message);
+				}
+			}
+
+			protected override void InsertItem(int index, string item)
+			{
+				base.InsertItem(index, item);
+				ResultItem last = m_result.m_items[m_result.m_items.Count - 1];
+				last.Message = string.IsNullOrEmpty(last.Message) ? item : last.Message + "; " + item;
+			}
+		}
+
 		private ResultItem Gravest
 		{
 			get
@@ -181,6 +250,11 @@ namespace Welririx.Core
 		public Result Add(long code, ResultSeverity severity, Exception exception)
 		{
 			return Add(new Result(code, severity, exception));
+		}
+
+		public Result Add(long code, ResultSeverity severity, string message, Exception exception)
+		{
+			return Add(new Result(code, severity, message, exception));
 		}
 
 		/// <summary>Fills the message of the last entry from a message id and its parameters.</summary>

@@ -9,7 +9,7 @@ namespace Welririx.Core.Attributes
 	{
 		public enum VisibilityLevel
 		{
-			ADO, AccessForInheritOnly, Active, Adapter, All, AllSerialization, AlwaysVisible, Anonymous, Api,
+			ADO, AccessForInheritOnly, Active, ActiveXPublic, Adapter, All, AllSerialization, AlwaysVisible, Anonymous, Api,
 			AvailableToTheWindowsClient, BaseProperty, CDRWebClientOnly, CLIENT, Class, Client, ClientCanSerialize,
 			ClientHide, ClientInternalUse, ClientLogic, ClientMethodsOnly, ClientOnly, ClientService, ClientSide, Data,
 			Debug, DebugLocal, DetailedStructure, ExplicitAllow, ExtensionMethods, External, ForServerUseLevel, ForceOn,
@@ -27,6 +27,11 @@ namespace Welririx.Core.Attributes
 
 		public VisibilityLevel Level { get; private set; }
 
+		/// <summary>Shown to clients (the default level).</summary>
+		public ClientVisibility() : this(VisibilityLevel.Visible)
+		{
+		}
+
 		public ClientVisibility(VisibilityLevel level)
 		{
 			Level = level;
@@ -41,7 +46,7 @@ namespace Welririx.Core.Attributes
 	/// <summary>The same levels, for callers that name them without the attribute class.</summary>
 	public enum VisibilityLevel
 	{
-		ADO, AccessForInheritOnly, Active, Adapter, All, AllSerialization, AlwaysVisible, Anonymous, Api,
+		ADO, AccessForInheritOnly, Active, ActiveXPublic, Adapter, All, AllSerialization, AlwaysVisible, Anonymous, Api,
 		AvailableToTheWindowsClient, BaseProperty, CDRWebClientOnly, CLIENT, Class, Client, ClientCanSerialize,
 		ClientHide, ClientInternalUse, ClientLogic, ClientMethodsOnly, ClientOnly, ClientService, ClientSide, Data,
 		Debug, DebugLocal, DetailedStructure, ExplicitAllow, ExtensionMethods, External, ForServerUseLevel, ForceOn,

@@ -286,6 +286,57 @@ namespace Welririx.Core.Business
 			return data != null && data.IsDirty(name);
 		}
 
+		/// <summary>True when any column was changed since the row was read or written.</summary>
+		public virtual bool IsDirty()
+		{
+			IComponentData data = UnderlyingDataStore;
+			return data != null && data.IsAnyDirty;
+		}
+
+		/// <summary>Checks the component skips before it is saved.</summary>
+		public ComponentBatchFlags BatchFlags { get; set; }
+
+		/// <summary>The moniker the component is created by (its class's full name).</summary>
+		public string MonikerName { get { return GetType().FullName; } }
+
+		/// <summary>The value of the key column (the key values joined by "|" when there are several);
+		/// setting it sets the one key column (an enumeration value as its number).</summary>
+		public object PrimaryKey
+		{
+			get
+			{
+				List<string> keys = KeyColumnNames;
+				if (keys.Count == 1)
+					return GetDataValue(keys[0]);
+				List<string> values = new List<string>();
+				foreach (string key in keys)
+					values.Add(Convert.ToString(GetDataValue(key), CultureInfo.InvariantCulture));
+				return string.Join("|", values);
+			}
+			set
+			{
+				List<string> keys = KeyColumnNames;
+				if (keys.Count != 1)
+					throw new InvalidOperationException(GetType().FullName + " has not one key column.");
+				SetDataValue(keys[0], value is Enum ? Convert.ToInt32(value, CultureInfo.InvariantCulture) : value);
+			}
+		}
+
+		/// <summary>Who added the row and when, and who changed it last and when (for tables that keep them).</summary>
+		public virtual string AddedBy { get { return AuditValue("ADDBY") as string ?? ""; } }
+
+		public virtual DateTime AddedDateTime { get { return AuditValue("ADDDTTM") is DateTime ? (DateTime)AuditValue("ADDDTTM") : NullDefault.DateTimeDefault; } }
+
+		public virtual string LastModifiedBy { get { return AuditValue("MODBY") as string ?? ""; } }
+
+		public virtual DateTime LastModifiedDateTime { get { return AuditValue("MODDTTM") is DateTime ? (DateTime)AuditValue("MODDTTM") : NullDefault.DateTimeDefault; } }
+
+		private object AuditValue(string column)
+		{
+			IComponentData data = UnderlyingDataStore;
+			return data == null || data.GetColumnIndex(column) < 0 ? null : GetDataValue(column);
+		}
+
 		public bool IsNull(string name)
 		{
 			IComponentData data = UnderlyingDataStore;
@@ -320,6 +371,13 @@ namespace Welririx.Core.Business
 		public string LoadLocalString(string id, params object[] parameters)
 		{
 			return LocalStrings.Format(id, parameters);
+		}
+
+		/// <summary>Puts the message text of an id with its parameters in text.</summary>
+		public Result LoadLocalString(ref string text, string id, params object[] parameters)
+		{
+			text = LocalStrings.Format(id, parameters);
+			return Result.Success;
 		}
 
 		/// <summary>Raises PropertyChanged for a column that changed.</summary>
@@ -410,6 +468,24 @@ namespace Welririx.Core.Business
 			}
 		}
 
+		/// <summary>The name of the component's own transaction.</summary>
+		private string OwnTransactionName { get { return "T_" + GetType().Name; } }
+
+		public Result BeginTransaction()
+		{
+			return BeginTransaction(OwnTransactionName);
+		}
+
+		public Result CommitTransaction()
+		{
+			return CommitTransaction(OwnTransactionName);
+		}
+
+		public Result RollBackTransaction()
+		{
+			return RollBackTransaction(OwnTransactionName);
+		}
+
 		public Result BeginTransaction(string name)
 		{
 			return GetProvider().BeginTransaction(name);
@@ -460,6 +536,37 @@ namespace Welririx.Core.Business
 		public virtual Result Load()
 		{
 			return LoadByKey();
+		}
+
+		/// <summary>Reads the first row (in key order) that the where operatives select.</summary>
+		public virtual Result Load(DBOperativeCollection whereFields)
+		{
+			SchemaTable table = Schema;
+			if (table == null)
+				return new Result(2050, ResultSeverity.Error, "No schema for " + GetType().FullName);
+			StringBuilder sql = new StringBuilder("SELECT " + table.Name + ".* FROM " + table.FullName + " " + table.Name);
+			DBParameterCollection parameters = new DBParameterCollection();
+			string where = whereFields == null ? "" : whereFields.ToSql(parameters);
+			if (where.Length > 0)
+				sql.Append(" WHERE ").Append(where);
+			List<string> keys = KeyColumnNames;
+			if (keys.Count > 0)
+				sql.Append(" ORDER BY ").Append(table.Name + "." + string.Join(", " + table.Name + ".", keys));
+			sql.Append(" LIMIT 1");
+			List<Dictionary<string, object>> rows;
+			try
+			{
+				rows = GetProvider().SelectRows(table, sql.ToString(), parameters);
+			}
+			catch (Exception e) when (e is Microsoft.Data.Sqlite.SqliteException || e is InvalidOperationException)
+			{
+				return new Result(2060, ResultSeverity.Error, e);
+			}
+			if (rows.Count == 0)
+				return Result.NoDataFound;
+			SetDefaultValues();
+			ApplyRow(rows[0]);
+			return new Result(Result.ResultCode.LoadPerformed, ResultSeverity.Success, "");
 		}
 
 		private Result LoadBy(List<string> columns)
@@ -613,7 +720,7 @@ namespace Welririx.Core.Business
 			try
 			{
 				Result result = CheckAllRequired();
-				if (!result.IsSuccess)
+				if (!result.IsSuccess || (BatchFlags & (ComponentBatchFlags.SkipCheckChildren | ComponentBatchFlags.SkipCheckBeforeDBActionFlag)) != 0)
 					return result;
 				return result.Add(CheckChildrenInDatabase());
 			}
@@ -669,6 +776,46 @@ namespace Welririx.Core.Business
 			return CopyFrom(source, false);
 		}
 
+		/// <summary>Adds a copy of the row: a new component of the same class takes the columns (not the
+		/// key), then the rule's replacements ("InspectionType.InspectionTypeKey" = value), and is added;
+		/// it comes back in clone.</summary>
+		public virtual Result Clone(CloningRule rule, ref IComponent clone)
+		{
+			IComponent copy = ServerApplication.NewComponent(GetType().FullName, null, m_userInfo);
+			if (copy == null)
+				return new Result(2053, ResultSeverity.Error, "No component class for " + GetType().FullName);
+			Result result = copy.CopyFrom(this);
+			if (!result.IsSuccess)
+				return result;
+			foreach (CloningRule.Replacement replacement in rule == null ? new List<CloningRule.Replacement>() : rule.m_oReplacementRules.Items)
+			{
+				Result set = SetPath(copy, replacement.Path, replacement.Value);
+				if (!set.IsSuccess && !replacement.IsOptional)
+					return set;
+			}
+			result = copy.Add();
+			if (result.IsSuccess)
+				clone = copy;
+			return result;
+		}
+
+		/// <summary>Sets the value at a path of properties ("StatusCode.Code") of a component.</summary>
+		private static Result SetPath(object target, string path, object value)
+		{
+			string[] parts = path.Split('.');
+			for (int i = 0; i < parts.Length - 1 && target != null; i++)
+			{
+				System.Reflection.PropertyInfo step = target.GetType().GetProperty(parts[i]);
+				target = step == null ? null : step.GetValue(target);
+			}
+			System.Reflection.PropertyInfo property = target == null ? null : target.GetType().GetProperty(parts[parts.Length - 1]);
+			if (property == null || !property.CanWrite)
+				return new Result(28012, ResultSeverity.Error, LocalStrings.Format("Component_ErrorInvalidField", path, target == null ? "" : target.GetType().FullName));
+			property.SetValue(target, value != null && !property.PropertyType.IsInstanceOfType(value) && value is IConvertible
+				? Convert.ChangeType(value, property.PropertyType, CultureInfo.InvariantCulture) : value);
+			return Result.Success;
+		}
+
 		/// <summary>Inserts the row: validates, stamps who added it and when, gives an integer key its
 		/// next value, then saves the children that hang off this row.</summary>
 		protected virtual Result AddInternal()
@@ -676,7 +823,8 @@ namespace Welririx.Core.Business
 			Result result = Validate();
 			if (!result.IsSuccess)
 				return result;
-			result.Add(CheckBeforeAdd());
+			if ((BatchFlags & ComponentBatchFlags.SkipCheckBeforeDBActionFlag) == 0)
+				result.Add(CheckBeforeAdd());
 			if (!result.IsSuccess)
 				return result;
 			SchemaTable table = Schema;
@@ -733,7 +881,8 @@ namespace Welririx.Core.Business
 			Result result = Validate();
 			if (!result.IsSuccess)
 				return result;
-			result.Add(CheckBeforeUpdate());
+			if ((BatchFlags & ComponentBatchFlags.SkipCheckBeforeDBActionFlag) == 0)
+				result.Add(CheckBeforeUpdate());
 			if (!result.IsSuccess)
 				return result;
 			SchemaTable table = Schema;

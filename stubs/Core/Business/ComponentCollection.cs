@@ -75,8 +75,11 @@ namespace Welririx.Core.Business
 			return new List<IComponent>(Items).GetEnumerator();
 		}
 
-		public void Add(IComponent item)
+		/// <summary>Takes a member (saved with the collection).</summary>
+		public Result Add(IComponent item)
 		{
+			if (item == null)
+				return new Result(2055, ResultSeverity.Error, "No component to add to " + GetType().Name + ".");
 			Component component = item as Component;
 			if (component != null)
 			{
@@ -85,14 +88,42 @@ namespace Welririx.Core.Business
 					component.UserInfo = UserInfo;
 			}
 			Items.Add(item);
+			return Result.Success;
 		}
 
-		public bool Remove(IComponent item)
+		/// <summary>Drops a member (deleted when the collection is saved).</summary>
+		public Result Remove(IComponent item)
 		{
-			bool removed = Items.Remove(item);
-			if (removed)
-				m_removed.Add(item);
-			return removed;
+			if (!Items.Remove(item))
+				return new Result(2056, ResultSeverity.Error, "The component is not a member of " + GetType().Name + ".");
+			m_removed.Add(item);
+			return Result.Success;
+		}
+
+		/// <summary>Drops the members whose integer key is the one given.</summary>
+		public Result RemoveByKey(int key)
+		{
+			Result result = Result.NoDataFound;
+			foreach (IComponent item in new List<IComponent>(Items))
+			{
+				if (item.PrimaryKey is int && (int)item.PrimaryKey == key)
+					result = Remove(item);
+			}
+			return result;
+		}
+
+		/// <summary>True when a member was added, removed or changed since the collection was read or saved.</summary>
+		public override bool IsDirty()
+		{
+			if (m_removed != null && m_removed.Count > 0)
+				return true;
+			foreach (IComponent item in LoadedItems)
+			{
+				Component component = item as Component;
+				if (component != null && (!component.IsInDatabase || component.IsDirty()))
+					return true;
+			}
+			return false;
 		}
 
 		public void RemoveAt(int index)
@@ -122,6 +153,16 @@ namespace Welririx.Core.Business
 
 		/// <summary>When false, the collection reads all its rows at once (every load here does).</summary>
 		public bool AutoPage { get; set; } = true;
+
+		public void EnableAutoPage()
+		{
+			AutoPage = true;
+		}
+
+		public void DisableAutoPage()
+		{
+			AutoPage = false;
+		}
 
 		/// <summary>The number of members.</summary>
 		public int GetTotalCount()
@@ -175,7 +216,7 @@ namespace Welririx.Core.Business
 			SchemaTable table = Schema;
 			if (table == null)
 				return new Result(2050, ResultSeverity.Error, "No schema for " + GetType().FullName);
-			StringBuilder sql = new StringBuilder("SELECT * FROM " + table.FullName);
+			StringBuilder sql = new StringBuilder("SELECT " + table.Name + ".* FROM " + table.FullName + " " + table.Name);
 			DBParameterCollection parameters = new DBParameterCollection();
 			int count = 0;
 			foreach (SchemaColumn column in table.Columns)
@@ -204,7 +245,7 @@ namespace Welririx.Core.Business
 			SchemaTable table = Schema;
 			if (table == null)
 				return new Result(2050, ResultSeverity.Error, "No schema for " + GetType().FullName);
-			StringBuilder sql = new StringBuilder("SELECT * FROM " + table.FullName);
+			StringBuilder sql = new StringBuilder("SELECT " + table.Name + ".* FROM " + table.FullName + " " + table.Name);
 			DBParameterCollection parameters = new DBParameterCollection();
 			string where = whereFields == null ? "" : whereFields.ToSql(parameters);
 			if (where.Length > 0)
@@ -213,16 +254,72 @@ namespace Welririx.Core.Business
 			return LoadRows(table, sql.ToString(), parameters);
 		}
 
-		public virtual Result Load(DBOperativeCollection whereFields)
+		public override Result Load(DBOperativeCollection whereFields)
 		{
 			return Load(null, whereFields);
+		}
+
+		/// <summary>Loads the rows the where operatives select, reading from the tables of the schema when
+		/// one is given (its first table joined to the others); with distinct a row whose key a member
+		/// already has is skipped, with clearFirst the members held are dropped first; from the
+		/// startRecord-th row (1 is the first), at most maxRecords rows (0: all).</summary>
+		public virtual Result Load(DBOperativeCollection selectFields, DBOperativeCollection whereFields, CDBSchema schema, bool distinct, bool clearFirst, int startRecord = 1, int maxRecords = 0)
+		{
+			SchemaTable table = Schema;
+			if (table == null)
+				return new Result(2050, ResultSeverity.Error, "No schema for " + GetType().FullName);
+			StringBuilder sql = new StringBuilder("SELECT " + table.Name + ".* FROM ");
+			if (schema == null || schema.Tables.Count == 0)
+				sql.Append(table.FullName).Append(' ').Append(table.Name);
+			else
+			{
+				sql.Append(schema.Tables[0].FullName).Append(' ').Append(schema.Tables[0].Name);
+				foreach (string join in schema.Joins)
+					sql.Append(join);
+				if (!schema.Tables.Contains(table))
+					return new Result(2071, ResultSeverity.Error, table.Name + " is not among the tables of the schema.");
+				foreach (SchemaTable joined in schema.Tables)
+					GetProvider().EnsureTable(joined);
+			}
+			DBParameterCollection parameters = new DBParameterCollection();
+			string where = whereFields == null ? "" : whereFields.ToSql(parameters);
+			if (where.Length > 0)
+				sql.Append(" WHERE ").Append(where);
+			List<string> keys = KeyColumnNames;
+			if (keys.Count > 0)
+				sql.Append(" ORDER BY ").Append(table.Name + "." + string.Join(", " + table.Name + ".", keys));
+			if (maxRecords > 0 || startRecord > 1)
+				sql.Append(" LIMIT ").Append(maxRecords > 0 ? maxRecords : -1).Append(" OFFSET ").Append(Math.Max(startRecord, 1) - 1);
+			List<IComponent> kept = clearFirst ? new List<IComponent>() : new List<IComponent>(LoadedItems);
+			Result result = LoadRows(table, sql.ToString(), parameters);
+			List<IComponent> loaded = new List<IComponent>(LoadedItems);
+			LoadedItems.Clear();
+			foreach (IComponent item in kept)
+				LoadedItems.Add(item);
+			foreach (IComponent item in loaded)
+			{
+				if (distinct && HasMemberWithKey(item.PrimaryKey))
+					continue;
+				LoadedItems.Add(item);
+			}
+			return result;
+		}
+
+		private bool HasMemberWithKey(object key)
+		{
+			foreach (IComponent item in LoadedItems)
+			{
+				if (Equals(item.PrimaryKey, key))
+					return true;
+			}
+			return false;
 		}
 
 		private void AppendOrder(SchemaTable table, StringBuilder sql)
 		{
 			List<string> keys = KeyColumnNames;
 			if (keys.Count > 0)
-				sql.Append(" ORDER BY ").Append(string.Join(", ", keys));
+				sql.Append(" ORDER BY ").Append(table.Name + "." + string.Join(", " + table.Name + ".", keys));
 		}
 
 		private Result LoadRows(SchemaTable table, string sql, DBParameterCollection parameters)

@@ -5,7 +5,7 @@ using Welririx.Core.Data;
 namespace Welririx.Core.Business
 {
 	/// <summary>A business component: one row of its table, loaded and saved by its schema.</summary>
-	public interface IComponent : IReadOnlyComponent
+	public interface IComponent : IReadOnlyComponent, ITransactable
 	{
 		UserInfo UserInfo { get; set; }
 		string SystemLicense { get; }
@@ -27,6 +27,14 @@ namespace Welririx.Core.Business
 		bool IsNull(string name);
 		Result SetProperty(string commonID, object value);
 		object GetProperty(string commonID);
+		bool AutoLoad { get; set; }
+		bool ProcessCollectionsRecursively { get; set; }
+		ComponentBatchFlags BatchFlags { get; set; }
+		object PrimaryKey { get; set; }
+		bool IsDirty();
+		Result Load(DBOperativeCollection whereFields);
+		Result CopyFrom(IComponent source);
+		Result Clone(CloningRule rule, ref IComponent clone);
 	}
 
 	/// <summary>What can be read of a component: whether it is loaded, and loading it.</summary>
@@ -45,6 +53,9 @@ namespace Welririx.Core.Business
 	/// <summary>A component whose saves run in named transactions.</summary>
 	public interface ITransactable
 	{
+		Result BeginTransaction();
+		Result CommitTransaction();
+		Result RollBackTransaction();
 		Result BeginTransaction(string name);
 		Result CommitTransaction(string name);
 		Result RollBackTransaction(string name);
@@ -74,9 +85,11 @@ namespace Welririx.Core.Business
 	{
 		int Count { get; }
 		IComponent this[int index] { get; }
+		bool AutoPage { get; set; }
 		Result Load(DBOperativeCollection selectFields, DBOperativeCollection whereFields);
-		void Add(IComponent item);
-		bool Remove(IComponent item);
+		Result Add(IComponent item);
+		Result Remove(IComponent item);
+		Result RemoveByKey(int key);
 	}
 
 	public interface IComponentCodeCollection : IComponentCollection

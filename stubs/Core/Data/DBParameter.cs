@@ -11,10 +11,20 @@ namespace Welririx.Core.Data
 		public string Name;
 		public object Value;
 
+		/// <summary>The type the value is given to the database as (by its value when not given).</summary>
+		public System.Data.DbType? DbType;
+
 		public DBParameter(string name, object value)
 		{
 			Name = name;
 			Value = value;
+		}
+
+		public DBParameter(string name, object value, System.Data.DbType dbType)
+		{
+			Name = name;
+			Value = value;
+			DbType = dbType;
 		}
 	}
 

@@ -51,6 +51,9 @@ namespace Welririx.Core.Data
 
 		public string ConnectionString { get { return m_engine.ConnectionString; } }
 
+		/// <summary>The database itself: the same object for every provider and owner view of one database.</summary>
+		public object Database { get { return m_engine; } }
+
 		/// <summary>The same database, with [DBTOWNER] standing for the given owner.</summary>
 		public DBProvider ForOwner(string owner)
 		{
@@ -274,6 +277,32 @@ namespace Welririx.Core.Data
 			return value;
 		}
 
+		/// <summary>A value in the type a parameter is declared as.</summary>
+		private static object AsDbType(object value, DbType type)
+		{
+			switch (type)
+			{
+				case DbType.Int16:
+				case DbType.Int32:
+				case DbType.Int64:
+				case DbType.Boolean:
+					return Convert.ToInt64(value, CultureInfo.InvariantCulture);
+				case DbType.Double:
+				case DbType.Single:
+					return Convert.ToDouble(value, CultureInfo.InvariantCulture);
+				case DbType.Decimal:
+				case DbType.Currency:
+					return Convert.ToDecimal(value, CultureInfo.InvariantCulture);
+				case DbType.String:
+				case DbType.AnsiString:
+				case DbType.StringFixedLength:
+				case DbType.AnsiStringFixedLength:
+					return Convert.ToString(value, CultureInfo.InvariantCulture);
+				default:
+					return value;
+			}
+		}
+
 		/// <summary>A value read from the database, as the column's type gives it (null for NULL).</summary>
 		public static object FromDb(SchemaColumn column, object value)
 		{
@@ -438,7 +467,10 @@ namespace Welririx.Core.Data
 					foreach (DBParameter parameter in parameters)
 					{
 						string name = parameter.Name.StartsWith("@") || parameter.Name.StartsWith(":") || parameter.Name.StartsWith("$") ? parameter.Name : "@" + parameter.Name;
-						command.Parameters.AddWithValue(name, ToDb(parameter.Value));
+						object value = ToDb(parameter.Value);
+						if (parameter.DbType.HasValue && !(value is DBNull))
+							value = AsDbType(value, parameter.DbType.Value);
+						command.Parameters.AddWithValue(name, value);
 					}
 				}
 				return command;

@@ -7,7 +7,7 @@ namespace Welririx.Core.Data
 {
 	public enum ComparisonOperator
 	{
-		Equal, EqualTo, Equals, IsEqual, Is, NotEqual, NotEquals, Not, Greater, GreaterThan, GreaterOrEqual,
+		Equal, EqualTo, Equals, IsEqual, Is, NotEqual, NotEquals, Not_Equal, Not, Greater, GreaterThan, GreaterOrEqual,
 		GreaterThanOrEqualTo, Less, LessThan, LessThanOrEqual, LessThanOrEqualTo, IsNull, IsNotNull, Begins, BeginsWith,
 		Like, NoCaseEqual, NoCaseGreaterThan, NoCaseGreaterThanOrEqual, NoCaseLessThanOrEqual
 	}
@@ -107,6 +107,7 @@ namespace Welririx.Core.Data
 			{
 				case ComparisonOperator.NotEqual:
 				case ComparisonOperator.NotEquals:
+				case ComparisonOperator.Not_Equal:
 				case ComparisonOperator.Not: return column + " <> " + name;
 				case ComparisonOperator.Greater:
 				case ComparisonOperator.GreaterThan: return column + " > " + name;

@@ -1,0 +1,56 @@
+// Stand-in for the absent framework: Welririx.Core.AccessControl.AccessItem, IAccessItem and IAccessItemBase
+// (a right that set-up rows name by access id, table Core.AccessControl.ACCESSITEMS).
+using System;
+using System.Runtime.Serialization;
+using Welririx.Core.Business;
+using Welririx.Core.Data;
+
+namespace Welririx.Core.AccessControl
+{
+	public interface IAccessItemBase : IComponent
+	{
+		int AccessId { get; set; }
+	}
+
+	public interface IAccessItem : IAccessItemBase
+	{
+		string AccessPath { get; set; }
+	}
+
+	/// <summary>A row of ACCESSITEMS: the id and the path of the right ("CDR/Building/...").</summary>
+	[Serializable]
+	public class AccessItem : CoreRowComponent, IAccessItem
+	{
+		public const string SCOMPONENTMONIKER = "Welririx.Core.AccessControl.AccessItem";
+
+		internal static readonly CoreTable Table = new CoreTable("Core.AccessControl", "ACCESSITEMS", "AccessItem", SCOMPONENTMONIKER,
+			"ACCESSID", "AccessId", typeof(int),
+			"ACCESSPATH", "AccessPath", typeof(string));
+
+		public AccessItem() : base(Table)
+		{
+		}
+
+		public AccessItem(SerializationInfo info, StreamingContext context) : base(Table)
+		{
+		}
+
+		public static Result GetSchemaTable(out SchemaTable oTable)
+		{
+			oTable = Table.Schema;
+			return Result.Success;
+		}
+
+		public int AccessId
+		{
+			get { return Get<int>("ACCESSID"); }
+			set { Set("ACCESSID", value); }
+		}
+
+		public string AccessPath
+		{
+			get { return Get<string>("ACCESSPATH"); }
+			set { Set("ACCESSPATH", value); }
+		}
+	}
+}

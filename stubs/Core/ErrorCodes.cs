@@ -1,0 +1,93 @@
+// Stand-in for the absent framework: the Welririx.Core error-code groups (Ids, InformationalCode, Severities,
+// CommonEx and SubSystems, ComponentErrors, CoreError, ComponentWarnings, ComponentEvents, ResultValues,
+// ErrorID, NumericConstants).
+namespace Welririx.Core
+{
+	/// <summary>The codes of the component messages (the same codes the generated classes write as numbers).</summary>
+	public static class Ids
+	{
+		public const long COMPONENT_ERRORINVALIDVALUE = (long)MessageId.ComponentInvalidValue;
+		public const long COMPONENT_ERRORNOTEFFECTIVE = 2029;
+		public const long COMPONENT_ERRORREQUIRED = 2028;
+		public const long COMPONENT_ERRORINVALIDRECORD = 2026;
+	}
+
+	public static class InformationalCode
+	{
+		public const long InvalidValue = Ids.COMPONENT_ERRORINVALIDVALUE;
+		public const long NotEffective = Ids.COMPONENT_ERRORNOTEFFECTIVE;
+	}
+
+	public static class CoreError
+	{
+		public const long Component_InvalidParamValueError = Ids.COMPONENT_ERRORINVALIDVALUE;
+	}
+
+	public static class ErrorID
+	{
+		public const long System_Component_SetIllegalValue = Ids.COMPONENT_ERRORINVALIDVALUE;
+	}
+
+	/// <summary>Severities under their short names.</summary>
+	public static class Severities
+	{
+		public const ResultSeverity Error = ResultSeverity.Error;
+		public const ResultSeverity Fatal = ResultSeverity.Fatal;
+	}
+
+	/// <summary>The parts of the system an error code belongs to.</summary>
+	public enum SubSystems
+	{
+		ComponentFramework = 0
+	}
+
+	/// <summary>Error codes by subsystem: a full code is the subsystem times a million plus the code.</summary>
+	public static class CommonEx
+	{
+		public enum COMP_ERRORS
+		{
+			COMP_INVALIDVALUE = (int)MessageId.ComponentInvalidValue
+		}
+
+		public static long GetFullSubsystemErrorCode(SubSystems subSystem, int code)
+		{
+			return (long)subSystem * 1000000L + code;
+		}
+	}
+
+	public enum ComponentErrors : long
+	{
+		ComponentInvalidDataType = Ids.COMPONENT_ERRORINVALIDVALUE,
+		ComponentTransactionInsertFailure = MessageId.SqlAddComponentFailed,
+		ComponentTransactionUpdateFailure = MessageId.SqlUpdateComponentFailed,
+		ComponentTransactionDeleteFailure = MessageId.SqlDeleteComponentFailed
+	}
+
+	public enum ComponentWarnings : long
+	{
+		W_UNABLE_TO_SET_PROPERTY = Ids.COMPONENT_ERRORINVALIDVALUE
+	}
+
+	public enum ComponentEvents : long
+	{
+		InvalidValue = Ids.COMPONENT_ERRORINVALIDVALUE
+	}
+
+	public enum ResultValues : long
+	{
+		Component_ErrorInvalidValue = Ids.COMPONENT_ERRORINVALIDVALUE,
+		COMP_ERR_INVALIDVALUE = Ids.COMPONENT_ERRORINVALIDVALUE,
+		DEFAULT_COMP_ERR_ADD = MessageId.SqlAddComponentFailed,
+		DEFAULT_COMP_ERR_UPDATE = MessageId.SqlUpdateComponentFailed,
+		DEFAULT_COMP_ERR_DELETE = MessageId.SqlDeleteComponentFailed,
+		PlanningConditionLog_ErrAddFailed = MessageId.SqlAddComponentFailed,
+		PlanningConditionLog_ErrUpdateFailed = MessageId.SqlUpdateComponentFailed,
+		PlanningConditionLog_ErrDeleteFailed = MessageId.SqlDeleteComponentFailed
+	}
+
+	public static class NumericConstants
+	{
+		/// <summary>An integer key not above this names no row (1 is the null record's key).</summary>
+		public const int INT_NOT_SET = 1;
+	}
+}
