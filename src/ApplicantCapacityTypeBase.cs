@@ -7,7 +7,6 @@ using Welririx.Core;
 using Welririx.Core.Data;
 using Welririx.Core.Utility;
 using Welririx.Core.Business;
-using Welririx.Core.ComponentCode;
 
 namespace Welririx.CDR.Building
 {

@@ -10,8 +10,6 @@ namespace Welririx.CDR.Building
     using Welririx.Core.Filter;
     using Welririx.Core.Caching;
     using Welririx.Core.Configuration;
-    using StateFlags = Welririx.Core.Business.ComponentStateFlags;
-    using StateOps = Welririx.Core.Business.ComponentStateFlags.ComponentStateFlagsOperations;
 	
 	/// <summary>
 	/// This is the abstract base class for BuildingApplication

@@ -7,6 +7,7 @@ using System.Resources;
 
 using Welririx.Core;
 using Welririx.Core.Data;
+using Welririx.Core.Data.Paging;
 using Welririx.Core.Business;
 using Welririx.Core.Configuration;
 using Welririx.Core.SystemUtility;
@@ -226,7 +227,7 @@ namespace Welririx.CDR.Building
             }
             if (lResult.IsSuccess) 
             {
-                lResult = oSource.Select_AsSingleTable(select,  where, ref oPager);
+                lResult = oSource.Select_AsSingleTable(select,  where, null, ref oPager);
             }
 			if (lResult.IsSuccess) 
 			{

@@ -298,7 +298,7 @@ namespace Welririx.CDR.Building
                 }
                 if (oResult.IsSuccess)
                 {
-                    oResult = oDataSource.Select_AsSingleTable(oDBOperativeCollection, oDBOperativeCollection_RHS, ref oPager);
+                    oResult = oDataSource.Select_AsSingleTable(oDBOperativeCollection, oDBOperativeCollection_RHS, null, ref oPager);
                 }
                 if (oResult.IsSuccess && oPager.Tables[0].Rows.Count == 0)
                 {

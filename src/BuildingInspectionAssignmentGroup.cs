@@ -49,7 +49,7 @@ namespace Welririx.CDR.Building
                 ServerApplication.GetDateNow();
 
                 //execute select query and retrieve data
-                DataSrc.Select_AsSingleTable(where, null, null, out pager);
+                DataSrc.Select_AsSingleTable(where, null, null, ref pager);
                 return pager;
                
             }

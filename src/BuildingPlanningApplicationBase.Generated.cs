@@ -300,7 +300,7 @@ namespace Welririx.CDR.Building
 		/// <summary>
 		/// Gets the underlying data store of this component.
 		/// </summary>
-		[Welririx.Core.Attributes.ClientVisibilityAttribute(Welririx.Core.Attributes.ClientVisibility.VisibilityLevel.ShowAll)]
+		[Welririx.Core.Attributes.ClientVisibility(Welririx.Core.Attributes.ClientVisibility.VisibilityLevel.ShowAll)]
 		public override Welririx.Core.Business.IComponentData UnderlyingDataStore
 		{ get { return _buildingPlanningApplicationBaseData; } }
 		#region Public overwritten methods

@@ -276,7 +276,7 @@ namespace Welririx.CDR.Building
 
                 if (oResult.IsSuccess)
                 {	 
-                    oResult = oDatasource.Select_AsSingleTable(oIDOperatives, oWhereAttributes, ref oPager);
+                    oResult = oDatasource.Select_AsSingleTable(oIDOperatives, oWhereAttributes, null, ref oPager);
                 }
 
                 // Tables[0] is read only after a successful select, because the pager may still be

@@ -999,7 +999,7 @@ namespace Welririx.CDR.Building
 		/// <summary>
 		/// Store for underlying data
 		/// </summary>
-        [Welririx.Core.Attributes.ClientVisibility(Core.Attributes.ClientVisibilityAttribute.VisibilityLevel.InternalAccessOnly)]
+        [Welririx.Core.Attributes.ClientVisibility(Core.Attributes.ClientVisibility.VisibilityLevel.InternalAccessOnly)]
         public override IComponentData UnderlyingDataStore
 		{
 			get { return _inspectionTypeBaseData; }

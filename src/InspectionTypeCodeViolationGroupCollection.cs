@@ -69,7 +69,7 @@ namespace Welririx.CDR.Building
 			// add in schema for the code violation group
 			schLoader.AddToSchemaByCommonID("CDR.Building", "InspectionTypeCodeViolationGroup", ref schema);
 			ds.Init(schema, this.UserInfo.UsersDefaultProvider);
-			r = ds.Select_AsSingleTable(ops, ops3, sorts, out ResultPager);
+			r = ds.Select_AsSingleTable(ops, ops3, sorts, ref ResultPager);
 
 			if (r.IsSuccess)
 			{
@@ -140,7 +140,7 @@ namespace Welririx.CDR.Building
                                 // application type instead of the original one.
                                 rule.m_oReplacementRules.Add("InspectionType.InspectionTypeKey", oInspType.InspectionTypeKey); 
 								IComponent cmp = null;
-								r += oCV.Clone(rule, out cmp);
+								r += oCV.Clone(rule, ref cmp);
 								}
 							}
 							

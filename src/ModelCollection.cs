@@ -154,7 +154,7 @@ namespace Welririx.CDR.Building
               oDS = new DataSource();
               oDS.Init(oSchema, GetProvider());
 
-              result = oDS.Select_AsSingleTable(selList, whereList, out oPager);
+              result = oDS.Select_AsSingleTable(selList, whereList, null, ref oPager);
           }
 
           if (result.IsSuccess)

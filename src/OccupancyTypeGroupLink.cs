@@ -8,7 +8,6 @@ using Welririx.Core.Business;
 using Welririx.Core.Data;
 using Welririx.Core.Enumerations;
 using Welririx.CDR.Building.Resources;
-using State = Welririx.Core.Business.ComponentState;
 namespace Welririx.CDR.Building
 {
 	/// <summary>

@@ -11,7 +11,6 @@ using Welririx.Core.Data.Paging;
 using Welririx.Core.Enumerations;
 using Welririx.CDR.Building.Resources;
 
-using State = Welririx.Core.Business.ComponentState;
 namespace Welririx.CDR.Building
 {
     /// <summary>

@@ -5,7 +5,6 @@ using System.Xml.Serialization;
 using System.Runtime.Serialization;
 using System.CodeDom.Compiler;
 using System.Transactions;
-using DbType = Welririx.Core.Data.DbType;
 using IsolationLevel = System.Transactions.IsolationLevel;
 using Welririx.Core;
 using Welririx.Core.Attributes;

@@ -8,7 +8,6 @@ using Welririx.Core.Data;
 using Welririx.Core.Data.Query;
 using Welririx.Core.Data.Source;
 using Welririx.Core.Attributes;
-using Attachments = Welririx.Core.Business.Attachments;
 namespace Welririx.CDR.Building
 {
 	///<summary>

@@ -12,7 +12,6 @@ using Welririx.Core.Data.Paging;
 using Welririx.Core.Attributes;
 using Welririx.Core.Fault;
 using Welririx.Core.EventModel;
-using Attachments = Welririx.Core.Business.Attachments;
 namespace Welririx.CDR.Building
 {
 	///<summary>

@@ -2,7 +2,6 @@ using System;
 using Welririx.Core;
 using Welririx.Core.Data;
 using Welririx.Core.Business;
-using InfoAdaptation = Welririx.Core.InformationAdaptation;
 using Welririx.CDR.Lib;
 
 namespace Welririx.CDR.Building

@@ -46,7 +46,7 @@ namespace Welririx.CDR.Building
 			schemaLoader.GenerateSchemaByCommonID(@"CDR.Building", @"ReviewTypeCodeViolationGroup.ReviewType", ref schema);
 			schemaLoader.AddToSchemaByCommonID(@"CDR.Building", @"ReviewTypeCodeViolationGroup", ref schema);
 			dataSource.Init(schema, UserInfo.UsersDefaultProvider);
-			result = dataSource.Select_AsSingleTable(operativeCollection, restrictiveCriteria, orderByCriteria, out pager);
+			result = dataSource.Select_AsSingleTable(operativeCollection, restrictiveCriteria, orderByCriteria, ref pager);
 			// Existing items are cleared only after a successful select, but MakeItemList still
 			// runs either way.
 			if (result.IsSuccess)
@@ -101,7 +101,7 @@ namespace Welririx.CDR.Building
 									// the rest of the link's values.
 									cloningRules.m_oReplacementRules.Add("ReviewType.ReviewTypeKey", newReviewType.ReviewTypeKey);
 									IComponent dummyComponent = null;
-									res += oReviewTypeCodeViolationGroup.Clone(cloningRules, out dummyComponent);
+									res += oReviewTypeCodeViolationGroup.Clone(cloningRules, ref dummyComponent);
 								}
 							}
 							// All the clones in one call are committed or rolled back together.

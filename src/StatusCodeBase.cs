@@ -14,7 +14,6 @@ using Welririx.Core.Business;
 using Welririx.Core.Attachments;
 using Welririx.Core.AVDefinition;
 using Welririx.Core;
-using Welririx.Core.ComponentCode;
 using Welririx.Core.Security;
 using Welririx.Core.Stateless;
 using Welririx.Core.Data;

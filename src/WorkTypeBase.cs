@@ -1,7 +1,6 @@
 using Welririx.Core;
 using Welririx.Core.Attributes;
 using Welririx.Core.Business;
-using Welririx.Core.ComponentCode;
 using Welririx.Core.Data;
 using System;
 using System.CodeDom.Compiler;

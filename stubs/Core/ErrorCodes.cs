@@ -1,6 +1,6 @@
 // Stand-in for the absent framework: the Welririx.Core error-code groups (Ids, InformationalCode, Severities,
 // CommonEx and SubSystems, ComponentErrors, CoreError, ComponentWarnings, ComponentEvents, ResultValues,
-// ErrorID, NumericConstants).
+// ErrorID, Error, NumericConstants).
 namespace Welririx.Core
 {
 	/// <summary>The codes of the component messages (the same codes the generated classes write as numbers).</summary>
@@ -21,6 +21,12 @@ namespace Welririx.Core
 	public static class CoreError
 	{
 		public const long Component_InvalidParamValueError = Ids.COMPONENT_ERRORINVALIDVALUE;
+	}
+
+	public static class Error
+	{
+		public const long ERROR_INVALIDTYPE = Ids.COMPONENT_ERRORINVALIDVALUE;
+		public const long ERROR_REQUIRED = Ids.COMPONENT_ERRORREQUIRED;
 	}
 
 	public static class ErrorID

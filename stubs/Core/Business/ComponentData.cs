@@ -1,4 +1,4 @@
-// Stand-in for the absent framework: Welririx.Core.Business.IComponentData and ComponentData<T>.
+// Stand-in for the absent framework: Welririx.Core.Business.IComponentData, ComponentData<T> and ComponentData.
 using System;
 
 namespace Welririx.Core.Business
@@ -15,6 +15,12 @@ namespace Welririx.Core.Business
 		bool IsAnyDirty { get; }
 		void ClearDirty();
 		void SetAllNull();
+	}
+
+	/// <summary>The codes the component data reports.</summary>
+	public static class ComponentData
+	{
+		public const long ErrorComponentInvalidPropertyValue = Welririx.Core.Ids.COMPONENT_ERRORINVALIDVALUE;
 	}
 
 	/// <summary>Flags by column for the generated XBaseData classes, indexed through their GetColumnIndex.</summary>

@@ -64,21 +64,17 @@ namespace Welririx.Core.Data
 			Concatinator = concatinator;
 		}
 
-		/// <summary>The column the path names, with its table ("Priority.Description" is BLDGPRIORITY.DESCRIPT).</summary>
+		/// <summary>The column the path names, with its table ("Priority.Description" is BLDGPRIORITY.DESCRIPT,
+		/// "FeeType.FeeLibraryType.FeeCode" the FeeCode column of the table FeeType's FeeLibraryType refers to).</summary>
 		public string ColumnName
 		{
 			get
 			{
-				string[] parts = CommonIDPath.Split('.');
-				SchemaTable table = SchemaRegistry.FindByCommonID(ProductFamily, parts[0]);
-				if (table == null)
-					throw new InvalidOperationException("No table has the common id " + ProductFamily + "." + parts[0]);
-				if (parts.Length == 1)
-					return table.Name + ".*";
-				SchemaColumn column = table.GetColumnByCommonID(parts[parts.Length - 1]);
-				if (column == null)
-					throw new InvalidOperationException("No column of " + table.Name + " has the common id " + parts[parts.Length - 1]);
-				return table.Name + "." + column.Name;
+				SchemaTable table;
+				SchemaColumn column;
+				if (!SchemaRegistry.ResolvePath(ProductFamily, CommonIDPath, out table, out column))
+					throw new InvalidOperationException("No column has the common id path " + ProductFamily + "." + CommonIDPath);
+				return column == null ? table.Name + ".*" : table.Name + "." + column.Name;
 			}
 		}
 
@@ -94,10 +90,17 @@ namespace Welririx.Core.Data
 				case ComparisonOperator.IsNotNull:
 					return column + " IS NOT NULL";
 				case ComparisonOperator.Is:
+				case ComparisonOperator.Equal:
+				case ComparisonOperator.EqualTo:
+				case ComparisonOperator.Equals:
+				case ComparisonOperator.IsEqual:
 					if (isNullValue)
 						return column + " IS NULL";
 					break;
 				case ComparisonOperator.Not:
+				case ComparisonOperator.NotEqual:
+				case ComparisonOperator.NotEquals:
+				case ComparisonOperator.Not_Equal:
 					if (isNullValue)
 						return column + " IS NOT NULL";
 					break;

@@ -18,7 +18,7 @@ namespace Welririx.Core.Data
 
 	/// <summary>Foreign keys by name.</summary>
 	[Serializable]
-	public class RelationPool : Dictionary<string, CRelation>
+	public class RelationPool : ResourcePool
 	{
 	}
 }

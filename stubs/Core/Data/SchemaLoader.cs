@@ -50,10 +50,11 @@ namespace Welririx.Core.Data
 				SchemaTable target = column == null ? null : SchemaRegistry.FindByProductFamilyAndName(column.FKey);
 				if (target == null)
 					return new Result(2072, ResultSeverity.Error, "No table is referred to by " + table.Name + "." + parts[i]);
+				string targetKey = string.IsNullOrEmpty(column.FKeyColName) && target.PrimaryKeyColl.Count == 1 ? target.PrimaryKeyColl[0] : column.FKeyColName;
 				if (!schema.Tables.Contains(target))
 				{
 					schema.Tables.Add(target);
-					schema.Joins.Add(" LEFT JOIN " + target.FullName + " ON " + target.Name + "." + column.FKeyColName + " = " + table.Name + "." + column.Name);
+					schema.Joins.Add(" LEFT JOIN " + target.FullName + " ON " + target.Name + "." + targetKey + " = " + table.Name + "." + column.Name);
 				}
 				table = target;
 			}

@@ -98,6 +98,28 @@ namespace Welririx.Core.Data
 			return null;
 		}
 
+		/// <summary>The table and column a common-id path names: "FeeType.FeeCode" is the FeeCode column of the
+		/// FeeType table; "FeeType.FeeLibraryType.FeeCode" the FeeCode column of the table that FeeType's
+		/// FeeLibraryType column refers to. A path of one part names the table (column null).</summary>
+		public static bool ResolvePath(string productFamily, string commonIDPath, out SchemaTable table, out SchemaColumn column)
+		{
+			column = null;
+			string[] parts = commonIDPath.Split('.');
+			table = FindByCommonID(productFamily, parts[0]);
+			for (int i = 1; table != null && i < parts.Length; i++)
+			{
+				column = table.GetColumnByCommonID(parts[i]);
+				if (column == null)
+					return false;
+				if (i < parts.Length - 1)
+				{
+					table = FindByProductFamilyAndName(column.FKey);
+					column = null;
+				}
+			}
+			return table != null;
+		}
+
 		public static bool IsOwner(string name)
 		{
 			foreach (string owner in Owners)
