@@ -2,11 +2,9 @@ using System;
 using Welririx.Core;
 using Welririx.Core.Data;
 using Welririx.Core.Data.Paging;
-using Welririx.Core.Security;
 using Welririx.Core.Business;
 using Welririx.Resources;
 using Welririx.CDR;
-using Welririx.CDR.Common;
 
 namespace Welririx.CDR.Building
 {
@@ -207,7 +205,7 @@ namespace Welririx.CDR.Building
             if ((this.Contact.Identity.ContractorId.Length > 0) && (this.Contact.Identity.ContractorId != " "))
             {
                 oWhereCollection.Add(new IDOperativeByCommonID("CDR.Building",
-                                "BuildingApplication.Applicants.Contacts.Identity.ContractorId", Welririx.Core.Data.ComparisonOperator.EqualTo, this.Contact.Identity.ContractorId));
+                                "BuildingApplication.Applicants.Contact.Identity.ContractorId", Welririx.Core.Data.ComparisonOperator.EqualTo, this.Contact.Identity.ContractorId));
             }
 
 

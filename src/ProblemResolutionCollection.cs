@@ -5,8 +5,6 @@ using System.Xml.Serialization;
 using Welririx.Core;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
-using Welririx.Core.Data.Query;
-using Welririx.Core.Data.Source;
 using Welririx.Core.Attributes;
 namespace Welririx.CDR.Building
 {

@@ -6,12 +6,8 @@ using System.Xml.Serialization;
 using Welririx.Core;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
-using Welririx.Core.Data.Query;
-using Welririx.Core.Data.Source;
 using Welririx.Core.Data.Paging;
 using Welririx.Core.Attributes;
-using Welririx.Core.Fault;
-using Welririx.Core.EventModel;
 namespace Welririx.CDR.Building
 {
 	///<summary>

@@ -9,7 +9,6 @@ namespace Welririx.CDR.Building
     using Welririx.Core.Data.Paging;
     using System;
     using System.CodeDom.Compiler;
-    using System.ComponentModel;
     using System.Runtime.CompilerServices;
     using System.Runtime.Serialization;
     using System.Xml.Serialization;

@@ -1,5 +1,5 @@
 // Stand-in for the absent framework: the Welririx.Core error-code groups (Ids, InformationalCode, Severities,
-// CommonEx and SubSystems, ComponentErrors, CoreError, ComponentWarnings, ComponentEvents, ResultValues,
+// ComponentErrors, CoreError, ComponentWarnings, ComponentEvents, ResultValues,
 // ErrorID, Error, NumericConstants).
 namespace Welririx.Core
 {
@@ -39,26 +39,6 @@ namespace Welririx.Core
 	{
 		public const ResultSeverity Error = ResultSeverity.Error;
 		public const ResultSeverity Fatal = ResultSeverity.Fatal;
-	}
-
-	/// <summary>The parts of the system an error code belongs to.</summary>
-	public enum SubSystems
-	{
-		ComponentFramework = 0
-	}
-
-	/// <summary>Error codes by subsystem: a full code is the subsystem times a million plus the code.</summary>
-	public static class CommonEx
-	{
-		public enum COMP_ERRORS
-		{
-			COMP_INVALIDVALUE = (int)MessageId.ComponentInvalidValue
-		}
-
-		public static long GetFullSubsystemErrorCode(SubSystems subSystem, int code)
-		{
-			return (long)subSystem * 1000000L + code;
-		}
 	}
 
 	public enum ComponentErrors : long
