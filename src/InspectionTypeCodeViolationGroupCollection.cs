@@ -137,7 +137,7 @@ namespace Welririx.CDR.Building
                                 // application type instead of the original one.
                                 rule.m_oReplacementRules.Add("InspectionType.InspectionTypeKey", oInspType.InspectionTypeKey); 
 								IComponent cmp = null;
-								r += oCV.Clone(rule, out cmp);
+								r += oCV.Clone(rule, ref cmp);
 								}
 							}
 							
