@@ -2,7 +2,6 @@ using System;
 using Welririx.Core;
 using Welririx.Core.Data;
 using Welririx.Core.Data.Paging;
-using Welririx.Core.Security;
 using Welririx.Core.Business;
 using Welririx.Resources;
 using Welririx.CDR;
@@ -206,7 +205,7 @@ namespace Welririx.CDR.Building
             if ((this.Contact.Identity.ContractorId.Length > 0) && (this.Contact.Identity.ContractorId != " "))
             {
                 oWhereCollection.Add(new IDOperativeByCommonID("CDR.Building",
-                                "BuildingApplication.Applicants.Contacts.Identity.ContractorId", Welririx.Core.Data.ComparisonOperator.EqualTo, this.Contact.Identity.ContractorId));
+                                "BuildingApplication.Applicants.Contact.Identity.ContractorId", Welririx.Core.Data.ComparisonOperator.EqualTo, this.Contact.Identity.ContractorId));
             }
 
 

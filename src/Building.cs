@@ -7,8 +7,6 @@ using Welririx.Core;
 using Welririx.Core.Attributes;
 using Welririx.Core.Data;
 using Welririx.Core.Business;
-using Welririx.Core.Business.TableDataGateway;
-using Welririx.Core.Utilities;
 
 namespace Welririx.CDR.Building
 {

@@ -4,7 +4,6 @@ using Welririx.Configuration;
 using Welririx.CDR;
 using Welririx.Core;
 using Welririx.Core.AccessControl;
-using Welririx.Core.AttributeControl;
 using Welririx.Core.Business;
 using Welririx.Core.Query;
 using Welririx.Core.Security;
@@ -24,7 +23,7 @@ namespace Welririx.CDR.Building
 	/// <seealso cref="InspectionBase"></seealso>
 	/// <seealso cref="IInspection"></seealso>
 	[Serializable]
-	public class Inspection : InspectionBase, IInspection
+	public class Inspection : InspectionBase, IInspection, IGISComponent
 	{
 
 		#region BuildingInspectionAssemblySectionEnd
@@ -235,7 +234,7 @@ namespace Welririx.CDR.Building
 						bResult = (Boolean) objReturn;
 						if(!bResult)
 						{
-							msgResult = new Result((long) 4748992, ResultSeverity.SevereWarning, this.InspectionType.Code + " cannot be scheduled.");
+							msgResult = new Result((long) 2944992, ResultSeverity.SevereWarning, this.InspectionType.Code + " cannot be scheduled.");
 						}
 					}
 				}
