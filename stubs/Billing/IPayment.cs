@@ -12,6 +12,6 @@ namespace Welririx.Billing
 	public interface IPayment : IPaymentBase
 	{
 		string Method { get; set; }
-		dynamic EscrowAccount { get; set; }
+		IEscrowAccount EscrowAccount { get; set; }
 	}
 }

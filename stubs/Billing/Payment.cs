@@ -30,6 +30,6 @@ namespace Welririx.Billing
 		public int PaymentKey { get { return Get<int>("PAYMENTKEY"); } set { Set("PAYMENTKEY", value); } }
 		public string Method { get { return Get<string>("METHOD"); } set { Set("METHOD", value); } }
 		/// <summary>The escrow account paid from (kept with the component, not stored).</summary>
-		public dynamic EscrowAccount { get; set; }
+		public IEscrowAccount EscrowAccount { get; set; }
 	}
 }

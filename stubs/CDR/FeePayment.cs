@@ -51,8 +51,8 @@ namespace Welririx.CDR
 		/// <summary>Who paid, who took it, and the escrow it came from (kept with the component, not stored).</summary>
 		public IContact Contact { get; set; }
 		public IEmployee TakenBy { get; set; }
-		public dynamic EscrowAccount { get; set; }
-		public dynamic EscrowTransaction { get; set; }
+		public IEscrowAccount EscrowAccount { get; set; }
+		public IEscrowTransaction EscrowTransaction { get; set; }
 
 		/// <summary>The source budget number the payment came from, created on first use.</summary>
 		public IBudgetNumber SourceBudgetNumber

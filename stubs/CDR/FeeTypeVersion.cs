@@ -5,6 +5,7 @@ using System.Runtime.Serialization;
 using Welririx.Core;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
+using Welririx.Resources.RateTable;
 
 namespace Welririx.CDR
 {
@@ -65,7 +66,7 @@ namespace Welririx.CDR
 		public dynamic MinimumBalanceFormula { get { return Linked<object>("MINBALFORMULA", FormulaMoniker, "HANDLERKEY"); } }
 
 		/// <summary>The rate code of a rate-table value (none here: values are fixed or from a formula).</summary>
-		public dynamic ValueRateCode { get { return null; } }
+		public IRateCode ValueRateCode { get { return null; } }
 
 		private double Number(string column)
 		{

@@ -25,8 +25,8 @@ namespace Welririx.CDR
 		IContact Contact { get; set; }
 		IEmployee TakenBy { get; set; }
 		IBudgetNumber SourceBudgetNumber { get; set; }
-		dynamic EscrowAccount { get; set; }
-		dynamic EscrowTransaction { get; set; }
+		IEscrowAccount EscrowAccount { get; set; }
+		IEscrowTransaction EscrowTransaction { get; set; }
 		Result ConfirmPayment(CDRProductFamily family);
 		Result ReversePayment(IFeeTransaction transaction, CDRProductFamily family);
 		Result VoidPayment(CDRProductFamily family);

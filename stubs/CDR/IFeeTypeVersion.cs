@@ -2,6 +2,7 @@
 using System;
 using Welririx.Core;
 using Welririx.Core.Business;
+using Welririx.Resources.RateTable;
 
 namespace Welririx.CDR
 {
@@ -16,7 +17,7 @@ namespace Welririx.CDR
 		CDRFeeValueCalcType ValueCalculationType { get; set; }
 		dynamic ValueFormula { get; }
 		dynamic ValueRateTableFormula { get; }
-		dynamic ValueRateCode { get; }
+		IRateCode ValueRateCode { get; }
 		double Value { get; set; }
 		CDRFeeMinBalanceCalcType MinimumBalanceCalculationType { get; set; }
 		dynamic MinimumBalanceFormula { get; }
