@@ -1,6 +1,7 @@
 namespace Welririx.CDR.Building
 {
     using System;
+    using Welririx.Core;
     using Welririx.Core.Business;
     using Welririx.Core.Data;
     using Welririx.Core.Attributes;
