@@ -79,7 +79,7 @@ namespace Welririx.CDR.Building
 					_applicationDetailTypeBaseData.ACCESSID = 1 ;
 					_applicationDetailTypeBaseData.SetNotNull("ACCESSID");
 				}
-				Result result = GetChild("Welririx.Core.AccessControl.AccessItem", "AccessItem", out component, true );
+				Result result = GetChild("Welririx.Core.AccessControl.AccessItem", "AccessItem", ref component, true );
 				if ( result[0].Code == 30 )
 				{
 					((IAccessItemBase)component).AccessId = _applicationDetailTypeBaseData.ACCESSID;
@@ -147,7 +147,7 @@ namespace Welririx.CDR.Building
 					_applicationDetailTypeBaseData.ADDCONDFRMLA = 1 ;
 					_applicationDetailTypeBaseData.SetNotNull("ADDCONDFRMLA");
 				}
-				Result result = GetChild("Welririx.Core.EventHandler", "AddOnConditionFormula", out component, true );
+				Result result = GetChild("Welririx.Core.EventHandler", "AddOnConditionFormula", ref component, true );
 				if ( result[0].Code == 30 )
 				{
 					((IEventHandlerBase)component).HandlerKey = _applicationDetailTypeBaseData.ADDCONDFRMLA;
@@ -215,7 +215,7 @@ namespace Welririx.CDR.Building
 					_applicationDetailTypeBaseData.APBLDGPROCESSSTATEKEY = 1 ;
 					_applicationDetailTypeBaseData.SetNotNull("APBLDGPROCESSSTATEKEY");
 				}
-				Result result = GetChild("Welririx.CDR.Building.ApplicationProcessState", "AddOnProcessState", out component, true );
+				Result result = GetChild("Welririx.CDR.Building.ApplicationProcessState", "AddOnProcessState", ref component, true );
 				if ( result[0].Code == 30 )
 				{
 					((IApplicationProcessStateBase)component).ProcessStateKey = _applicationDetailTypeBaseData.APBLDGPROCESSSTATEKEY;
@@ -330,7 +330,7 @@ namespace Welririx.CDR.Building
 					_applicationDetailTypeBaseData.APBLDGDEFNKEY = 1 ;
 					_applicationDetailTypeBaseData.SetNotNull("APBLDGDEFNKEY");
 				}
-				Result result = GetChild("Welririx.CDR.Building.ApplicationType", "ApplicationType", out component, true );
+				Result result = GetChild("Welririx.CDR.Building.ApplicationType", "ApplicationType", ref component, true );
 				if ( result[0].Code == 30 )
 				{
 					((IApplicationTypeBase)component).ApplicationTypeKey = _applicationDetailTypeBaseData.APBLDGDEFNKEY;
