@@ -712,7 +712,6 @@ namespace Welririx.CDR.Building
                         // applied to the selected fees along with the new payments.
                         Application.GetOverpaymentBalance(out decOverpayment, CDRProductFamily.Building);
                         oResult = Application.PostCashieringPayments(ref collFeeList, ref collFeePayments, decOverpayment, CDRProductFamily.Building, this);
-                        oResult += TransferPaymentsFromBuilding(oResult);
 
                         if(oResult.IsSuccess)
                         {
@@ -734,13 +733,9 @@ namespace Welririx.CDR.Building
             // Post pay fees event
             if(oResult.IsSuccess)
             {
-                // The After event and the installment log run only when payment and commit
-                // succeeded. Their plain assignment replaces the earlier result.
+                // The After event runs only when payment and commit succeeded. Its plain
+                // assignment replaces the earlier result.
                 oResult = ServerApplication.InvokeAllAgencyEvents(this.GetType().ToString(), "AfterPayFees", UserInfo, ref objState, new object[] { this });
-            }
-            if(oResult.IsSuccess)
-            {
-                oResult = base.UpdateInstallmentLog();
             }
 
             return oResult;
