@@ -9,8 +9,6 @@ using Welririx.Core.Attributes;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
 using Welririx.Core.Data.Paging;
-using Welririx.Core.Logging;
-using Welririx.Core.Security;
 namespace Welririx.CDR.Building
 {
 	/// <summary><para>This class is in charge of managing a collection of ApplTypeGroupLink components for the Building System</para></summary>

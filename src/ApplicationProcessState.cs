@@ -8,23 +8,8 @@ namespace Welririx.CDR.Building
 
     using Welririx.Core;
     using Welririx.Core.Business;
-    using Welririx.Core.Exceptions;
-    using Welririx.Core.UserCalendars;
-    using Welririx.Core.Configuration;
     using Welririx.Core.Data;
-    using Welririx.Core.Interface;
-    using Welririx.Core.JobManager;
-    using Welririx.Core.Jurisdiction;
-    using Welririx.Core.Logging;
-    using Welririx.Core.Printing;
-    using Welririx.Core.Security;
-    using Welririx.Core.Taxation;
     
-    using Welririx.CDR.Common.PDT;
-    using Welririx.CDR.Common.Parcel;
-    using Welririx.CDR.Common.Places;
-    using Welririx.CDR.Common.PublicObjects;
-    using Welririx.CDR.Common.Social;
     
     #endregion
 
@@ -124,10 +109,10 @@ namespace Welririx.CDR.Building
                         switch (i)
                         {
                             case 0:
-                                constraint.ConstraintControlType = CDRConstraintControlEnum.Site;
+                                constraint.ConstraintControlType = CDRConstraintControlEnum.PrimarySite;
                                 break;
                             case 1:
-                                constraint.ConstraintControlType = CDRConstraintControlEnum.Sites;
+                                constraint.ConstraintControlType = CDRConstraintControlEnum.AssociatedSites;
                                 break;
                             case 2:
                                 constraint.ConstraintControlType = CDRConstraintControlEnum.DeclaredValuation;
@@ -145,7 +130,7 @@ namespace Welririx.CDR.Building
                                 constraint.ConstraintControlType = CDRConstraintControlEnum.SquareFootage;
                                 break;
                             case 7:
-                                constraint.ConstraintControlType = CDRConstraintControlEnum.Name;
+                                constraint.ConstraintControlType = CDRConstraintControlEnum.ApplicationName;
                                 break;
                             case 8:
                                 constraint.ConstraintControlType = CDRConstraintControlEnum.Priority;

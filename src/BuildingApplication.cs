@@ -19,10 +19,7 @@ using Welririx.Loader.Attachment;
 using Welririx.Loader.Xml;
 
 using Welririx.CDR;
-using Welririx.CDR.ValuationData;
 using Welririx.CDR.Project;
-using Welririx.CDR.Process;
-using Welririx.CDR.Fee;
 using Welririx.CDR.Building;
 
 using Welririx.Property;				// Defines Parcel, ParcelType, ParcelCollection classes
@@ -290,7 +287,7 @@ namespace Welririx.CDR.Building
 				if (_hasAsset == null)
 				{
 					ITemplateSetup objTemplateSetup = ServerApplication.NewComponent<ITemplateSetup>();
-					objTemplateSetup.CDRProductFamily = CDRProductFamily.BL;
+					objTemplateSetup.CDRProductFamily = CDRProductFamily.Building;
 					objTemplateSetup.LoadByKey();
 
 					// This is true only when the BL template shows assets and the "Asset
@@ -437,7 +434,7 @@ namespace Welririx.CDR.Building
                 // empty.
                 foreach (IModel building in BuildingModels)
                 {
-                    if (building.ProjectModel.ModelType == ModelType.MODELOPT)
+                    if (building.ProjectModel.ModelType == ModelType.Option)
                     {
                         if (strModelOption.Length > 0)
                             strModelOption += ", ";
@@ -462,7 +459,7 @@ namespace Welririx.CDR.Building
                 foreach (IModel building in BuildingModels)
                 {
                     // Only the first BASE model is used. Any later BASE models are ignored.
-                    if (building.ProjectModel.ModelType == ModelType.BASE)
+                    if (building.ProjectModel.ModelType == ModelType.Building)
                     {
                         strModelBase = building.ProjectModel.ModelTitle;
                         break;
@@ -693,7 +690,7 @@ namespace Welririx.CDR.Building
             {
                 string strSystemGenerated = "";
 
-                objResult += Application.CDRPrefix(this, CDRProductFamily.BL, ref strSystemGenerated);
+                objResult += Application.CDRPrefix(this, CDRProductFamily.Building, ref strSystemGenerated);
 
                 // The number is only rebuilt when CDRPrefix succeeds. For example, prefix "BLD-"
                 // and generated "000123" give "BLD-000123". Update runs either way, and its result
