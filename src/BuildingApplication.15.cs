@@ -8,11 +8,6 @@ namespace Welririx.CDR.Building
 	using Welririx.Core.Data;
 	using Welririx.Core.Meta;
 	using Welririx.Resources;
-	using Welririx.Common;
-	using Welririx.Common.Drawing;
-	using Welririx.Common.BusinessRuleManager;
-	using Welririx.Common.Localization;
-	using Welririx.Attachments;
 	using Welririx.Core.PropertyFramework;
 	using Welririx.Core.SystemConfigManager;
 	using Welririx.GISLib;

@@ -8,9 +8,7 @@ using Welririx.Core.Data;
 using Welririx.Core.Data.Paging;
 using Welririx.Core.Data.Search;
 using Welririx.CDR;
-using Welririx.CDR.Building.Resources;
 using Welririx.Resources;
-using Welririx.AttachLib;
 using Welririx.GISLib;
 
 

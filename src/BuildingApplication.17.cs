@@ -4,7 +4,6 @@ using Welririx.Core.Business;
 using Welririx.Core.Security;
 using Welririx.Core.AccessControl;
 using Welririx.CDR;
-using Welririx.CDR.Building.Exceptions;
 using Welririx.Billing;
 using Welririx.Resources;
 

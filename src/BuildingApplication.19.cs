@@ -5,7 +5,6 @@ using Welririx.Core;
 using Welririx.Core.Data;
 using Welririx.Core.Permits;
 using Welririx.Core.BatchProcessing;
-using Welririx.Data.Building;
 using Welririx.CDR;
 using Welririx.CDR.Building;
 using Welririx.Core.Security;

@@ -21,10 +21,6 @@ using Welririx.Core.Data.Paging;
 using Welririx.CDR;
 using Welririx.Core.Attachments;
 
-using Welririx.DataAccess.DatabaseHelper;
-using Welririx.LandUseVersion;
-using Welririx.Resources.Documents;
-using Welririx.Resources.Fees;
 using Welririx.Property;
 using Welririx.Resources;
 

@@ -1,13 +1,10 @@
 using System;
 using System.Data;
 using Welririx.Core;
-using Welririx.Common;
-using Welririx.Security;
 using Welririx.Core.Business;
 using Welririx.GISLib;
 using Welririx.CDR;
 using Welririx.Resources;
-using Welririx.Collections;
 using Welririx.Core.AccessControl;
 using Welririx.Core.Formula;
 using System.Collections;

@@ -3,21 +3,12 @@ using System.Collections;
 using System.Data;
 
 using Welririx.Core;
-using Welririx.Utilities;
 using Welririx.Core.BusinessRules;
-using Welririx.Common.CommunicationBox;
-using Welririx.Common.BusinessObjects;
 using Welririx.Core.BusinessEvents;
 using Welririx.Resources;
 
 using Welririx.Core.Business;
-using Welririx.Utilities.GlobalDefinition;
-using Welririx.Utilities.DataAccess;
-using Welririx.Utilities.Exception;
-using Welririx.Common.Multimedia;
-using Welririx.Portal;
 using Welririx.CDR.Building;
-using Welririx.Attachments;
 
 using Welririx.GISLib;
 

@@ -8,13 +8,8 @@ using Welririx.Core.Business;
 using Welririx.Core.BatchProcessing;
 using Welririx.Core.Search;
 using Welririx.Core.Util;
-using Welririx.Data;
 using Welririx.GISLib;
-using Welririx.Admin;
 using Welririx.Resources;
-using Welririx.Business;
-using Welririx.Dates;
-using Welririx.Financial;
 
 namespace Welririx.CDR.Building
 {

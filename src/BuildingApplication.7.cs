@@ -17,21 +17,10 @@ using Welririx.Core.UtilityClasses;
 using Welririx.Core.UtilityClasses.UI;
 using Welririx.Core.Inspections;
 using Welririx.CDR;
-using Welririx.Common.UI.UIManager;
-using Welririx.Common.RemotelyAccessibleObjects;
-using Welririx.EJBClient.Invoker;
-using Welririx.Common.UI;
-using System.Windows.Forms;
 using Welririx.Resources;
-using Welririx.Common.Reporting;
 using Welririx.Core.UtilityClasses.DataGridFilter;
 using Welririx.Core.UtilityClasses.DataGridEditLookup;
 using Welririx.Core.Exceptions;
-using Welririx.GIS.GISLibraryInterface;
-using Infragistics.Win.UltraWinTree;
-using Infragistics.Win.UltraWinListView;
-using Infragistics.Win.UltraWinGrid;
-using Welririx.Common.UI.Button.Manager;
 using Welririx.CDR.Building;
 
 namespace Welririx.CDR.Building

@@ -7,8 +7,6 @@ using System.Text;
 using Welririx.Core;
 using Welririx.Core.Attributes;
 using Welririx.Core.BusinessRules;
-using Welririx.Common.BasicTypes;
-using Welririx.Common.Businesslets;
 using Welririx.CDR;
 using Welririx.CDR.Building;
 

@@ -3,8 +3,6 @@ using System.Data;					// Defines data type definitions that are public, unseale
 using System.Runtime.Serialization;	// Contains classes that support serialization of properties and fields classes to serialization
 using System.Linq;
 
-using Welririx.Security;
-using Welririx.Loader.Data;
 using Welririx.Core;					// Base class for all the core objects
 using Welririx.Core.Business;			// Base business objects
 using Welririx.Core.Data;				// Base data for all the core server side objects
@@ -14,26 +12,16 @@ using Welririx.Core.Data.DataAccess;
 using Welririx.Core.Data.Paging;
 using Welririx.Core.Data.Search;
 using Welririx.Core.Configuration;
-using Welririx.Loader;
-using Welririx.Loader.Attachment;
-using Welririx.Loader.Xml;
 
 using Welririx.CDR;
 using Welririx.CDR.Project;
 using Welririx.CDR.Building;
 
 using Welririx.Property;				// Defines Parcel, ParcelType, ParcelCollection classes
-using Welririx.Property.Reference;	// Defines reference classes for Property
 using Welririx.AssetManagement;		// Defines Asset, AssetType, AssetCollection classes
-using Welririx.AssetManagement.Reference;
 using Welririx.AssetManagement.Building;// Defines Building Asset, Floor & Room class
 using Welririx.Resources;				// Defines Contact, Customer, ContactClass, Customer class
-using Welririx.Resources.Reference;	// Defines reference classes for Resources
 using Welririx.GISLib;
-using Welririx.LandUseApp;			// Defines Function, Pattern, Pattern Collection classes
-using Welririx.OrdinanceInfoApp;		// Defines classes for OrdinanceInfoApp process type
-using Welririx.EnvHealth;				// EH specific
-using Welririx.CaseMgmt;				// Defines Case Management classes for Licensing Project
 
 
 

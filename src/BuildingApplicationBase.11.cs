@@ -8,7 +8,6 @@ using Welririx.Core.Data;
 using Welririx.Property;
 using Welririx.Resources;
 
-using Welririx.Common;
 
 namespace Welririx.CDR.Building
 {

@@ -1,22 +1,13 @@
 using Welririx.Core.Business;
 using Welririx.Core.Utility;
 using Welririx.Core;
-using Welririx.Properties;
 using System.Xml.Serialization;
 using System.Security.Principal;
 using System.CodeDom.Compiler;
 using Welririx.Core.Utility.Encryption;
 
-using Welririx.HProperty;
-using Welririx.USecurity;
-using Welririx.One800Loc;
-using Welririx.OneCall;
 using Welririx.AssetManagement;
-using Welririx.AssetManagement.Base;
 using Welririx.AssetManagement.Building;
-using Welririx.Unifier;
-using Welririx.InspectionScheduling;
-using Welririx.FlexProperty;
 using Welririx.Core.RuleProcessingEngine.Business;
 using Welririx.Core.Business.Accessor;
 using Welririx.Core.LicenseBase;

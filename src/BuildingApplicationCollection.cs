@@ -11,7 +11,6 @@ using Welririx.Core.Business;
 using Welririx.Core.Configuration;
 using Welririx.Core.SystemUtility;
 
-using Welririx.EJB;
 using Welririx.Core.Module;
 using Welririx.Core.Attachments;
 using Welririx.Core.Attachments.Data;
