@@ -50,7 +50,7 @@ namespace Welririx.CDR.Building
 				{
 					// The building template setup is keyed by product family, so this loads the
 					// Building setup whose cash budget number becomes the payment's source budget.
-					oBldgTemplateSetup.PrimaryKey = CDRProductFamily.Building;
+					oBldgTemplateSetup.PrimaryKey = (int)CDRProductFamily.Building;
 					resReturn = oBldgTemplateSetup.LoadByKey();
 				}
 				

@@ -20,7 +20,6 @@ namespace Welririx.Billing
 		BillingFamily BillingFamily { get; set; }
 		LineItemSetupTypeIndicator TypeIndicator { get; set; }
 		IPenaltyCode PenaltyCode { get; }
-		Result Load(DBOperativeCollection whereFields);
 	}
 
 	[Serializable]

@@ -208,7 +208,7 @@ namespace Welririx.CDR
 		{
 			Result result = Result.Success;
 			List<IFee> owing = new List<IFee>();
-			foreach (IComponent item in fees)
+			foreach (IComponent item in Members(fees))
 			{
 				IFee fee = item as IFee;
 				if (fee != null)
@@ -216,7 +216,7 @@ namespace Welririx.CDR
 			}
 			owing.Sort((a, b) => a.PaymentOrder.CompareTo(b.PaymentOrder));
 			decimal carried = overpayment;
-			foreach (IComponent item in payments)
+			foreach (IComponent item in Members(payments))
 			{
 				IFeePayment payment = item as IFeePayment;
 				if (payment == null)
@@ -241,6 +241,19 @@ namespace Welririx.CDR
 				}
 			}
 			return result;
+		}
+
+		/// <summary>The components of a list (its entries are key and component).</summary>
+		private static IEnumerable<IComponent> Members(ComponentList list)
+		{
+			if (list == null)
+				yield break;
+			foreach (object entry in list)
+			{
+				IComponent component = entry is DictionaryEntry ? ((DictionaryEntry)entry).Value as IComponent : entry as IComponent;
+				if (component != null)
+					yield return component;
+			}
 		}
 
 		private Result PayFee(IFee fee, decimal amount, int paymentKey, int sourceFeeKey, string comments)
@@ -273,7 +286,7 @@ namespace Welririx.CDR
 		{
 			Result result = Result.Success;
 			int paymentKey = 1;
-			foreach (IComponent item in payments ?? new ComponentList())
+			foreach (IComponent item in Members(payments))
 			{
 				IFeePayment payment = item as IFeePayment;
 				if (payment != null && payment.PaymentKey > 1)
@@ -283,7 +296,7 @@ namespace Welririx.CDR
 				}
 			}
 			List<IFee> owing = new List<IFee>();
-			foreach (IComponent item in atCostFees)
+			foreach (IComponent item in Members(atCostFees))
 			{
 				IFee fee = item as IFee;
 				if (fee != null)

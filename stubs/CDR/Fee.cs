@@ -166,7 +166,7 @@ namespace Welririx.CDR
 			if (!result.IsSuccess)
 				return result;
 			object answer;
-			result = FeeTypeVersion.Evaluate(FeeTypeVersion.QuantityCalculationType == CDRFeeQuantityCalcType.Formula ? (object)FeeTypeVersion.QuantityFormula : null, application, out answer);
+			result = FeeTypeVersion.Evaluate(FeeTypeVersion.QuantityCalculationType == CDRFeeQuantityCalcType.Formula ? FeeTypeVersion.QuantityFormula : null, application, out answer);
 			if (result.IsSuccess)
 				Quantity = answer == null ? FeeTypeVersion.Quantity : Convert.ToDouble(answer);
 			return result;
@@ -179,7 +179,7 @@ namespace Welririx.CDR
 			if (!result.IsSuccess)
 				return result;
 			object answer;
-			result = FeeTypeVersion.Evaluate(FeeTypeVersion.ValueCalculationType == CDRFeeValueCalcType.Event ? (object)FeeTypeVersion.ValueFormula : null, application, out answer);
+			result = FeeTypeVersion.Evaluate(FeeTypeVersion.ValueCalculationType == CDRFeeValueCalcType.Event ? FeeTypeVersion.ValueFormula : null, application, out answer);
 			if (result.IsSuccess)
 				Value = answer == null ? (decimal)FeeTypeVersion.Value : Convert.ToDecimal(answer);
 			return result;

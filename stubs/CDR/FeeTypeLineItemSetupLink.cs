@@ -13,7 +13,6 @@ namespace Welririx.CDR
 		int FeeType { get; set; }
 		CDRProductFamily CDRProductFamily { get; set; }
 		ILineItemSetup LineItemSetup { get; }
-		Result Load(DBOperativeCollection whereFields);
 	}
 
 	[Serializable]

@@ -1,6 +1,5 @@
 // Stand-in for the absent framework: Welririx.CDR.FeeTypeVersion and its collection, the dated versions of a fee library type (CDR.FEETYPEVERSION).
 using System;
-using System.Reflection;
 using System.Runtime.Serialization;
 using Welririx.Core;
 using Welririx.Core.Business;
@@ -60,10 +59,10 @@ namespace Welririx.CDR
 		public bool UseMaximumFeeAmount { get { return Get<bool>("USEMAXFEE"); } set { Set("USEMAXFEE", value); } }
 		public decimal MaximumFeeAmount { get { return Money("MAXFEE"); } set { Set("MAXFEE", value); } }
 
-		public dynamic QuantityFormula { get { return Linked<object>("QTYFORMULA", FormulaMoniker, "HANDLERKEY"); } }
-		public dynamic ValueFormula { get { return Linked<object>("VALUEFORMULA", FormulaMoniker, "HANDLERKEY"); } }
-		public dynamic ValueRateTableFormula { get { return Linked<object>("VALUERATEFORMULA", FormulaMoniker, "HANDLERKEY"); } }
-		public dynamic MinimumBalanceFormula { get { return Linked<object>("MINBALFORMULA", FormulaMoniker, "HANDLERKEY"); } }
+		public IEventHandler QuantityFormula { get { return Linked<IEventHandler>("QTYFORMULA", FormulaMoniker, "HANDLERKEY"); } }
+		public IEventHandler ValueFormula { get { return Linked<IEventHandler>("VALUEFORMULA", FormulaMoniker, "HANDLERKEY"); } }
+		public IEventHandler ValueRateTableFormula { get { return Linked<IEventHandler>("VALUERATEFORMULA", FormulaMoniker, "HANDLERKEY"); } }
+		public IEventHandler MinimumBalanceFormula { get { return Linked<IEventHandler>("MINBALFORMULA", FormulaMoniker, "HANDLERKEY"); } }
 
 		/// <summary>The rate code of a rate-table value (none here: values are fixed or from a formula).</summary>
 		public IRateCode ValueRateCode { get { return null; } }
@@ -80,27 +79,18 @@ namespace Welririx.CDR
 
 		/// <summary>Runs a formula through the host for the application; with no formula (none, or a
 		/// handler key of 1 or below) the answer is null and the fixed figure stands.</summary>
-		public Result Evaluate(object formula, IComponent application, out object answer)
+		public Result Evaluate(IEventHandler formula, IComponent application, out object answer)
 		{
 			return Invoke(formula, UserInfo, out answer, application);
 		}
 
 		/// <summary>Runs a formula (an event handler of the host, by its handler key) with the arguments.</summary>
-		internal static Result Invoke(object formula, UserInfo user, out object answer, params object[] arguments)
+		internal static Result Invoke(IEventHandler formula, UserInfo user, out object answer, params object[] arguments)
 		{
 			answer = null;
-			if (formula == null)
+			if (formula == null || formula.HandlerKey <= 1)
 				return Result.Success;
-			int handlerKey = Convert.ToInt32(((dynamic)formula).HandlerKey);
-			if (handlerKey <= 1)
-				return Result.Success;
-			MethodInfo invoke = typeof(ServerApplication).GetMethod("InvokeSpecificEvent", new Type[] { typeof(int), typeof(UserInfo), typeof(object).MakeByRefType(), typeof(object[]) });
-			if (invoke == null)
-				return new Result(3510031, ResultSeverity.Error, "The host runs no formulas.");
-			object[] call = new object[] { handlerKey, user, null, arguments };
-			Result result = (Result)invoke.Invoke(null, call);
-			answer = call[2];
-			return result;
+			return ServerApplication.InvokeSpecificEvent(formula.HandlerKey, user, out answer, arguments);
 		}
 	}
 

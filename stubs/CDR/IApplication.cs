@@ -18,7 +18,6 @@ namespace Welririx.CDR
 		int Account { get; set; }
 		CDRProductFamily CDRProductFamily { get; set; }
 		int CDRProductFamilyApplicationKey { get; set; }
-		bool ProcessCollectionsRecursively { get; set; }
 		IFeeCollection Fees { get; }
 		IFeeTransactionCollection FeeTransactions { get; }
 		IPlanCopyCollection PlanCopies { get; }

@@ -56,6 +56,5 @@ namespace Welririx.CDR
 		Result CalculateAllFeeAmounts(IComponent application, bool applyLimits);
 		Result CalculateAllFeeAmounts(ArrayList fees, int lastOrder, IComponent application, bool applyLimits);
 		Result ModifyAtCostFee(IFee original);
-		Result CopyFrom(IComponent source);
 	}
 }

@@ -7,9 +7,7 @@ namespace Welririx.CDR
 {
 	public interface IFeeCollection : IComponentCollection
 	{
-		bool AutoPage { get; set; }
 		Result Add(IFee fee);
-		Result Load(DBOperativeCollection whereFields);
 		void FindByKey(int applicationFeeKey, ref IComponent found);
 	}
 }

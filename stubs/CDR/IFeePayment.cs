@@ -30,7 +30,6 @@ namespace Welririx.CDR
 		Result ConfirmPayment(CDRProductFamily family);
 		Result ReversePayment(IFeeTransaction transaction, CDRProductFamily family);
 		Result VoidPayment(CDRProductFamily family);
-		Result CopyFrom(IComponent source);
 	}
 
 	public interface IFeePaymentCollection : IComponentCollection

@@ -12,20 +12,20 @@ namespace Welririx.CDR
 		IFeeType FeeType { get; set; }
 		DateTime EffectiveDate { get; set; }
 		CDRFeeQuantityCalcType QuantityCalculationType { get; set; }
-		dynamic QuantityFormula { get; }
+		IEventHandler QuantityFormula { get; }
 		double Quantity { get; set; }
 		CDRFeeValueCalcType ValueCalculationType { get; set; }
-		dynamic ValueFormula { get; }
-		dynamic ValueRateTableFormula { get; }
+		IEventHandler ValueFormula { get; }
+		IEventHandler ValueRateTableFormula { get; }
 		IRateCode ValueRateCode { get; }
 		double Value { get; set; }
 		CDRFeeMinBalanceCalcType MinimumBalanceCalculationType { get; set; }
-		dynamic MinimumBalanceFormula { get; }
+		IEventHandler MinimumBalanceFormula { get; }
 		decimal MinimumBalance { get; set; }
 		bool UseMinimumFeeAmount { get; set; }
 		decimal MinimumFeeAmount { get; set; }
 		bool UseMaximumFeeAmount { get; set; }
 		decimal MaximumFeeAmount { get; set; }
-		Result Evaluate(object formula, IComponent application, out object answer);
+		Result Evaluate(IEventHandler formula, IComponent application, out object answer);
 	}
 }

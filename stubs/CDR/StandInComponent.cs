@@ -280,23 +280,6 @@ namespace Welririx.CDR
 			return base.Update();
 		}
 
-		/// <summary>Loads the first row that the where operatives select.</summary>
-		public virtual Result Load(DBOperativeCollection whereFields)
-		{
-			DBParameterCollection parameters = new DBParameterCollection();
-			string sql = "SELECT * FROM " + m_table.Schema.FullName;
-			string where = whereFields == null ? "" : whereFields.ToSql(parameters);
-			if (where.Length > 0)
-				sql += " WHERE " + where;
-			DBProvider provider = GetProvider();
-			provider.EnsureTable(m_table.Schema);
-			List<Dictionary<string, object>> rows = provider.SelectRows(m_table.Schema, sql + " ORDER BY " + m_table.KeyName, parameters);
-			if (rows.Count == 0)
-				return Result.NoDataFound;
-			ApplyRow(rows[0]);
-			return Result.Success;
-		}
-
 		/// <summary>True while today lies between the row's effective and expiry dates (columns EFFDATE and EXPDATE).</summary>
 		public override bool IsEffective
 		{

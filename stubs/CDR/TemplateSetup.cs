@@ -11,7 +11,6 @@ namespace Welririx.CDR
 	/// <summary>The set-up of one product family, keyed by the family.</summary>
 	public interface ITemplateSetup : IComponent
 	{
-		CDRProductFamily PrimaryKey { get; set; }
 		CDRProductFamily CDRProductFamily { get; set; }
 		bool ShowAsset { get; set; }
 		bool IsAutomaticConfirmationOn { get; set; }
@@ -42,7 +41,6 @@ namespace Welririx.CDR
 			return Result.Success;
 		}
 
-		public CDRProductFamily PrimaryKey { get { return CDRProductFamily; } set { CDRProductFamily = value; } }
 		public CDRProductFamily CDRProductFamily { get { return (CDRProductFamily)Get<int>("CDRPRODFAM"); } set { Set("CDRPRODFAM", (int)value); } }
 		public bool ShowAsset { get { return Get<bool>("SHOWASSET"); } set { Set("SHOWASSET", value); } }
 		public bool IsAutomaticConfirmationOn { get { return Get<bool>("AUTOCONFIRM"); } set { Set("AUTOCONFIRM", value); } }

@@ -13,7 +13,6 @@ namespace Welririx.CDR.Planning
 
 	public interface IPlanningApplication : IPlanningApplicationBase
 	{
-		int PrimaryKey { get; set; }
 		IApplication Application { get; }
 		string ApplicationNumber { get; set; }
 		IPlanningApplicationType ApplicationType { get; }

@@ -15,9 +15,9 @@ namespace Welririx.CDR.Planning
 		IComponentCollection BuildingApplicationTypes { get; }
 		IComponentCollection PlanningApplicationTypes { get; }
 		IComponentCollection ProjectApplicationTypes { get; }
-		dynamic BuildingInheritanceRuleFormula { get; }
-		dynamic PlanningInheritanceRuleFormula { get; }
-		dynamic ProjectInheritanceRuleFormula { get; }
+		IEventHandler BuildingInheritanceRuleFormula { get; }
+		IEventHandler PlanningInheritanceRuleFormula { get; }
+		IEventHandler ProjectInheritanceRuleFormula { get; }
 	}
 
 	/// <summary>A building application type a rule names (the building module's type, loaded by its key when read).</summary>

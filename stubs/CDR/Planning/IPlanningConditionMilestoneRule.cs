@@ -13,8 +13,8 @@ namespace Welririx.CDR.Planning
 	{
 		MilestoneTypeEnum MilestoneRuleType { get; set; }
 		IComponentCollection BuildingProcessStates { get; }
-		dynamic BuildingMilestoneRuleFormula { get; }
-		dynamic BuildingCountFormula { get; }
+		IEventHandler BuildingMilestoneRuleFormula { get; }
+		IEventHandler BuildingCountFormula { get; }
 	}
 
 	/// <summary>A building process state a milestone rule names.</summary>

@@ -33,7 +33,6 @@ namespace Welririx.CDR.Planning
 		}
 
 		public int PlanningApplicationKey { get { return Get<int>("APPLANKEY"); } set { Set("APPLANKEY", value); } }
-		public int PrimaryKey { get { return PlanningApplicationKey; } set { PlanningApplicationKey = value; } }
 		public IApplication Application { get { return Linked<IApplication>("APKEY", Welririx.CDR.Application.SCOMPONENTMONIKER); } }
 		public string ApplicationNumber { get { return Get<string>("APNUMBER"); } set { Set("APNUMBER", value); } }
 		public IPlanningApplicationType ApplicationType { get { return Linked<IPlanningApplicationType>("PLANAPPLTYPEKEY", PlanningApplicationType.SCOMPONENTMONIKER); } }

@@ -34,9 +34,9 @@ namespace Welririx.CDR.Planning
 
 		public int PlanningConditionInheritanceRuleKey { get { return Get<int>("APPLANPLCONDINHERITRULEKEY"); } set { Set("APPLANPLCONDINHERITRULEKEY", value); } }
 		public InheritanceRuleTypeEnum InheritanceRuleType { get { return (InheritanceRuleTypeEnum)Math.Max(0, Get<int>("RULETYPE")); } set { Set("RULETYPE", (int)value); } }
-		public dynamic BuildingInheritanceRuleFormula { get { return Linked<object>("BLDGFORMULA", FeeTypeVersion.FormulaMoniker, "HANDLERKEY"); } }
-		public dynamic PlanningInheritanceRuleFormula { get { return Linked<object>("PLANFORMULA", FeeTypeVersion.FormulaMoniker, "HANDLERKEY"); } }
-		public dynamic ProjectInheritanceRuleFormula { get { return Linked<object>("PROJFORMULA", FeeTypeVersion.FormulaMoniker, "HANDLERKEY"); } }
+		public IEventHandler BuildingInheritanceRuleFormula { get { return Linked<IEventHandler>("BLDGFORMULA", FeeTypeVersion.FormulaMoniker, "HANDLERKEY"); } }
+		public IEventHandler PlanningInheritanceRuleFormula { get { return Linked<IEventHandler>("PLANFORMULA", FeeTypeVersion.FormulaMoniker, "HANDLERKEY"); } }
+		public IEventHandler ProjectInheritanceRuleFormula { get { return Linked<IEventHandler>("PROJFORMULA", FeeTypeVersion.FormulaMoniker, "HANDLERKEY"); } }
 
 		public IComponentCollection BuildingApplicationTypes { get { return Types(PlanningConditionInheritanceBuildingApplTypeCollection.SCOMPONENTMONIKER); } }
 		public IComponentCollection PlanningApplicationTypes { get { return Types(PlanningConditionInheritancePlanningApplTypeCollection.SCOMPONENTMONIKER); } }
@@ -84,7 +84,7 @@ namespace Welririx.CDR.Planning
 					}
 					return false;
 				case InheritanceRuleTypeEnum.Formula:
-					object formula = family == CDRProductFamily.Building ? rule.BuildingInheritanceRuleFormula
+					IEventHandler formula = family == CDRProductFamily.Building ? rule.BuildingInheritanceRuleFormula
 						: family == CDRProductFamily.Planning ? rule.PlanningInheritanceRuleFormula
 						: family == CDRProductFamily.Project ? rule.ProjectInheritanceRuleFormula : null;
 					IComponent application = ApplicationOf(family, key, user);

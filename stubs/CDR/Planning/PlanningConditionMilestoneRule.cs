@@ -32,8 +32,8 @@ namespace Welririx.CDR.Planning
 
 		public int PlanningConditionMilestoneRuleKey { get { return Get<int>("PLANCONDMILESTONERULEKEY"); } set { Set("PLANCONDMILESTONERULEKEY", value); } }
 		public MilestoneTypeEnum MilestoneRuleType { get { return (MilestoneTypeEnum)Math.Max(0, Get<int>("RULETYPE")); } set { Set("RULETYPE", (int)value); } }
-		public dynamic BuildingMilestoneRuleFormula { get { return Linked<object>("BLDGMSFORMULA", FeeTypeVersion.FormulaMoniker, "HANDLERKEY"); } }
-		public dynamic BuildingCountFormula { get { return Linked<object>("BLDGCOUNTFORMULA", FeeTypeVersion.FormulaMoniker, "HANDLERKEY"); } }
+		public IEventHandler BuildingMilestoneRuleFormula { get { return Linked<IEventHandler>("BLDGMSFORMULA", FeeTypeVersion.FormulaMoniker, "HANDLERKEY"); } }
+		public IEventHandler BuildingCountFormula { get { return Linked<IEventHandler>("BLDGCOUNTFORMULA", FeeTypeVersion.FormulaMoniker, "HANDLERKEY"); } }
 
 		public IComponentCollection BuildingProcessStates
 		{

@@ -25,11 +25,10 @@ namespace Welririx.CDR.Project
 		IPlanningConditionStatus Status { get; }
 		IPlanningConditionInheritanceRule InheritanceRule { get; }
 		IPlanningConditionMilestoneRule MilestoneRule { get; }
-		dynamic PlanningAutoStatusFormula { get; }
-		dynamic BuildingAutoStatusFormula { get; }
-		dynamic ProjectAutoStatusFormula { get; }
+		IEventHandler PlanningAutoStatusFormula { get; }
+		IEventHandler BuildingAutoStatusFormula { get; }
+		IEventHandler ProjectAutoStatusFormula { get; }
 		bool CheckInheritance(CDRProductFamily family, int applicationKey);
-		Result CopyFrom(IComponent source);
 	}
 
 	public interface IPlanningConditionCollection : IComponentCollection

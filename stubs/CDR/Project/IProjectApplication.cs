@@ -13,7 +13,6 @@ namespace Welririx.CDR.Project
 
 	public interface IProjectApplication : IProjectApplicationBase
 	{
-		int PrimaryKey { get; set; }
 		IApplication Application { get; }
 		string ApplicationNumber { get; set; }
 		IProjectApplicationType ApplicationType { get; }

@@ -52,9 +52,9 @@ namespace Welririx.CDR.Project
 		public IPlanningConditionStatus Status { get { return Linked<IPlanningConditionStatus>("APPLANPLCONDSTATUSKEY", PlanningConditionStatus.SCOMPONENTMONIKER); } }
 		public IPlanningConditionInheritanceRule InheritanceRule { get { return Linked<IPlanningConditionInheritanceRule>("APPLANPLCONDINHERITRULEKEY", PlanningConditionInheritanceRule.SCOMPONENTMONIKER); } }
 		public IPlanningConditionMilestoneRule MilestoneRule { get { return Linked<IPlanningConditionMilestoneRule>("PLANCONDMILESTONERULEKEY", PlanningConditionMilestoneRule.SCOMPONENTMONIKER); } }
-		public dynamic PlanningAutoStatusFormula { get { return Linked<object>("PLANSTATUSFORMULA", FeeTypeVersion.FormulaMoniker, "HANDLERKEY"); } }
-		public dynamic BuildingAutoStatusFormula { get { return Linked<object>("BLDGSTATUSFORMULA", FeeTypeVersion.FormulaMoniker, "HANDLERKEY"); } }
-		public dynamic ProjectAutoStatusFormula { get { return Linked<object>("PROJSTATUSFORMULA", FeeTypeVersion.FormulaMoniker, "HANDLERKEY"); } }
+		public IEventHandler PlanningAutoStatusFormula { get { return Linked<IEventHandler>("PLANSTATUSFORMULA", FeeTypeVersion.FormulaMoniker, "HANDLERKEY"); } }
+		public IEventHandler BuildingAutoStatusFormula { get { return Linked<IEventHandler>("BLDGSTATUSFORMULA", FeeTypeVersion.FormulaMoniker, "HANDLERKEY"); } }
+		public IEventHandler ProjectAutoStatusFormula { get { return Linked<IEventHandler>("PROJSTATUSFORMULA", FeeTypeVersion.FormulaMoniker, "HANDLERKEY"); } }
 
 		public bool CheckInheritance(CDRProductFamily family, int applicationKey)
 		{

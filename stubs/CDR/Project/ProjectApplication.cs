@@ -33,7 +33,6 @@ namespace Welririx.CDR.Project
 		}
 
 		public int ProjectApplicationKey { get { return Get<int>("APPROJKEY"); } set { Set("APPROJKEY", value); } }
-		public int PrimaryKey { get { return ProjectApplicationKey; } set { ProjectApplicationKey = value; } }
 		public IApplication Application { get { return Linked<IApplication>("APKEY", Welririx.CDR.Application.SCOMPONENTMONIKER); } }
 		public string ApplicationNumber { get { return Get<string>("APNUMBER"); } set { Set("APNUMBER", value); } }
 		public IProjectApplicationType ApplicationType { get { return Linked<IProjectApplicationType>("PROJAPPLTYPEKEY", ProjectApplicationType.SCOMPONENTMONIKER); } }
