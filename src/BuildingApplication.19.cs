@@ -422,7 +422,7 @@ namespace Welririx.CDR.Building
                 // Full Name
                 dbWhereOperator = new DBOperativeCollection();
                 result += oConstraint.Clear();
-                dbWhereOperator.Add(new IDOperativeByCommonID("CDR.Building", "Constraint.ConstraintControlType", ComparisonOperator.Equal, CDRConstraintControlEnum.APName));
+                dbWhereOperator.Add(new IDOperativeByCommonID("CDR.Building", "Constraint.ConstraintControlType", ComparisonOperator.Equal, CDRConstraintControlEnum.ApplicationName));
                 dbWhereOperator.Add(new IDOperativeByCommonID("CDR.Building", "Constraint.Milestone.ProcessStateKey", ComparisonOperator.Equal, nStateKey));
                 result += oConstraint.Load(dbWhereOperator);
                 if (result.IsSuccess && !result.IsNoDataFound && oConstraint.Setting == CDRConstraintsEnum.Required)
