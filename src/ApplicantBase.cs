@@ -2,7 +2,6 @@ namespace Welririx.CDR.Building
 {
 	using System;
 	using System.CodeDom.Compiler;
-	using System.ComponentModel;
 	using System.Data.Common;
 	using System.Resources;
 	using System.Runtime.Serialization;

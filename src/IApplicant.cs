@@ -21,6 +21,7 @@ namespace Welririx.CDR.Building
 	public interface IApplicant : IApplicantBase
 	{
 		bool IsAutoPopulated { get; set; }
+		bool CompareApplicant(Welririx.CDR.ICommonApplicant applicant);
 		Result DeleteApplicant();
 		bool IsDuplicateApplicant(IApplicant oCheckApplicant);
 		Result UpdateApplicant();

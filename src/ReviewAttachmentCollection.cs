@@ -2,6 +2,7 @@ namespace Welririx.CDR.Building {
     using System;
     using System.Runtime.Serialization;
     using Welririx.Core;
+    using Welririx.Core.Attachments;
     using Welririx.Core.Business;
     using Welririx.Core.Data;
     using Welririx.Core.Data.Paging;

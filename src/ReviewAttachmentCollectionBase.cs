@@ -1,7 +1,6 @@
 namespace Welririx.CDR.Building {
     using System;
     using System.CodeDom.Compiler;
-    using System.ComponentModel;
     using System.Runtime.Serialization;
     using Welririx.Core;
     using Welririx.Core.Attachments;

@@ -5,6 +5,7 @@ namespace Welririx.CDR.Building
 	using System.Runtime.Serialization.Formatters;
 	using Welririx.Core;
 	using Welririx.Core.Business;
+	using Welririx.Core.Attachments;
 	using Welririx.Core.Data;
 	using Welririx.Core.Data.Paging;
 	using Welririx.Core.Attributes;
