@@ -19,6 +19,7 @@ namespace Welririx.CDR.Building
     [Serializable]
     public class ApplicationProcessState : ApplicationProcessStateBase, IApplicationProcessState
     {
+        public const string SCOMPONENTMONIKER = "Welririx.CDR.Building.ApplicationProcessState";
         #region Private Members
 
         /// <summary>

@@ -26,5 +26,6 @@ namespace Welririx.CDR.Building
 	[XmlRoot("ApplicationType")]
 	public partial class ApplicationType : ApplicationTypeBase
     {
+		public const string SCOMPONENTMONIKER = "Welririx.CDR.Building.ApplicationType";
 	}
 }

@@ -71,6 +71,7 @@ namespace Welririx.CDR.Building
         private const string m_PLANCONDNOTMET = "PlanConditionNotMet";
         private const string m_PLANCONDINFO = "PlanConditionInformational";
         private const string m_PLANCONDNOTACTIVE = "PlanConditionNotActive";
+        public const string SCOMPONENTMONIKER = "Welririx.CDR.Building.BuildingApplication";
 
         //member variables for Financials
         private bool m_StartApplicationDetailsFlag = false;

@@ -17,6 +17,7 @@ namespace Welririx.CDR.Building
 	[Serializable()]
 	public class Condition : ConditionBase, ICondition
 	{
+		public const string SCOMPONENTMONIKER = "Welririx.CDR.Building.Condition";
 	
 		/// <summary>
 		/// Needed for deserialization; all state is restored by the base constructor.

@@ -16,6 +16,7 @@ namespace Welririx.CDR.Building
     [Serializable]
 	public class PlanningCondition : PlanningConditionBase, IPlanningCondition
 	{
+		public const string SCOMPONENTMONIKER = "Welririx.CDR.Building.PlanningCondition";
         #region Public Methods
 
 
