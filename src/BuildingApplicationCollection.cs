@@ -7,11 +7,11 @@ using System.Resources;
 
 using Welririx.Core;
 using Welririx.Core.Data;
+using Welririx.Core.Data.Paging;
 using Welririx.Core.Business;
 using Welririx.Core.Configuration;
 using Welririx.Core.SystemUtility;
 
-using Welririx.EJB;
 using Welririx.Core.Module;
 using Welririx.Core.Attachments;
 using Welririx.Core.Attachments.Data;
@@ -226,7 +226,7 @@ namespace Welririx.CDR.Building
             }
             if (lResult.IsSuccess) 
             {
-                lResult = oSource.Select_AsSingleTable(select,  where, ref oPager);
+                lResult = oSource.Select_AsSingleTable(select,  where, null, ref oPager);
             }
 			if (lResult.IsSuccess) 
 			{
