@@ -8,7 +8,6 @@ using Welririx.Core.Business;
 using Welririx.Property;
 using Welririx.AssetManagement.Building;
 using Welririx.AssetManagement;
-using Welririx.Utility;
 
 namespace Welririx.CDR.Building
 {

@@ -8,7 +8,6 @@ namespace Welririx.CDR.Building
 	using Welririx.Core.Data;
 	using Welririx.Core.Business;
 	using Welririx.Core.Attributes;
-	using Welririx.Utility;
 	using Welririx.Resources;
 
 	/// <summary>
