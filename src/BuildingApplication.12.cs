@@ -4,12 +4,7 @@ namespace Welririx.CDR.Building
 	using System.Data;
 	using System.Collections;
 	using Welririx.Core;
-	using Welririx.Core.Exceptions;
-	using Welririx.Core.Logging;
-	using Welririx.Core.SystemAttributes; 
 	using Welririx.Core.Business;
-	using Welririx.Core.SystemUtils.Shared;
-	using Welririx.Core.SystemUtils.ConfigFile;
 	using Welririx.CDR.Planning;
     using Welririx.GISLib;
 

@@ -6,10 +6,7 @@ namespace Welririx.CDR.Building
 	using Welririx.Core;
 	using Welririx.Core.Business;
 	using Welririx.Core.Data;
-	using Welririx.Core.Meta;
 	using Welririx.Resources;
-	using Welririx.Core.PropertyFramework;
-	using Welririx.Core.SystemConfigManager;
 	using Welririx.GISLib;
 	using Welririx.CDR.Project;
 

@@ -6,7 +6,6 @@ using Welririx.Core.Business;
 using Welririx.Core.Configuration;
 using Welririx.Core.Data;
 using Welririx.Core.Data.Paging;
-using Welririx.Core.Data.Search;
 using Welririx.CDR;
 using Welririx.Resources;
 using Welririx.GISLib;

@@ -1,7 +1,6 @@
 using System;
 using Welririx.Core;
 using Welririx.Core.Business;
-using Welririx.Core.Security;
 using Welririx.Core.AccessControl;
 using Welririx.CDR;
 using Welririx.Billing;

@@ -3,11 +3,9 @@ using System.Data;
 using System.Collections;
 using Welririx.Core;								
 using Welririx.Core.Data;
-using Welririx.Core.Permits;
 using Welririx.Core.BatchProcessing;
 using Welririx.CDR;
 using Welririx.CDR.Building;
-using Welririx.Core.Security;
 using Welririx.Core.Business;
 using Welririx.Resources;
 

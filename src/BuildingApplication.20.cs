@@ -7,17 +7,10 @@ using Welririx.Core.Data;
 using Welririx.Core.Data.Paging;
 using Welririx.Core.Business;
 using Welririx.Core.Attributes;
-using Welririx.Core.Criteria;
 using Welririx.Core.BatchManager.BatchTasks;
-using Welririx.Core.Collections;
-using Welririx.Core.Data.Command;
-using Welririx.Core.Data.Connector;
 using Welririx.Core.BatchProcessing;
-using Welririx.Core.Data.Attributes;
 using Welririx.Core.Attachments;
-using Welririx.Core.Collections.Factories;
 using Welririx.Core.ConfigurationNew.Derived.CDR;
-using Welririx.Core.XmlSerialization.Derived.Kernel;
 using Welririx.Billing;
 
 namespace Welririx.CDR.Building

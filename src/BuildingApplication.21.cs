@@ -4,13 +4,8 @@ using System.Collections.Generic;
 using System.Linq;
 using Welririx.Core;
 using Welririx.CDR;
-using Welririx.Core.AttachmentHandling;
 using Welririx.Core.BatchProcessing;
 using Welririx.Core.Business;
-using Welririx.Core.Criteria;
-using Welririx.Core.License;
-using Welririx.Core.Logging;
-using Welririx.Core.Web;
 using Welririx.GISLib;
 
 namespace Welririx.CDR.Building

@@ -10,12 +10,7 @@ using Welririx.Core;
 using Welririx.Core.Business;
 using Welririx.Core.BatchProcessing;
 using Welririx.Core.AccessControl;
-using Welririx.Core.Proxy;
 using Welririx.Core.Data;
-using Welririx.Core.EventManager;
-using Welririx.Core.Logging;
-using Welririx.Core.MessageHandler;
-using Welririx.Core.Security;
 using Welririx.Core.Data.Paging;
 
 using Welririx.CDR;

@@ -6,7 +6,6 @@ using Welririx.GISLib;
 using Welririx.CDR;
 using Welririx.Resources;
 using Welririx.Core.AccessControl;
-using Welririx.Core.Formula;
 using System.Collections;
 
 namespace Welririx.CDR.Building {

@@ -3,8 +3,6 @@ using System.Collections;
 using System.Data;
 
 using Welririx.Core;
-using Welririx.Core.BusinessRules;
-using Welririx.Core.BusinessEvents;
 using Welririx.Resources;
 
 using Welririx.Core.Business;

@@ -6,8 +6,6 @@ using Welririx.Core;
 using Welririx.Core.AccessControl;
 using Welririx.Core.Business;
 using Welririx.Core.BatchProcessing;
-using Welririx.Core.Search;
-using Welririx.Core.Util;
 using Welririx.GISLib;
 using Welririx.Resources;
 

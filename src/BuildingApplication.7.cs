@@ -6,21 +6,9 @@ using Welririx.Core.AccessControl;
 using Welririx.Core.Attachments;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
-using Welririx.Core.Data.GenericTransactions;
-using Welririx.Core.Desktop.Document;
 using Welririx.Core.BatchProcessing;
-using Welririx.Core.Properties;
-using Welririx.Core.Localization;
-using Welririx.Core.Validation;
-using Welririx.Core.Security;
-using Welririx.Core.UtilityClasses;
-using Welririx.Core.UtilityClasses.UI;
-using Welririx.Core.Inspections;
 using Welririx.CDR;
 using Welririx.Resources;
-using Welririx.Core.UtilityClasses.DataGridFilter;
-using Welririx.Core.UtilityClasses.DataGridEditLookup;
-using Welririx.Core.Exceptions;
 using Welririx.CDR.Building;
 
 namespace Welririx.CDR.Building

@@ -6,11 +6,9 @@ using System.Diagnostics.CodeAnalysis;
 using System.Text;
 using Welririx.Core;
 using Welririx.Core.Attributes;
-using Welririx.Core.BusinessRules;
 using Welririx.CDR;
 using Welririx.CDR.Building;
 
-using Welririx.Core.Users;
 
 namespace Welririx.CDR.Building
 {

@@ -8,9 +8,7 @@ using Welririx.Core.Business;			// Base business objects
 using Welririx.Core.Data;				// Base data for all the core server side objects
 using Welririx.Core.AccessControl;	// Defines access control information
 using Welririx.Core.BatchProcessing;
-using Welririx.Core.Data.DataAccess;
 using Welririx.Core.Data.Paging;
-using Welririx.Core.Data.Search;
 using Welririx.Core.Configuration;
 
 using Welririx.CDR;

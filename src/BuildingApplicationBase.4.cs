@@ -5,10 +5,7 @@ namespace Welririx.CDR.Building
     using Welririx.Core;
     using Welririx.Core.Data;
     using Welririx.Core.Business;
-    using Welririx.Core.Exceptions;
     using Welririx.Core.Attributes;
-    using Welririx.Core.Filter;
-    using Welririx.Core.Caching;
     using Welririx.Core.Configuration;
 	
 	/// <summary>

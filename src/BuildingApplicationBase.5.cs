@@ -1,18 +1,12 @@
 using Welririx.Core.Business;
-using Welririx.Core.Utility;
 using Welririx.Core;
 using System.Xml.Serialization;
 using System.Security.Principal;
 using System.CodeDom.Compiler;
-using Welririx.Core.Utility.Encryption;
 
 using Welririx.AssetManagement;
 using Welririx.AssetManagement.Building;
-using Welririx.Core.RuleProcessingEngine.Business;
-using Welririx.Core.Business.Accessor;
-using Welririx.Core.LicenseBase;
 using Welririx.Resources;
-using Welririx.Core.EntityFramework;
 using Welririx.CDR.Project;
 using Welririx.CDR.Building;
 

@@ -5,7 +5,6 @@ namespace Welririx.CDR.Building
     using Welririx.Core;
     using Welririx.Core.Business;
     using Welririx.Core.Data;
-    using Welririx.Core.Exceptions;
     using System.ComponentModel;
     using System.Xml.Serialization;
     using System.Xml.Schema;

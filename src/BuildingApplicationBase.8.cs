@@ -1,10 +1,7 @@
 using System;
 using System.CodeDom.Compiler;
 using Welririx.Core;
-using Welririx.Core.Cache;
 using Welririx.Core.Data;
-using Welririx.Core.Query;
-using Welririx.Core.Logging;
 using Welririx.CDR.Project;
 namespace Welririx.CDR.Building {
     public abstract partial class BuildingApplicationBase: Welririx.Core.Business.Component, IBuildingApplicationBase {

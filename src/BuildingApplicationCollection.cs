@@ -10,11 +10,8 @@ using Welririx.Core.Data;
 using Welririx.Core.Data.Paging;
 using Welririx.Core.Business;
 using Welririx.Core.Configuration;
-using Welririx.Core.SystemUtility;
 
-using Welririx.Core.Module;
 using Welririx.Core.Attachments;
-using Welririx.Core.Attachments.Data;
 
 namespace Welririx.CDR.Building
 {
