@@ -1,0 +1,122 @@
+using System;
+using System.Collections;
+using System.Data;
+using Welririx.CDR;
+using Welririx.Core;
+using Welririx.Core.Data.Paging;
+using Xunit;
+
+namespace Welririx.CDR.Building.Tests
+{
+	public class FeeTypeTests
+	{
+		// Each test gets its own in-memory database: a new UserInfo opens a new one.
+		private readonly UserInfo m_user = new UserInfo("tester");
+		private int m_nextApplicationTypeKey = 2;
+
+		private static void Ok(Result result)
+		{
+			Assert.True(result.IsSuccess, result.Message);
+		}
+
+		private T New<T>(string moniker)
+		{
+			return (T)ServerApplication.NewComponent(moniker, null, m_user);
+		}
+
+		private IApplicationType NewApplicationType(string code)
+		{
+			IApplicationType appType = New<IApplicationType>("Welririx.CDR.Building.ApplicationType");
+			appType.ApplicationTypeKey = m_nextApplicationTypeKey++;
+			appType.ApplicationType = code;
+			appType.Description = code;
+			Ok(appType.Add());
+			return appType;
+		}
+
+		private Welririx.CDR.IFeeType NewLibraryType(string code, ApplicationFeeType feeClass)
+		{
+			Welririx.CDR.IFeeType library = New<Welririx.CDR.IFeeType>("Welririx.CDR.FeeType");
+			library.FeeCode = code;
+			library.FeeDescription = code + " fee";
+			library.FeeClass = feeClass;
+			library.EffectiveDate = DateTime.Today.AddDays(-1);
+			library.ExpireDate = DateTime.Today.AddYears(1);
+			Ok(library.Add());
+			return library;
+		}
+
+		private FeeType NewFeeType(IApplicationType appType, Welririx.CDR.IFeeType library)
+		{
+			FeeType feeType = New<FeeType>("Welririx.CDR.Building.FeeType");
+			feeType.ApplicationType = appType;
+			feeType.FeeLibraryType = library;
+			Ok(feeType.Add());
+			return feeType;
+		}
+
+		private IInspectionType NewInspectionType(IApplicationType appType, string code)
+		{
+			IInspectionType inspType = New<IInspectionType>("Welririx.CDR.Building.InspectionType");
+			inspType.ApplicationType = appType;
+			inspType.Code = code;
+			inspType.Description = code + " inspection";
+			Ok(inspType.Add());
+			return inspType;
+		}
+
+		[Fact]
+		public void SetUpAFeeTypeOnItsLibraryType()
+		{
+			IApplicationType deck = NewApplicationType("DECK");
+			Welririx.CDR.IFeeType library = NewLibraryType("BP01", ApplicationFeeType.Regular);
+			FeeType feeType = NewFeeType(deck, library);
+			Assert.True(feeType.FeeTypeKey > 1);
+			feeType.IsInternalOnly = true;
+			Ok(feeType.Update());
+
+			FeeType found = New<FeeType>("Welririx.CDR.Building.FeeType");
+			found.ApplicationType = deck;
+			found.FeeLibraryType = library;
+			Ok(found.Inquire(false));
+			Assert.Equal(feeType.FeeTypeKey, found.FeeTypeKey);
+			Assert.True(found.IsInternalOnly);
+			Assert.Equal("BP01", found.FeeCode);
+
+			FeeType search = New<FeeType>("Welririx.CDR.Building.FeeType");
+			search.FeeCode = "BP";
+			search.FeeLibraryType.FeeClass = ApplicationFeeType.Regular;
+			DataSetPager pager;
+			Ok(search.GetFeeTypes(out pager));
+			Assert.Equal(1, pager.Tables[0].Rows.Count);
+			Assert.Equal(feeType.FeeTypeKey, Convert.ToInt32(pager.Tables[0].Rows[0]["APBLDGFEETYPEKEY"]));
+		}
+
+		[Fact]
+		public void CalculateSurchargeFeeSumsTheFeesIntoTheQuantity()
+		{
+			Welririx.CDR.IFeeType library = NewLibraryType("SUR", ApplicationFeeType.Regular);
+			library.CalculationOrder = 3;
+			Ok(library.Update());
+			IFeeTypeVersion version = New<IFeeTypeVersion>("Welririx.CDR.FeeTypeVersion");
+			version.FeeType = library;
+			version.EffectiveDate = DateTime.Today.AddDays(-1);
+			Ok(version.Add());
+			FeeType surcharge = NewFeeType(NewApplicationType("DECK"), library);
+
+			ArrayList fees = new ArrayList();
+			foreach (var (order, amount, isSurcharge) in new[] { (1, 100m, false), (3, 40m, false), (3, 10m, true) })
+			{
+				IFee fee = New<IFee>("Welririx.CDR.Fee");
+				fee.CalculationOrder = (short)order;
+				fee.TotalAmount = amount;
+				fee.IsSurchargeFee = isSurcharge;
+				fees.Add(fee);
+			}
+			Ok(surcharge.CalculateSurchargeFee(fees, 5));
+			Assert.Equal(140.0, surcharge.FeeLibraryType.CurrentFeeTypeVersion.Quantity);
+			Ok(surcharge.CalculateSurchargeFee(fees, 3));
+			Assert.Equal(40.0, surcharge.FeeLibraryType.CurrentFeeTypeVersion.Quantity);
+		}
+	}
+}
