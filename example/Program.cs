@@ -7,7 +7,7 @@ using Welririx.CDR.Building;
 // moniker and run one job (add a Priority and load it back).
 // The database: the first argument, else the WELRIRIX_CONNECTION environment variable, else a
 // new in-memory database.
-string connection = args.Length > 0 ? args[0] : DBProvider.DefaultConnectionString;
+string connection = args.Length > 0 ? args[0] : CDBProvider.DefaultConnectionString;
 UserInfo user = new UserInfo("example", connection);
 Console.WriteLine("Database: " + connection + "; user: " + user.UserName);
 

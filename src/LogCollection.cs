@@ -8,6 +8,7 @@ using Welririx.Core.Attributes;
 using Welririx.Core.Business;
 using Welririx.Core.Data; 
 using Welririx.Core.Data.Paging;
+using Welririx.Utility;
 
 namespace Welririx.CDR.Building
 {

@@ -288,7 +288,7 @@ namespace Welririx.CDR
 			string where = whereFields == null ? "" : whereFields.ToSql(parameters);
 			if (where.Length > 0)
 				sql += " WHERE " + where;
-			DBProvider provider = GetProvider();
+			CDBProvider provider = GetProvider();
 			provider.EnsureTable(m_table.Schema);
 			List<Dictionary<string, object>> rows = provider.SelectRows(m_table.Schema, sql + " ORDER BY " + m_table.KeyName, parameters);
 			if (rows.Count == 0)

@@ -21,7 +21,7 @@ namespace Welririx.Cashiering
 			Result result = Result.Success;
 			if (fields == null)
 				return result;
-			foreach (DBOperative field in fields)
+			foreach (IDOperative field in fields)
 			{
 				IDOperativeByCommonID byCommonId = field as IDOperativeByCommonID;
 				IDOpNestCollection nest = field as IDOpNestCollection;

@@ -10,7 +10,7 @@ namespace Welririx.Core
 	{
 		/// <summary>Runs a select; the rows come back as the first table of the data set, and a
 		/// select with no rows reports NoDataFound.</summary>
-		public static Result ExecSQL(DBProvider provider, string sql, DBParameterCollection parameters, ref DataSet dataSet)
+		public static Result ExecSQL(CDBProvider provider, string sql, DBParameterCollection parameters, ref DataSet dataSet)
 		{
 			try
 			{
@@ -24,7 +24,7 @@ namespace Welririx.Core
 		}
 
 		/// <summary>Runs a select; its rows are read (and the command closed) before the reader comes back.</summary>
-		public static Result ExecSQL(DBProvider provider, string sql, DBParameterCollection parameters, out IDataReader reader)
+		public static Result ExecSQL(CDBProvider provider, string sql, DBParameterCollection parameters, out IDataReader reader)
 		{
 			reader = null;
 			try
@@ -40,7 +40,7 @@ namespace Welririx.Core
 		}
 
 		/// <summary>Runs a statement that returns no rows.</summary>
-		public static Result ExecSQLNonSelect(DBProvider provider, string sql, DBParameterCollection parameters)
+		public static Result ExecSQLNonSelect(CDBProvider provider, string sql, DBParameterCollection parameters)
 		{
 			try
 			{

@@ -81,6 +81,11 @@ namespace Welririx.Core
 		{
 		}
 
+		public Result(long code, ResultSeverity severity, string message, string detail)
+			: this(code, severity, WithDetails(message, detail))
+		{
+		}
+
 		public Result(long code, ResultSeverity severity, string message, object detail1, object detail2, object detail3, object detail4)
 			: this(code, severity, WithDetails(message, detail1, detail2, detail3, detail4))
 		{

@@ -5,7 +5,7 @@ namespace Welririx.Core
 {
 	/// <summary>An exception that carries a failing result (its message is the result's, after the given text).</summary>
 	[Serializable]
-	public class ResultException : Exception
+	public class ResultException : ExceptionBase
 	{
 		public Result Result { get; private set; }
 

@@ -306,7 +306,7 @@ namespace Welririx.Core
 		#endregion
 
 		/// <summary>Builds select schemas by common id on the provider's database.</summary>
-		public static Welririx.Core.Data.SchemaLoader GetSchemaLoader(Welririx.Core.Data.DBProvider provider)
+		public static Welririx.Core.Data.SchemaLoader GetSchemaLoader(Welririx.Core.Data.CDBProvider provider)
 		{
 			return new Welririx.Core.Data.SchemaLoader(provider);
 		}

@@ -8,14 +8,14 @@ namespace Welririx.Core
 {
 	/// <summary>
 	/// The user a component works for: the user's name and the provider of the user's database. The
-	/// connection string is the setting (see <see cref="DBProvider.DefaultConnectionString"/>); each
+	/// connection string is the setting (see <see cref="CDBProvider.DefaultConnectionString"/>); each
 	/// UserInfo made without a provider opens its own database.
 	/// </summary>
 	[Serializable]
 	public class UserInfo
 	{
 		[NonSerialized]
-		private DBProvider m_provider;
+		private CDBProvider m_provider;
 		private readonly HashSet<string> m_rights = new HashSet<string>(StringComparer.OrdinalIgnoreCase);
 		private string m_employeeID;
 
@@ -86,19 +86,19 @@ namespace Welririx.Core
 		public UserInfo(string userName, string connectionString)
 		{
 			UserName = userName;
-			m_provider = new DBProvider(connectionString);
+			m_provider = new CDBProvider(connectionString);
 		}
 
 		/// <summary>Another user on the same database.</summary>
-		public UserInfo(string userName, DBProvider provider)
+		public UserInfo(string userName, CDBProvider provider)
 		{
 			UserName = userName;
 			m_provider = provider;
 		}
 
-		public DBProvider UsersDefaultProvider { get { return m_provider; } }
+		public CDBProvider UsersDefaultProvider { get { return m_provider; } }
 
-		public DBProvider GetProvider()
+		public CDBProvider GetProvider()
 		{
 			return m_provider;
 		}

@@ -16,7 +16,7 @@ namespace Welririx.Core.Business
 	/// whose parent linkage names this table are saved with it.
 	/// </summary>
 	[Serializable]
-	public abstract class Component : IComponent, INonValidateComponent, IReadOnlyComponent, ITransactable, IStateManager, INotifyPropertyChanged
+	public abstract class Component : IComponent, INonValidateComponent, IReadOnlyComponent, ITransactable, IStateManager, INotifyPropertyChanged, System.Xml.Serialization.IXmlSerializable, IDisposable
 	{
 		protected string m_sTableName = "";
 
@@ -449,7 +449,7 @@ namespace Welririx.Core.Business
 		}
 
 		/// <summary>The user's database, with [DBTOWNER] standing for this table's owner.</summary>
-		public DBProvider GetProvider()
+		public CDBProvider GetProvider()
 		{
 			if (m_userInfo == null)
 				throw new InvalidOperationException(GetType().FullName + " has no user: create it through ServerApplication.NewComponent.");
@@ -691,7 +691,7 @@ namespace Welririx.Core.Business
 				return ServerApplication.GetDateNow();
 			try
 			{
-				return DBProvider.FromDb(column, text.Trim('\'', '(', ')'));
+				return CDBProvider.FromDb(column, text.Trim('\'', '(', ')'));
 			}
 			catch (FormatException)
 			{
@@ -830,7 +830,7 @@ namespace Welririx.Core.Business
 			SchemaTable table = Schema;
 			if (table == null)
 				return new Result(2050, ResultSeverity.Error, "No schema for " + GetType().FullName);
-			DBProvider provider = GetProvider();
+			CDBProvider provider = GetProvider();
 			provider.EnsureTable(table);
 			StampAudit(table, true);
 			SchemaColumn identity = table.IdentityColumn;
@@ -888,7 +888,7 @@ namespace Welririx.Core.Business
 			SchemaTable table = Schema;
 			if (table == null)
 				return new Result(2050, ResultSeverity.Error, "No schema for " + GetType().FullName);
-			DBProvider provider = GetProvider();
+			CDBProvider provider = GetProvider();
 			provider.EnsureTable(table);
 			List<string> keys = KeyColumnNames;
 			StampAudit(table, false);
@@ -932,7 +932,7 @@ namespace Welririx.Core.Business
 			SchemaTable table = Schema;
 			if (table == null)
 				return new Result(2050, ResultSeverity.Error, "No schema for " + GetType().FullName);
-			DBProvider provider = GetProvider();
+			CDBProvider provider = GetProvider();
 			provider.EnsureTable(table);
 			StringBuilder sql = new StringBuilder("DELETE FROM " + table.FullName);
 			DBParameterCollection parameters = new DBParameterCollection();
@@ -1170,6 +1170,30 @@ namespace Welririx.Core.Business
 					break;
 			}
 			return result;
+		}
+
+		#endregion
+
+		#region IXmlSerializable, IDisposable
+
+		System.Xml.Schema.XmlSchema System.Xml.Serialization.IXmlSerializable.GetSchema()
+		{
+			return null;
+		}
+
+		void System.Xml.Serialization.IXmlSerializable.ReadXml(System.Xml.XmlReader reader)
+		{
+			throw new NotSupportedException("Components are not read from XML here.");
+		}
+
+		void System.Xml.Serialization.IXmlSerializable.WriteXml(System.Xml.XmlWriter writer)
+		{
+			throw new NotSupportedException("Components are not written to XML here.");
+		}
+
+		/// <summary>A component holds nothing to release: its database belongs to its user.</summary>
+		public void Dispose()
+		{
 		}
 
 		#endregion

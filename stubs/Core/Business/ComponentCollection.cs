@@ -20,7 +20,7 @@ namespace Welririx.Core.Business
 	/// parent's GetChild loads itself when first read.
 	/// </summary>
 	[Serializable]
-	public abstract class ComponentCollection : Component, IComponentCollection, ICollection, IPager, IListSource, IXmlSerializable, IDisposable
+	public abstract class ComponentCollection : Component, IComponentCollection, ICollection, IPager, IListSource
 	{
 		[NonSerialized]
 		private List<IComponent> m_items = new List<IComponent>();
@@ -191,7 +191,7 @@ namespace Welririx.Core.Business
 				{
 					SchemaColumn schemaColumn = table == null ? null : table.Columns[column.ColumnName];
 					if (schemaColumn != null)
-						values[schemaColumn.Name] = DBProvider.FromDb(schemaColumn, row[column]);
+						values[schemaColumn.Name] = CDBProvider.FromDb(schemaColumn, row[column]);
 				}
 				IComponent item = ServerApplication.NewComponent(ChildMoniker, this, UserInfo);
 				Component component = item as Component;
@@ -402,7 +402,7 @@ namespace Welririx.Core.Business
 			return Result.Success;
 		}
 
-		#region ICollection, IListSource, IXmlSerializable, IDisposable
+		#region ICollection, IListSource
 
 		void ICollection.CopyTo(Array array, int index)
 		{
@@ -418,25 +418,6 @@ namespace Welririx.Core.Business
 		IList IListSource.GetList()
 		{
 			return new List<IComponent>(Items);
-		}
-
-		XmlSchema IXmlSerializable.GetSchema()
-		{
-			return null;
-		}
-
-		void IXmlSerializable.ReadXml(XmlReader reader)
-		{
-			throw new NotSupportedException("Collections are not read from XML here.");
-		}
-
-		void IXmlSerializable.WriteXml(XmlWriter writer)
-		{
-			throw new NotSupportedException("Collections are not written to XML here.");
-		}
-
-		public void Dispose()
-		{
 		}
 
 		#endregion

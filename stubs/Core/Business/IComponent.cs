@@ -75,6 +75,12 @@ namespace Welririx.Core.Business
 		System.DateTime ExpireDate { get; set; }
 	}
 
+	/// <summary>A component that has a say when a row it refers to is to take another key.</summary>
+	public interface IReferenceChangeable
+	{
+		bool CanChange(System.Type type, string columnName, int oldFK, int newFK);
+	}
+
 	/// <summary>A row of a table that links two others.</summary>
 	public interface ILinkComponent : IComponent
 	{
@@ -87,6 +93,7 @@ namespace Welririx.Core.Business
 		IComponent this[int index] { get; }
 		bool AutoPage { get; set; }
 		Result Load(DBOperativeCollection selectFields, DBOperativeCollection whereFields);
+		Result Load(DBOperativeCollection selectFields, DBOperativeCollection whereFields, CDBSchema schema, bool distinct, bool clearFirst, int startRecord = 1, int maxRecords = 0);
 		Result Add(IComponent item);
 		Result Remove(IComponent item);
 		Result RemoveByKey(int key);

@@ -12,12 +12,12 @@ namespace Welririx.Core.Data
 	{
 		public CDBSchema Tables { get; private set; }
 
-		public DBProvider Provider { get; private set; }
+		public CDBProvider Provider { get; private set; }
 
 		/// <summary>At most this many rows are read (0: all).</summary>
 		public int MaxRecords { get; set; }
 
-		public Result Init(SchemaTable schema, DBProvider provider)
+		public Result Init(SchemaTable schema, CDBProvider provider)
 		{
 			CDBSchema tables = new CDBSchema();
 			if (schema != null)
@@ -25,7 +25,7 @@ namespace Welririx.Core.Data
 			return Init(tables, provider);
 		}
 
-		public Result Init(CDBSchema schema, DBProvider provider)
+		public Result Init(CDBSchema schema, CDBProvider provider)
 		{
 			Tables = schema ?? new CDBSchema();
 			Provider = provider == null || Tables.Tables.Count == 0 ? provider : provider.ForOwner(Tables.Tables[0].Owner);
@@ -43,7 +43,7 @@ namespace Welririx.Core.Data
 				DBParameterCollection parameters = new DBParameterCollection();
 				StringBuilder sql = new StringBuilder("SELECT ");
 				List<string> names = new List<string>();
-				foreach (DBOperative field in fields ?? new DBOperativeCollection())
+				foreach (IDOperative field in fields ?? new DBOperativeCollection())
 				{
 					IDOperativeByCommonID column = field as IDOperativeByCommonID;
 					if (column != null)
@@ -57,7 +57,7 @@ namespace Welririx.Core.Data
 				if (condition.Length > 0)
 					sql.Append(" WHERE ").Append(condition);
 				List<string> order = new List<string>();
-				foreach (DBOperative field in orderBy ?? new DBOperativeCollection())
+				foreach (IDOperative field in orderBy ?? new DBOperativeCollection())
 				{
 					IDOperativeByCommonID column = field as IDOperativeByCommonID;
 					if (column != null)

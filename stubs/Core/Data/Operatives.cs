@@ -1,4 +1,4 @@
-// Stand-in for the absent framework: Welririx.Core.Data query operatives (DBOperativeCollection, IDOperativeByCommonID, IDOpNestCollection).
+// Stand-in for the absent framework: Welririx.Core.Data query operatives (DBOperativeCollection, IDOperative, IDOperativeByCommonID, IDOpNestCollection, IDOpFreeForm).
 using System;
 using System.Collections.Generic;
 using System.Text;
@@ -24,16 +24,44 @@ namespace Welririx.Core.Data
 	}
 
 	/// <summary>A part of a where clause (or a field to select or order by).</summary>
-	public abstract class DBOperative
+	public abstract class IDOperative
 	{
 		public Concatinator Concatinator = Concatinator.And;
 
 		/// <summary>The SQL of the condition, adding its values as parameters.</summary>
 		public abstract string ToSql(DBParameterCollection parameters);
+
+		/// <summary>True when the SQL starts with its own AND or OR, so it is appended as it is.</summary>
+		public virtual bool JoinsItself { get { return false; } }
+	}
+
+	/// <summary>A condition given as SQL text, appended as written ("AND APFEE.APKEY IN (12,15)").</summary>
+	public class IDOpFreeForm : IDOperative
+	{
+		public string Sql;
+
+		public IDOpFreeForm(string sql)
+		{
+			Sql = sql ?? "";
+		}
+
+		public override bool JoinsItself
+		{
+			get
+			{
+				string text = Sql.TrimStart().ToUpperInvariant();
+				return text.StartsWith("AND ", StringComparison.Ordinal) || text.StartsWith("OR ", StringComparison.Ordinal);
+			}
+		}
+
+		public override string ToSql(DBParameterCollection parameters)
+		{
+			return Sql.Trim();
+		}
 	}
 
 	/// <summary>A column named by product family and "CommonID.ColumnCommonID", compared with a value.</summary>
-	public class IDOperativeByCommonID : DBOperative
+	public class IDOperativeByCommonID : IDOperative
 	{
 		public string ProductFamily;
 		public string CommonIDPath;
@@ -134,7 +162,7 @@ namespace Welririx.Core.Data
 
 	/// <summary>A bracketed group: its members joined by the inner concatinator, the group joined to
 	/// the next operative by the outer one.</summary>
-	public class IDOpNestCollection : DBOperative
+	public class IDOpNestCollection : IDOperative
 	{
 		public DBOperativeCollection Members;
 		public Concatinator Inner = Concatinator.And;
@@ -159,7 +187,7 @@ namespace Welririx.Core.Data
 	}
 
 	/// <summary>A list of operatives: fields to select or order by, or the parts of a where clause.</summary>
-	public class DBOperativeCollection : List<DBOperative>
+	public class DBOperativeCollection : List<IDOperative>
 	{
 		/// <summary>The where clause of the members, each joined to the next by its concatinator.</summary>
 		public string ToSql(DBParameterCollection parameters)
@@ -170,12 +198,21 @@ namespace Welririx.Core.Data
 		internal string ToSql(DBParameterCollection parameters, Concatinator? joiner)
 		{
 			StringBuilder sql = new StringBuilder();
-			DBOperative previous = null;
-			foreach (DBOperative operative in this)
+			IDOperative previous = null;
+			foreach (IDOperative operative in this)
 			{
 				string part = operative.ToSql(parameters);
 				if (part.Length == 0)
 					continue;
+				if (operative.JoinsItself)
+				{
+					// The first condition cannot start with a joiner: it is dropped there.
+					if (previous == null)
+						part = part.Substring(part.IndexOf(' ') + 1);
+					sql.Append(previous == null ? "" : " ").Append(part);
+					previous = operative;
+					continue;
+				}
 				if (previous != null)
 				{
 					Concatinator concatinator = joiner ?? previous.Concatinator;

@@ -17,9 +17,9 @@ namespace Welririx.Core.Data
 	/// "BuildingApplication.ApplicationType" the table its ApplicationType column refers to.</summary>
 	public class SchemaLoader
 	{
-		public DBProvider Provider { get; private set; }
+		public CDBProvider Provider { get; private set; }
 
-		public SchemaLoader(DBProvider provider)
+		public SchemaLoader(CDBProvider provider)
 		{
 			Provider = provider;
 		}

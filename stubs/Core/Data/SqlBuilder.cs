@@ -10,13 +10,13 @@ namespace Welririx.Core.Data
 	/// through its foreign keys), the columns, the where operatives and the order; runs it on the provider.</summary>
 	public class SqlBuilder
 	{
-		private readonly DBProvider m_provider;
+		private readonly CDBProvider m_provider;
 		private CDBSchema m_schema;
 		private DBOperativeCollection m_where;
 		private readonly DBOperativeCollection m_select = new DBOperativeCollection();
 		private readonly DBOperativeCollection m_order = new DBOperativeCollection();
 
-		public SqlBuilder(DBProvider provider)
+		public SqlBuilder(CDBProvider provider)
 		{
 			m_provider = provider;
 			InitializeQuery();

@@ -1,4 +1,4 @@
-// Stand-in for the absent framework: Welririx.Core.Data.DBProvider, the user's database (SQLite in the process).
+// Stand-in for the absent framework: Welririx.Core.Data.CDBProvider, the user's database (SQLite in the process).
 using System;
 using System.Collections.Generic;
 using System.Data;
@@ -16,7 +16,7 @@ namespace Welririx.Core.Data
 	/// table is created from its schema the first time it is needed. A provider seen through
 	/// <see cref="ForOwner"/> shares the database and names the owner that [DBTOWNER] stands for.
 	/// </summary>
-	public class DBProvider
+	public class CDBProvider
 	{
 		/// <summary>The environment variable that names the default connection string.</summary>
 		public const string ConnectionStringVariable = "WELRIRIX_CONNECTION";
@@ -27,13 +27,13 @@ namespace Welririx.Core.Data
 
 		public string Owner { get; private set; }
 
-		public DBProvider(string connectionString)
+		public CDBProvider(string connectionString)
 		{
 			m_engine = new Engine(string.IsNullOrEmpty(connectionString) ? DefaultConnectionString : connectionString);
 			Owner = "CDR_Building";
 		}
 
-		private DBProvider(Engine engine, string owner)
+		private CDBProvider(Engine engine, string owner)
 		{
 			m_engine = engine;
 			Owner = owner;
@@ -55,9 +55,9 @@ namespace Welririx.Core.Data
 		public object Database { get { return m_engine; } }
 
 		/// <summary>The same database, with [DBTOWNER] standing for the given owner.</summary>
-		public DBProvider ForOwner(string owner)
+		public CDBProvider ForOwner(string owner)
 		{
-			return string.IsNullOrEmpty(owner) || string.Equals(owner, Owner, StringComparison.OrdinalIgnoreCase) ? this : new DBProvider(m_engine, owner);
+			return string.IsNullOrEmpty(owner) || string.Equals(owner, Owner, StringComparison.OrdinalIgnoreCase) ? this : new CDBProvider(m_engine, owner);
 		}
 
 		public int TransactionDepth { get { return m_engine.Transactions.Count; } }
