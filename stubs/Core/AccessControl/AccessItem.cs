@@ -14,18 +14,16 @@ namespace Welririx.Core.AccessControl
 
 	public interface IAccessItem : IAccessItemBase
 	{
-		string AccessPath { get; set; }
 	}
 
-	/// <summary>A row of ACCESSITEMS: the id and the path of the right ("CDR/Building/...").</summary>
+	/// <summary>A row of ACCESSITEMS: a right, by its id.</summary>
 	[Serializable]
 	public class AccessItem : CoreRowComponent, IAccessItem
 	{
 		public const string SCOMPONENTMONIKER = "Welririx.Core.AccessControl.AccessItem";
 
 		internal static readonly CoreTable Table = new CoreTable("Core.AccessControl", "ACCESSITEMS", "AccessItem", SCOMPONENTMONIKER,
-			"ACCESSID", "AccessId", typeof(int),
-			"ACCESSPATH", "AccessPath", typeof(string));
+			"ACCESSID", "AccessId", typeof(int));
 
 		public AccessItem() : base(Table)
 		{
@@ -45,12 +43,6 @@ namespace Welririx.Core.AccessControl
 		{
 			get { return Get<int>("ACCESSID"); }
 			set { Set("ACCESSID", value); }
-		}
-
-		public string AccessPath
-		{
-			get { return Get<string>("ACCESSPATH"); }
-			set { Set("ACCESSPATH", value); }
 		}
 	}
 }
