@@ -25,12 +25,11 @@ namespace Welririx.CDR
 		IContact Contact { get; set; }
 		IEmployee TakenBy { get; set; }
 		IBudgetNumber SourceBudgetNumber { get; set; }
-		dynamic EscrowAccount { get; set; }
-		dynamic EscrowTransaction { get; set; }
+		IEscrowAccount EscrowAccount { get; set; }
+		IEscrowTransaction EscrowTransaction { get; set; }
 		Result ConfirmPayment(CDRProductFamily family);
 		Result ReversePayment(IFeeTransaction transaction, CDRProductFamily family);
 		Result VoidPayment(CDRProductFamily family);
-		Result CopyFrom(IComponent source);
 	}
 
 	public interface IFeePaymentCollection : IComponentCollection
