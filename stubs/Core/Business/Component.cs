@@ -253,7 +253,7 @@ namespace Welririx.Core.Business
 			SchemaColumn column = table == null ? null : table.GetColumnByCommonID(commonID);
 			if (column != null)
 				return SetDataValue(column.Name, value);
-			System.Reflection.PropertyInfo property = GetType().GetProperty(commonID);
+			System.Reflection.PropertyInfo property = FindProperty(GetType(), commonID);
 			if (property == null || !property.CanWrite)
 				return new Result(28012, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidField", commonID, GetType().FullName));
 			property.SetValue(this, value);
@@ -272,7 +272,7 @@ namespace Welririx.Core.Business
 			{
 				if (target == null)
 					return null;
-				System.Reflection.PropertyInfo property = target.GetType().GetProperty(part);
+				System.Reflection.PropertyInfo property = FindProperty(target.GetType(), part);
 				if (property == null)
 					return null;
 				target = property.GetValue(target);
@@ -792,11 +792,27 @@ namespace Welririx.Core.Business
 				Result set = SetPath(copy, replacement.Path, replacement.Value);
 				if (!set.IsSuccess && !replacement.IsOptional)
 					return set;
+				// Reading the child again lets the copy take the child's new key into its column.
+				System.Reflection.PropertyInfo child = replacement.Path.IndexOf('.') > 0 ? FindProperty(copy.GetType(), replacement.Path.Substring(0, replacement.Path.IndexOf('.'))) : null;
+				if (set.IsSuccess && child != null)
+					child.GetValue(copy);
 			}
 			result = copy.Add();
 			if (result.IsSuccess)
 				clone = copy;
 			return result;
+		}
+
+		/// <summary>The public property of that name, the most derived one when a class hides another.</summary>
+		private static System.Reflection.PropertyInfo FindProperty(Type type, string name)
+		{
+			for (Type current = type; current != null; current = current.BaseType)
+			{
+				System.Reflection.PropertyInfo property = current.GetProperty(name, System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.DeclaredOnly);
+				if (property != null && property.GetIndexParameters().Length == 0)
+					return property;
+			}
+			return null;
 		}
 
 		/// <summary>Sets the value at a path of properties ("StatusCode.Code") of a component.</summary>
@@ -805,10 +821,10 @@ namespace Welririx.Core.Business
 			string[] parts = path.Split('.');
 			for (int i = 0; i < parts.Length - 1 && target != null; i++)
 			{
-				System.Reflection.PropertyInfo step = target.GetType().GetProperty(parts[i]);
+				System.Reflection.PropertyInfo step = FindProperty(target.GetType(), parts[i]);
 				target = step == null ? null : step.GetValue(target);
 			}
-			System.Reflection.PropertyInfo property = target == null ? null : target.GetType().GetProperty(parts[parts.Length - 1]);
+			System.Reflection.PropertyInfo property = target == null ? null : FindProperty(target.GetType(), parts[parts.Length - 1]);
 			if (property == null || !property.CanWrite)
 				return new Result(28012, ResultSeverity.Error, LocalStrings.Format("Component_ErrorInvalidField", path, target == null ? "" : target.GetType().FullName));
 			property.SetValue(target, value != null && !property.PropertyType.IsInstanceOfType(value) && value is IConvertible
