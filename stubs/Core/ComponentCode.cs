@@ -102,10 +102,6 @@ namespace Welririx.Core
 
 		public virtual DateTime AddedDateTime { get { return (DateTime)GetDataValue("ADDDTTM"); } }
 
-		public virtual string LastModifiedBy { get { return (string)GetDataValue("MODBY"); } }
-
-		public virtual DateTime LastModifiedDateTime { get { return (DateTime)GetDataValue("MODDTTM"); } }
-
 		/// <summary>Effective from the effective date (when set) through the expiry date (when set).</summary>
 		public override bool IsEffective
 		{

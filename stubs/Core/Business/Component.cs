@@ -322,11 +322,7 @@ namespace Welririx.Core.Business
 			}
 		}
 
-		/// <summary>Who added the row and when, and who changed it last and when (for tables that keep them).</summary>
-		public virtual string AddedBy { get { return AuditValue("ADDBY") as string ?? ""; } }
-
-		public virtual DateTime AddedDateTime { get { return AuditValue("ADDDTTM") is DateTime ? (DateTime)AuditValue("ADDDTTM") : NullDefault.DateTimeDefault; } }
-
+		/// <summary>Who changed the row last and when (for tables that keep them).</summary>
 		public virtual string LastModifiedBy { get { return AuditValue("MODBY") as string ?? ""; } }
 
 		public virtual DateTime LastModifiedDateTime { get { return AuditValue("MODDTTM") is DateTime ? (DateTime)AuditValue("MODDTTM") : NullDefault.DateTimeDefault; } }
