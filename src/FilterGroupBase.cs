@@ -7,7 +7,6 @@ namespace Welririx.CDR.Building
 	using Welririx.Core;
 	using Welririx.Core.Data;
 	using Welririx.Core.Business;
-	using Welririx.Core.Security;
 	using Welririx.Core.Attributes;
 	using Welririx.CDR;
 
