@@ -8,9 +8,7 @@ using Welririx.Core.Business;			// Base business objects
 using Welririx.Core.Data;				// Base data for all the core server side objects
 using Welririx.Core.AccessControl;	// Defines access control information
 using Welririx.Core.BatchProcessing;
-using Welririx.Core.Data.DataAccess;
 using Welririx.Core.Data.Paging;
-using Welririx.Core.Data.Search;
 using Welririx.Core.Configuration;
 
 using Welririx.CDR;
@@ -59,6 +57,7 @@ namespace Welririx.CDR.Building
         private const string m_PLANCONDNOTMET = "PlanConditionNotMet";
         private const string m_PLANCONDINFO = "PlanConditionInformational";
         private const string m_PLANCONDNOTACTIVE = "PlanConditionNotActive";
+        public const string SCOMPONENTMONIKER = "Welririx.CDR.Building.BuildingApplication";
 
         //member variables for Financials
         private bool m_StartApplicationDetailsFlag = false;

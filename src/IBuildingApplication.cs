@@ -98,17 +98,21 @@ namespace Welririx.CDR.Building
 		BuildingNextState = 1
 	}
 
-	/// <summary>
-	/// The codes of the results the application's milestone and delete methods return.
-	/// </summary>
-	public enum ResultCode
+	public partial class BuildingApplication
 	{
-		APPMILESTONE_INCORRECT_TYPE_ASSOC = 2751801,
-		No_Next_Milestone,
-		Invalid_Milestone,
-		INVALID_STATUS,
-		BUILDINGPLANAPPLICATION_DELETE_ERROR,
-		PROJECTBUILDINGAPPLICATION_DELETE_ERROR,
-		APPLICATIONRELATEDLINK_DELETE_ERROR
+		/// <summary>
+		/// The codes of the results the application's milestone and delete methods return (inside
+		/// the class, so the framework's ResultCode keeps its name everywhere else in the module).
+		/// </summary>
+		public enum ResultCode
+		{
+			APPMILESTONE_INCORRECT_TYPE_ASSOC = 2751801,
+			No_Next_Milestone,
+			Invalid_Milestone,
+			INVALID_STATUS,
+			BUILDINGPLANAPPLICATION_DELETE_ERROR,
+			PROJECTBUILDINGAPPLICATION_DELETE_ERROR,
+			APPLICATIONRELATEDLINK_DELETE_ERROR
+		}
 	}
 }

@@ -19,12 +19,5 @@ namespace Welririx.Core
 		public const long UnknownFailure = 2080;
 		public const long MissingBOFieldsFailure = 2081;
 		public const long BadConnectionFailure = 2082;
-		public const long INVALID_STATUS = 2083;
-		public const long APPMILESTONE_INCORRECT_TYPE_ASSOC = 2084;
-		public const long Invalid_Milestone = 2085;
-		public const long No_Next_Milestone = 2086;
-		public const long APPLICATIONRELATEDLINK_DELETE_ERROR = 2087;
-		public const long BUILDINGPLANAPPLICATION_DELETE_ERROR = 2088;
-		public const long PROJECTBUILDINGAPPLICATION_DELETE_ERROR = 2089;
 	}
 }
