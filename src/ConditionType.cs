@@ -108,12 +108,12 @@ namespace Welririx.CDR.Building
 			// SQL methods.
 			orWhereOrCollection1.Add(new IDOperativeByCommonID("CDR.Building", "ConditionType.EffectiveDate", ComparisonOperator.Is, "null"));
 			orWhereOrCollection1.Add(new IDOperativeByCommonID("CDR.Building", "ConditionType.EffectiveDate", ComparisonOperator.LessThanOrEqual, ServerApplication.GetDateNow()));
-			orWhereAndCollection.Add(new IDOpNestCollection(orWhereOrCollection1));
+			orWhereAndCollection.Add(new IDOpNestCollection(orWhereOrCollection1, Concatinator.Or, Concatinator.None));
 			/* Expiration date */
 			DBOperativeCollection orWhereOrCollection2 = new DBOperativeCollection();
 			orWhereOrCollection2.Add(new IDOperativeByCommonID("CDR.Building", "ConditionType.ExpireDate", ComparisonOperator.Is, "null"));
 			orWhereOrCollection2.Add(new IDOperativeByCommonID("CDR.Building", "ConditionType.ExpireDate", ComparisonOperator.GreaterThan, ServerApplication.GetDateNow()));
-			orWhereAndCollection.Add(new IDOpNestCollection(orWhereOrCollection2));
+			orWhereAndCollection.Add(new IDOpNestCollection(orWhereOrCollection2, Concatinator.Or, Concatinator.None));
 			/* Set up the order by statements. */
 			DBOperativeCollection orOrderByCollection = new DBOperativeCollection();
 			orOrderByCollection.Add(new IDOperativeByCommonID("CDR.Building", "ConditionType.ConditionTypeKey"));
