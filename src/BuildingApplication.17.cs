@@ -1,10 +1,8 @@
 using System;
 using Welririx.Core;
 using Welririx.Core.Business;
-using Welririx.Core.Security;
 using Welririx.Core.AccessControl;
 using Welririx.CDR;
-using Welririx.CDR.Building.Exceptions;
 using Welririx.Billing;
 using Welririx.Resources;
 

@@ -3,12 +3,9 @@ using System.Data;
 using System.Collections;
 using Welririx.Core;								
 using Welririx.Core.Data;
-using Welririx.Core.Permits;
 using Welririx.Core.BatchProcessing;
-using Welririx.Data.Building;
 using Welririx.CDR;
 using Welririx.CDR.Building;
-using Welririx.Core.Security;
 using Welririx.Core.Business;
 using Welririx.Resources;
 
@@ -423,7 +420,7 @@ namespace Welririx.CDR.Building
                 // Full Name
                 dbWhereOperator = new DBOperativeCollection();
                 result += oConstraint.Clear();
-                dbWhereOperator.Add(new IDOperativeByCommonID("CDR.Building", "Constraint.ConstraintControlType", ComparisonOperator.Equal, CDRConstraintControlEnum.APName));
+                dbWhereOperator.Add(new IDOperativeByCommonID("CDR.Building", "Constraint.ConstraintControlType", ComparisonOperator.Equal, CDRConstraintControlEnum.ApplicationName));
                 dbWhereOperator.Add(new IDOperativeByCommonID("CDR.Building", "Constraint.Milestone.ProcessStateKey", ComparisonOperator.Equal, nStateKey));
                 result += oConstraint.Load(dbWhereOperator);
                 if (result.IsSuccess && !result.IsNoDataFound && oConstraint.Setting == CDRConstraintsEnum.Required)
