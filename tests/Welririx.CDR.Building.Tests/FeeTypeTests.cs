@@ -118,5 +118,47 @@ namespace Welririx.CDR.Building.Tests
 			Ok(surcharge.CalculateSurchargeFee(fees, 3));
 			Assert.Equal(40.0, surcharge.FeeLibraryType.CurrentFeeTypeVersion.Quantity);
 		}
+
+		[Fact]
+		public void EstimatedValuationDetailsAreValuedByTheirSetUp()
+		{
+			IValuationModifier modifier = New<IValuationModifier>("Welririx.CDR.ValuationModifier");
+			modifier.ValuationModifier = 1.5;
+			Ok(modifier.Add());
+			IValuationSetup setup = New<IValuationSetup>("Welririx.CDR.ValuationSetup");
+			setup.Multiplier = 120;
+			setup.ValuationModifier = modifier;
+			Ok(setup.Add());
+
+			EstimatedValuation estimate = New<EstimatedValuation>("Welririx.CDR.Building.EstimatedValuation");
+			estimate.ApplicationType = NewApplicationType("DECK");
+			estimate.Name = "Deck estimate";
+			estimate.DeclaredValuation = 1000m;
+
+			IEstimatedValuationDetail detail = New<IEstimatedValuationDetail>("Welririx.CDR.Building.EstimatedValuationDetail");
+			detail.ValuationSetup = setup;
+			detail.BuildingArea = 10;
+			Ok(estimate.AddEstimatedValuationDetail(true, detail));
+			Assert.Equal(1800m, detail.CalculatedValuation);
+			// Saving the estimate saves the details of its collection.
+			Ok(estimate.AddEstimatedValuationDetail(false, null));
+
+			IEstimatedValuationDetail saved = New<IEstimatedValuationDetail>("Welririx.CDR.Building.EstimatedValuationDetail");
+			saved.EstimatedValuationDetailKey = detail.EstimatedValuationDetailKey;
+			Ok(saved.LoadByKey());
+			Assert.Equal(1800m, saved.CalculatedValuation);
+
+			saved.BuildingArea = 20;
+			Ok(saved.Update());
+			Assert.Equal(3600m, saved.CalculatedValuation);
+
+			IEstimatedValuationDetail changed = New<IEstimatedValuationDetail>("Welririx.CDR.Building.EstimatedValuationDetail");
+			changed.ValuationSetup = setup;
+			changed.BuildingArea = 5;
+			Ok(estimate.UpdateEstimatedValuationDetail(true, detail.EstimatedValuationDetailKey, changed));
+			Assert.Equal(900m, changed.CalculatedValuation);
+			Ok(estimate.DeleteEstimatedValuationDetail(true, changed.EstimatedValuationDetailKey));
+			Assert.Equal(0, estimate.EstimatedValuationDetails.Count);
+		}
 	}
 }
