@@ -19,4 +19,14 @@ namespace Welririx.CDR.Building
 		void Add(ILocation item);
 		void Clear();
 	}
+
+	/// <summary>
+	/// What a location of a model-home lot stands for (Location.EnumeratedType); 0 is none.
+	/// </summary>
+	public enum LocationEnumType
+	{
+		PRIMARYADDRESS = 1,
+		PRIMARYPARCEL = 2,
+		PRIMARYPROPERTY = 3
+	}
 }
