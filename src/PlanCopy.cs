@@ -343,8 +343,8 @@ namespace Welririx.CDR.Building {
 		public Result SwapReviewerPlanCopyCheckOut(IPlanCopy checkedOutCopy)
 		{
 			// Writes two logs and then saves both copies, all outside any transaction here. A
-			// failure part way can leave logs written while the copies are unchanged. The same log
-			// object is reused for both entries, so every field of the second entry is set again.
+			// failure part way can leave logs written while the copies are unchanged. The second
+			// entry is a new log object, since the first one holds the key of the row it wrote.
 			Result res = Result.Success;
 
 			//Checkin existing check out to reviewer, Add log
@@ -364,6 +364,7 @@ namespace Welririx.CDR.Building {
 				if (res.IsSuccess)
 				{
 					//Checkout to Reviewer, Add log
+					usLog = (IPlanCopyLog)ServerApplication.NewComponent("Welririx.CDR.Building.PlanCopyLog",this,UserInfo);
 					usLog.BuildingApplication        = BuildingApplication;
 					usLog.PlanCopy                   = this;
 					usLog.IsCopyCheckedIn            = false;

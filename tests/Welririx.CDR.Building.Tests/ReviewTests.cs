@@ -60,5 +60,66 @@ namespace Welririx.CDR.Building.Tests
 			Ok(link.Add());
 			Assert.Equal("Unable to delete Review Type. Must first delete associated Review code violations.", ((ReviewType)plumbing).CheckCollectionConstraints());
 		}
+
+		private Welririx.Resources.IEmployee AddEmployee(string id)
+		{
+			Welririx.Resources.IEmployee employee = (Welririx.Resources.IEmployee)ServerApplication.NewComponent("Welririx.Resources.Employee", null, m_user);
+			employee.EmployeeID = id;
+			Ok(employee.Add());
+			return employee;
+		}
+
+		private string[] LogTrail(IPlanCopy copy)
+		{
+			IPlanCopyLogCollection logs = New<IPlanCopyLogCollection>("PlanCopyLogCollection");
+			logs.PlanCopy = copy.PlanCopyKey;
+			Ok(logs.Load());
+			return logs.Cast<IPlanCopyLog>().OrderBy(l => ((PlanCopyLog)l).PlanCopyLogKey)
+				.Select(l => (l.IsCopyCheckedIn ? "in" : "out") + ":" + l.CheckedInOutToType + ":" + l.Reviewer.EmployeeID.Trim()).ToArray();
+		}
+
+		[Fact]
+		public void PlanCopiesAreCheckedInAndOutWithALogRowEachTime()
+		{
+			Welririx.Resources.IEmployee ann = AddEmployee("ANN");
+			Welririx.Resources.IEmployee bob = AddEmployee("BOB");
+
+			PlanCopy copy = New<PlanCopy>("PlanCopy");
+			copy.CopyNumber = 1;
+			copy.CopyStatus = CopyStatus.CheckedIn;
+			Ok(copy.CreateCopy());
+			Ok(copy.StartLog());
+
+			copy.Reviewer = ann;
+			Ok(copy.CheckOutToReviewer());
+			Ok(copy.CheckInCopy());
+			Ok(copy.CheckOutToApplicant());
+			Ok(copy.CheckInCopy());
+			Ok(copy.CheckOutToOutsource());
+			Ok(copy.CheckInCopy());
+			Ok(copy.ReassignAndCheckOutToReviewer(bob));
+			Assert.Equal(CopyStatus.InReview, copy.CopyStatus);
+
+			PlanCopy second = New<PlanCopy>("PlanCopy");
+			second.CopyNumber = 2;
+			second.CopyStatus = CopyStatus.CheckedIn;
+			second.Reviewer = ann;
+			Ok(second.Add());
+			Ok(second.SwapReviewerPlanCopyCheckOut(copy));
+
+			Assert.Equal(new[] { "in:Undefined:", "out:Reviewer:ANN", "in:Reviewer:ANN", "out:Applicant:ANN", "in:Applicant:",
+				"out:Outsource:ANN", "in:Outsource:", "out:Reviewer:BOB", "in:Reviewer:BOB" }, LogTrail(copy));
+			Assert.Equal(new[] { "out:Reviewer:ANN" }, LogTrail(second));
+			PlanCopy stored = New<PlanCopy>("PlanCopy");
+			stored.PlanCopyKey = copy.PlanCopyKey;
+			Ok(stored.LoadByKey());
+			Assert.Equal(CopyStatus.CheckedIn, stored.CopyStatus);
+			stored.PlanCopyKey = second.PlanCopyKey;
+			Ok(stored.LoadByKey());
+			Assert.Equal(CopyStatus.InReview, stored.CopyStatus);
+
+			Ok(copy.Delete());
+			Assert.Empty(LogTrail(copy));
+		}
 	}
 }
