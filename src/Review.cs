@@ -827,7 +827,7 @@ namespace Welririx.CDR.Building
 						+ ", MODBY = @MODBY"
 						+ " , MODDTTM = @MODDTTM WHERE APBLDGREVIEWKEY = @APBLDGACTKEY";
 			DBParameterCollection parms = new DBParameterCollection();
-			parms.Add(new DBParameter("@RESULTBY", Convert.ToString(this.ResultBy)));
+			parms.Add(new DBParameter("@RESULTBY", Convert.ToString(this.ResultBy.EmployeeID)));
 			parms.Add(new DBParameter("@RESULTDTTM", this.ResultDateTime));
 			parms.Add(new DBParameter("@MODBY", Convert.ToString(this.LastModifiedBy)));
 			parms.Add(new DBParameter("@MODDTTM", this.LastModifiedDateTime));
