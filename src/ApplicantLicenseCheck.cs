@@ -84,7 +84,7 @@ namespace Welririx.CDR.Building
                                 Applicant alreadyExistCheckApplicant = ServerApplication.NewComponent<Applicant>();
                                 alreadyExistCheckApplicant.Contact.Identity.IdentityKey = applicLicCheck.RequiredContractorLicense.Licensee.IdentityKey;
                                 alreadyExistCheckApplicant.Load();
-                                if (reqLicenseApplicant.Capacity == alreadyExistCheckApplicant.Capacity)
+                                if (reqLicenseApplicant.Capacity.Code == alreadyExistCheckApplicant.Capacity.Code)
                                 {
                                     // Stops at the first match; the error result makes the block
                                     // below skip AddInternal and roll back.
