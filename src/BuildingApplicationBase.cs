@@ -107,7 +107,7 @@ namespace Welririx.CDR.Building
 				
 				result = GetChild("Welririx.Property.Address", "Address", ref obj, true);
 				
-				if (result[0].Code == (long)Result.ResultCode.LoadPerformed)
+				if (result[0].Code == Result.StateCode.ResultChildInitialized)
 				{
 					((global::Welririx.Property.IAddress)obj).AddressKey = _buildingApplicationBaseData.ADDRKEY;
 				}
@@ -156,7 +156,7 @@ namespace Welririx.CDR.Building
 			{
 				IComponent obj;
 				Result result = 	GetChild("Welririx.CDR.Building.ApplicantLicenseCheckCollection", "ApplicantLicenseChecks", out obj);
-				if (result[0].Code == (long)Result.ResultCode.LoadPerformed)
+				if (result[0].Code == Result.StateCode.ResultChildInitialized)
 				{
 					((IApplicantLicenseCheckCollectionBase)obj).BuildingApplication = _buildingApplicationBaseData.APBLDGKEY;
 				}
@@ -171,7 +171,7 @@ namespace Welririx.CDR.Building
 			{
 				IComponent obj;
 				Result result = GetChild("Welririx.CDR.Building.ApplicantCollection", "Applicants", out obj);
-				if (result[0].Code == (long)Result.ResultCode.LoadPerformed)
+				if (result[0].Code == Result.StateCode.ResultChildInitialized)
 				{
 					((IApplicantCollectionBase)obj).BuildingApplication = _buildingApplicationBaseData.APBLDGKEY;
 				}
@@ -200,7 +200,7 @@ namespace Welririx.CDR.Building
 				
 				result = GetChild("Welririx.CDR.Application", "Application", ref obj, true);
 				
-				if (result[0].Code == (long)Result.ResultCode.LoadPerformed)
+				if (result[0].Code == Result.StateCode.ResultChildInitialized)
 				{
 					((global::Welririx.CDR.IApplicationBase)obj).ApplicationKey = _buildingApplicationBaseData.APKEY;
 				}
@@ -263,7 +263,7 @@ namespace Welririx.CDR.Building
 				
 				result = GetChild("Welririx.Resources.Employee", "ApplicationAddedBy", ref obj, true);
 				
-				if (result[0].Code == (long)Result.ResultCode.LoadPerformed)
+				if (result[0].Code == Result.StateCode.ResultChildInitialized)
 				{
 					((global::Welririx.Resources.IEmployeeBase)obj).EmployeeID = _buildingApplicationBaseData.APBY;
 				}
@@ -353,7 +353,7 @@ namespace Welririx.CDR.Building
 			{
 				IComponent obj;
 				Result result = GetChild("Welririx.CDR.Building.ApplicationDetailCollection", "ApplicationDetails", out obj);
-				if (result[0].Code == (long)Result.ResultCode.LoadPerformed)
+				if (result[0].Code == Result.StateCode.ResultChildInitialized)
 				{
 					((IApplicationDetailCollectionBase)obj).BuildingApplication = _buildingApplicationBaseData.APBLDGKEY;
 				}
@@ -368,7 +368,7 @@ namespace Welririx.CDR.Building
 			{
 				IComponent obj;
 				Result result = GetChild("Welririx.CDR.Building.ApplicationEmployeeCollection", "ApplicationEmployees", out obj);
-				if (result[0].Code == (long)Result.ResultCode.LoadPerformed)
+				if (result[0].Code == Result.StateCode.ResultChildInitialized)
 				{
 					((IApplicationEmployeeCollectionBase)obj).BuildingApplication = _buildingApplicationBaseData.APBLDGKEY;
 				}
@@ -525,7 +525,7 @@ namespace Welririx.CDR.Building
 				
 				result = GetChild("Welririx.CDR.Building.ApplicationType", "ApplicationType", ref obj, true);
 				
-				if (result[0].Code == (long)Result.ResultCode.LoadPerformed)
+				if (result[0].Code == Result.StateCode.ResultChildInitialized)
 				{
 					((IApplicationTypeBase)obj).ApplicationTypeKey = _buildingApplicationBaseData.APBLDGDEFNKEY;
 				}
@@ -588,7 +588,7 @@ namespace Welririx.CDR.Building
 				
 				result = GetChild("Welririx.AssetManagement.Asset", "Asset", ref obj, true);
 				
-				if (result[0].Code == (long)Result.ResultCode.LoadPerformed)
+				if (result[0].Code == Result.StateCode.ResultChildInitialized)
 				{
 					((global::Welririx.AssetManagement.IAssetBase)obj).AssetKey = _buildingApplicationBaseData.COMPKEY;
 				}
@@ -637,7 +637,7 @@ namespace Welririx.CDR.Building
 			{
 				IComponent obj;
 				Result result = GetChild("Welririx.CDR.Building.BuildingPlanningApplicationCollection", "AssociatedPlanningApplications", out obj);
-				if (result[0].Code == (long)Result.ResultCode.LoadPerformed)
+				if (result[0].Code == Result.StateCode.ResultChildInitialized)
 				{
 					((IBuildingPlanningApplicationCollectionBase)obj).BuildingApplication = _buildingApplicationBaseData.APBLDGKEY;
 				}
@@ -652,7 +652,7 @@ namespace Welririx.CDR.Building
 			{
 				IComponent obj;
 				Result result = GetChild("Welririx.CDR.Project.ProjectBuildingApplicationCollection", "AssociatedProjectApplications", out obj);
-				if (result[0].Code == (long)Result.ResultCode.LoadPerformed)
+				if (result[0].Code == Result.StateCode.ResultChildInitialized)
 				{
 					((global::Welririx.CDR.Project.IProjectBuildingApplicationCollectionBase)obj).BuildingApplication = _buildingApplicationBaseData.APBLDGKEY;
 				}
@@ -667,7 +667,7 @@ namespace Welririx.CDR.Building
 			{
 				IComponent obj;
 				Result result = GetChild("Welririx.CDR.Building.AssociatedPropertyCollection", "AssociatedProperties", out obj);
-				if (result[0].Code == (long)Result.ResultCode.LoadPerformed)
+				if (result[0].Code == Result.StateCode.ResultChildInitialized)
 				{
 					((IAssociatedPropertyCollectionBase)obj).BuildingApplication = _buildingApplicationBaseData.APBLDGKEY;
 				}
@@ -774,7 +774,7 @@ namespace Welririx.CDR.Building
 				
 				result = GetChild("Welririx.CDR.Building.StatusCode", "BuildingApplicationStatus", ref obj, true);
 				
-				if (result[0].Code == (long)Result.ResultCode.LoadPerformed)
+				if (result[0].Code == Result.StateCode.ResultChildInitialized)
 				{
 					((IComponentCode)obj).Code = _buildingApplicationBaseData.BLDGAPPLSTATUS;
 				}

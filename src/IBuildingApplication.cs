@@ -97,18 +97,4 @@ namespace Welririx.CDR.Building
 	{
 		BuildingNextState = 1
 	}
-
-	/// <summary>
-	/// The codes of the results the application's milestone and delete methods return.
-	/// </summary>
-	public enum ResultCode
-	{
-		APPMILESTONE_INCORRECT_TYPE_ASSOC = 2751801,
-		No_Next_Milestone,
-		Invalid_Milestone,
-		INVALID_STATUS,
-		BUILDINGPLANAPPLICATION_DELETE_ERROR,
-		PROJECTBUILDINGAPPLICATION_DELETE_ERROR,
-		APPLICATIONRELATEDLINK_DELETE_ERROR
-	}
 }
