@@ -97,4 +97,22 @@ namespace Welririx.CDR.Building
 	{
 		BuildingNextState = 1
 	}
+
+	public partial class BuildingApplication
+	{
+		/// <summary>
+		/// The codes of the results the application's milestone and delete methods return (inside
+		/// the class, so the framework's ResultCode keeps its name everywhere else in the module).
+		/// </summary>
+		public enum ResultCode
+		{
+			APPMILESTONE_INCORRECT_TYPE_ASSOC = 2751801,
+			No_Next_Milestone,
+			Invalid_Milestone,
+			INVALID_STATUS,
+			BUILDINGPLANAPPLICATION_DELETE_ERROR,
+			PROJECTBUILDINGAPPLICATION_DELETE_ERROR,
+			APPLICATIONRELATEDLINK_DELETE_ERROR
+		}
+	}
 }

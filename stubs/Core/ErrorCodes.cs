@@ -1,5 +1,5 @@
 // Stand-in for the absent framework: the Welririx.Core error-code groups (Ids, InformationalCode, Severities,
-// ComponentErrors, CoreError, ComponentWarnings, ComponentEvents, ResultValues,
+// CommonEx and SubSystems, ComponentErrors, CoreError, ComponentWarnings, ComponentEvents, ResultValues,
 // ErrorID, Error, NumericConstants).
 namespace Welririx.Core
 {
@@ -39,6 +39,29 @@ namespace Welririx.Core
 	{
 		public const ResultSeverity Error = ResultSeverity.Error;
 		public const ResultSeverity Fatal = ResultSeverity.Fatal;
+	}
+
+	/// <summary>The subsystems whose errors carry their number in the thousands of the code.</summary>
+	public enum SubSystems
+	{
+		ComponentFramework = 28
+	}
+
+	/// <summary>Error codes by subsystem.</summary>
+	public static class CommonEx
+	{
+		/// <summary>Errors of the component framework.</summary>
+		public enum COMP_ERRORS
+		{
+			COMP_INVALIDVALUE = 11
+		}
+
+		/// <summary>The full code of a subsystem's error: the subsystem in the thousands, the error below
+		/// (an invalid value of the component framework is 28011, the code the generated classes give it).</summary>
+		public static long GetFullSubsystemErrorCode(SubSystems subSystem, int error)
+		{
+			return (long)subSystem * 1000 + error;
+		}
 	}
 
 	public enum ComponentErrors : long
