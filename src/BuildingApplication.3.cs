@@ -804,11 +804,11 @@ namespace Welririx.CDR.Building
 
             if (oRes.IsSuccess && oCondType != null)
             {
-                // A type applies when it has no effective date (year below 1), or when it is
+                // A type applies when it has no effective date (year 1 or below), or when it is
                 // already effective and has either no expiry date or one still in the future. For
                 // example, a type effective last month that expires next month applies. One that
                 // expired yesterday does not.
-                if (oCondType.EffectiveDate.Year < 1 || (oCondType.EffectiveDate < Welririx.Core.ServerApplication.GetDateNow() && (oCondType.ExpireDate.Year < 1 || oCondType.ExpireDate > Welririx.Core.ServerApplication.GetDateNow())))
+                if (oCondType.EffectiveDate.Year <= 1 || (oCondType.EffectiveDate < Welririx.Core.ServerApplication.GetDateNow() && (oCondType.ExpireDate.Year <= 1 || oCondType.ExpireDate > Welririx.Core.ServerApplication.GetDateNow())))
                 {
                     ICondition oCond = (ICondition)Welririx.Core.ServerApplication.NewComponent("Welririx.CDR.Building.Condition", null, base.UserInfo);
                     if (oCond != null)

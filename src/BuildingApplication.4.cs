@@ -717,10 +717,10 @@ namespace Welririx.CDR.Building {
             if (oResult.IsSuccess && iInsptype != null)
             {   // Inspection type exists
                 // The type must have started before now and must not have expired. An expire date
-                // with Year below 1 counts as having no expiry.
-                if (iInsptype.EffectiveDate.Year < 1 || 
+                // with Year 1 or below counts as having no expiry.
+                if (iInsptype.EffectiveDate.Year <= 1 || 
                     (iInsptype.EffectiveDate < ServerApplication.GetDateNow() && 
-                     (iInsptype.ExpireDate.Year < 1 || iInsptype.ExpireDate > ServerApplication.GetDateNow())))
+                     (iInsptype.ExpireDate.Year <= 1 || iInsptype.ExpireDate > ServerApplication.GetDateNow())))
                 {   // To make sure that the inspection is within this APPlication type effective 
                     // and expire dates - Add new inspection
                     IInspection oInspection = (IInspection)ServerApplication.NewComponent(

@@ -682,12 +682,12 @@ namespace Welririx.CDR.Building
 
             if(poResult.IsSuccess && oReviewType != null)
             {
-                // The review type must be in effect. A type with no effective date (year below 1)
+                // The review type must be in effect. A type with no effective date (year 1 or below)
                 // is always in effect. Otherwise now must fall strictly after the effective date
                 // and before the expire date, and a type with no expire date has no end.
-                if (oReviewType.EffectiveDate.Year < 1 ||
+                if (oReviewType.EffectiveDate.Year <= 1 ||
                     ((oReviewType.EffectiveDate < ServerApplication.GetDateNow()) &&
-                    ((oReviewType.ExpireDate.Year < 1) || ((oReviewType.ExpireDate > ServerApplication.GetDateNow())))))
+                    ((oReviewType.ExpireDate.Year <= 1) || ((oReviewType.ExpireDate > ServerApplication.GetDateNow())))))
                 {
                     IReview oReview = (IReview)ServerApplication.NewComponent("Welririx.CDR.Building.Review",
                         null, this.UserInfo);
