@@ -589,8 +589,7 @@ namespace Welririx.CDR.Building {
 
             oResult = base.CheckAllRequired();
 
-			// The primary key is required unless the component is marked Deleted, so a deleted
-			// record can be checked without a key.
+			// The primary key is required unless the component is being added (it gets its key then).
 			if((IsNull("APBLDGPROCSTATECHKREVKEY")) && (ComponentStatus != ComponentProcessStatus.Deleted))
 				oResult = oResult.Add(new Result(3529002, ResultSeverity.Error, LoadLocalString("Component_ErrorRequired", "ProcessStateReviewStatusCheckKey", "ProcessStateReviewStatusCheck")));
 

@@ -141,14 +141,14 @@ namespace Welririx.Core.Business
 		/// <summary>The component's own table.</summary>
 		public string PrimaryTableName { get { return m_sTableName; } }
 
-		/// <summary>Where the component stands: new, in the database, or deleted.</summary>
+		/// <summary>Where the component stands: being added (not yet in the database), in the database, or deleted.</summary>
 		public ComponentProcessStatus ComponentStatus
 		{
 			get
 			{
 				if (m_deleted)
-					return ComponentProcessStatus.Deleted;
-				return m_inDatabase ? ComponentProcessStatus.ExistingDB : ComponentProcessStatus.New;
+					return ComponentProcessStatus.DeletedFromDatabase;
+				return m_inDatabase ? ComponentProcessStatus.InDatabase : ComponentProcessStatus.New;
 			}
 		}
 
