@@ -206,7 +206,8 @@ namespace Welririx.Core.Data
 			return text;
 		}
 
-		/// <summary>Creates the table from its schema if it is not there yet, with its null record when the schema has one.</summary>
+		/// <summary>Creates the table from its schema if it is not there yet (its unique columns one constraint
+		/// together), with its null record when the schema has one.</summary>
 		public void EnsureTable(SchemaTable table)
 		{
 			if (m_engine.IsReady(table.FullName))
@@ -221,12 +222,15 @@ namespace Welririx.Core.Data
 			}
 			if (table.PrimaryKeyColl.Count > 0)
 				create.Append(", PRIMARY KEY (").Append(string.Join(", ", table.PrimaryKeyColl)).Append(')');
+			List<string> unique = new List<string>();
 			foreach (string commonID in table.UniqueConstraintColl)
 			{
-				SchemaColumn unique = table.GetColumnByCommonID(commonID) ?? table.Columns[commonID];
-				if (unique != null)
-					create.Append(", UNIQUE (").Append(unique.Name).Append(')');
+				SchemaColumn column = table.GetColumnByCommonID(commonID) ?? table.Columns[commonID];
+				if (column != null && !unique.Contains(column.Name))
+					unique.Add(column.Name);
 			}
+			if (unique.Count > 0)
+				create.Append(", UNIQUE (").Append(string.Join(", ", unique)).Append(')');
 			create.Append(')');
 			m_engine.Execute(create.ToString(), null);
 			if (table.HasNullRec && table.PrimaryKeyColl.Count > 0)

@@ -69,7 +69,7 @@ namespace Welririx.Core.Data
 		public TableType TableType;
 		public SchemaColumnCollection Columns = new SchemaColumnCollection();
 		public List<string> PrimaryKeyColl = new List<string>();
-		/// <summary>Common ids of columns whose values are unique in the table.</summary>
+		/// <summary>Common ids of the columns whose values together are unique in the table.</summary>
 		public List<string> UniqueConstraintColl = new List<string>();
 
 		/// <summary>Owner and name as given SQL names the table.</summary>
