@@ -324,13 +324,13 @@ namespace Welririx.CDR.Building
 			DBOperativeCollection conditionStartEffectiveOr = new DBOperativeCollection();
 			conditionStartEffectiveOr.Add( new IDOperativeByCommonID("CDR.Building", "ConditionType.EffectiveDate", ComparisonOperator.IsNull, "null"));
 			conditionStartEffectiveOr.Add( new IDOperativeByCommonID("CDR.Building", "ConditionType.EffectiveDate", ComparisonOperator.LessThanOrEqual, ServerApplication.GetDateNow()));
-			conditionTypeCollectionAND.Add( new IDOpNestCollection(conditionStartEffectiveOr, Concatinator.And, Concatinator.And));
+			conditionTypeCollectionAND.Add( new IDOpNestCollection(conditionStartEffectiveOr, Concatinator.Or, Concatinator.And));
 
 			// Only return the condition that have not expired
 			DBOperativeCollection conditionApplyExpireOr = new DBOperativeCollection();
 			conditionApplyExpireOr.Add( new IDOperativeByCommonID("CDR.Building", "ConditionType.ExpireDate", ComparisonOperator.IsNull, "null"));
 			conditionApplyExpireOr.Add( new IDOperativeByCommonID("CDR.Building", "ConditionType.ExpireDate", ComparisonOperator.Greater, ServerApplication.GetDateNow()));
-			conditionTypeCollectionAND.Add( new IDOpNestCollection(conditionApplyExpireOr, Concatinator.And, Concatinator.And));
+			conditionTypeCollectionAND.Add( new IDOpNestCollection(conditionApplyExpireOr, Concatinator.Or, Concatinator.And));
 
 			DBOperativeCollection collSorts = new DBOperativeCollection();
 			collSorts.Add( new IDOperativeByCommonID("CDR.Building", "ConditionType.Code") );
@@ -414,13 +414,13 @@ namespace Welririx.CDR.Building
 			DBOperativeCollection inspStartEffectiveOr = new DBOperativeCollection();
 			inspStartEffectiveOr.Add( new IDOperativeByCommonID("CDR.Building", "InspectionType.EffectiveDate", ComparisonOperator.IsNull, "null"));
 			inspStartEffectiveOr.Add( new IDOperativeByCommonID("CDR.Building", "InspectionType.EffectiveDate", ComparisonOperator.LessThanOrEqual, ServerApplication.GetDateNow()));
-			inspectionTypeCollectionAND.Add( new IDOpNestCollection(inspStartEffectiveOr, Concatinator.And, Concatinator.And));
+			inspectionTypeCollectionAND.Add( new IDOpNestCollection(inspStartEffectiveOr, Concatinator.Or, Concatinator.And));
 
 			// Only return the inspection types that have not expired
 			DBOperativeCollection inspApplyExpireOr = new DBOperativeCollection();
 			inspApplyExpireOr.Add( new IDOperativeByCommonID("CDR.Building", "InspectionType.ExpireDate", ComparisonOperator.IsNull, "null"));
 			inspApplyExpireOr.Add( new IDOperativeByCommonID("CDR.Building", "InspectionType.ExpireDate", ComparisonOperator.Greater, ServerApplication.GetDateNow()));
-			inspectionTypeCollectionAND.Add( new IDOpNestCollection(inspApplyExpireOr, Concatinator.And, Concatinator.And));
+			inspectionTypeCollectionAND.Add( new IDOpNestCollection(inspApplyExpireOr, Concatinator.Or, Concatinator.And));
 
 			DBOperativeCollection collSorts = new DBOperativeCollection();
 			collSorts.Add( new IDOperativeByCommonID("CDR.Building", "InspectionType.Code") );
@@ -518,13 +518,13 @@ namespace Welririx.CDR.Building
 			// Their expiry test is inclusive, so a detail expiring today is still returned for the
 			// whole day.
 			appDetailStartEffectiveOr.Add( new IDOperativeByCommonID("CDR.Building", "ApplicationDetailType.EffectiveDate", ComparisonOperator.LessThanOrEqual, ServerApplication.GetDateNow().Date));
-			appDetailTypeCollectionAND.Add( new IDOpNestCollection(appDetailStartEffectiveOr, Concatinator.And, Concatinator.And));
+			appDetailTypeCollectionAND.Add( new IDOpNestCollection(appDetailStartEffectiveOr, Concatinator.Or, Concatinator.And));
 
 			// Only return the application details that have not expired
 			DBOperativeCollection appDetailApplyExpireOr = new DBOperativeCollection();
 			appDetailApplyExpireOr.Add( new IDOperativeByCommonID("CDR.Building", "ApplicationDetailType.ExpireDate", ComparisonOperator.IsNull, "null"));
 			appDetailApplyExpireOr.Add( new IDOperativeByCommonID("CDR.Building", "ApplicationDetailType.ExpireDate", ComparisonOperator.GreaterOrEqual, ServerApplication.GetDateNow().Date));
-			appDetailTypeCollectionAND.Add( new IDOpNestCollection(appDetailApplyExpireOr, Concatinator.And, Concatinator.And));
+			appDetailTypeCollectionAND.Add( new IDOpNestCollection(appDetailApplyExpireOr, Concatinator.Or, Concatinator.And));
 
 			DBOperativeCollection collSorts = new DBOperativeCollection();
 			// For Start Application the display order sorts first. Description only breaks ties,
@@ -612,13 +612,13 @@ namespace Welririx.CDR.Building
 			DBOperativeCollection reviewStartEffectiveOr = new DBOperativeCollection();
 			reviewStartEffectiveOr.Add( new IDOperativeByCommonID("CDR.Building", "ReviewType.EffectiveDate", ComparisonOperator.IsNull, "null"));
 			reviewStartEffectiveOr.Add( new IDOperativeByCommonID("CDR.Building", "ReviewType.EffectiveDate", ComparisonOperator.LessThanOrEqual, ServerApplication.GetDateNow()));
-			reviewTypeCollectionAND.Add( new IDOpNestCollection(reviewStartEffectiveOr, Concatinator.And, Concatinator.And));
+			reviewTypeCollectionAND.Add( new IDOpNestCollection(reviewStartEffectiveOr, Concatinator.Or, Concatinator.And));
 
 			// Only return the review types that have not expired
 			DBOperativeCollection reviewApplyExpireOr = new DBOperativeCollection();
 			reviewApplyExpireOr.Add( new IDOperativeByCommonID("CDR.Building", "ReviewType.ExpireDate", ComparisonOperator.IsNull, "null"));
 			reviewApplyExpireOr.Add( new IDOperativeByCommonID("CDR.Building", "ReviewType.ExpireDate", ComparisonOperator.Greater, ServerApplication.GetDateNow()));
-			reviewTypeCollectionAND.Add( new IDOpNestCollection(reviewApplyExpireOr, Concatinator.And, Concatinator.And));
+			reviewTypeCollectionAND.Add( new IDOpNestCollection(reviewApplyExpireOr, Concatinator.Or, Concatinator.And));
 
 			DBOperativeCollection collSorts = new DBOperativeCollection();
 			collSorts.Add( new IDOperativeByCommonID("CDR.Building", "ReviewType.Code") );
@@ -700,13 +700,13 @@ namespace Welririx.CDR.Building
 			DBOperativeCollection licGroupStartEffectiveOr = new DBOperativeCollection();
 			licGroupStartEffectiveOr.Add( new IDOperativeByCommonID("CDR.Building", "LicenseGroup.EffectiveDate", ComparisonOperator.IsNull, "null"));
 			licGroupStartEffectiveOr.Add( new IDOperativeByCommonID("CDR.Building", "LicenseGroup.EffectiveDate", ComparisonOperator.LessThanOrEqual, ServerApplication.GetDateNow()));
-			licGroupCollectionAND.Add( new IDOpNestCollection(licGroupStartEffectiveOr, Concatinator.And, Concatinator.And));
+			licGroupCollectionAND.Add( new IDOpNestCollection(licGroupStartEffectiveOr, Concatinator.Or, Concatinator.And));
 
 			// Only return the license groups that have not expired
 			DBOperativeCollection licGroupApplyExpireOr = new DBOperativeCollection();
 			licGroupApplyExpireOr.Add( new IDOperativeByCommonID("CDR.Building", "LicenseGroup.ExpireDate", ComparisonOperator.IsNull, "null"));
 			licGroupApplyExpireOr.Add( new IDOperativeByCommonID("CDR.Building", "LicenseGroup.ExpireDate", ComparisonOperator.Greater, ServerApplication.GetDateNow()));
-			licGroupCollectionAND.Add( new IDOpNestCollection(licGroupApplyExpireOr, Concatinator.And, Concatinator.And));
+			licGroupCollectionAND.Add( new IDOpNestCollection(licGroupApplyExpireOr, Concatinator.Or, Concatinator.And));
 
 			DBOperativeCollection collSorts = new DBOperativeCollection();
 			collSorts.Add( new IDOperativeByCommonID("CDR.Building", "LicenseGroup.Description") );
@@ -794,13 +794,13 @@ namespace Welririx.CDR.Building
 			DBOperativeCollection feeTypeStartEffectiveOr = new DBOperativeCollection();
 			feeTypeStartEffectiveOr.Add( new IDOperativeByCommonID("CDR.Building", "FeeType.EffectiveDate", ComparisonOperator.IsNull, "null"));
 			feeTypeStartEffectiveOr.Add( new IDOperativeByCommonID("CDR.Building", "FeeType.EffectiveDate", ComparisonOperator.LessThanOrEqual, ServerApplication.GetDateNow()));
-			feeTypeCollectionAND.Add( new IDOpNestCollection(feeTypeStartEffectiveOr, Concatinator.And, Concatinator.And));
+			feeTypeCollectionAND.Add( new IDOpNestCollection(feeTypeStartEffectiveOr, Concatinator.Or, Concatinator.And));
 
 			// Only return the fee types that have not expired
 			DBOperativeCollection feeTypeApplyExpireOr = new DBOperativeCollection();
 			feeTypeApplyExpireOr.Add( new IDOperativeByCommonID("CDR.Building", "FeeType.ExpireDate", ComparisonOperator.IsNull, "null"));
 			feeTypeApplyExpireOr.Add( new IDOperativeByCommonID("CDR.Building", "FeeType.ExpireDate", ComparisonOperator.Greater, ServerApplication.GetDateNow()));
-			feeTypeCollectionAND.Add( new IDOpNestCollection(feeTypeApplyExpireOr, Concatinator.And, Concatinator.And));
+			feeTypeCollectionAND.Add( new IDOpNestCollection(feeTypeApplyExpireOr, Concatinator.Or, Concatinator.And));
 
 			// Sort - the Calculation Order, the Surcharge, and then the key
 			DBOperativeCollection collSorts = new DBOperativeCollection();
