@@ -770,7 +770,7 @@ namespace Welririx.CDR.Building
 
 			DBOperativeCollection collDbOps = new DBOperativeCollection();
 			collDbOps.Add( new IDOperativeByCommonID("CDR.Building", "FeeType.FeeTypeKey"));
-			collDbOps.Add( new IDOperativeByCommonID("CDR.Building", "FeeType.CalculationOrder"));
+			collDbOps.Add( new IDOperativeByCommonID("CDR.Building", "FeeType.FeeLibraryType.CalculationOrder"));
 
 			// additional info
 			DBOperativeCollection feeTypeCollectionAND = new DBOperativeCollection();
@@ -792,20 +792,20 @@ namespace Welririx.CDR.Building
 
 			// Only return the fee types that are effective
 			DBOperativeCollection feeTypeStartEffectiveOr = new DBOperativeCollection();
-			feeTypeStartEffectiveOr.Add( new IDOperativeByCommonID("CDR.Building", "FeeType.EffectiveDate", ComparisonOperator.IsNull, "null"));
-			feeTypeStartEffectiveOr.Add( new IDOperativeByCommonID("CDR.Building", "FeeType.EffectiveDate", ComparisonOperator.LessThanOrEqual, ServerApplication.GetDateNow()));
+			feeTypeStartEffectiveOr.Add( new IDOperativeByCommonID("CDR.Building", "FeeType.FeeLibraryType.EffectiveDate", ComparisonOperator.IsNull, "null"));
+			feeTypeStartEffectiveOr.Add( new IDOperativeByCommonID("CDR.Building", "FeeType.FeeLibraryType.EffectiveDate", ComparisonOperator.LessThanOrEqual, ServerApplication.GetDateNow()));
 			feeTypeCollectionAND.Add( new IDOpNestCollection(feeTypeStartEffectiveOr, Concatinator.Or, Concatinator.And));
 
 			// Only return the fee types that have not expired
 			DBOperativeCollection feeTypeApplyExpireOr = new DBOperativeCollection();
-			feeTypeApplyExpireOr.Add( new IDOperativeByCommonID("CDR.Building", "FeeType.ExpireDate", ComparisonOperator.IsNull, "null"));
-			feeTypeApplyExpireOr.Add( new IDOperativeByCommonID("CDR.Building", "FeeType.ExpireDate", ComparisonOperator.Greater, ServerApplication.GetDateNow()));
+			feeTypeApplyExpireOr.Add( new IDOperativeByCommonID("CDR.Building", "FeeType.FeeLibraryType.ExpireDate", ComparisonOperator.IsNull, "null"));
+			feeTypeApplyExpireOr.Add( new IDOperativeByCommonID("CDR.Building", "FeeType.FeeLibraryType.ExpireDate", ComparisonOperator.Greater, ServerApplication.GetDateNow()));
 			feeTypeCollectionAND.Add( new IDOpNestCollection(feeTypeApplyExpireOr, Concatinator.Or, Concatinator.And));
 
 			// Sort - the Calculation Order, the Surcharge, and then the key
 			DBOperativeCollection collSorts = new DBOperativeCollection();
-			collSorts.Add( new IDOperativeByCommonID("CDR.Building", "FeeType.CalculationOrder") );
-			collSorts.Add( new IDOperativeByCommonID("CDR.Building", "FeeType.IsSurcharge") );
+			collSorts.Add( new IDOperativeByCommonID("CDR.Building", "FeeType.FeeLibraryType.CalculationOrder") );
+			collSorts.Add( new IDOperativeByCommonID("CDR.Building", "FeeType.FeeLibraryType.IsSurcharge") );
 			collSorts.Add( new IDOperativeByCommonID("CDR.Building", "FeeType.FeeTypeKey") );
 
 			DataSource ds = new DataSource();

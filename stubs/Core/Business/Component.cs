@@ -534,24 +534,25 @@ namespace Welririx.Core.Business
 			return LoadByKey();
 		}
 
-		/// <summary>Reads the first row (in key order) that the where operatives select.</summary>
+		/// <summary>Reads the first row (in key order) that the where operatives select (the tables their
+		/// paths reach through foreign keys joined).</summary>
 		public virtual Result Load(DBOperativeCollection whereFields)
 		{
 			SchemaTable table = Schema;
 			if (table == null)
 				return new Result(2050, ResultSeverity.Error, "No schema for " + GetType().FullName);
-			StringBuilder sql = new StringBuilder("SELECT " + table.Name + ".* FROM " + table.FullName + " " + table.Name);
-			DBParameterCollection parameters = new DBParameterCollection();
-			string where = whereFields == null ? "" : whereFields.ToSql(parameters);
-			if (where.Length > 0)
-				sql.Append(" WHERE ").Append(where);
-			List<string> keys = KeyColumnNames;
-			if (keys.Count > 0)
-				sql.Append(" ORDER BY ").Append(table.Name + "." + string.Join(", " + table.Name + ".", keys));
-			sql.Append(" LIMIT 1");
 			List<Dictionary<string, object>> rows;
 			try
 			{
+				StringBuilder sql = new StringBuilder("SELECT " + table.Name + ".*" + CDBSchema.Of(table).WithPathsOf(whereFields).From(GetProvider()));
+				DBParameterCollection parameters = new DBParameterCollection();
+				string where = whereFields == null ? "" : whereFields.ToSql(parameters);
+				if (where.Length > 0)
+					sql.Append(" WHERE ").Append(where);
+				List<string> keys = KeyColumnNames;
+				if (keys.Count > 0)
+					sql.Append(" ORDER BY ").Append(table.Name + "." + string.Join(", " + table.Name + ".", keys));
+				sql.Append(" LIMIT 1");
 				rows = GetProvider().SelectRows(table, sql.ToString(), parameters);
 			}
 			catch (Exception e) when (e is Microsoft.Data.Sqlite.SqliteException || e is InvalidOperationException)

@@ -239,19 +239,11 @@ namespace Welririx.Core.Business
 			return Load();
 		}
 
-		/// <summary>Loads the rows that the where operatives select.</summary>
+		/// <summary>Loads the rows that the where operatives select (the tables their paths reach through
+		/// foreign keys joined).</summary>
 		public virtual Result Load(DBOperativeCollection selectFields, DBOperativeCollection whereFields)
 		{
-			SchemaTable table = Schema;
-			if (table == null)
-				return new Result(2050, ResultSeverity.Error, "No schema for " + GetType().FullName);
-			StringBuilder sql = new StringBuilder("SELECT " + table.Name + ".* FROM " + table.FullName + " " + table.Name);
-			DBParameterCollection parameters = new DBParameterCollection();
-			string where = whereFields == null ? "" : whereFields.ToSql(parameters);
-			if (where.Length > 0)
-				sql.Append(" WHERE ").Append(where);
-			AppendOrder(table, sql);
-			return LoadRows(table, sql.ToString(), parameters);
+			return Load(selectFields, whereFields, null, false, true);
 		}
 
 		public override Result Load(DBOperativeCollection whereFields)
@@ -260,34 +252,32 @@ namespace Welririx.Core.Business
 		}
 
 		/// <summary>Loads the rows the where operatives select, reading from the tables of the schema when
-		/// one is given (its first table joined to the others); with distinct a row whose key a member
-		/// already has is skipped, with clearFirst the members held are dropped first; from the
-		/// startRecord-th row (1 is the first), at most maxRecords rows (0: all).</summary>
+		/// one is given (its first table joined to the others) and those the operatives' paths reach through
+		/// foreign keys; with distinct a row whose key a member already has is skipped, with clearFirst the
+		/// members held are dropped first; from the startRecord-th row (1 is the first), at most maxRecords
+		/// rows (0: all).</summary>
 		public virtual Result Load(DBOperativeCollection selectFields, DBOperativeCollection whereFields, CDBSchema schema, bool distinct, bool clearFirst, int startRecord = 1, int maxRecords = 0)
 		{
 			SchemaTable table = Schema;
 			if (table == null)
 				return new Result(2050, ResultSeverity.Error, "No schema for " + GetType().FullName);
-			StringBuilder sql = new StringBuilder("SELECT " + table.Name + ".* FROM ");
-			if (schema == null || schema.Tables.Count == 0)
-				sql.Append(table.FullName).Append(' ').Append(table.Name);
-			else
-			{
-				sql.Append(schema.Tables[0].FullName).Append(' ').Append(schema.Tables[0].Name);
-				foreach (string join in schema.Joins)
-					sql.Append(join);
-				if (!schema.Tables.Contains(table))
-					return new Result(2071, ResultSeverity.Error, table.Name + " is not among the tables of the schema.");
-				foreach (SchemaTable joined in schema.Tables)
-					GetProvider().EnsureTable(joined);
-			}
+			CDBSchema tables = schema == null || schema.Tables.Count == 0 ? CDBSchema.Of(table) : schema;
+			if (!tables.Tables.Contains(table))
+				return new Result(2071, ResultSeverity.Error, table.Name + " is not among the tables of the schema.");
+			StringBuilder sql;
 			DBParameterCollection parameters = new DBParameterCollection();
-			string where = whereFields == null ? "" : whereFields.ToSql(parameters);
-			if (where.Length > 0)
-				sql.Append(" WHERE ").Append(where);
-			List<string> keys = KeyColumnNames;
-			if (keys.Count > 0)
-				sql.Append(" ORDER BY ").Append(table.Name + "." + string.Join(", " + table.Name + ".", keys));
+			try
+			{
+				sql = new StringBuilder("SELECT " + table.Name + ".*" + tables.WithPathsOf(whereFields).From(GetProvider()));
+				string where = whereFields == null ? "" : whereFields.ToSql(parameters);
+				if (where.Length > 0)
+					sql.Append(" WHERE ").Append(where);
+			}
+			catch (Exception e) when (e is Microsoft.Data.Sqlite.SqliteException || e is InvalidOperationException)
+			{
+				return new Result(2060, ResultSeverity.Error, e);
+			}
+			AppendOrder(table, sql);
 			if (maxRecords > 0 || startRecord > 1)
 				sql.Append(" LIMIT ").Append(maxRecords > 0 ? maxRecords : -1).Append(" OFFSET ").Append(Math.Max(startRecord, 1) - 1);
 			List<IComponent> kept = clearFirst ? new List<IComponent>() : new List<IComponent>(LoadedItems);
@@ -327,7 +317,15 @@ namespace Welririx.Core.Business
 			LoadedItems.Clear();
 			m_removed = new List<IComponent>();
 			m_itemsLoaded = true;
-			List<Dictionary<string, object>> rows = GetProvider().SelectRows(table, sql, parameters);
+			List<Dictionary<string, object>> rows;
+			try
+			{
+				rows = GetProvider().SelectRows(table, sql, parameters);
+			}
+			catch (Microsoft.Data.Sqlite.SqliteException e)
+			{
+				return new Result(2060, ResultSeverity.Error, e);
+			}
 			foreach (Dictionary<string, object> row in rows)
 			{
 				IComponent item = ServerApplication.NewComponent(ChildMoniker, this, UserInfo);

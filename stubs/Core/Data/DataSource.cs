@@ -33,7 +33,8 @@ namespace Welririx.Core.Data
 		}
 
 		/// <summary>Selects the fields (all when none) of the rows the where operatives match, in the
-		/// order of the order-by fields, as one table; no rows reports NoDataFound.</summary>
+		/// order of the order-by fields, as one table (the tables their paths reach through foreign keys
+		/// joined); no rows reports NoDataFound.</summary>
 		public Result Select_AsSingleTable(DBOperativeCollection fields, DBOperativeCollection where, DBOperativeCollection orderBy, ref DataSetPager pager)
 		{
 			if (Tables == null || Tables.Tables.Count == 0 || Provider == null)
@@ -50,9 +51,7 @@ namespace Welririx.Core.Data
 						names.Add(column.ColumnName);
 				}
 				sql.Append(names.Count == 0 ? "*" : string.Join(", ", names));
-				sql.Append(" FROM ").Append(Tables.Tables[0].FullName);
-				foreach (string join in Tables.Joins)
-					sql.Append(join);
+				sql.Append(Tables.WithPathsOf(fields, where, orderBy).From(Provider));
 				string condition = where == null ? "" : where.ToSql(parameters);
 				if (condition.Length > 0)
 					sql.Append(" WHERE ").Append(condition);
@@ -67,8 +66,6 @@ namespace Welririx.Core.Data
 					sql.Append(" ORDER BY ").Append(string.Join(", ", order));
 				if (MaxRecords > 0)
 					sql.Append(" LIMIT ").Append(MaxRecords);
-				foreach (SchemaTable table in Tables.Tables)
-					Provider.EnsureTable(table);
 				pager = new DataSetPager(Provider.Select(sql.ToString(), parameters));
 				return pager.Tables[0].Rows.Count == 0 ? Result.NoDataFound : Result.Success;
 			}
