@@ -382,11 +382,15 @@ namespace Welririx.Core.Business
 			return SaveItems();
 		}
 
+		/// <summary>Deletes the members that are in the database (not those already deleted or never added).</summary>
 		protected override Result DeleteInternal()
 		{
 			Result result = Result.Success;
 			foreach (IComponent item in new List<IComponent>(Items))
 			{
+				Component component = item as Component;
+				if (component != null && !component.IsInDatabase)
+					continue;
 				result.Add(item.Delete());
 				if (!result.IsSuccess)
 					return result;
