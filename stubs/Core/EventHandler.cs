@@ -39,7 +39,7 @@ namespace Welririx.Core
 	{
 		public const string SCOMPONENTMONIKER = "Welririx.Core.EventHandler";
 
-		internal static readonly CoreTable Table = new CoreTable("Core", "EVENTHANDLER", "EventHandler", SCOMPONENTMONIKER,
+		internal static readonly CoreTable Table = new CoreTable("Core", "Core", "EVENTHANDLER", "EventHandler", SCOMPONENTMONIKER,
 			"HANDLERKEY", "HandlerKey", typeof(int),
 			"HANDLERNAME", "HandlerName", typeof(string),
 			"METHODSIG", "MethodSignature", typeof(string),

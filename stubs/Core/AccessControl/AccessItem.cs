@@ -1,5 +1,5 @@
 // Stand-in for the absent framework: Welririx.Core.AccessControl.AccessItem, IAccessItem and IAccessItemBase
-// (a right that set-up rows name by access id, table Core.AccessControl.ACCESSITEMS).
+// (a right that set-up rows name by access id, table CORE_ACCESSCONTROL.ACCESSITEMS).
 using System;
 using System.Runtime.Serialization;
 using Welririx.Core.Business;
@@ -16,14 +16,15 @@ namespace Welririx.Core.AccessControl
 	{
 	}
 
-	/// <summary>A row of ACCESSITEMS: a right, by its id.</summary>
+	/// <summary>A row of ACCESSITEMS: a right, by its id; a virtual item names by SOURCEID the item it stands for.</summary>
 	[Serializable]
 	public class AccessItem : CoreRowComponent, IAccessItem
 	{
 		public const string SCOMPONENTMONIKER = "Welririx.Core.AccessControl.AccessItem";
 
-		internal static readonly CoreTable Table = new CoreTable("Core.AccessControl", "ACCESSITEMS", "AccessItem", SCOMPONENTMONIKER,
-			"ACCESSID", "AccessId", typeof(int));
+		internal static readonly CoreTable Table = new CoreTable("CORE_ACCESSCONTROL", "Core.AccessControl", "ACCESSITEMS", "AccessItem", SCOMPONENTMONIKER,
+			"ACCESSID", "AccessId", typeof(int),
+			"SOURCEID", "SourceId", typeof(int));
 
 		public AccessItem() : base(Table)
 		{

@@ -25,7 +25,7 @@ namespace Welririx.Core.AccessControl
 	{
 		public const string SCOMPONENTMONIKER = "Welririx.Core.AccessControl.AccessUser";
 
-		internal static readonly CoreTable Table = new CoreTable("Core.AccessControl", "ZACCUSR", "AccessUser", SCOMPONENTMONIKER,
+		internal static readonly CoreTable Table = new CoreTable("CORE_ACCESSCONTROL", "Core.AccessControl", "ZACCUSR", "AccessUser", SCOMPONENTMONIKER,
 			"USERKEY", "UserKey", typeof(int),
 			"USERNAME", "UserName", typeof(string),
 			"EMPLOYEEID", "EmployeeID", typeof(string));

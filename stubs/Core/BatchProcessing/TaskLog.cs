@@ -17,7 +17,7 @@ namespace Welririx.Core.BatchProcessing
 	{
 		public const string SCOMPONENTMONIKER = "Welririx.Core.BatchProcessing.TaskLog";
 
-		internal static readonly CoreTable Table = new CoreTable("Core.BatchProcessing", "TASKLOG", "TaskLog", SCOMPONENTMONIKER,
+		internal static readonly CoreTable Table = new CoreTable("Core", "Core.BatchProcessing", "TASKLOG", "TaskLog", SCOMPONENTMONIKER,
 			"LOGKEY", "LogKey", typeof(int),
 			"SCHEDULEKEY", "ScheduleKey", typeof(int),
 			"STATUS", "Status", typeof(string),

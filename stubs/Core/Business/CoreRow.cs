@@ -7,7 +7,7 @@ using Welririx.Core.Data;
 
 namespace Welririx.Core.Business
 {
-	/// <summary>A framework table: its schema and its columns' types; the first column is the integer key.</summary>
+	/// <summary>A framework table: its owner, its schema and its columns' types; the first column is the integer key.</summary>
 	internal sealed class CoreTable
 	{
 		public readonly SchemaTable Schema = new SchemaTable();
@@ -15,10 +15,10 @@ namespace Welririx.Core.Business
 		public readonly Type[] Types;
 
 		/// <param name="columns">Triples of column name, common id and type.</param>
-		public CoreTable(string productFamily, string name, string commonID, string moniker, params object[] columns)
+		public CoreTable(string owner, string productFamily, string name, string commonID, string moniker, params object[] columns)
 		{
 			Schema.Name = name;
-			Schema.Owner = "Core";
+			Schema.Owner = owner;
 			Schema.ProductFamily = productFamily;
 			Schema.CommonID = commonID;
 			Schema.Moniker = moniker;
