@@ -460,22 +460,22 @@ namespace Welririx.CDR.Building
 				// that side of the window open.
 				oEffectiveDateCollection.Add(new IDOperativeByCommonID("CDR.Building", "FeeType.FeeLibraryType.EffectiveDate", ComparisonOperator.Is, "null"));
 				oEffectiveDateCollection.Add(new IDOperativeByCommonID("CDR.Building", "FeeType.FeeLibraryType.EffectiveDate", ComparisonOperator.NoCaseLessThanOrEqual, ServerApplication.GetDateNow()));
-				oWhereColl.Add(new IDOpNestCollection(oEffectiveDateCollection, Concatinator.And, Concatinator.End));
+				oWhereColl.Add(new IDOpNestCollection(oEffectiveDateCollection, Concatinator.Or, Concatinator.End));
 			
 				DBOperativeCollection oExpireDateCollection = new DBOperativeCollection();
 				oExpireDateCollection.Add(new IDOperativeByCommonID("CDR.Building", "FeeType.FeeLibraryType.ExpireDate", ComparisonOperator.Is, "null"));
 				oExpireDateCollection.Add(new IDOperativeByCommonID("CDR.Building", "FeeType.FeeLibraryType.ExpireDate", ComparisonOperator.NoCaseGreaterThanOrEqual, ServerApplication.GetDateNow()));
-				oWhereColl.Add(new IDOpNestCollection(oExpireDateCollection, Concatinator.And, Concatinator.End));
+				oWhereColl.Add(new IDOpNestCollection(oExpireDateCollection, Concatinator.Or, Concatinator.End));
 
 				DBOperativeCollection oUsedFromDateCollection = new DBOperativeCollection();
 				oUsedFromDateCollection.Add(new IDOperativeByCommonID("CDR.Building", "FeeType.FeeLibraryTypeUsedFromDate", ComparisonOperator.Is, "null"));
 				oUsedFromDateCollection.Add(new IDOperativeByCommonID("CDR.Building", "FeeType.FeeLibraryTypeUsedFromDate", ComparisonOperator.NoCaseLessThanOrEqual, ServerApplication.GetDateNow()));
-				oWhereColl.Add(new IDOpNestCollection(oUsedFromDateCollection, Concatinator.And,Concatinator.End));
+				oWhereColl.Add(new IDOpNestCollection(oUsedFromDateCollection, Concatinator.Or,Concatinator.End));
 
 				DBOperativeCollection oUsedToDateCollection = new DBOperativeCollection();
 				oUsedToDateCollection.Add(new IDOperativeByCommonID("CDR.Building", "FeeType.FeeLibraryTypeUsedToDate", ComparisonOperator.Is, "null"));
 				oUsedToDateCollection.Add(new IDOperativeByCommonID("CDR.Building", "FeeType.FeeLibraryTypeUsedToDate", ComparisonOperator.NoCaseGreaterThanOrEqual, ServerApplication.GetDateNow()));
-				oWhereColl.Add(new IDOpNestCollection(oUsedToDateCollection, Concatinator.And, Concatinator.End));
+				oWhereColl.Add(new IDOpNestCollection(oUsedToDateCollection, Concatinator.Or, Concatinator.End));
 					  
 				// build the order by
 				DBOperativeCollection oOrderBy = new DBOperativeCollection();

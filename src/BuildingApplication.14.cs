@@ -52,22 +52,22 @@ namespace Welririx.CDR.Building
                 effectiveDate.Add(new IDOperativeByCommonID("CDR.Building", "FeeType.FeeLibraryType.EffectiveDate", ComparisonOperator.LessThanOrEqual, ServerApplication.GetDateNow()));
                 // Each date check is a nested pair joined with OR: an empty date or a date on the
                 // right side of today. A fee with no date limits is therefore always included.
-                orWhere.Add(new IDOpNestCollection(effectiveDate, Concatinator.And, Concatinator.Or));
+                orWhere.Add(new IDOpNestCollection(effectiveDate, Concatinator.Or, Concatinator.And));
 
                 DBOperativeCollection expDate = new DBOperativeCollection();
                 expDate.Add(new IDOperativeByCommonID("CDR.Building", "FeeType.FeeLibraryType.ExpireDate", ComparisonOperator.IsNull, "null"));
                 expDate.Add(new IDOperativeByCommonID("CDR.Building", "FeeType.FeeLibraryType.ExpireDate", ComparisonOperator.GreaterThan, ServerApplication.GetDateNow()));
-                orWhere.Add(new IDOpNestCollection(expDate, Concatinator.And, Concatinator.Or));
+                orWhere.Add(new IDOpNestCollection(expDate, Concatinator.Or, Concatinator.And));
 
                 DBOperativeCollection fllfDate = new DBOperativeCollection();
                 fllfDate.Add(new IDOperativeByCommonID("CDR.Building", "FeeType.FeeLibraryTypeUsedFromDate", ComparisonOperator.IsNull, "null"));
                 fllfDate.Add(new IDOperativeByCommonID("CDR.Building", "FeeType.FeeLibraryTypeUsedFromDate", ComparisonOperator.LessThanOrEqual, ServerApplication.GetDateNow()));
-                orWhere.Add(new IDOpNestCollection(fllfDate, Concatinator.And, Concatinator.Or));
+                orWhere.Add(new IDOpNestCollection(fllfDate, Concatinator.Or, Concatinator.And));
 
                 DBOperativeCollection fllfuDate = new DBOperativeCollection();
                 fllfuDate.Add(new IDOperativeByCommonID("CDR.Building", "FeeType.FeeLibraryTypeUsedToDate", ComparisonOperator.IsNull, "null"));
                 fllfuDate.Add(new IDOperativeByCommonID("CDR.Building", "FeeType.FeeLibraryTypeUsedToDate", ComparisonOperator.GreaterThan, ServerApplication.GetDateNow()));
-                orWhere.Add(new IDOpNestCollection(fllfuDate, Concatinator.And, Concatinator.Or));
+                orWhere.Add(new IDOpNestCollection(fllfuDate, Concatinator.Or, Concatinator.And));
 
                 // Rows come back in calculation order, with surcharges after ordinary fees at the
                 // same order, so fees that depend on others are added after the ones they depend
