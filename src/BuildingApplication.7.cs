@@ -464,10 +464,10 @@ namespace Welririx.CDR.Building
                         objFee.CDRProductFamily = CDRProductFamily.Building;
 
                         // A fee placed on hold keeps that status. Every other fee becomes
-                        // invoiceable.
+                        // unpaid.
                         if (objFee.FeeStatus != FeeStatus.Hold)
                         {
-                            objFee.FeeStatus = FeeStatus.Invoiceable;
+                            objFee.FeeStatus = FeeStatus.Unpaid;
                         }
 
                         // A fee that arrives with a non-zero total keeps it as given. Only a zero
@@ -579,7 +579,7 @@ namespace Welririx.CDR.Building
                             objNewFee.PenaltyAssociatedFee.ApplicationFeeKey = 1;
                             objNewFee.PenaltyReverseRun.BillGenerationRunNumber = 1;
                             objNewFee.IsRefundable = objTgtFeeType.IsRefundable;
-                            objNewFee.FeeStatus = FeeStatus.Invoiceable;
+                            objNewFee.FeeStatus = FeeStatus.Unpaid;
                             objNewFee.SourceBudgetNumber = objTgtFeeType.SourceBudgetNumber;
                             objNewFee.IsWaivable = objTgtFeeType.IsWaivable;
                             objNewFee.CalculationOrder = objTgtFeeType.CalculationOrder;
