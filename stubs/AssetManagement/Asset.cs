@@ -13,52 +13,37 @@ namespace Welririx.AssetManagement
 	[Serializable]
 	public class Asset : StoredComponent, IAsset
 	{
-		private static readonly SchemaTable s_table = StoredSchema.Table("AssetManagement", "COMP", "Asset", "Welririx.AssetManagement.Asset",
-			"COMPKEY:I:AssetKey:key", "ASSETID:V:AssetID", "COMPTYPE:I:AssetType:AssetManagement.COMPTYPE.COMPTYPE", "ADDRKEY:I:Address:Property.ADDRESS.ADDRKEY", "PRCLKEY:I:Parcel:Property.PARCEL.PRCLKEY", "EFFDATE:T:EffectiveDate", "EXPDATE:T:ExpireDate");
+		internal static readonly SchemaTable Table = StoredSchema.Table("AssetManagement", "COMP", "Asset", "Welririx.AssetManagement.Asset",
+			"COMPKEY:I:AssetKey", "ASSETID:V:AssetID", "COMPTYPE:I:AssetType:AssetManagement.COMPTYPE.COMPTYPE", "ADDRKEY:I:Address:Property.ADDRESS.ADDRKEY", "PRCLKEY:I:Parcel:Property.PARCEL.PRCLKEY", "EFFDATE:T:EffectiveDate", "EXPDATE:T:ExpireDate");
 
 		public static Result GetSchemaTable(out SchemaTable oTable)
 		{
-			oTable = s_table;
+			oTable = Table;
 			return Result.Success;
 		}
 
-		protected override Result GetTheSchemaTable(out SchemaTable oTable)
-		{
-			return GetSchemaTable(out oTable);
-		}
+		public Asset() : base(Table) { }
 
-		public int AssetKey { get { return GetInt("COMPKEY"); } set { Set("COMPKEY", value); } }
+		public int AssetKey { get { return Get<int>("COMPKEY"); } set { Set("COMPKEY", value); } }
 
-		public string AssetID { get { return GetString("ASSETID"); } set { Set("ASSETID", value); } }
+		public string AssetID { get { return Get<string>("ASSETID"); } set { Set("ASSETID", value); } }
 
 		public IAssetType AssetType
 		{
-			get { return Child<IAssetType>("Welririx.AssetManagement.AssetType", "AssetType", "COMPTYPE", "COMPTYPE"); }
-			set { SetChildKey("Welririx.AssetManagement.AssetType", "AssetType", "COMPTYPE", value, "COMPTYPE"); }
+			get { return Linked<IAssetType>("COMPTYPE", "Welririx.AssetManagement.AssetType"); }
+			set { Link("COMPTYPE", value); }
 		}
 
 		public IAddress Address
 		{
-			get { return Child<IAddress>("Welririx.Property.Address", "Address", "ADDRKEY", "ADDRKEY"); }
-			set { SetChildKey("Welririx.Property.Address", "Address", "ADDRKEY", value, "ADDRKEY"); }
+			get { return Linked<IAddress>("ADDRKEY", "Welririx.Property.Address"); }
+			set { Link("ADDRKEY", value); }
 		}
 
 		public IParcel Parcel
 		{
-			get { return Child<IParcel>("Welririx.Property.Parcel", "Parcel", "PRCLKEY", "PRCLKEY"); }
-			set { SetChildKey("Welririx.Property.Parcel", "Parcel", "PRCLKEY", value, "PRCLKEY"); }
-		}
-
-		/// <summary>In effect from the effective date (when set) through the expiry date (when set).</summary>
-		public override bool IsEffective
-		{
-			get
-			{
-				DateTime today = ServerApplication.GetDateNow().Date;
-				DateTime expires = GetDate("EXPDATE");
-				DateTime starts = GetDate("EFFDATE");
-				return (expires == DateTime.MinValue || expires.Date >= today) && (starts == DateTime.MinValue || starts.Date <= today);
-			}
+			get { return Linked<IParcel>("PRCLKEY", "Welririx.Property.Parcel"); }
+			set { Link("PRCLKEY", value); }
 		}
 
 		/// <summary>The addresses linked to the asset.</summary>
@@ -101,63 +86,52 @@ namespace Welririx.AssetManagement
 	[Serializable]
 	public class AssetType : StoredComponent, IAssetType
 	{
-		private static readonly SchemaTable s_table = StoredSchema.Table("AssetManagement", "COMPTYPE", "AssetType", "Welririx.AssetManagement.AssetType",
-			"COMPTYPE:I:AssetType:key", "DESCRIPT:V:Description");
+		internal static readonly SchemaTable Table = StoredSchema.Table("AssetManagement", "COMPTYPE", "AssetType", "Welririx.AssetManagement.AssetType",
+			"COMPTYPE:I:AssetType", "DESCRIPT:V:Description");
 
 		public static Result GetSchemaTable(out SchemaTable oTable)
 		{
-			oTable = s_table;
+			oTable = Table;
 			return Result.Success;
 		}
 
-		protected override Result GetTheSchemaTable(out SchemaTable oTable)
-		{
-			return GetSchemaTable(out oTable);
-		}
+		public AssetType() : base(Table) { }
 
-		public string Description { get { return GetString("DESCRIPT"); } set { Set("DESCRIPT", value); } }
+		public string Description { get { return Get<string>("DESCRIPT"); } set { Set("DESCRIPT", value); } }
 	}
 
 	/// <summary>An asset linked to an address.</summary>
 	[Serializable]
 	public class AssetAddress : StoredComponent, IAssetAddress
 	{
-		private static readonly SchemaTable s_table = StoredSchema.Table("AssetManagement", "COMPADDR", "AssetAddress", "Welririx.AssetManagement.AssetAddress",
-			"COMPADDRKEY:I:AssetAddressKey:key", "COMPKEY:I:Asset:AssetManagement.COMP.COMPKEY", "ADDRKEY:I:Address:Property.ADDRESS.ADDRKEY");
+		internal static readonly SchemaTable Table = StoredSchema.Table("AssetManagement", "COMPADDR", "AssetAddress", "Welririx.AssetManagement.AssetAddress",
+			"COMPADDRKEY:I:AssetAddressKey", "COMPKEY:I:Asset:AssetManagement.COMP.COMPKEY", "ADDRKEY:I:Address:Property.ADDRESS.ADDRKEY");
 
 		public static Result GetSchemaTable(out SchemaTable oTable)
 		{
-			oTable = s_table;
+			oTable = Table;
 			return Result.Success;
 		}
 
-		protected override Result GetTheSchemaTable(out SchemaTable oTable)
-		{
-			return GetSchemaTable(out oTable);
-		}
+		public AssetAddress() : base(Table) { }
 
 		public IAsset Asset
 		{
-			get { return Child<IAsset>("Welririx.AssetManagement.Asset", "Asset", "COMPKEY", "COMPKEY"); }
-			set { SetChildKey("Welririx.AssetManagement.Asset", "Asset", "COMPKEY", value, "COMPKEY"); }
+			get { return Linked<IAsset>("COMPKEY", "Welririx.AssetManagement.Asset"); }
+			set { Link("COMPKEY", value); }
 		}
 
 		public IAddress Address
 		{
-			get { return Child<IAddress>("Welririx.Property.Address", "Address", "ADDRKEY", "ADDRKEY"); }
-			set { SetChildKey("Welririx.Property.Address", "Address", "ADDRKEY", value, "ADDRKEY"); }
+			get { return Linked<IAddress>("ADDRKEY", "Welririx.Property.Address"); }
+			set { Link("ADDRKEY", value); }
 		}
 	}
 
 	[Serializable]
 	public class AssetAddressCollection : StoredCollection, IAssetAddressCollection
 	{
-		protected override Result GetTheSchemaTable(out SchemaTable oTable)
-		{
-			return AssetAddress.GetSchemaTable(out oTable);
-		}
-
-		protected override string ChildMoniker { get { return "Welririx.AssetManagement.AssetAddress"; } }
+		public AssetAddressCollection() : base(AssetAddress.Table, "Welririx.AssetManagement.AssetAddress") { }
 
 		/// <summary>Loads only the rows of this address.</summary>
 		public int Address { get { return (int)GetDataValue("ADDRKEY"); } set { SetDataValue("ADDRKEY", value); } }
@@ -167,42 +141,34 @@ namespace Welririx.AssetManagement
 	[Serializable]
 	public class AssetProperty : StoredComponent, IAssetProperty
 	{
-		private static readonly SchemaTable s_table = StoredSchema.Table("AssetManagement", "COMPPROP", "AssetProperty", "Welririx.AssetManagement.AssetProperty",
-			"COMPPROPKEY:I:AssetPropertyKey:key", "COMPKEY:I:AssetKey:AssetManagement.COMP.COMPKEY", "PROPKEY:I:PropertyKey:Property.PROPERTYINFORMATION.PROPKEY");
+		internal static readonly SchemaTable Table = StoredSchema.Table("AssetManagement", "COMPPROP", "AssetProperty", "Welririx.AssetManagement.AssetProperty",
+			"COMPPROPKEY:I:AssetPropertyKey", "COMPKEY:I:AssetKey:AssetManagement.COMP.COMPKEY", "PROPKEY:I:PropertyKey:Property.PROPERTYINFORMATION.PROPKEY");
 
 		public static Result GetSchemaTable(out SchemaTable oTable)
 		{
-			oTable = s_table;
+			oTable = Table;
 			return Result.Success;
 		}
 
-		protected override Result GetTheSchemaTable(out SchemaTable oTable)
-		{
-			return GetSchemaTable(out oTable);
-		}
+		public AssetProperty() : base(Table) { }
 
 		public IAsset AssetKey
 		{
-			get { return Child<IAsset>("Welririx.AssetManagement.Asset", "AssetKey", "COMPKEY", "COMPKEY"); }
-			set { SetChildKey("Welririx.AssetManagement.Asset", "AssetKey", "COMPKEY", value, "COMPKEY"); }
+			get { return Linked<IAsset>("COMPKEY", "Welririx.AssetManagement.Asset"); }
+			set { Link("COMPKEY", value); }
 		}
 
 		public IPropertyInformation PropertyKey
 		{
-			get { return Child<IPropertyInformation>("Welririx.Property.PropertyInformation", "PropertyKey", "PROPKEY", "PROPKEY"); }
-			set { SetChildKey("Welririx.Property.PropertyInformation", "PropertyKey", "PROPKEY", value, "PROPKEY"); }
+			get { return Linked<IPropertyInformation>("PROPKEY", "Welririx.Property.PropertyInformation"); }
+			set { Link("PROPKEY", value); }
 		}
 	}
 
 	[Serializable]
 	public class AssetPropertyCollection : StoredCollection, IAssetPropertyCollection
 	{
-		protected override Result GetTheSchemaTable(out SchemaTable oTable)
-		{
-			return AssetProperty.GetSchemaTable(out oTable);
-		}
-
-		protected override string ChildMoniker { get { return "Welririx.AssetManagement.AssetProperty"; } }
+		public AssetPropertyCollection() : base(AssetProperty.Table, "Welririx.AssetManagement.AssetProperty") { }
 
 		/// <summary>Loads only the rows of this property.</summary>
 		public int PropertyKey { get { return (int)GetDataValue("PROPKEY"); } set { SetDataValue("PROPKEY", value); } }

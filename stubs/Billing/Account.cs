@@ -1,10 +1,10 @@
 // Stand-in for the absent framework: Welririx.Billing.Account and IAccount, a billing account (Billing.ACCOUNT).
 using System;
-using System.Runtime.Serialization;
 using Welririx.CDR;
 using Welririx.Core;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
+using Welririx.Stubs;
 
 namespace Welririx.Billing
 {
@@ -15,21 +15,19 @@ namespace Welririx.Billing
 	}
 
 	[Serializable]
-	public class Account : StandInComponent, IAccount
+	public class Account : StoredComponent, IAccount
 	{
 		public const string SCOMPONENTMONIKER = "Welririx.Billing.Account";
 
-		internal static readonly StandInTable Table = new StandInTable("Billing", "Billing", "ACCOUNT", "Account", SCOMPONENTMONIKER,
-			"ACCOUNTKEY", "AccountKey", typeof(int),
-			"ACCOUNTNUMBER", "Number", typeof(string));
+		internal static readonly SchemaTable Table = StoredSchema.Table("Billing", "ACCOUNT", "Account", SCOMPONENTMONIKER,
+			"ACCOUNTKEY:I:AccountKey",
+			"ACCOUNTNUMBER:V:Number");
 
 		public Account() : base(Table) { }
 
-		public Account(SerializationInfo info, StreamingContext context) : base(Table) { }
-
 		public static Result GetSchemaTable(out SchemaTable oTable)
 		{
-			oTable = Table.Schema;
+			oTable = Table;
 			return Result.Success;
 		}
 

@@ -1,10 +1,10 @@
 // Stand-in for the absent framework: Welririx.Billing.BillGenerationRun, a run of bill generation (Billing.BILLGENRUN).
 using System;
-using System.Runtime.Serialization;
 using Welririx.CDR;
 using Welririx.Core;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
+using Welririx.Stubs;
 
 namespace Welririx.Billing
 {
@@ -14,20 +14,18 @@ namespace Welririx.Billing
 	}
 
 	[Serializable]
-	public class BillGenerationRun : StandInComponent, IBillGenerationRun
+	public class BillGenerationRun : StoredComponent, IBillGenerationRun
 	{
 		public const string SCOMPONENTMONIKER = "Welririx.Billing.BillGenerationRun";
 
-		internal static readonly StandInTable Table = new StandInTable("Billing", "Billing", "BILLGENRUN", "BillGenerationRun", SCOMPONENTMONIKER,
-			"BILLGENRUNNUMBER", "BillGenerationRunNumber", typeof(int));
+		internal static readonly SchemaTable Table = StoredSchema.Table("Billing", "BILLGENRUN", "BillGenerationRun", SCOMPONENTMONIKER,
+			"BILLGENRUNNUMBER:I:BillGenerationRunNumber");
 
 		public BillGenerationRun() : base(Table) { }
 
-		public BillGenerationRun(SerializationInfo info, StreamingContext context) : base(Table) { }
-
 		public static Result GetSchemaTable(out SchemaTable oTable)
 		{
-			oTable = Table.Schema;
+			oTable = Table;
 			return Result.Success;
 		}
 

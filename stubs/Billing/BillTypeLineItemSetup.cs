@@ -1,10 +1,10 @@
 // Stand-in for the absent framework: Welririx.Billing.BillTypeLineItemSetup and BillType, the line items of a bill type (Billing.BILLTYPELINEITEM, Billing.BILLTYPE).
 using System;
-using System.Runtime.Serialization;
 using Welririx.CDR;
 using Welririx.Core;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
+using Welririx.Stubs;
 
 namespace Welririx.Billing
 {
@@ -20,20 +20,18 @@ namespace Welririx.Billing
 	}
 
 	[Serializable]
-	public class BillType : StandInComponent, IBillType
+	public class BillType : StoredComponent, IBillType
 	{
 		public const string SCOMPONENTMONIKER = "Welririx.Billing.BillType";
 
-		internal static readonly StandInTable Table = new StandInTable("Billing", "Billing", "BILLTYPE", "BillType", SCOMPONENTMONIKER,
-			"BILLTYPEKEY", "BillTypeKey", typeof(int));
+		internal static readonly SchemaTable Table = StoredSchema.Table("Billing", "BILLTYPE", "BillType", SCOMPONENTMONIKER,
+			"BILLTYPEKEY:I:BillTypeKey");
 
 		public BillType() : base(Table) { }
 
-		public BillType(SerializationInfo info, StreamingContext context) : base(Table) { }
-
 		public static Result GetSchemaTable(out SchemaTable oTable)
 		{
-			oTable = Table.Schema;
+			oTable = Table;
 			return Result.Success;
 		}
 
@@ -41,22 +39,20 @@ namespace Welririx.Billing
 	}
 
 	[Serializable]
-	public class BillTypeLineItemSetup : StandInComponent, IBillTypeLineItemSetup
+	public class BillTypeLineItemSetup : StoredComponent, IBillTypeLineItemSetup
 	{
 		public const string SCOMPONENTMONIKER = "Welririx.Billing.BillTypeLineItemSetup";
 
-		internal static readonly StandInTable Table = new StandInTable("Billing", "Billing", "BILLTYPELINEITEM", "BillTypeLineItemSetup", SCOMPONENTMONIKER,
-			"BILLTYPELINEITEMKEY", "BillTypeLineItemSetupKey", typeof(int),
-			"BILLTYPEKEY", "BillType", typeof(int),
-			"LINEITEMSETUPKEY", "LineItemSetup", typeof(int));
+		internal static readonly SchemaTable Table = StoredSchema.Table("Billing", "BILLTYPELINEITEM", "BillTypeLineItemSetup", SCOMPONENTMONIKER,
+			"BILLTYPELINEITEMKEY:I:BillTypeLineItemSetupKey",
+			"BILLTYPEKEY:I:BillType",
+			"LINEITEMSETUPKEY:I:LineItemSetup");
 
 		public BillTypeLineItemSetup() : base(Table) { }
 
-		public BillTypeLineItemSetup(SerializationInfo info, StreamingContext context) : base(Table) { }
-
 		public static Result GetSchemaTable(out SchemaTable oTable)
 		{
-			oTable = Table.Schema;
+			oTable = Table;
 			return Result.Success;
 		}
 

@@ -1,10 +1,10 @@
 // Stand-in for the absent framework: Welririx.Billing.LineItemSetup and ILineItemSetup, a billing line item (Billing.LINEITEMSETUP).
 using System;
-using System.Runtime.Serialization;
 using Welririx.CDR;
 using Welririx.Core;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
+using Welririx.Stubs;
 
 namespace Welririx.Billing
 {
@@ -23,29 +23,27 @@ namespace Welririx.Billing
 	}
 
 	[Serializable]
-	public class LineItemSetup : StandInComponent, ILineItemSetup
+	public class LineItemSetup : StoredComponent, ILineItemSetup
 	{
 		public const string SCOMPONENTMONIKER = "Welririx.Billing.LineItemSetup";
 
-		internal static readonly StandInTable Table = new StandInTable("Billing", "Billing", "LINEITEMSETUP", "LineItemSetup", SCOMPONENTMONIKER,
-			"LINEITEMSETUPKEY", "LineItemSetupKey", typeof(int),
-			"CODE", "Code", typeof(string),
-			"DESCRIPT", "Description", typeof(string),
-			"PRINTTEXT", "PrintText", typeof(string),
-			"EFFDATE", "EffectiveDate", typeof(DateTime),
-			"EXPDATE", "ExpireDate", typeof(DateTime),
-			"DELINQEXEMPT", "IsDelinquencyExempt", typeof(bool),
-			"BILLINGFAMILY", "BillingFamily", typeof(int),
-			"TYPEINDICATOR", "TypeIndicator", typeof(int),
-			"PENALTYCODEKEY", "PenaltyCode", typeof(int));
+		internal static readonly SchemaTable Table = StoredSchema.Table("Billing", "LINEITEMSETUP", "LineItemSetup", SCOMPONENTMONIKER,
+			"LINEITEMSETUPKEY:I:LineItemSetupKey",
+			"CODE:V:Code",
+			"DESCRIPT:V:Description",
+			"PRINTTEXT:V:PrintText",
+			"EFFDATE:T:EffectiveDate",
+			"EXPDATE:T:ExpireDate",
+			"DELINQEXEMPT:B:IsDelinquencyExempt",
+			"BILLINGFAMILY:I:BillingFamily",
+			"TYPEINDICATOR:I:TypeIndicator",
+			"PENALTYCODEKEY:I:PenaltyCode");
 
 		public LineItemSetup() : base(Table) { }
 
-		public LineItemSetup(SerializationInfo info, StreamingContext context) : base(Table) { }
-
 		public static Result GetSchemaTable(out SchemaTable oTable)
 		{
-			oTable = Table.Schema;
+			oTable = Table;
 			return Result.Success;
 		}
 

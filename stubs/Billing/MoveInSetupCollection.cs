@@ -1,10 +1,10 @@
 // Stand-in for the absent framework: Welririx.Billing.MoveInSetupCollection, the move-in set-ups of a building application type (Billing.MOVEINSETUP).
 using System;
-using System.Runtime.Serialization;
 using Welririx.CDR;
 using Welririx.Core;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
+using Welririx.Stubs;
 
 namespace Welririx.Billing
 {
@@ -18,33 +18,29 @@ namespace Welririx.Billing
 	}
 
 	[Serializable]
-	public class MoveInSetup : StandInComponent
+	public class MoveInSetup : StoredComponent
 	{
 		public const string SCOMPONENTMONIKER = "Welririx.Billing.MoveInSetup";
 
-		internal static readonly StandInTable Table = new StandInTable("Billing", "Billing", "MOVEINSETUP", "MoveInSetup", SCOMPONENTMONIKER,
-			"MOVEINSETUPKEY", "MoveInSetupKey", typeof(int),
-			"APBLDGDEFNKEY", "CDRBuildingApplicationType", typeof(int));
+		internal static readonly SchemaTable Table = StoredSchema.Table("Billing", "MOVEINSETUP", "MoveInSetup", SCOMPONENTMONIKER,
+			"MOVEINSETUPKEY:I:MoveInSetupKey",
+			"APBLDGDEFNKEY:I:CDRBuildingApplicationType");
 
 		public MoveInSetup() : base(Table) { }
 
-		public MoveInSetup(SerializationInfo info, StreamingContext context) : base(Table) { }
-
 		public static Result GetSchemaTable(out SchemaTable oTable)
 		{
-			oTable = Table.Schema;
+			oTable = Table;
 			return Result.Success;
 		}
 	}
 
 	[Serializable]
-	public class MoveInSetupCollection : StandInCollection, IMoveInSetupCollection
+	public class MoveInSetupCollection : StoredCollection, IMoveInSetupCollection
 	{
 		public const string SCOMPONENTMONIKER = "Welririx.Billing.MoveInSetupCollection";
 
 		public MoveInSetupCollection() : base(MoveInSetup.Table, MoveInSetup.SCOMPONENTMONIKER) { }
-
-		public MoveInSetupCollection(SerializationInfo info, StreamingContext context) : base(MoveInSetup.Table, MoveInSetup.SCOMPONENTMONIKER) { }
 
 		public int CDRBuildingApplicationType { get { return (int)GetDataValue("APBLDGDEFNKEY"); } set { SetDataValue("APBLDGDEFNKEY", value); } }
 	}

@@ -1,29 +1,27 @@
 // Stand-in for the absent framework: Welririx.Billing.Payment (Billing.PAYMENT).
 using System;
-using System.Runtime.Serialization;
 using Welririx.CDR;
 using Welririx.Core;
 using Welririx.Core.Data;
 using Welririx.Resources;
+using Welririx.Stubs;
 
 namespace Welririx.Billing
 {
 	[Serializable]
-	public class Payment : StandInComponent, IPayment
+	public class Payment : StoredComponent, IPayment
 	{
 		public const string SCOMPONENTMONIKER = "Welririx.Billing.Payment";
 
-		internal static readonly StandInTable Table = new StandInTable("Billing", "Billing", "PAYMENT", "Payment", SCOMPONENTMONIKER,
-			"PAYMENTKEY", "PaymentKey", typeof(int),
-			"METHOD", "Method", typeof(string));
+		internal static readonly SchemaTable Table = StoredSchema.Table("Billing", "PAYMENT", "Payment", SCOMPONENTMONIKER,
+			"PAYMENTKEY:I:PaymentKey",
+			"METHOD:V:Method");
 
 		public Payment() : base(Table) { }
 
-		public Payment(SerializationInfo info, StreamingContext context) : base(Table) { }
-
 		public static Result GetSchemaTable(out SchemaTable oTable)
 		{
-			oTable = Table.Schema;
+			oTable = Table;
 			return Result.Success;
 		}
 

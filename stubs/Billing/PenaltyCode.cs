@@ -1,10 +1,10 @@
 // Stand-in for the absent framework: Welririx.Billing.PenaltyCode and IPenaltyCode (Billing.PENALTYCODE).
 using System;
-using System.Runtime.Serialization;
 using Welririx.CDR;
 using Welririx.Core;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
+using Welririx.Stubs;
 
 namespace Welririx.Billing
 {
@@ -15,24 +15,22 @@ namespace Welririx.Billing
 	}
 
 	[Serializable]
-	public class PenaltyCode : StandInComponent, IPenaltyCode
+	public class PenaltyCode : StoredComponent, IPenaltyCode
 	{
 		public const string SCOMPONENTMONIKER = "Welririx.Billing.PenaltyCode";
 
-		internal static readonly StandInTable Table = new StandInTable("Billing", "Billing", "PENALTYCODE", "PenaltyCode", SCOMPONENTMONIKER,
-			"PENALTYCODEKEY", "PenaltyCodeKey", typeof(int),
-			"CODE", "Code", typeof(string));
+		internal static readonly SchemaTable Table = StoredSchema.Table("Billing", "PENALTYCODE", "PenaltyCode", SCOMPONENTMONIKER,
+			"PENALTYCODEKEY:I:PenaltyCodeKey",
+			"CODE:V:Code");
 
 		public PenaltyCode() : base(Table)
 		{
-			IDColumns.Add(new DBRef(Table.Schema.Name, "CODE"));
+			IDColumns.Add(new DBRef(Table.Name, "CODE"));
 		}
-
-		public PenaltyCode(SerializationInfo info, StreamingContext context) : this() { }
 
 		public static Result GetSchemaTable(out SchemaTable oTable)
 		{
-			oTable = Table.Schema;
+			oTable = Table;
 			return Result.Success;
 		}
 

@@ -2,35 +2,33 @@
 using System;
 using System.Collections;
 using System.Collections.Generic;
-using System.Runtime.Serialization;
 using Welririx.Billing;
 using Welririx.Core;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
 using Welririx.Resources;
+using Welririx.Stubs;
 
 namespace Welririx.CDR
 {
 	/// <summary>One common application record. Amounts are kept on its fees (CDR.APFEE), payments
 	/// (CDR.APPAYMENT) and fee transactions (CDR.APFEETRANS); balances are summed from them.</summary>
 	[Serializable]
-	public class Application : StandInComponent, IApplication
+	public class Application : StoredComponent, IApplication
 	{
 		public const string SCOMPONENTMONIKER = "Welririx.CDR.Application";
 
-		internal static readonly StandInTable Table = new StandInTable("CDR", "CDR", "AP", "Application", SCOMPONENTMONIKER,
-			"APKEY", "ApplicationKey", typeof(int),
-			"CDRPRODFAM", "CDRProductFamily", typeof(int),
-			"CDRPRODFAMAPKEY", "CDRProductFamilyApplicationKey", typeof(int),
-			"ACCOUNTKEY", "Account", typeof(int));
+		internal static readonly SchemaTable Table = StoredSchema.Table("CDR", "AP", "Application", SCOMPONENTMONIKER,
+			"APKEY:I:ApplicationKey",
+			"CDRPRODFAM:I:CDRProductFamily",
+			"CDRPRODFAMAPKEY:I:CDRProductFamilyApplicationKey",
+			"ACCOUNTKEY:I:Account");
 
 		public Application() : base(Table) { }
 
-		public Application(SerializationInfo info, StreamingContext context) : base(Table) { }
-
 		public static Result GetSchemaTable(out SchemaTable oTable)
 		{
-			oTable = Table.Schema;
+			oTable = Table;
 			return Result.Success;
 		}
 

@@ -1,32 +1,30 @@
 // Stand-in for the absent framework: Welririx.CDR.ApplicationAccountChangeLog (CDR.APACCTCHANGELOG).
 using System;
-using System.Runtime.Serialization;
 using Welririx.Core;
 using Welririx.Core.Data;
+using Welririx.Stubs;
 
 namespace Welririx.CDR
 {
 	[Serializable]
-	public class ApplicationAccountChangeLog : StandInComponent, IApplicationAccountChangeLog
+	public class ApplicationAccountChangeLog : StoredComponent, IApplicationAccountChangeLog
 	{
 		public const string SCOMPONENTMONIKER = "Welririx.CDR.ApplicationAccountChangeLog";
 
-		internal static readonly StandInTable Table = new StandInTable("CDR", "CDR", "APACCTCHANGELOG", "ApplicationAccountChangeLog", SCOMPONENTMONIKER,
-			"APACCTCHANGELOGKEY", "ApplicationAccountChangeLogKey", typeof(int),
-			"APKEY", "Application", typeof(int),
-			"TRANSFERTYPE", "AccountChangeTransferType", typeof(int),
-			"FROMACCOUNTKEY", "FromBillingAccountKey", typeof(int),
-			"TOACCOUNTKEY", "ToBillingAccountKey", typeof(int),
-			"TRANSFERRED", "WereTransactionsTransferred", typeof(bool),
-			"COMMENTS", "Comments", typeof(string));
+		internal static readonly SchemaTable Table = StoredSchema.Table("CDR", "APACCTCHANGELOG", "ApplicationAccountChangeLog", SCOMPONENTMONIKER,
+			"APACCTCHANGELOGKEY:I:ApplicationAccountChangeLogKey",
+			"APKEY:I:Application",
+			"TRANSFERTYPE:I:AccountChangeTransferType",
+			"FROMACCOUNTKEY:I:FromBillingAccountKey",
+			"TOACCOUNTKEY:I:ToBillingAccountKey",
+			"TRANSFERRED:B:WereTransactionsTransferred",
+			"COMMENTS:V:Comments");
 
 		public ApplicationAccountChangeLog() : base(Table) { }
 
-		public ApplicationAccountChangeLog(SerializationInfo info, StreamingContext context) : base(Table) { }
-
 		public static Result GetSchemaTable(out SchemaTable oTable)
 		{
-			oTable = Table.Schema;
+			oTable = Table;
 			return Result.Success;
 		}
 

@@ -1,9 +1,9 @@
 // Stand-in for the absent framework: Welririx.CDR.ApplicationRelatedLink and its collection, the links between applications of any modules (CDR.APRELATEDLINK).
 using System;
-using System.Runtime.Serialization;
 using Welririx.Core;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
+using Welririx.Stubs;
 
 namespace Welririx.CDR
 {
@@ -26,23 +26,21 @@ namespace Welririx.CDR
 	}
 
 	[Serializable]
-	public class ApplicationRelatedLink : StandInComponent, IApplicationRelatedLink
+	public class ApplicationRelatedLink : StoredComponent, IApplicationRelatedLink
 	{
 		public const string SCOMPONENTMONIKER = "Welririx.CDR.ApplicationRelatedLink";
 
-		internal static readonly StandInTable Table = new StandInTable("CDR", "CDR", "APRELATEDLINK", "ApplicationRelatedLink", SCOMPONENTMONIKER,
-			"APRELATEDLINKKEY", "ApplicationRelatedLinkKey", typeof(int),
-			"APKEY1", "Application1", typeof(int),
-			"APKEY2", "Application2", typeof(int),
-			"ISRELATEDRECORD", "IsRelatedRecord", typeof(bool));
+		internal static readonly SchemaTable Table = StoredSchema.Table("CDR", "APRELATEDLINK", "ApplicationRelatedLink", SCOMPONENTMONIKER,
+			"APRELATEDLINKKEY:I:ApplicationRelatedLinkKey",
+			"APKEY1:I:Application1",
+			"APKEY2:I:Application2",
+			"ISRELATEDRECORD:B:IsRelatedRecord");
 
 		public ApplicationRelatedLink() : base(Table) { }
 
-		public ApplicationRelatedLink(SerializationInfo info, StreamingContext context) : base(Table) { }
-
 		public static Result GetSchemaTable(out SchemaTable oTable)
 		{
-			oTable = Table.Schema;
+			oTable = Table;
 			return Result.Success;
 		}
 
@@ -83,13 +81,11 @@ namespace Welririx.CDR
 	}
 
 	[Serializable]
-	public class ApplicationRelatedLinkCollection : StandInCollection, IApplicationRelatedLinkCollection
+	public class ApplicationRelatedLinkCollection : StoredCollection, IApplicationRelatedLinkCollection
 	{
 		public const string SCOMPONENTMONIKER = "Welririx.CDR.ApplicationRelatedLinkCollection";
 
 		public ApplicationRelatedLinkCollection() : base(ApplicationRelatedLink.Table, ApplicationRelatedLink.SCOMPONENTMONIKER) { }
-
-		public ApplicationRelatedLinkCollection(SerializationInfo info, StreamingContext context) : base(ApplicationRelatedLink.Table, ApplicationRelatedLink.SCOMPONENTMONIKER) { }
 
 		public int Application1 { get { return (int)GetDataValue("APKEY1"); } set { SetDataValue("APKEY1", value); } }
 		public int Application2 { get { return (int)GetDataValue("APKEY2"); } set { SetDataValue("APKEY2", value); } }

@@ -1,12 +1,12 @@
 // Stand-in for the absent framework: Welririx.CDR.Fee and FeeCollection, the fees of a common application record (CDR.APFEE).
 using System;
 using System.Collections;
-using System.Runtime.Serialization;
 using Welririx.Billing;
 using Welririx.Core;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
 using Welririx.Resources;
+using Welririx.Stubs;
 
 namespace Welririx.CDR
 {
@@ -14,51 +14,49 @@ namespace Welririx.CDR
 	/// surcharge, the sum of the fees it is charged on) times the value, held between the version's
 	/// minimum and maximum fee amounts.</summary>
 	[Serializable]
-	public class Fee : StandInComponent, IFee
+	public class Fee : StoredComponent, IFee
 	{
 		public const string SCOMPONENTMONIKER = "Welririx.CDR.Fee";
 
-		internal static readonly StandInTable Table = new StandInTable("CDR", "CDR", "APFEE", "Fee", SCOMPONENTMONIKER,
-			"APFEEKEY", "ApplicationFeeKey", typeof(int),
-			"APKEY", "Application", typeof(int),
-			"APFEETYPEKEY", "FeeType", typeof(int),
-			"FEETYPEVERSIONKEY", "FeeTypeVersion", typeof(int),
-			"CDRPRODFAM", "CDRProductFamily", typeof(int),
-			"FEECODE", "FeeCode", typeof(string),
-			"FEEDESC", "FeeDescription", typeof(string),
-			"FEESTATUS", "FeeStatus", typeof(int),
-			"QUANTITY", "Quantity", typeof(double),
-			"VALUE", "Value", typeof(decimal),
-			"TOTALAMT", "TotalAmount", typeof(decimal),
-			"PAIDAMT", "TotalPaidAmount", typeof(decimal),
-			"DEPOSITAMT", "TotalDepositAmount", typeof(decimal),
-			"CALCORDER", "CalculationOrder", typeof(int),
-			"PAYORDER", "PaymentOrder", typeof(int),
-			"ISSURCHARGE", "IsSurchargeFee", typeof(bool),
-			"ISWAIVED", "IsWaived", typeof(bool),
-			"ISWAIVABLE", "IsWaivable", typeof(bool),
-			"ISREFUNDABLE", "IsRefundable", typeof(bool),
-			"ISCOMPGEN", "IsComputerGenerated", typeof(bool),
-			"ISHIDDEN", "IsHiddenInApplication", typeof(bool),
-			"ISBILLLIENED", "IsBillLiened", typeof(bool),
-			"BILL", "Bill", typeof(int),
-			"APPLIEDDTTM", "AppliedDateTime", typeof(DateTime),
-			"DEPACCTPREFIX", "DepositAccountPrefix", typeof(string),
-			"INITDEPFEEKEY", "InitialDepositFee", typeof(int),
-			"PENALTYFEEKEY", "PenaltyAssociatedFee", typeof(int),
-			"PENALTYRUN", "PenaltyRun", typeof(int),
-			"PENALTYREVRUN", "PenaltyReverseRun", typeof(int));
+		internal static readonly SchemaTable Table = StoredSchema.Table("CDR", "APFEE", "Fee", SCOMPONENTMONIKER,
+			"APFEEKEY:I:ApplicationFeeKey",
+			"APKEY:I:Application",
+			"APFEETYPEKEY:I:FeeType",
+			"FEETYPEVERSIONKEY:I:FeeTypeVersion",
+			"CDRPRODFAM:I:CDRProductFamily",
+			"FEECODE:V:FeeCode",
+			"FEEDESC:V:FeeDescription",
+			"FEESTATUS:I:FeeStatus",
+			"QUANTITY:F:Quantity",
+			"VALUE:C:Value",
+			"TOTALAMT:C:TotalAmount",
+			"PAIDAMT:C:TotalPaidAmount",
+			"DEPOSITAMT:C:TotalDepositAmount",
+			"CALCORDER:I:CalculationOrder",
+			"PAYORDER:I:PaymentOrder",
+			"ISSURCHARGE:B:IsSurchargeFee",
+			"ISWAIVED:B:IsWaived",
+			"ISWAIVABLE:B:IsWaivable",
+			"ISREFUNDABLE:B:IsRefundable",
+			"ISCOMPGEN:B:IsComputerGenerated",
+			"ISHIDDEN:B:IsHiddenInApplication",
+			"ISBILLLIENED:B:IsBillLiened",
+			"BILL:I:Bill",
+			"APPLIEDDTTM:T:AppliedDateTime",
+			"DEPACCTPREFIX:V:DepositAccountPrefix",
+			"INITDEPFEEKEY:I:InitialDepositFee",
+			"PENALTYFEEKEY:I:PenaltyAssociatedFee",
+			"PENALTYRUN:I:PenaltyRun",
+			"PENALTYREVRUN:I:PenaltyReverseRun");
 
 		[NonSerialized]
 		private IFeeTypeVersion m_version;
 
 		public Fee() : base(Table) { }
 
-		public Fee(SerializationInfo info, StreamingContext context) : base(Table) { }
-
 		public static Result GetSchemaTable(out SchemaTable oTable)
 		{
-			oTable = Table.Schema;
+			oTable = Table;
 			return Result.Success;
 		}
 
@@ -251,13 +249,11 @@ namespace Welririx.CDR
 
 	/// <summary>The fees whose filter columns are set (the application's APKEY, a deposit's key).</summary>
 	[Serializable]
-	public class FeeCollection : StandInCollection, IFeeCollection
+	public class FeeCollection : StoredCollection, IFeeCollection
 	{
 		public const string SCOMPONENTMONIKER = "Welririx.CDR.FeeCollection";
 
 		public FeeCollection() : base(Fee.Table, Fee.SCOMPONENTMONIKER) { }
-
-		public FeeCollection(SerializationInfo info, StreamingContext context) : base(Fee.Table, Fee.SCOMPONENTMONIKER) { }
 
 		/// <summary>Adds a fee to the application's fees, saving it when it is new.</summary>
 		public Result Add(IFee fee)

@@ -1,40 +1,38 @@
 // Stand-in for the absent framework: Welririx.CDR.FeePayment and FeePaymentCollection, the payments on a common application record (CDR.APPAYMENT).
 using System;
 using System.Collections.Generic;
-using System.Runtime.Serialization;
 using Welririx.Core;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
 using Welririx.Resources;
+using Welririx.Stubs;
 
 namespace Welririx.CDR
 {
 	/// <summary>A payment. What it paid of each fee is in the fee transactions that name it.</summary>
 	[Serializable]
-	public class FeePayment : StandInComponent, IFeePayment
+	public class FeePayment : StoredComponent, IFeePayment
 	{
 		public const string SCOMPONENTMONIKER = "Welririx.CDR.FeePayment";
 
-		internal static readonly StandInTable Table = new StandInTable("CDR", "CDR", "APPAYMENT", "FeePayment", SCOMPONENTMONIKER,
-			"PAYMENTKEY", "PaymentKey", typeof(int),
-			"APKEY", "Application", typeof(int),
-			"AMOUNT", "PaymentAmount", typeof(decimal),
-			"AMTCONFIRMED", "AmountConfirmed", typeof(decimal),
-			"PAYDTTM", "PaymentDateTime", typeof(DateTime),
-			"CONFDTTM", "ConfirmationDateTime", typeof(DateTime),
-			"METHOD", "PaymentMethod", typeof(int),
-			"STATUS", "PaymentStatus", typeof(int),
-			"COMMENTS", "Comments", typeof(string));
+		internal static readonly SchemaTable Table = StoredSchema.Table("CDR", "APPAYMENT", "FeePayment", SCOMPONENTMONIKER,
+			"PAYMENTKEY:I:PaymentKey",
+			"APKEY:I:Application",
+			"AMOUNT:C:PaymentAmount",
+			"AMTCONFIRMED:C:AmountConfirmed",
+			"PAYDTTM:T:PaymentDateTime",
+			"CONFDTTM:T:ConfirmationDateTime",
+			"METHOD:I:PaymentMethod",
+			"STATUS:I:PaymentStatus",
+			"COMMENTS:V:Comments");
 
 		private IBudgetNumber m_sourceBudgetNumber;
 
 		public FeePayment() : base(Table) { }
 
-		public FeePayment(SerializationInfo info, StreamingContext context) : base(Table) { }
-
 		public static Result GetSchemaTable(out SchemaTable oTable)
 		{
-			oTable = Table.Schema;
+			oTable = Table;
 			return Result.Success;
 		}
 
@@ -126,12 +124,10 @@ namespace Welririx.CDR
 
 	/// <summary>The payments whose filter columns are set (the application's APKEY).</summary>
 	[Serializable]
-	public class FeePaymentCollection : StandInCollection, IFeePaymentCollection
+	public class FeePaymentCollection : StoredCollection, IFeePaymentCollection
 	{
 		public const string SCOMPONENTMONIKER = "Welririx.CDR.FeePaymentCollection";
 
 		public FeePaymentCollection() : base(FeePayment.Table, FeePayment.SCOMPONENTMONIKER) { }
-
-		public FeePaymentCollection(SerializationInfo info, StreamingContext context) : base(FeePayment.Table, FeePayment.SCOMPONENTMONIKER) { }
 	}
 }

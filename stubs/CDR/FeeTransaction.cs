@@ -1,34 +1,32 @@
 // Stand-in for the absent framework: Welririx.CDR.FeeTransaction and FeeTransactionCollection (CDR.APFEETRANS).
 using System;
-using System.Runtime.Serialization;
 using Welririx.Core;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
+using Welririx.Stubs;
 
 namespace Welririx.CDR
 {
 	[Serializable]
-	public class FeeTransaction : StandInComponent, IFeeTransaction
+	public class FeeTransaction : StoredComponent, IFeeTransaction
 	{
 		public const string SCOMPONENTMONIKER = "Welririx.CDR.FeeTransaction";
 
-		internal static readonly StandInTable Table = new StandInTable("CDR", "CDR", "APFEETRANS", "FeeTransaction", SCOMPONENTMONIKER,
-			"FEETRANSKEY", "FeeTransactionKey", typeof(int),
-			"APKEY", "Application", typeof(int),
-			"APFEEKEY", "Fee", typeof(int),
-			"PAYMENTKEY", "AssociatedPayment", typeof(int),
-			"SOURCEFEEKEY", "SourceFee", typeof(int),
-			"AMOUNT", "Amount", typeof(decimal),
-			"COMMENTS", "Comments", typeof(string),
-			"TRANSDTTM", "TransactionDateTime", typeof(DateTime));
+		internal static readonly SchemaTable Table = StoredSchema.Table("CDR", "APFEETRANS", "FeeTransaction", SCOMPONENTMONIKER,
+			"FEETRANSKEY:I:FeeTransactionKey",
+			"APKEY:I:Application",
+			"APFEEKEY:I:Fee",
+			"PAYMENTKEY:I:AssociatedPayment",
+			"SOURCEFEEKEY:I:SourceFee",
+			"AMOUNT:C:Amount",
+			"COMMENTS:V:Comments",
+			"TRANSDTTM:T:TransactionDateTime");
 
 		public FeeTransaction() : base(Table) { }
 
-		public FeeTransaction(SerializationInfo info, StreamingContext context) : base(Table) { }
-
 		public static Result GetSchemaTable(out SchemaTable oTable)
 		{
-			oTable = Table.Schema;
+			oTable = Table;
 			return Result.Success;
 		}
 
@@ -51,12 +49,10 @@ namespace Welririx.CDR
 
 	/// <summary>The fee transactions whose filter columns are set (APKEY, PAYMENTKEY).</summary>
 	[Serializable]
-	public class FeeTransactionCollection : StandInCollection, IFeeTransactionCollection
+	public class FeeTransactionCollection : StoredCollection, IFeeTransactionCollection
 	{
 		public const string SCOMPONENTMONIKER = "Welririx.CDR.FeeTransactionCollection";
 
 		public FeeTransactionCollection() : base(FeeTransaction.Table, FeeTransaction.SCOMPONENTMONIKER) { }
-
-		public FeeTransactionCollection(SerializationInfo info, StreamingContext context) : base(FeeTransaction.Table, FeeTransaction.SCOMPONENTMONIKER) { }
 	}
 }

@@ -1,57 +1,55 @@
 // Stand-in for the absent framework: Welririx.CDR.FeeType, a type of the fee library (CDR.FEETYPE) with its versions.
 using System;
-using System.Runtime.Serialization;
 using Welririx.Core;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
 using Welririx.Resources;
+using Welririx.Stubs;
 
 namespace Welririx.CDR
 {
 	/// <summary>A fee library type. Its versions (CDR.FEETYPEVERSION) carry the quantity and value;
 	/// GetVersion picks the one in effect.</summary>
 	[Serializable]
-	public class FeeType : StandInComponent, IFeeType
+	public class FeeType : StoredComponent, IFeeType
 	{
 		public const string SCOMPONENTMONIKER = "Welririx.CDR.FeeType";
 
-		internal static readonly StandInTable Table = new StandInTable("CDR", "CDR", "FEETYPE", "FeeType", SCOMPONENTMONIKER,
-			"FEETYPEKEY", "FeeTypeKey", typeof(int),
-			"FEECODE", "FeeCode", typeof(string),
-			"FEEDESC", "FeeDescription", typeof(string),
-			"COMMENTS", "Comments", typeof(string),
-			"DPDESC", "DynamicPORTALDescription", typeof(string),
-			"ACCTPREFIX", "AccountPrefix", typeof(string),
-			"FEECLASS", "FeeClass", typeof(int),
-			"ATCOSTUSEDFOR", "AtCostUsedFor", typeof(int),
-			"CDRPRODFAM", "CDRProductFamily", typeof(int),
-			"FEEGROUP", "FeeGroup", typeof(string),
-			"AUTOPAY", "AutoPayFee", typeof(bool),
-			"CALCORDER", "CalculationOrder", typeof(int),
-			"PAYORDER", "PaymentOrder", typeof(int),
-			"PAYMETHODFLAG", "PaymentMethodFlag", typeof(int),
-			"ISCASH", "IsCashMethodAllowed", typeof(bool),
-			"ISCHECK", "IsCheckMethodAllowed", typeof(bool),
-			"ISCREDIT", "IsCreditMethodAllowed", typeof(bool),
-			"ISDEBIT", "IsDebitMethodAllowed", typeof(bool),
-			"ISREFUNDABLE", "IsRefundable", typeof(bool),
-			"ISSURCHARGE", "IsSurcharge", typeof(bool),
-			"ISWAIVABLE", "IsWaivable", typeof(bool),
-			"USEINJOBEST", "UseInJobEstimation", typeof(bool),
-			"INITDEPFEETYPEKEY", "InitialDepositFee", typeof(int),
-			"EFFDATE", "EffectiveDate", typeof(DateTime),
-			"EXPDATE", "ExpireDate", typeof(DateTime));
+		internal static readonly SchemaTable Table = StoredSchema.Table("CDR", "FEETYPE", "FeeType", SCOMPONENTMONIKER,
+			"FEETYPEKEY:I:FeeTypeKey",
+			"FEECODE:V:FeeCode",
+			"FEEDESC:V:FeeDescription",
+			"COMMENTS:V:Comments",
+			"DPDESC:V:DynamicPORTALDescription",
+			"ACCTPREFIX:V:AccountPrefix",
+			"FEECLASS:I:FeeClass",
+			"ATCOSTUSEDFOR:I:AtCostUsedFor",
+			"CDRPRODFAM:I:CDRProductFamily",
+			"FEEGROUP:V:FeeGroup",
+			"AUTOPAY:B:AutoPayFee",
+			"CALCORDER:I:CalculationOrder",
+			"PAYORDER:I:PaymentOrder",
+			"PAYMETHODFLAG:I:PaymentMethodFlag",
+			"ISCASH:B:IsCashMethodAllowed",
+			"ISCHECK:B:IsCheckMethodAllowed",
+			"ISCREDIT:B:IsCreditMethodAllowed",
+			"ISDEBIT:B:IsDebitMethodAllowed",
+			"ISREFUNDABLE:B:IsRefundable",
+			"ISSURCHARGE:B:IsSurcharge",
+			"ISWAIVABLE:B:IsWaivable",
+			"USEINJOBEST:B:UseInJobEstimation",
+			"INITDEPFEETYPEKEY:I:InitialDepositFee",
+			"EFFDATE:T:EffectiveDate",
+			"EXPDATE:T:ExpireDate");
 
 		[NonSerialized]
 		private IFeeTypeVersion m_current;
 
 		public FeeType() : base(Table) { }
 
-		public FeeType(SerializationInfo info, StreamingContext context) : base(Table) { }
-
 		public static Result GetSchemaTable(out SchemaTable oTable)
 		{
-			oTable = Table.Schema;
+			oTable = Table;
 			return Result.Success;
 		}
 

@@ -1,10 +1,10 @@
 // Stand-in for the absent framework: Welririx.CDR.FeeTypeLineItemSetupLink and its interface, the billing line item of a fee type (CDR.FEETYPELINEITEM).
 using System;
-using System.Runtime.Serialization;
 using Welririx.Billing;
 using Welririx.Core;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
+using Welririx.Stubs;
 
 namespace Welririx.CDR
 {
@@ -16,23 +16,21 @@ namespace Welririx.CDR
 	}
 
 	[Serializable]
-	public class FeeTypeLineItemSetupLink : StandInComponent, IFeeTypeLineItemSetupLink
+	public class FeeTypeLineItemSetupLink : StoredComponent, IFeeTypeLineItemSetupLink
 	{
 		public const string SCOMPONENTMONIKER = "Welririx.CDR.FeeTypeLineItemSetupLink";
 
-		internal static readonly StandInTable Table = new StandInTable("CDR", "CDR", "FEETYPELINEITEM", "FeeTypeLineItemSetupLink", SCOMPONENTMONIKER,
-			"FEETYPELINEITEMKEY", "FeeTypeLineItemSetupLinkKey", typeof(int),
-			"FEETYPEKEY", "FeeType", typeof(int),
-			"CDRPRODFAM", "CDRProductFamily", typeof(int),
-			"LINEITEMSETUPKEY", "LineItemSetup", typeof(int));
+		internal static readonly SchemaTable Table = StoredSchema.Table("CDR", "FEETYPELINEITEM", "FeeTypeLineItemSetupLink", SCOMPONENTMONIKER,
+			"FEETYPELINEITEMKEY:I:FeeTypeLineItemSetupLinkKey",
+			"FEETYPEKEY:I:FeeType",
+			"CDRPRODFAM:I:CDRProductFamily",
+			"LINEITEMSETUPKEY:I:LineItemSetup");
 
 		public FeeTypeLineItemSetupLink() : base(Table) { }
 
-		public FeeTypeLineItemSetupLink(SerializationInfo info, StreamingContext context) : base(Table) { }
-
 		public static Result GetSchemaTable(out SchemaTable oTable)
 		{
-			oTable = Table.Schema;
+			oTable = Table;
 			return Result.Success;
 		}
 

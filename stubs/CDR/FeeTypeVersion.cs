@@ -1,47 +1,45 @@
 // Stand-in for the absent framework: Welririx.CDR.FeeTypeVersion and its collection, the dated versions of a fee library type (CDR.FEETYPEVERSION).
 using System;
-using System.Runtime.Serialization;
 using Welririx.Core;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
 using Welririx.Resources.RateTable;
+using Welririx.Stubs;
 
 namespace Welririx.CDR
 {
 	/// <summary>One version of a fee library type: the quantity and value its fees take, fixed or from
 	/// a formula the host runs, and the limits of the fee amount.</summary>
 	[Serializable]
-	public class FeeTypeVersion : StandInComponent, IFeeTypeVersion
+	public class FeeTypeVersion : StoredComponent, IFeeTypeVersion
 	{
 		public const string SCOMPONENTMONIKER = "Welririx.CDR.FeeTypeVersion";
 		internal const string FormulaMoniker = "Welririx.Core.EventHandler";
 
-		internal static readonly StandInTable Table = new StandInTable("CDR", "CDR", "FEETYPEVERSION", "FeeTypeVersion", SCOMPONENTMONIKER,
-			"FEETYPEVERSIONKEY", "FeeTypeVersionKey", typeof(int),
-			"FEETYPEKEY", "FeeType", typeof(int),
-			"VERSIONDATE", "EffectiveDate", typeof(DateTime),
-			"QTYCALCTYPE", "QuantityCalculationType", typeof(int),
-			"QTYFORMULA", "QuantityFormula", typeof(int),
-			"QUANTITY", "Quantity", typeof(double),
-			"VALUECALCTYPE", "ValueCalculationType", typeof(int),
-			"VALUEFORMULA", "ValueFormula", typeof(int),
-			"VALUERATEFORMULA", "ValueRateTableFormula", typeof(int),
-			"VALUE", "Value", typeof(double),
-			"MINBALCALCTYPE", "MinimumBalanceCalculationType", typeof(int),
-			"MINBALFORMULA", "MinimumBalanceFormula", typeof(int),
-			"MINBALANCE", "MinimumBalance", typeof(decimal),
-			"USEMINFEE", "UseMinimumFeeAmount", typeof(bool),
-			"MINFEE", "MinimumFeeAmount", typeof(decimal),
-			"USEMAXFEE", "UseMaximumFeeAmount", typeof(bool),
-			"MAXFEE", "MaximumFeeAmount", typeof(decimal));
+		internal static readonly SchemaTable Table = StoredSchema.Table("CDR", "FEETYPEVERSION", "FeeTypeVersion", SCOMPONENTMONIKER,
+			"FEETYPEVERSIONKEY:I:FeeTypeVersionKey",
+			"FEETYPEKEY:I:FeeType",
+			"VERSIONDATE:T:EffectiveDate",
+			"QTYCALCTYPE:I:QuantityCalculationType",
+			"QTYFORMULA:I:QuantityFormula",
+			"QUANTITY:F:Quantity",
+			"VALUECALCTYPE:I:ValueCalculationType",
+			"VALUEFORMULA:I:ValueFormula",
+			"VALUERATEFORMULA:I:ValueRateTableFormula",
+			"VALUE:F:Value",
+			"MINBALCALCTYPE:I:MinimumBalanceCalculationType",
+			"MINBALFORMULA:I:MinimumBalanceFormula",
+			"MINBALANCE:C:MinimumBalance",
+			"USEMINFEE:B:UseMinimumFeeAmount",
+			"MINFEE:C:MinimumFeeAmount",
+			"USEMAXFEE:B:UseMaximumFeeAmount",
+			"MAXFEE:C:MaximumFeeAmount");
 
 		public FeeTypeVersion() : base(Table) { }
 
-		public FeeTypeVersion(SerializationInfo info, StreamingContext context) : base(Table) { }
-
 		public static Result GetSchemaTable(out SchemaTable oTable)
 		{
-			oTable = Table.Schema;
+			oTable = Table;
 			return Result.Success;
 		}
 
@@ -59,10 +57,10 @@ namespace Welririx.CDR
 		public bool UseMaximumFeeAmount { get { return Get<bool>("USEMAXFEE"); } set { Set("USEMAXFEE", value); } }
 		public decimal MaximumFeeAmount { get { return Money("MAXFEE"); } set { Set("MAXFEE", value); } }
 
-		public IEventHandler QuantityFormula { get { return Linked<IEventHandler>("QTYFORMULA", FormulaMoniker, "HANDLERKEY"); } }
-		public IEventHandler ValueFormula { get { return Linked<IEventHandler>("VALUEFORMULA", FormulaMoniker, "HANDLERKEY"); } }
-		public IEventHandler ValueRateTableFormula { get { return Linked<IEventHandler>("VALUERATEFORMULA", FormulaMoniker, "HANDLERKEY"); } }
-		public IEventHandler MinimumBalanceFormula { get { return Linked<IEventHandler>("MINBALFORMULA", FormulaMoniker, "HANDLERKEY"); } }
+		public IEventHandler QuantityFormula { get { return Linked<IEventHandler>("QTYFORMULA", FormulaMoniker); } }
+		public IEventHandler ValueFormula { get { return Linked<IEventHandler>("VALUEFORMULA", FormulaMoniker); } }
+		public IEventHandler ValueRateTableFormula { get { return Linked<IEventHandler>("VALUERATEFORMULA", FormulaMoniker); } }
+		public IEventHandler MinimumBalanceFormula { get { return Linked<IEventHandler>("MINBALFORMULA", FormulaMoniker); } }
 
 		/// <summary>The rate code of a rate-table value (none here: values are fixed or from a formula).</summary>
 		public IRateCode ValueRateCode { get { return null; } }
@@ -96,12 +94,10 @@ namespace Welririx.CDR
 
 	/// <summary>The versions of one fee library type (filter FEETYPEKEY).</summary>
 	[Serializable]
-	public class FeeTypeVersionCollection : StandInCollection
+	public class FeeTypeVersionCollection : StoredCollection
 	{
 		public const string SCOMPONENTMONIKER = "Welririx.CDR.FeeTypeVersionCollection";
 
 		public FeeTypeVersionCollection() : base(FeeTypeVersion.Table, FeeTypeVersion.SCOMPONENTMONIKER) { }
-
-		public FeeTypeVersionCollection(SerializationInfo info, StreamingContext context) : base(FeeTypeVersion.Table, FeeTypeVersion.SCOMPONENTMONIKER) { }
 	}
 }

@@ -1,38 +1,36 @@
 // Stand-in for the absent framework: Welririx.CDR.PlanCopy and PlanCopyCollection, the common plan copies of an application (CDR.PLANCOPY).
 using System;
 using System.Globalization;
-using System.Runtime.Serialization;
 using Welririx.Core;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
+using Welririx.Stubs;
 
 namespace Welririx.CDR
 {
 	/// <summary>A common plan copy. Its type and location are the building module's code tables, held by code.</summary>
 	[Serializable]
-	public class PlanCopy : StandInComponent, IPlanCopy
+	public class PlanCopy : StoredComponent, IPlanCopy
 	{
 		public const string SCOMPONENTMONIKER = "Welririx.CDR.PlanCopy";
 
-		internal static readonly StandInTable Table = new StandInTable("CDR", "CDR", "PLANCOPY", "PlanCopy", SCOMPONENTMONIKER,
-			"PLANCOPYKEY", "PlanCopyKey", typeof(int),
-			"APKEY", "Application", typeof(int),
-			"COPYID", "CopyId", typeof(string),
-			"COPYNUMBER", "CopyNumber", typeof(int),
-			"VERSION", "Version", typeof(int),
-			"COPYSTATUS", "CopyStatus", typeof(int),
-			"COPYSTATUSDTTM", "CopyStatusDateTime", typeof(DateTime),
-			"PLANCOPYTYPE", "PlanCopyType", typeof(string),
-			"CURRLOCATION", "CurrentLocation", typeof(string),
-			"CURRLOCATIONDTTM", "CurrentLocationDateTime", typeof(DateTime));
+		internal static readonly SchemaTable Table = StoredSchema.Table("CDR", "PLANCOPY", "PlanCopy", SCOMPONENTMONIKER,
+			"PLANCOPYKEY:I:PlanCopyKey",
+			"APKEY:I:Application",
+			"COPYID:V:CopyId",
+			"COPYNUMBER:I:CopyNumber",
+			"VERSION:I:Version",
+			"COPYSTATUS:I:CopyStatus",
+			"COPYSTATUSDTTM:T:CopyStatusDateTime",
+			"PLANCOPYTYPE:V:PlanCopyType",
+			"CURRLOCATION:V:CurrentLocation",
+			"CURRLOCATIONDTTM:T:CurrentLocationDateTime");
 
 		public PlanCopy() : base(Table) { }
 
-		public PlanCopy(SerializationInfo info, StreamingContext context) : base(Table) { }
-
 		public static Result GetSchemaTable(out SchemaTable oTable)
 		{
-			oTable = Table.Schema;
+			oTable = Table;
 			return Result.Success;
 		}
 
@@ -76,13 +74,11 @@ namespace Welririx.CDR
 
 	/// <summary>The common plan copies of an application.</summary>
 	[Serializable]
-	public class PlanCopyCollection : StandInCollection, IPlanCopyCollection
+	public class PlanCopyCollection : StoredCollection, IPlanCopyCollection
 	{
 		public const string SCOMPONENTMONIKER = "Welririx.CDR.PlanCopyCollection";
 
 		public PlanCopyCollection() : base(PlanCopy.Table, PlanCopy.SCOMPONENTMONIKER) { }
-
-		public PlanCopyCollection(SerializationInfo info, StreamingContext context) : base(PlanCopy.Table, PlanCopy.SCOMPONENTMONIKER) { }
 
 		public int Application { get { return (int)GetDataValue("APKEY"); } set { SetDataValue("APKEY", value); } }
 

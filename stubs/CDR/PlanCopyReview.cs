@@ -1,29 +1,27 @@
 // Stand-in for the absent framework: Welririx.CDR.PlanCopyReview and PlanCopyReviewCollection, common plan copies linked to building reviews (CDR.PLANCOPYREVIEW).
 using System;
-using System.Runtime.Serialization;
 using Welririx.Core;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
+using Welririx.Stubs;
 
 namespace Welririx.CDR
 {
 	[Serializable]
-	public class PlanCopyReview : StandInComponent, IPlanCopyReview
+	public class PlanCopyReview : StoredComponent, IPlanCopyReview
 	{
 		public const string SCOMPONENTMONIKER = "Welririx.CDR.PlanCopyReview";
 
-		internal static readonly StandInTable Table = new StandInTable("CDR", "CDR", "PLANCOPYREVIEW", "PlanCopyReview", SCOMPONENTMONIKER,
-			"PLANCOPYREVIEWKEY", "PlanCopyReviewKey", typeof(int),
-			"PLANCOPYKEY", "PlanCopy", typeof(int),
-			"APBLDGREVIEWKEY", "BuildingReview", typeof(int));
+		internal static readonly SchemaTable Table = StoredSchema.Table("CDR", "PLANCOPYREVIEW", "PlanCopyReview", SCOMPONENTMONIKER,
+			"PLANCOPYREVIEWKEY:I:PlanCopyReviewKey",
+			"PLANCOPYKEY:I:PlanCopy",
+			"APBLDGREVIEWKEY:I:BuildingReview");
 
 		public PlanCopyReview() : base(Table) { }
 
-		public PlanCopyReview(SerializationInfo info, StreamingContext context) : base(Table) { }
-
 		public static Result GetSchemaTable(out SchemaTable oTable)
 		{
-			oTable = Table.Schema;
+			oTable = Table;
 			return Result.Success;
 		}
 
@@ -36,13 +34,11 @@ namespace Welririx.CDR
 	}
 
 	[Serializable]
-	public class PlanCopyReviewCollection : StandInCollection, IPlanCopyReviewCollection
+	public class PlanCopyReviewCollection : StoredCollection, IPlanCopyReviewCollection
 	{
 		public const string SCOMPONENTMONIKER = "Welririx.CDR.PlanCopyReviewCollection";
 
 		public PlanCopyReviewCollection() : base(PlanCopyReview.Table, PlanCopyReview.SCOMPONENTMONIKER) { }
-
-		public PlanCopyReviewCollection(SerializationInfo info, StreamingContext context) : base(PlanCopyReview.Table, PlanCopyReview.SCOMPONENTMONIKER) { }
 
 		public int BuildingReview { get { return (int)GetDataValue("APBLDGREVIEWKEY"); } set { SetDataValue("APBLDGREVIEWKEY", value); } }
 	}

@@ -1,9 +1,9 @@
 // Stand-in for the absent framework: Welririx.CDR.RefundTransaction, IRefundTransaction and IRefundTransactionBase, money paid back on an application (CDR.APREFUND).
 using System;
-using System.Runtime.Serialization;
 using Welririx.Core;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
+using Welririx.Stubs;
 
 namespace Welririx.CDR
 {
@@ -20,24 +20,22 @@ namespace Welririx.CDR
 	}
 
 	[Serializable]
-	public class RefundTransaction : StandInComponent, IRefundTransaction
+	public class RefundTransaction : StoredComponent, IRefundTransaction
 	{
 		public const string SCOMPONENTMONIKER = "Welririx.CDR.RefundTransaction";
 
-		internal static readonly StandInTable Table = new StandInTable("CDR", "CDR", "APREFUND", "RefundTransaction", SCOMPONENTMONIKER,
-			"REFUNDKEY", "RefundTransactionNumber", typeof(int),
-			"APKEY", "Application", typeof(int),
-			"AMOUNT", "Amount", typeof(decimal),
-			"COMMENTS", "Comments", typeof(string),
-			"REFUNDDTTM", "RefundDateTime", typeof(DateTime));
+		internal static readonly SchemaTable Table = StoredSchema.Table("CDR", "APREFUND", "RefundTransaction", SCOMPONENTMONIKER,
+			"REFUNDKEY:I:RefundTransactionNumber",
+			"APKEY:I:Application",
+			"AMOUNT:C:Amount",
+			"COMMENTS:V:Comments",
+			"REFUNDDTTM:T:RefundDateTime");
 
 		public RefundTransaction() : base(Table) { }
 
-		public RefundTransaction(SerializationInfo info, StreamingContext context) : base(Table) { }
-
 		public static Result GetSchemaTable(out SchemaTable oTable)
 		{
-			oTable = Table.Schema;
+			oTable = Table;
 			return Result.Success;
 		}
 

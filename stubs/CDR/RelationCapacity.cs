@@ -1,26 +1,24 @@
 // Stand-in for the absent framework: Welririx.CDR.RelationCapacity, the capacity in which one party relates to an application (CDR.RELATIONCAPACITY).
 using System;
-using System.Runtime.Serialization;
 using Welririx.CDR;
 using Welririx.Core;
 using Welririx.Core.Data;
+using Welririx.Stubs;
 
 namespace Welririx.CDR
 {
 	[Serializable]
-	public class RelationCapacity : StandInCode, IRelationCapacity
+	public class RelationCapacity : StoredComponentCode, IRelationCapacity
 	{
 		public const string SCOMPONENTMONIKER = "Welririx.CDR.RelationCapacity";
 
-		internal static readonly StandInTable Table = CodeTable("CDR", "RELATIONCAPACITY", "RelationCapacity", SCOMPONENTMONIKER);
+		internal static readonly SchemaTable Table = StoredSchema.CodeTable("CDR", "RELATIONCAPACITY", "RelationCapacity", SCOMPONENTMONIKER);
 
 		public RelationCapacity() : base(Table) { }
 
-		public RelationCapacity(SerializationInfo info, StreamingContext context) : base(Table) { }
-
 		public static Result GetSchemaTable(out SchemaTable oTable)
 		{
-			oTable = Table.Schema;
+			oTable = Table;
 			return Result.Success;
 		}
 	}

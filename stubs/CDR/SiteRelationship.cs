@@ -1,26 +1,24 @@
 // Stand-in for the absent framework: Welririx.CDR.SiteRelationship, how a site relates to an application (CDR.SITERELATIONSHIP).
 using System;
-using System.Runtime.Serialization;
 using Welririx.CDR;
 using Welririx.Core;
 using Welririx.Core.Data;
+using Welririx.Stubs;
 
 namespace Welririx.CDR
 {
 	[Serializable]
-	public class SiteRelationship : StandInCode, ISiteRelationship
+	public class SiteRelationship : StoredComponentCode, ISiteRelationship
 	{
 		public const string SCOMPONENTMONIKER = "Welririx.CDR.SiteRelationship";
 
-		internal static readonly StandInTable Table = CodeTable("CDR", "SITERELATIONSHIP", "SiteRelationship", SCOMPONENTMONIKER);
+		internal static readonly SchemaTable Table = StoredSchema.CodeTable("CDR", "SITERELATIONSHIP", "SiteRelationship", SCOMPONENTMONIKER);
 
 		public SiteRelationship() : base(Table) { }
 
-		public SiteRelationship(SerializationInfo info, StreamingContext context) : base(Table) { }
-
 		public static Result GetSchemaTable(out SchemaTable oTable)
 		{
-			oTable = Table.Schema;
+			oTable = Table;
 			return Result.Success;
 		}
 	}

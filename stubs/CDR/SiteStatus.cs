@@ -1,26 +1,24 @@
 // Stand-in for the absent framework: Welririx.CDR.SiteStatus, the status of a site on an application (CDR.SITESTATUS).
 using System;
-using System.Runtime.Serialization;
 using Welririx.CDR;
 using Welririx.Core;
 using Welririx.Core.Data;
+using Welririx.Stubs;
 
 namespace Welririx.CDR
 {
 	[Serializable]
-	public class SiteStatus : StandInCode, ISiteStatus
+	public class SiteStatus : StoredComponentCode, ISiteStatus
 	{
 		public const string SCOMPONENTMONIKER = "Welririx.CDR.SiteStatus";
 
-		internal static readonly StandInTable Table = CodeTable("CDR", "SITESTATUS", "SiteStatus", SCOMPONENTMONIKER);
+		internal static readonly SchemaTable Table = StoredSchema.CodeTable("CDR", "SITESTATUS", "SiteStatus", SCOMPONENTMONIKER);
 
 		public SiteStatus() : base(Table) { }
 
-		public SiteStatus(SerializationInfo info, StreamingContext context) : base(Table) { }
-
 		public static Result GetSchemaTable(out SchemaTable oTable)
 		{
-			oTable = Table.Schema;
+			oTable = Table;
 			return Result.Success;
 		}
 	}

@@ -1,10 +1,10 @@
 // Stand-in for the absent framework: Welririx.CDR.TemplateSetup and ITemplateSetup, the set-up of a product family (CDR.TEMPLATESETUP).
 using System;
-using System.Runtime.Serialization;
 using Welririx.Core;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
 using Welririx.Resources;
+using Welririx.Stubs;
 
 namespace Welririx.CDR
 {
@@ -19,25 +19,23 @@ namespace Welririx.CDR
 	}
 
 	[Serializable]
-	public class TemplateSetup : StandInComponent, ITemplateSetup
+	public class TemplateSetup : StoredComponent, ITemplateSetup
 	{
 		public const string SCOMPONENTMONIKER = "Welririx.CDR.TemplateSetup";
 
-		internal static readonly StandInTable Table = new StandInTable("CDR", "CDR", "TEMPLATESETUP", "TemplateSetup", SCOMPONENTMONIKER,
-			"CDRPRODFAM", "CDRProductFamily", typeof(int),
-			"SHOWASSET", "ShowAsset", typeof(bool),
-			"AUTOCONFIRM", "IsAutomaticConfirmationOn", typeof(bool),
-			"BLDGIRFAILLOGTYPE", "BldgIRAutoAssignFailedLogType", typeof(string));
+		internal static readonly SchemaTable Table = StoredSchema.Table("CDR", "TEMPLATESETUP", "TemplateSetup", SCOMPONENTMONIKER,
+			"CDRPRODFAM:I:CDRProductFamily",
+			"SHOWASSET:B:ShowAsset",
+			"AUTOCONFIRM:B:IsAutomaticConfirmationOn",
+			"BLDGIRFAILLOGTYPE:V:BldgIRAutoAssignFailedLogType");
 
 		private IBudgetNumber m_cashBudgetNumber;
 
 		public TemplateSetup() : base(Table) { }
 
-		public TemplateSetup(SerializationInfo info, StreamingContext context) : base(Table) { }
-
 		public static Result GetSchemaTable(out SchemaTable oTable)
 		{
-			oTable = Table.Schema;
+			oTable = Table;
 			return Result.Success;
 		}
 

@@ -1,31 +1,29 @@
 // Stand-in for the absent framework: Welririx.CDR.ValuationSetup and ValuationModifier (CDR.APSUVLTN, CDR.VLTNMODIFIER).
 using System;
-using System.Runtime.Serialization;
 using Welririx.Core;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
+using Welririx.Stubs;
 
 namespace Welririx.CDR
 {
 	[Serializable]
-	public class ValuationSetup : StandInComponent, IValuationSetup
+	public class ValuationSetup : StoredComponent, IValuationSetup
 	{
 		public const string SCOMPONENTMONIKER = "Welririx.CDR.ValuationSetup";
 
-		internal static readonly StandInTable Table = new StandInTable("CDR", "CDR", "APSUVLTN", "ValuationSetup", SCOMPONENTMONIKER,
-			"SUVLTNKEY", "ValuationSetupKey", typeof(int),
-			"MULTIPLIER", "Multiplier", typeof(double),
-			"VLTNMODIFIERKEY", "ValuationModifier", typeof(int),
-			"EFFDATE", "EffectiveDate", typeof(DateTime),
-			"EXPDATE", "ExpireDate", typeof(DateTime));
+		internal static readonly SchemaTable Table = StoredSchema.Table("CDR", "APSUVLTN", "ValuationSetup", SCOMPONENTMONIKER,
+			"SUVLTNKEY:I:ValuationSetupKey",
+			"MULTIPLIER:F:Multiplier",
+			"VLTNMODIFIERKEY:I:ValuationModifier",
+			"EFFDATE:T:EffectiveDate",
+			"EXPDATE:T:ExpireDate");
 
 		public ValuationSetup() : base(Table) { }
 
-		public ValuationSetup(SerializationInfo info, StreamingContext context) : base(Table) { }
-
 		public static Result GetSchemaTable(out SchemaTable oTable)
 		{
-			oTable = Table.Schema;
+			oTable = Table;
 			return Result.Success;
 		}
 
@@ -51,21 +49,19 @@ namespace Welririx.CDR
 	}
 
 	[Serializable]
-	public class ValuationModifier : StandInComponent, IValuationModifier
+	public class ValuationModifier : StoredComponent, IValuationModifier
 	{
 		public const string SCOMPONENTMONIKER = "Welririx.CDR.ValuationModifier";
 
-		internal static readonly StandInTable Table = new StandInTable("CDR", "CDR", "VLTNMODIFIER", "ValuationModifier", SCOMPONENTMONIKER,
-			"VLTNMODIFIERKEY", "ValuationModifierKey", typeof(int),
-			"MODIFIER", "ValuationModifier", typeof(double));
+		internal static readonly SchemaTable Table = StoredSchema.Table("CDR", "VLTNMODIFIER", "ValuationModifier", SCOMPONENTMONIKER,
+			"VLTNMODIFIERKEY:I:ValuationModifierKey",
+			"MODIFIER:F:ValuationModifier");
 
 		public ValuationModifier() : base(Table) { }
 
-		public ValuationModifier(SerializationInfo info, StreamingContext context) : base(Table) { }
-
 		public static Result GetSchemaTable(out SchemaTable oTable)
 		{
-			oTable = Table.Schema;
+			oTable = Table;
 			return Result.Success;
 		}
 

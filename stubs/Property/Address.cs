@@ -11,35 +11,32 @@ namespace Welririx.Property
 	[Serializable]
 	public class Address : StoredComponent, IUSAddress
 	{
-		private static readonly SchemaTable s_table = StoredSchema.Table("Property", "ADDRESS", "Address", "Welririx.Property.Address",
-			"ADDRKEY:I:AddressKey:key", "ADDRTYPE:I:Type", "ADDRESS:V:AddressText", "SUBDIVISION:V:SubDivisionCode:Property.SUBDIVISION.CODE",
+		internal static readonly SchemaTable Table = StoredSchema.Table("Property", "ADDRESS", "Address", "Welririx.Property.Address",
+			"ADDRKEY:I:AddressKey", "ADDRTYPE:I:Type", "ADDRESS:V:AddressText", "SUBDIVISION:V:SubDivisionCode:Property.SUBDIVISION.CODE",
 			"LOT:V:Lot", "BLOCK:V:Block", "GPSX:F:GPSXCoordinate", "GPSY:F:GPSYCoordinate", "GPSZ:F:GPSZCoordinate",
 			"EXPDATE:T:ExpireDate", "ADDBY:V:AddedBy", "ADDDTTM:T:AddedDateTime", "MODBY:V:LastModifiedBy", "MODDTTM:T:LastModifiedDateTime");
 
 		public static Result GetSchemaTable(out SchemaTable oTable)
 		{
-			oTable = s_table;
+			oTable = Table;
 			return Result.Success;
 		}
 
-		protected override Result GetTheSchemaTable(out SchemaTable oTable)
-		{
-			return GetSchemaTable(out oTable);
-		}
+		public Address() : base(Table) { }
 
-		public int AddressKey { get { return GetInt("ADDRKEY"); } set { Set("ADDRKEY", value); } }
+		public int AddressKey { get { return Get<int>("ADDRKEY"); } set { Set("ADDRKEY", value); } }
 
-		public AddressType Type { get { return (AddressType)Math.Max(0, GetInt("ADDRTYPE")); } set { Set("ADDRTYPE", (int)value); } }
+		public AddressType Type { get { return (AddressType)Math.Max(0, Get<int>("ADDRTYPE")); } set { Set("ADDRTYPE", (int)value); } }
 
 		public ISubDivision SubDivisionCode
 		{
-			get { return Child<ISubDivision>("Welririx.Property.SubDivision", "SubDivisionCode", "SUBDIVISION", "CODE"); }
-			set { SetChildKey("Welririx.Property.SubDivision", "SubDivisionCode", "SUBDIVISION", value, "CODE"); }
+			get { return Linked<ISubDivision>("SUBDIVISION", "Welririx.Property.SubDivision"); }
+			set { Link("SUBDIVISION", value); }
 		}
 
-		public string Lot { get { return GetString("LOT"); } set { Set("LOT", value); } }
+		public string Lot { get { return Get<string>("LOT"); } set { Set("LOT", value); } }
 
-		public string Block { get { return GetString("BLOCK"); } set { Set("BLOCK", value); } }
+		public string Block { get { return Get<string>("BLOCK"); } set { Set("BLOCK", value); } }
 
 		public double GPSXCoordinate { get { return GetDouble("GPSX"); } }
 
@@ -47,12 +44,12 @@ namespace Welririx.Property
 
 		public double GPSZCoordinate { get { return GetDouble("GPSZ"); } }
 
-		public DateTime ExpireDate { get { return GetDate("EXPDATE"); } set { Set("EXPDATE", value); } }
+		public DateTime ExpireDate { get { return Get<DateTime>("EXPDATE"); } set { Set("EXPDATE", value); } }
 
 		/// <summary>Not expired: no expiry date, or one that has not passed.</summary>
 		public bool IsCurrent
 		{
-			get { return ExpireDate == DateTime.MinValue || ExpireDate >= ServerApplication.GetDateNow(); }
+			get { return NotExpired; }
 		}
 
 		/// <summary>The parcels linked to the address.</summary>
@@ -70,7 +67,7 @@ namespace Welririx.Property
 		/// <summary>The address as one line of text.</summary>
 		public Result AsString(ref string text)
 		{
-			text = GetString("ADDRESS").Trim();
+			text = Get<string>("ADDRESS").Trim();
 			return Result.Success;
 		}
 	}
@@ -78,11 +75,6 @@ namespace Welririx.Property
 	[Serializable]
 	public class AddressCollection : StoredCollection, IAddressCollection
 	{
-		protected override Result GetTheSchemaTable(out SchemaTable oTable)
-		{
-			return Address.GetSchemaTable(out oTable);
-		}
-
-		protected override string ChildMoniker { get { return "Welririx.Property.Address"; } }
+		public AddressCollection() : base(Address.Table, "Welririx.Property.Address") { }
 	}
 }

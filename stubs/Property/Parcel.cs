@@ -10,37 +10,34 @@ namespace Welririx.Property
 	[Serializable]
 	public class Parcel : StoredComponent, IParcel
 	{
-		private static readonly SchemaTable s_table = StoredSchema.Table("Property", "PARCEL", "Parcel", "Welririx.Property.Parcel",
-			"PRCLKEY:I:ParcelKey:key", "PRCLID:V:ParcelID", "PRCLNAME:V:ParcelName", "SUBDIVISION:V:SubDivisionCode:Property.SUBDIVISION.CODE",
+		internal static readonly SchemaTable Table = StoredSchema.Table("Property", "PARCEL", "Parcel", "Welririx.Property.Parcel",
+			"PRCLKEY:I:ParcelKey", "PRCLID:V:ParcelID", "PRCLNAME:V:ParcelName", "SUBDIVISION:V:SubDivisionCode:Property.SUBDIVISION.CODE",
 			"LOT:V:Lot", "BLOCK:V:Block", "GPSX:F:GPSXCoordinate", "GPSY:F:GPSYCoordinate", "GPSZ:F:GPSZCoordinate",
 			"EXPDATE:T:ExpireDate", "ADDBY:V:AddedBy", "ADDDTTM:T:AddedDateTime", "MODBY:V:LastModifiedBy", "MODDTTM:T:LastModifiedDateTime");
 
 		public static Result GetSchemaTable(out SchemaTable oTable)
 		{
-			oTable = s_table;
+			oTable = Table;
 			return Result.Success;
 		}
 
-		protected override Result GetTheSchemaTable(out SchemaTable oTable)
-		{
-			return GetSchemaTable(out oTable);
-		}
+		public Parcel() : base(Table) { }
 
-		public int ParcelKey { get { return GetInt("PRCLKEY"); } set { Set("PRCLKEY", value); } }
+		public int ParcelKey { get { return Get<int>("PRCLKEY"); } set { Set("PRCLKEY", value); } }
 
-		public string ParcelID { get { return GetString("PRCLID"); } set { Set("PRCLID", value); } }
+		public string ParcelID { get { return Get<string>("PRCLID"); } set { Set("PRCLID", value); } }
 
-		public string ParcelName { get { return GetString("PRCLNAME"); } set { Set("PRCLNAME", value); } }
+		public string ParcelName { get { return Get<string>("PRCLNAME"); } set { Set("PRCLNAME", value); } }
 
 		public ISubDivision SubDivisionCode
 		{
-			get { return Child<ISubDivision>("Welririx.Property.SubDivision", "SubDivisionCode", "SUBDIVISION", "CODE"); }
-			set { SetChildKey("Welririx.Property.SubDivision", "SubDivisionCode", "SUBDIVISION", value, "CODE"); }
+			get { return Linked<ISubDivision>("SUBDIVISION", "Welririx.Property.SubDivision"); }
+			set { Link("SUBDIVISION", value); }
 		}
 
-		public string Lot { get { return GetString("LOT"); } set { Set("LOT", value); } }
+		public string Lot { get { return Get<string>("LOT"); } set { Set("LOT", value); } }
 
-		public string Block { get { return GetString("BLOCK"); } set { Set("BLOCK", value); } }
+		public string Block { get { return Get<string>("BLOCK"); } set { Set("BLOCK", value); } }
 
 		public double GPSXCoordinate { get { return GetDouble("GPSX"); } }
 
@@ -48,12 +45,12 @@ namespace Welririx.Property
 
 		public double GPSZCoordinate { get { return GetDouble("GPSZ"); } }
 
-		public DateTime ExpireDate { get { return GetDate("EXPDATE"); } set { Set("EXPDATE", value); } }
+		public DateTime ExpireDate { get { return Get<DateTime>("EXPDATE"); } set { Set("EXPDATE", value); } }
 
 		/// <summary>Not expired: no expiry date, or one that has not passed.</summary>
 		public bool IsCurrent
 		{
-			get { return ExpireDate == DateTime.MinValue || ExpireDate >= ServerApplication.GetDateNow(); }
+			get { return NotExpired; }
 		}
 
 		/// <summary>The addresses linked to the parcel.</summary>
@@ -72,11 +69,6 @@ namespace Welririx.Property
 	[Serializable]
 	public class ParcelCollection : StoredCollection, IParcelCollection
 	{
-		protected override Result GetTheSchemaTable(out SchemaTable oTable)
-		{
-			return Parcel.GetSchemaTable(out oTable);
-		}
-
-		protected override string ChildMoniker { get { return "Welririx.Property.Parcel"; } }
+		public ParcelCollection() : base(Parcel.Table, "Welririx.Property.Parcel") { }
 	}
 }

@@ -10,32 +10,29 @@ namespace Welririx.Property
 	[Serializable]
 	public class PropertyInformation : StoredComponent, IPropertyInformation
 	{
-		private static readonly SchemaTable s_table = StoredSchema.Table("Property", "PROPERTYINFORMATION", "PropertyInformation", "Welririx.Property.PropertyInformation",
-			"PROPKEY:I:PropertyKey:key", "PROPID:V:PropertyID", "PROPNAME:V:PropertyName", "SUBDIVISION:V:SubDivision:Property.SUBDIVISION.CODE",
+		internal static readonly SchemaTable Table = StoredSchema.Table("Property", "PROPERTYINFORMATION", "PropertyInformation", "Welririx.Property.PropertyInformation",
+			"PROPKEY:I:PropertyKey", "PROPID:V:PropertyID", "PROPNAME:V:PropertyName", "SUBDIVISION:V:SubDivision:Property.SUBDIVISION.CODE",
 			"GPSX:F:GPSXCoordinate", "GPSY:F:GPSYCoordinate", "GPSZ:F:GPSZCoordinate",
 			"EXPDATE:T:ExpireDate", "ADDBY:V:AddedBy", "ADDDTTM:T:AddedDateTime", "MODBY:V:LastModifiedBy", "MODDTTM:T:LastModifiedDateTime");
 
 		public static Result GetSchemaTable(out SchemaTable oTable)
 		{
-			oTable = s_table;
+			oTable = Table;
 			return Result.Success;
 		}
 
-		protected override Result GetTheSchemaTable(out SchemaTable oTable)
-		{
-			return GetSchemaTable(out oTable);
-		}
+		public PropertyInformation() : base(Table) { }
 
-		public int PropertyKey { get { return GetInt("PROPKEY"); } set { Set("PROPKEY", value); } }
+		public int PropertyKey { get { return Get<int>("PROPKEY"); } set { Set("PROPKEY", value); } }
 
-		public string PropertyID { get { return GetString("PROPID"); } set { Set("PROPID", value); } }
+		public string PropertyID { get { return Get<string>("PROPID"); } set { Set("PROPID", value); } }
 
-		public string PropertyName { get { return GetString("PROPNAME"); } set { Set("PROPNAME", value); } }
+		public string PropertyName { get { return Get<string>("PROPNAME"); } set { Set("PROPNAME", value); } }
 
 		public ISubDivision SubDivision
 		{
-			get { return Child<ISubDivision>("Welririx.Property.SubDivision", "SubDivision", "SUBDIVISION", "CODE"); }
-			set { SetChildKey("Welririx.Property.SubDivision", "SubDivision", "SUBDIVISION", value, "CODE"); }
+			get { return Linked<ISubDivision>("SUBDIVISION", "Welririx.Property.SubDivision"); }
+			set { Link("SUBDIVISION", value); }
 		}
 
 		public double GPSXCoordinate { get { return GetDouble("GPSX"); } }
@@ -44,12 +41,12 @@ namespace Welririx.Property
 
 		public double GPSZCoordinate { get { return GetDouble("GPSZ"); } }
 
-		public DateTime ExpireDate { get { return GetDate("EXPDATE"); } set { Set("EXPDATE", value); } }
+		public DateTime ExpireDate { get { return Get<DateTime>("EXPDATE"); } set { Set("EXPDATE", value); } }
 
 		/// <summary>Not expired: no expiry date, or one that has not passed.</summary>
 		public bool IsCurrent
 		{
-			get { return ExpireDate == DateTime.MinValue || ExpireDate >= ServerApplication.GetDateNow(); }
+			get { return NotExpired; }
 		}
 
 		/// <summary>The addresses linked to the property.</summary>
@@ -80,11 +77,6 @@ namespace Welririx.Property
 	[Serializable]
 	public class PropertyInformationCollection : StoredCollection, IPropertyInformationCollection
 	{
-		protected override Result GetTheSchemaTable(out SchemaTable oTable)
-		{
-			return PropertyInformation.GetSchemaTable(out oTable);
-		}
-
-		protected override string ChildMoniker { get { return "Welririx.Property.PropertyInformation"; } }
+		public PropertyInformationCollection() : base(PropertyInformation.Table, "Welririx.Property.PropertyInformation") { }
 	}
 }

@@ -21,42 +21,34 @@ namespace Welririx.Property
 	[Serializable]
 	public class AddressParcelLink : StoredComponent, IAddressParcelLink
 	{
-		private static readonly SchemaTable s_table = StoredSchema.Table("Property", "ADDRPRCL", "AddressParcelLink", "Welririx.Property.AddressParcelLink",
-			"ADDRPRCLKEY:I:AddressParcelLinkKey:key", "ADDRKEY:I:Address:Property.ADDRESS.ADDRKEY", "PRCLKEY:I:Parcel:Property.PARCEL.PRCLKEY");
+		internal static readonly SchemaTable Table = StoredSchema.Table("Property", "ADDRPRCL", "AddressParcelLink", "Welririx.Property.AddressParcelLink",
+			"ADDRPRCLKEY:I:AddressParcelLinkKey", "ADDRKEY:I:Address:Property.ADDRESS.ADDRKEY", "PRCLKEY:I:Parcel:Property.PARCEL.PRCLKEY");
 
 		public static Result GetSchemaTable(out SchemaTable oTable)
 		{
-			oTable = s_table;
+			oTable = Table;
 			return Result.Success;
 		}
 
-		protected override Result GetTheSchemaTable(out SchemaTable oTable)
-		{
-			return GetSchemaTable(out oTable);
-		}
+		public AddressParcelLink() : base(Table) { }
 
 		public IAddress Address
 		{
-			get { return Child<IAddress>("Welririx.Property.Address", "Address", "ADDRKEY", "ADDRKEY"); }
-			set { SetChildKey("Welririx.Property.Address", "Address", "ADDRKEY", value, "ADDRKEY"); }
+			get { return Linked<IAddress>("ADDRKEY", "Welririx.Property.Address"); }
+			set { Link("ADDRKEY", value); }
 		}
 
 		public IParcel Parcel
 		{
-			get { return Child<IParcel>("Welririx.Property.Parcel", "Parcel", "PRCLKEY", "PRCLKEY"); }
-			set { SetChildKey("Welririx.Property.Parcel", "Parcel", "PRCLKEY", value, "PRCLKEY"); }
+			get { return Linked<IParcel>("PRCLKEY", "Welririx.Property.Parcel"); }
+			set { Link("PRCLKEY", value); }
 		}
 	}
 
 	[Serializable]
 	public class AddressParcelLinkCollection : StoredCollection, IAddressParcelLinkCollection
 	{
-		protected override Result GetTheSchemaTable(out SchemaTable oTable)
-		{
-			return AddressParcelLink.GetSchemaTable(out oTable);
-		}
-
-		protected override string ChildMoniker { get { return "Welririx.Property.AddressParcelLink"; } }
+		public AddressParcelLinkCollection() : base(AddressParcelLink.Table, "Welririx.Property.AddressParcelLink") { }
 	}
 
 	public interface IPropertyAddressLink : IComponent
@@ -73,42 +65,34 @@ namespace Welririx.Property
 	[Serializable]
 	public class PropertyAddressLink : StoredComponent, IPropertyAddressLink
 	{
-		private static readonly SchemaTable s_table = StoredSchema.Table("Property", "PROPADDR", "PropertyAddressLink", "Welririx.Property.PropertyAddressLink",
-			"PROPADDRKEY:I:PropertyAddressLinkKey:key", "PROPKEY:I:PropertyKey:Property.PROPERTYINFORMATION.PROPKEY", "ADDRKEY:I:AddressKey:Property.ADDRESS.ADDRKEY");
+		internal static readonly SchemaTable Table = StoredSchema.Table("Property", "PROPADDR", "PropertyAddressLink", "Welririx.Property.PropertyAddressLink",
+			"PROPADDRKEY:I:PropertyAddressLinkKey", "PROPKEY:I:PropertyKey:Property.PROPERTYINFORMATION.PROPKEY", "ADDRKEY:I:AddressKey:Property.ADDRESS.ADDRKEY");
 
 		public static Result GetSchemaTable(out SchemaTable oTable)
 		{
-			oTable = s_table;
+			oTable = Table;
 			return Result.Success;
 		}
 
-		protected override Result GetTheSchemaTable(out SchemaTable oTable)
-		{
-			return GetSchemaTable(out oTable);
-		}
+		public PropertyAddressLink() : base(Table) { }
 
 		public IPropertyInformation PropertyKey
 		{
-			get { return Child<IPropertyInformation>("Welririx.Property.PropertyInformation", "PropertyKey", "PROPKEY", "PROPKEY"); }
-			set { SetChildKey("Welririx.Property.PropertyInformation", "PropertyKey", "PROPKEY", value, "PROPKEY"); }
+			get { return Linked<IPropertyInformation>("PROPKEY", "Welririx.Property.PropertyInformation"); }
+			set { Link("PROPKEY", value); }
 		}
 
 		public IAddress AddressKey
 		{
-			get { return Child<IAddress>("Welririx.Property.Address", "AddressKey", "ADDRKEY", "ADDRKEY"); }
-			set { SetChildKey("Welririx.Property.Address", "AddressKey", "ADDRKEY", value, "ADDRKEY"); }
+			get { return Linked<IAddress>("ADDRKEY", "Welririx.Property.Address"); }
+			set { Link("ADDRKEY", value); }
 		}
 	}
 
 	[Serializable]
 	public class PropertyAddressLinkCollection : StoredCollection, IPropertyAddressLinkCollection
 	{
-		protected override Result GetTheSchemaTable(out SchemaTable oTable)
-		{
-			return PropertyAddressLink.GetSchemaTable(out oTable);
-		}
-
-		protected override string ChildMoniker { get { return "Welririx.Property.PropertyAddressLink"; } }
+		public PropertyAddressLinkCollection() : base(PropertyAddressLink.Table, "Welririx.Property.PropertyAddressLink") { }
 	}
 
 	public interface IProperty_Parcel : IComponent
@@ -125,42 +109,34 @@ namespace Welririx.Property
 	[Serializable]
 	public class Property_Parcel : StoredComponent, IProperty_Parcel
 	{
-		private static readonly SchemaTable s_table = StoredSchema.Table("Property", "PROPPRCL", "Property_Parcel", "Welririx.Property.Property_Parcel",
-			"PROPPRCLKEY:I:Property_ParcelKey:key", "PROPKEY:I:PropertyKey:Property.PROPERTYINFORMATION.PROPKEY", "PRCLKEY:I:ParcelKey:Property.PARCEL.PRCLKEY");
+		internal static readonly SchemaTable Table = StoredSchema.Table("Property", "PROPPRCL", "Property_Parcel", "Welririx.Property.Property_Parcel",
+			"PROPPRCLKEY:I:Property_ParcelKey", "PROPKEY:I:PropertyKey:Property.PROPERTYINFORMATION.PROPKEY", "PRCLKEY:I:ParcelKey:Property.PARCEL.PRCLKEY");
 
 		public static Result GetSchemaTable(out SchemaTable oTable)
 		{
-			oTable = s_table;
+			oTable = Table;
 			return Result.Success;
 		}
 
-		protected override Result GetTheSchemaTable(out SchemaTable oTable)
-		{
-			return GetSchemaTable(out oTable);
-		}
+		public Property_Parcel() : base(Table) { }
 
 		public IPropertyInformation PropertyKey
 		{
-			get { return Child<IPropertyInformation>("Welririx.Property.PropertyInformation", "PropertyKey", "PROPKEY", "PROPKEY"); }
-			set { SetChildKey("Welririx.Property.PropertyInformation", "PropertyKey", "PROPKEY", value, "PROPKEY"); }
+			get { return Linked<IPropertyInformation>("PROPKEY", "Welririx.Property.PropertyInformation"); }
+			set { Link("PROPKEY", value); }
 		}
 
 		public IParcel ParcelKey
 		{
-			get { return Child<IParcel>("Welririx.Property.Parcel", "ParcelKey", "PRCLKEY", "PRCLKEY"); }
-			set { SetChildKey("Welririx.Property.Parcel", "ParcelKey", "PRCLKEY", value, "PRCLKEY"); }
+			get { return Linked<IParcel>("PRCLKEY", "Welririx.Property.Parcel"); }
+			set { Link("PRCLKEY", value); }
 		}
 	}
 
 	[Serializable]
 	public class Property_ParcelCollection : StoredCollection, IProperty_ParcelCollection
 	{
-		protected override Result GetTheSchemaTable(out SchemaTable oTable)
-		{
-			return Property_Parcel.GetSchemaTable(out oTable);
-		}
-
-		protected override string ChildMoniker { get { return "Welririx.Property.Property_Parcel"; } }
+		public Property_ParcelCollection() : base(Property_Parcel.Table, "Welririx.Property.Property_Parcel") { }
 	}
 
 	public interface IPropertyHierarchy : IComponent
@@ -177,41 +153,33 @@ namespace Welririx.Property
 	[Serializable]
 	public class PropertyHierarchy : StoredComponent, IPropertyHierarchy
 	{
-		private static readonly SchemaTable s_table = StoredSchema.Table("Property", "PROPHIER", "PropertyHierarchy", "Welririx.Property.PropertyHierarchy",
-			"PROPHIERKEY:I:PropertyHierarchyKey:key", "PARENTKEY:I:ParentProperty:Property.PROPERTYINFORMATION.PROPKEY", "CHILDKEY:I:ChildProperty:Property.PROPERTYINFORMATION.PROPKEY");
+		internal static readonly SchemaTable Table = StoredSchema.Table("Property", "PROPHIER", "PropertyHierarchy", "Welririx.Property.PropertyHierarchy",
+			"PROPHIERKEY:I:PropertyHierarchyKey", "PARENTKEY:I:ParentProperty:Property.PROPERTYINFORMATION.PROPKEY", "CHILDKEY:I:ChildProperty:Property.PROPERTYINFORMATION.PROPKEY");
 
 		public static Result GetSchemaTable(out SchemaTable oTable)
 		{
-			oTable = s_table;
+			oTable = Table;
 			return Result.Success;
 		}
 
-		protected override Result GetTheSchemaTable(out SchemaTable oTable)
-		{
-			return GetSchemaTable(out oTable);
-		}
+		public PropertyHierarchy() : base(Table) { }
 
 		public IPropertyInformation ParentProperty
 		{
-			get { return Child<IPropertyInformation>("Welririx.Property.PropertyInformation", "ParentProperty", "PARENTKEY", "PROPKEY"); }
-			set { SetChildKey("Welririx.Property.PropertyInformation", "ParentProperty", "PARENTKEY", value, "PROPKEY"); }
+			get { return Linked<IPropertyInformation>("PARENTKEY", "Welririx.Property.PropertyInformation"); }
+			set { Link("PARENTKEY", value); }
 		}
 
 		public IPropertyInformation ChildProperty
 		{
-			get { return Child<IPropertyInformation>("Welririx.Property.PropertyInformation", "ChildProperty", "CHILDKEY", "PROPKEY"); }
-			set { SetChildKey("Welririx.Property.PropertyInformation", "ChildProperty", "CHILDKEY", value, "PROPKEY"); }
+			get { return Linked<IPropertyInformation>("CHILDKEY", "Welririx.Property.PropertyInformation"); }
+			set { Link("CHILDKEY", value); }
 		}
 	}
 
 	[Serializable]
 	public class PropertyHierarchyCollection : StoredCollection, IPropertyHierarchyCollection
 	{
-		protected override Result GetTheSchemaTable(out SchemaTable oTable)
-		{
-			return PropertyHierarchy.GetSchemaTable(out oTable);
-		}
-
-		protected override string ChildMoniker { get { return "Welririx.Property.PropertyHierarchy"; } }
+		public PropertyHierarchyCollection() : base(PropertyHierarchy.Table, "Welririx.Property.PropertyHierarchy") { }
 	}
 }

@@ -20,21 +20,18 @@ namespace Welririx.Property
 	[Serializable]
 	public class PropertyGroup : StoredComponent, IPropertyGroup
 	{
-		private static readonly SchemaTable s_table = StoredSchema.Table("Property", "PGROUP", "PropertyGroup", "Welririx.Property.PropertyGroup",
-			"GROUPKEY:I:GroupKey:key");
+		internal static readonly SchemaTable Table = StoredSchema.Table("Property", "PGROUP", "PropertyGroup", "Welririx.Property.PropertyGroup",
+			"GROUPKEY:I:GroupKey");
 
 		public static Result GetSchemaTable(out SchemaTable oTable)
 		{
-			oTable = s_table;
+			oTable = Table;
 			return Result.Success;
 		}
 
-		protected override Result GetTheSchemaTable(out SchemaTable oTable)
-		{
-			return GetSchemaTable(out oTable);
-		}
+		public PropertyGroup() : base(Table) { }
 
-		public int GroupKey { get { return GetInt("GROUPKEY"); } set { Set("GROUPKEY", value); } }
+		public int GroupKey { get { return Get<int>("GROUPKEY"); } set { Set("GROUPKEY", value); } }
 	}
 
 	public interface IPropertyOccupancyBase : IComponent
@@ -50,21 +47,18 @@ namespace Welririx.Property
 	[Serializable]
 	public class PropertyOccupancy : StoredComponent, IPropertyOccupancy
 	{
-		private static readonly SchemaTable s_table = StoredSchema.Table("Property", "POCCUP", "PropertyOccupancy", "Welririx.Property.PropertyOccupancy",
-			"POCCUPKEY:I:PropertyOccupancyKey:key");
+		internal static readonly SchemaTable Table = StoredSchema.Table("Property", "POCCUP", "PropertyOccupancy", "Welririx.Property.PropertyOccupancy",
+			"POCCUPKEY:I:PropertyOccupancyKey");
 
 		public static Result GetSchemaTable(out SchemaTable oTable)
 		{
-			oTable = s_table;
+			oTable = Table;
 			return Result.Success;
 		}
 
-		protected override Result GetTheSchemaTable(out SchemaTable oTable)
-		{
-			return GetSchemaTable(out oTable);
-		}
+		public PropertyOccupancy() : base(Table) { }
 
-		public int PropertyOccupancyKey { get { return GetInt("POCCUPKEY"); } set { Set("POCCUPKEY", value); } }
+		public int PropertyOccupancyKey { get { return Get<int>("POCCUPKEY"); } set { Set("POCCUPKEY", value); } }
 	}
 
 	public interface IPropertyEquipmentBase : IComponent
@@ -80,21 +74,18 @@ namespace Welririx.Property
 	[Serializable]
 	public class PropertyEquipment : StoredComponent, IPropertyEquipment
 	{
-		private static readonly SchemaTable s_table = StoredSchema.Table("Property", "PEQUIP", "PropertyEquipment", "Welririx.Property.PropertyEquipment",
-			"PEQUIPKEY:I:PropertyEquipmentKey:key");
+		internal static readonly SchemaTable Table = StoredSchema.Table("Property", "PEQUIP", "PropertyEquipment", "Welririx.Property.PropertyEquipment",
+			"PEQUIPKEY:I:PropertyEquipmentKey");
 
 		public static Result GetSchemaTable(out SchemaTable oTable)
 		{
-			oTable = s_table;
+			oTable = Table;
 			return Result.Success;
 		}
 
-		protected override Result GetTheSchemaTable(out SchemaTable oTable)
-		{
-			return GetSchemaTable(out oTable);
-		}
+		public PropertyEquipment() : base(Table) { }
 
-		public int PropertyEquipmentKey { get { return GetInt("PEQUIPKEY"); } set { Set("PEQUIPKEY", value); } }
+		public int PropertyEquipmentKey { get { return Get<int>("PEQUIPKEY"); } set { Set("PEQUIPKEY", value); } }
 	}
 
 	public interface IPropertyCraneDerrickBase : IComponent
@@ -110,21 +101,18 @@ namespace Welririx.Property
 	[Serializable]
 	public class PropertyCraneDerrick : StoredComponent, IPropertyCraneDerrick
 	{
-		private static readonly SchemaTable s_table = StoredSchema.Table("Property", "PCRANEDERRICK", "PropertyCraneDerrick", "Welririx.Property.PropertyCraneDerrick",
-			"PCRANEDERRICKKEY:I:PropertyCraneDerrickKey:key");
+		internal static readonly SchemaTable Table = StoredSchema.Table("Property", "PCRANEDERRICK", "PropertyCraneDerrick", "Welririx.Property.PropertyCraneDerrick",
+			"PCRANEDERRICKKEY:I:PropertyCraneDerrickKey");
 
 		public static Result GetSchemaTable(out SchemaTable oTable)
 		{
-			oTable = s_table;
+			oTable = Table;
 			return Result.Success;
 		}
 
-		protected override Result GetTheSchemaTable(out SchemaTable oTable)
-		{
-			return GetSchemaTable(out oTable);
-		}
+		public PropertyCraneDerrick() : base(Table) { }
 
-		public int PropertyCraneDerrickKey { get { return GetInt("PCRANEDERRICKKEY"); } set { Set("PCRANEDERRICKKEY", value); } }
+		public int PropertyCraneDerrickKey { get { return Get<int>("PCRANEDERRICKKEY"); } set { Set("PCRANEDERRICKKEY", value); } }
 	}
 
 	public interface IPropertyConveyanceBase : IComponent
@@ -140,21 +128,18 @@ namespace Welririx.Property
 	[Serializable]
 	public class PropertyConveyance : StoredComponent, IPropertyConveyance
 	{
-		private static readonly SchemaTable s_table = StoredSchema.Table("Property", "PCONVEY", "PropertyConveyance", "Welririx.Property.PropertyConveyance",
-			"PCONVEYKEY:I:PropertyConveyanceKey:key");
+		internal static readonly SchemaTable Table = StoredSchema.Table("Property", "PCONVEY", "PropertyConveyance", "Welririx.Property.PropertyConveyance",
+			"PCONVEYKEY:I:PropertyConveyanceKey");
 
 		public static Result GetSchemaTable(out SchemaTable oTable)
 		{
-			oTable = s_table;
+			oTable = Table;
 			return Result.Success;
 		}
 
-		protected override Result GetTheSchemaTable(out SchemaTable oTable)
-		{
-			return GetSchemaTable(out oTable);
-		}
+		public PropertyConveyance() : base(Table) { }
 
-		public int PropertyConveyanceKey { get { return GetInt("PCONVEYKEY"); } set { Set("PCONVEYKEY", value); } }
+		public int PropertyConveyanceKey { get { return Get<int>("PCONVEYKEY"); } set { Set("PCONVEYKEY", value); } }
 	}
 
 	public interface IPropertyMaterialBase : IComponent
@@ -170,21 +155,18 @@ namespace Welririx.Property
 	[Serializable]
 	public class PropertyMaterial : StoredComponent, IPropertyMaterial
 	{
-		private static readonly SchemaTable s_table = StoredSchema.Table("Property", "PMATERIAL", "PropertyMaterial", "Welririx.Property.PropertyMaterial",
-			"PMATERIALKEY:I:PropertyMaterialKey:key");
+		internal static readonly SchemaTable Table = StoredSchema.Table("Property", "PMATERIAL", "PropertyMaterial", "Welririx.Property.PropertyMaterial",
+			"PMATERIALKEY:I:PropertyMaterialKey");
 
 		public static Result GetSchemaTable(out SchemaTable oTable)
 		{
-			oTable = s_table;
+			oTable = Table;
 			return Result.Success;
 		}
 
-		protected override Result GetTheSchemaTable(out SchemaTable oTable)
-		{
-			return GetSchemaTable(out oTable);
-		}
+		public PropertyMaterial() : base(Table) { }
 
-		public int PropertyMaterialKey { get { return GetInt("PMATERIALKEY"); } set { Set("PMATERIALKEY", value); } }
+		public int PropertyMaterialKey { get { return Get<int>("PMATERIALKEY"); } set { Set("PMATERIALKEY", value); } }
 	}
 
 	public interface IPropertyFacadeBase : IComponent
@@ -200,21 +182,18 @@ namespace Welririx.Property
 	[Serializable]
 	public class PropertyFacade : StoredComponent, IPropertyFacade
 	{
-		private static readonly SchemaTable s_table = StoredSchema.Table("Property", "PFACADE", "PropertyFacade", "Welririx.Property.PropertyFacade",
-			"PFACADEKEY:I:PropertyFacadeKey:key");
+		internal static readonly SchemaTable Table = StoredSchema.Table("Property", "PFACADE", "PropertyFacade", "Welririx.Property.PropertyFacade",
+			"PFACADEKEY:I:PropertyFacadeKey");
 
 		public static Result GetSchemaTable(out SchemaTable oTable)
 		{
-			oTable = s_table;
+			oTable = Table;
 			return Result.Success;
 		}
 
-		protected override Result GetTheSchemaTable(out SchemaTable oTable)
-		{
-			return GetSchemaTable(out oTable);
-		}
+		public PropertyFacade() : base(Table) { }
 
-		public int PropertyFacadeKey { get { return GetInt("PFACADEKEY"); } set { Set("PFACADEKEY", value); } }
+		public int PropertyFacadeKey { get { return Get<int>("PFACADEKEY"); } set { Set("PFACADEKEY", value); } }
 	}
 
 	public interface IPropertyVesselsBase : IComponent
@@ -230,20 +209,17 @@ namespace Welririx.Property
 	[Serializable]
 	public class PropertyVessels : StoredComponent, IPropertyVessels
 	{
-		private static readonly SchemaTable s_table = StoredSchema.Table("Property", "PVESSEL", "PropertyVessels", "Welririx.Property.PropertyVessels",
-			"PVESSELKEY:I:PropertyVesselKey:key");
+		internal static readonly SchemaTable Table = StoredSchema.Table("Property", "PVESSEL", "PropertyVessels", "Welririx.Property.PropertyVessels",
+			"PVESSELKEY:I:PropertyVesselKey");
 
 		public static Result GetSchemaTable(out SchemaTable oTable)
 		{
-			oTable = s_table;
+			oTable = Table;
 			return Result.Success;
 		}
 
-		protected override Result GetTheSchemaTable(out SchemaTable oTable)
-		{
-			return GetSchemaTable(out oTable);
-		}
+		public PropertyVessels() : base(Table) { }
 
-		public int PropertyVesselKey { get { return GetInt("PVESSELKEY"); } set { Set("PVESSELKEY", value); } }
+		public int PropertyVesselKey { get { return Get<int>("PVESSELKEY"); } set { Set("PVESSELKEY", value); } }
 	}
 }

@@ -27,15 +27,17 @@ namespace Welririx.Property
 	[Serializable]
 	public abstract class SiteContactLink : StoredComponent
 	{
-		public int ContactKey { get { return GetInt("CNTCTKEY"); } set { Set("CNTCTKEY", value); } }
+		protected SiteContactLink(SchemaTable table) : base(table) { }
+
+		public int ContactKey { get { return Get<int>("CNTCTKEY"); } set { Set("CNTCTKEY", value); } }
 
 		public bool IsOwner { get { return GetFlag("OWNER"); } set { SetFlag("OWNER", value); } }
 
-		public DateTime ExpireDate { get { return GetDate("EXPDATE"); } set { Set("EXPDATE", value); } }
+		public DateTime ExpireDate { get { return Get<DateTime>("EXPDATE"); } set { Set("EXPDATE", value); } }
 
 		public bool IsCurrent
 		{
-			get { return ExpireDate == DateTime.MinValue || ExpireDate >= ServerApplication.GetDateNow(); }
+			get { return NotExpired; }
 		}
 	}
 
@@ -43,6 +45,8 @@ namespace Welririx.Property
 	[Serializable]
 	public abstract class SiteContactLinkCollection : StoredCollection
 	{
+		protected SiteContactLinkCollection(SchemaTable table, string childMoniker) : base(table, childMoniker) { }
+
 		/// <summary>Adds to owners the contact key of each owner link of the site (with currentOnly, of
 		/// the links that have not expired). A site with no links adds nothing.</summary>
 		protected Result CollectOwners(ArrayList owners, string siteColumn, int siteKey, bool currentOnly)
@@ -64,32 +68,24 @@ namespace Welririx.Property
 	[Serializable]
 	public class AddressContactLink : SiteContactLink
 	{
-		private static readonly SchemaTable s_table = StoredSchema.Table("Property", "ADDRCNTCT", "AddressContactLink", "Welririx.Property.AddressContactLink",
-			"ADDRCNTCTKEY:I:AddressContactLinkKey:key", "ADDRKEY:I:Address:Property.ADDRESS.ADDRKEY", "CNTCTKEY:I:Contact:Resources.CONTACT.CNTCTKEY", "OWNER:V:IsOwner", "EXPDATE:T:ExpireDate");
+		internal static readonly SchemaTable Table = StoredSchema.Table("Property", "ADDRCNTCT", "AddressContactLink", "Welririx.Property.AddressContactLink",
+			"ADDRCNTCTKEY:I:AddressContactLinkKey", "ADDRKEY:I:Address:Property.ADDRESS.ADDRKEY", "CNTCTKEY:I:Contact:Resources.CONTACT.CNTCTKEY", "OWNER:V:IsOwner", "EXPDATE:T:ExpireDate");
 
 		public static Result GetSchemaTable(out SchemaTable oTable)
 		{
-			oTable = s_table;
+			oTable = Table;
 			return Result.Success;
 		}
 
-		protected override Result GetTheSchemaTable(out SchemaTable oTable)
-		{
-			return GetSchemaTable(out oTable);
-		}
+		public AddressContactLink() : base(Table) { }
 
-		public int AddressKey { get { return GetInt("ADDRKEY"); } set { Set("ADDRKEY", value); } }
+		public int AddressKey { get { return Get<int>("ADDRKEY"); } set { Set("ADDRKEY", value); } }
 	}
 
 	[Serializable]
 	public class AddressContactLinkCollection : SiteContactLinkCollection, IAddressContactLinkCollection
 	{
-		protected override Result GetTheSchemaTable(out SchemaTable oTable)
-		{
-			return AddressContactLink.GetSchemaTable(out oTable);
-		}
-
-		protected override string ChildMoniker { get { return "Welririx.Property.AddressContactLink"; } }
+		public AddressContactLinkCollection() : base(AddressContactLink.Table, "Welririx.Property.AddressContactLink") { }
 
 		public Result GetCurrentOwners(ArrayList owners, int addressKey)
 		{
@@ -101,32 +97,24 @@ namespace Welririx.Property
 	[Serializable]
 	public class ParcelContactLink : SiteContactLink
 	{
-		private static readonly SchemaTable s_table = StoredSchema.Table("Property", "PRCLCNTCT", "ParcelContactLink", "Welririx.Property.ParcelContactLink",
-			"PRCLCNTCTKEY:I:ParcelContactLinkKey:key", "PRCLKEY:I:Parcel:Property.PARCEL.PRCLKEY", "CNTCTKEY:I:Contact:Resources.CONTACT.CNTCTKEY", "OWNER:V:IsOwner", "EXPDATE:T:ExpireDate");
+		internal static readonly SchemaTable Table = StoredSchema.Table("Property", "PRCLCNTCT", "ParcelContactLink", "Welririx.Property.ParcelContactLink",
+			"PRCLCNTCTKEY:I:ParcelContactLinkKey", "PRCLKEY:I:Parcel:Property.PARCEL.PRCLKEY", "CNTCTKEY:I:Contact:Resources.CONTACT.CNTCTKEY", "OWNER:V:IsOwner", "EXPDATE:T:ExpireDate");
 
 		public static Result GetSchemaTable(out SchemaTable oTable)
 		{
-			oTable = s_table;
+			oTable = Table;
 			return Result.Success;
 		}
 
-		protected override Result GetTheSchemaTable(out SchemaTable oTable)
-		{
-			return GetSchemaTable(out oTable);
-		}
+		public ParcelContactLink() : base(Table) { }
 
-		public int ParcelKey { get { return GetInt("PRCLKEY"); } set { Set("PRCLKEY", value); } }
+		public int ParcelKey { get { return Get<int>("PRCLKEY"); } set { Set("PRCLKEY", value); } }
 	}
 
 	[Serializable]
 	public class ParcelContactLinkCollection : SiteContactLinkCollection, IParcelContactLinkCollection
 	{
-		protected override Result GetTheSchemaTable(out SchemaTable oTable)
-		{
-			return ParcelContactLink.GetSchemaTable(out oTable);
-		}
-
-		protected override string ChildMoniker { get { return "Welririx.Property.ParcelContactLink"; } }
+		public ParcelContactLinkCollection() : base(ParcelContactLink.Table, "Welririx.Property.ParcelContactLink") { }
 
 		public Result GetCurrentOwners(ArrayList owners, int parcelKey, bool currentOnly)
 		{
@@ -138,32 +126,24 @@ namespace Welririx.Property
 	[Serializable]
 	public class PropertyInformationContact : SiteContactLink
 	{
-		private static readonly SchemaTable s_table = StoredSchema.Table("Property", "PROPCNTCT", "PropertyInformationContact", "Welririx.Property.PropertyInformationContact",
-			"PROPCNTCTKEY:I:PropertyInformationContactKey:key", "PROPKEY:I:PropertyInformation:Property.PROPERTYINFORMATION.PROPKEY", "CNTCTKEY:I:Contact:Resources.CONTACT.CNTCTKEY", "OWNER:V:IsOwner", "EXPDATE:T:ExpireDate");
+		internal static readonly SchemaTable Table = StoredSchema.Table("Property", "PROPCNTCT", "PropertyInformationContact", "Welririx.Property.PropertyInformationContact",
+			"PROPCNTCTKEY:I:PropertyInformationContactKey", "PROPKEY:I:PropertyInformation:Property.PROPERTYINFORMATION.PROPKEY", "CNTCTKEY:I:Contact:Resources.CONTACT.CNTCTKEY", "OWNER:V:IsOwner", "EXPDATE:T:ExpireDate");
 
 		public static Result GetSchemaTable(out SchemaTable oTable)
 		{
-			oTable = s_table;
+			oTable = Table;
 			return Result.Success;
 		}
 
-		protected override Result GetTheSchemaTable(out SchemaTable oTable)
-		{
-			return GetSchemaTable(out oTable);
-		}
+		public PropertyInformationContact() : base(Table) { }
 
-		public int PropertyInformationKey { get { return GetInt("PROPKEY"); } set { Set("PROPKEY", value); } }
+		public int PropertyInformationKey { get { return Get<int>("PROPKEY"); } set { Set("PROPKEY", value); } }
 	}
 
 	[Serializable]
 	public class PropertyInformationContactCollection : SiteContactLinkCollection, IPropertyInformationContactCollection
 	{
-		protected override Result GetTheSchemaTable(out SchemaTable oTable)
-		{
-			return PropertyInformationContact.GetSchemaTable(out oTable);
-		}
-
-		protected override string ChildMoniker { get { return "Welririx.Property.PropertyInformationContact"; } }
+		public PropertyInformationContactCollection() : base(PropertyInformationContact.Table, "Welririx.Property.PropertyInformationContact") { }
 
 		public Result GetCurrentOwners(ArrayList owners, int propertyKey)
 		{

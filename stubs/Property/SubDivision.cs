@@ -15,17 +15,14 @@ namespace Welririx.Property
 	[Serializable]
 	public class SubDivision : StoredComponentCode, ISubDivision
 	{
-		private static readonly SchemaTable s_table = StoredSchema.CodeTable("Property", "SUBDIVISION", "SubDivision", "Welririx.Property.SubDivision");
+		internal static readonly SchemaTable Table = StoredSchema.CodeTable("Property", "SUBDIVISION", "SubDivision", "Welririx.Property.SubDivision");
 
 		public static Result GetSchemaTable(out SchemaTable oTable)
 		{
-			oTable = s_table;
+			oTable = Table;
 			return Result.Success;
 		}
 
-		protected override Result GetTheSchemaTable(out SchemaTable oTable)
-		{
-			return GetSchemaTable(out oTable);
-		}
+		public SubDivision() : base(Table) { }
 	}
 }

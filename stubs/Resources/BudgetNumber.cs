@@ -11,22 +11,19 @@ namespace Welririx.Resources
 	[Serializable]
 	public class BudgetNumber : StoredComponent, IBudgetNumber
 	{
-		private static readonly SchemaTable s_table = StoredSchema.Table("Resources", "BUDGETNUM", "BudgetNumber", "Welririx.Resources.BudgetNumber",
-			"BUDGETNUMKEY:I:BudgetNumberKey:key", "CODE:V:Code", "DESCRIPT:V:Description");
+		internal static readonly SchemaTable Table = StoredSchema.Table("Resources", "BUDGETNUM", "BudgetNumber", "Welririx.Resources.BudgetNumber",
+			"BUDGETNUMKEY:I:BudgetNumberKey", "CODE:V:Code", "DESCRIPT:V:Description");
 
 		public static Result GetSchemaTable(out SchemaTable oTable)
 		{
-			oTable = s_table;
+			oTable = Table;
 			return Result.Success;
 		}
 
-		protected override Result GetTheSchemaTable(out SchemaTable oTable)
-		{
-			return GetSchemaTable(out oTable);
-		}
+		public BudgetNumber() : base(Table) { }
 
-		public int BudgetNumberKey { get { return GetInt("BUDGETNUMKEY"); } set { Set("BUDGETNUMKEY", value); } }
+		public int BudgetNumberKey { get { return Get<int>("BUDGETNUMKEY"); } set { Set("BUDGETNUMKEY", value); } }
 
-		public string Code { get { return GetString("CODE"); } set { Set("CODE", value); } }
+		public string Code { get { return Get<string>("CODE"); } set { Set("CODE", value); } }
 	}
 }

@@ -11,26 +11,23 @@ namespace Welririx.Resources
 	[Serializable]
 	public class Contact : StoredComponent, IContact
 	{
-		private static readonly SchemaTable s_table = StoredSchema.Table("Resources", "CONTACT", "Contact", "Welririx.Resources.Contact",
-			"CNTCTKEY:I:ContactKey:key", "IDENTITYKEY:I:Identity:Resources.IDENTITY.IDENTITYKEY");
+		internal static readonly SchemaTable Table = StoredSchema.Table("Resources", "CONTACT", "Contact", "Welririx.Resources.Contact",
+			"CNTCTKEY:I:ContactKey", "IDENTITYKEY:I:Identity:Resources.IDENTITY.IDENTITYKEY");
 
 		public static Result GetSchemaTable(out SchemaTable oTable)
 		{
-			oTable = s_table;
+			oTable = Table;
 			return Result.Success;
 		}
 
-		protected override Result GetTheSchemaTable(out SchemaTable oTable)
-		{
-			return GetSchemaTable(out oTable);
-		}
+		public Contact() : base(Table) { }
 
-		public int ContactKey { get { return GetInt("CNTCTKEY"); } set { Set("CNTCTKEY", value); } }
+		public int ContactKey { get { return Get<int>("CNTCTKEY"); } set { Set("CNTCTKEY", value); } }
 
 		public IContactIdentity Identity
 		{
-			get { return Child<IContactIdentity>("Welririx.Resources.ContactIdentity", "Identity", "IDENTITYKEY", "IDENTITYKEY"); }
-			set { SetChildKey("Welririx.Resources.ContactIdentity", "Identity", "IDENTITYKEY", value, "IDENTITYKEY"); }
+			get { return Linked<IContactIdentity>("IDENTITYKEY", "Welririx.Resources.ContactIdentity"); }
+			set { Link("IDENTITYKEY", value); }
 		}
 	}
 }

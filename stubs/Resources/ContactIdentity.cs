@@ -11,32 +11,29 @@ namespace Welririx.Resources
 	[Serializable]
 	public class ContactIdentity : StoredComponent, IContactIdentity
 	{
-		private static readonly SchemaTable s_table = StoredSchema.Table("Resources", "IDENTITY", "ContactIdentity", "Welririx.Resources.ContactIdentity",
-			"IDENTITYKEY:I:IdentityKey:key", "FIRSTNAME:V:FirstName", "LASTNAME:V:LastName", "CONTRACTORID:V:ContractorId", "DBANAME:V:PrimaryDbaName");
+		internal static readonly SchemaTable Table = StoredSchema.Table("Resources", "IDENTITY", "ContactIdentity", "Welririx.Resources.ContactIdentity",
+			"IDENTITYKEY:I:IdentityKey", "FIRSTNAME:V:FirstName", "LASTNAME:V:LastName", "CONTRACTORID:V:ContractorId", "DBANAME:V:PrimaryDbaName");
 
 		public static Result GetSchemaTable(out SchemaTable oTable)
 		{
-			oTable = s_table;
+			oTable = Table;
 			return Result.Success;
 		}
 
-		protected override Result GetTheSchemaTable(out SchemaTable oTable)
-		{
-			return GetSchemaTable(out oTable);
-		}
+		public ContactIdentity() : base(Table) { }
 
-		public int IdentityKey { get { return GetInt("IDENTITYKEY"); } set { Set("IDENTITYKEY", value); } }
+		public int IdentityKey { get { return Get<int>("IDENTITYKEY"); } set { Set("IDENTITYKEY", value); } }
 
-		public string FirstName { get { return GetString("FIRSTNAME"); } set { Set("FIRSTNAME", value); } }
+		public string FirstName { get { return Get<string>("FIRSTNAME"); } set { Set("FIRSTNAME", value); } }
 
-		public string LastName { get { return GetString("LASTNAME"); } set { Set("LASTNAME", value); } }
+		public string LastName { get { return Get<string>("LASTNAME"); } set { Set("LASTNAME", value); } }
 
-		public string ContractorId { get { return GetString("CONTRACTORID"); } set { Set("CONTRACTORID", value); } }
+		public string ContractorId { get { return Get<string>("CONTRACTORID"); } set { Set("CONTRACTORID", value); } }
 
 		/// <summary>The name the identity does business as.</summary>
 		public string GetPrimaryDbaName()
 		{
-			return GetString("DBANAME").Trim();
+			return Get<string>("DBANAME").Trim();
 		}
 
 		/// <summary>Loads into the collection (a new one when none is given) the contractor licences held by this identity.</summary>

@@ -11,17 +11,14 @@ namespace Welririx.Resources
 	[Serializable]
 	public class ContractorLicenseType : StoredComponentCode, IContractorLicenseType
 	{
-		private static readonly SchemaTable s_table = StoredSchema.CodeTable("Resources", "LICENSETYPE", "ContractorLicenseType", "Welririx.Resources.ContractorLicenseType");
+		internal static readonly SchemaTable Table = StoredSchema.CodeTable("Resources", "LICENSETYPE", "ContractorLicenseType", "Welririx.Resources.ContractorLicenseType");
 
 		public static Result GetSchemaTable(out SchemaTable oTable)
 		{
-			oTable = s_table;
+			oTable = Table;
 			return Result.Success;
 		}
 
-		protected override Result GetTheSchemaTable(out SchemaTable oTable)
-		{
-			return GetSchemaTable(out oTable);
-		}
+		public ContractorLicenseType() : base(Table) { }
 	}
 }

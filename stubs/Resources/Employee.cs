@@ -11,38 +11,23 @@ namespace Welririx.Resources
 	[Serializable]
 	public class Employee : StoredComponent, IEmployee
 	{
-		private static readonly SchemaTable s_table = StoredSchema.Table("Resources", "EMPLOYEE", "Employee", "Welririx.Resources.Employee",
-			"EMPID:V:EmployeeID:key", "CNTCTKEY:I:Contact:Resources.CONTACT.CNTCTKEY", "EFFDATE:T:EffectiveDate", "EXPDATE:T:ExpireDate");
+		internal static readonly SchemaTable Table = StoredSchema.Table("Resources", "EMPLOYEE", "Employee", "Welririx.Resources.Employee",
+			"EMPID:V:EmployeeID", "CNTCTKEY:I:Contact:Resources.CONTACT.CNTCTKEY", "EFFDATE:T:EffectiveDate", "EXPDATE:T:ExpireDate");
 
 		public static Result GetSchemaTable(out SchemaTable oTable)
 		{
-			oTable = s_table;
+			oTable = Table;
 			return Result.Success;
 		}
 
-		protected override Result GetTheSchemaTable(out SchemaTable oTable)
-		{
-			return GetSchemaTable(out oTable);
-		}
+		public Employee() : base(Table) { }
 
-		public string EmployeeID { get { return GetString("EMPID"); } set { Set("EMPID", value); } }
+		public string EmployeeID { get { return Get<string>("EMPID"); } set { Set("EMPID", value); } }
 
 		public IContact Contact
 		{
-			get { return Child<IContact>("Welririx.Resources.Contact", "Contact", "CNTCTKEY", "CNTCTKEY"); }
-			set { SetChildKey("Welririx.Resources.Contact", "Contact", "CNTCTKEY", value, "CNTCTKEY"); }
-		}
-
-		/// <summary>In effect from the effective date (when set) through the expiry date (when set).</summary>
-		public override bool IsEffective
-		{
-			get
-			{
-				DateTime today = ServerApplication.GetDateNow().Date;
-				DateTime expires = GetDate("EXPDATE");
-				DateTime starts = GetDate("EFFDATE");
-				return (expires == DateTime.MinValue || expires.Date >= today) && (starts == DateTime.MinValue || starts.Date <= today);
-			}
+			get { return Linked<IContact>("CNTCTKEY", "Welririx.Resources.Contact"); }
+			set { Link("CNTCTKEY", value); }
 		}
 	}
 }

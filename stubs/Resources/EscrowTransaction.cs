@@ -18,21 +18,18 @@ namespace Welririx.Resources
 	[Serializable]
 	public class EscrowAccount : StoredComponent, IEscrowAccount
 	{
-		private static readonly SchemaTable s_table = StoredSchema.Table("Resources", "ESCROWACCT", "EscrowAccount", "Welririx.Resources.EscrowAccount",
-			"ESCROWACCTKEY:I:EscrowAccountKey:key", "BALANCE:N:AccountBalance", "MINBALANCE:N:MinimumAccountBalanceValue");
+		internal static readonly SchemaTable Table = StoredSchema.Table("Resources", "ESCROWACCT", "EscrowAccount", "Welririx.Resources.EscrowAccount",
+			"ESCROWACCTKEY:I:EscrowAccountKey", "BALANCE:N:AccountBalance", "MINBALANCE:N:MinimumAccountBalanceValue");
 
 		public static Result GetSchemaTable(out SchemaTable oTable)
 		{
-			oTable = s_table;
+			oTable = Table;
 			return Result.Success;
 		}
 
-		protected override Result GetTheSchemaTable(out SchemaTable oTable)
-		{
-			return GetSchemaTable(out oTable);
-		}
+		public EscrowAccount() : base(Table) { }
 
-		public int EscrowAccountKey { get { return GetInt("ESCROWACCTKEY"); } set { Set("ESCROWACCTKEY", value); } }
+		public int EscrowAccountKey { get { return Get<int>("ESCROWACCTKEY"); } set { Set("ESCROWACCTKEY", value); } }
 
 		/// <summary>The money in the account (none when never set).</summary>
 		public decimal AccountBalance { get { return Amount("BALANCE"); } set { Set("BALANCE", value); } }
@@ -51,41 +48,38 @@ namespace Welririx.Resources
 	[Serializable]
 	public class EscrowTransaction : StoredComponent, IEscrowTransaction
 	{
-		private static readonly SchemaTable s_table = StoredSchema.Table("Resources", "ESCROWTRAN", "EscrowTransaction", "Welririx.Resources.EscrowTransaction",
-			"TRANSNUM:I:TransactionNumber:key", "ESCROWACCT:I:EscrowAccount:Resources.ESCROWACCT.ESCROWACCTKEY", "AMOUNT:N:TransactionAmount", "TRANSBY:V:TransactionBy:Resources.EMPLOYEE.EMPID", "TRANSTYPE:I:TransactionType", "TRANSDTTM:T:TransactionDateTime", "COMMENTS:V:Comments", "ADDBY:V:AddedBy", "ADDDTTM:T:AddedDateTime", "MODBY:V:LastModifiedBy", "MODDTTM:T:LastModifiedDateTime");
+		internal static readonly SchemaTable Table = StoredSchema.Table("Resources", "ESCROWTRAN", "EscrowTransaction", "Welririx.Resources.EscrowTransaction",
+			"TRANSNUM:I:TransactionNumber", "ESCROWACCT:I:EscrowAccount:Resources.ESCROWACCT.ESCROWACCTKEY", "AMOUNT:N:TransactionAmount", "TRANSBY:V:TransactionBy:Resources.EMPLOYEE.EMPID", "TRANSTYPE:I:TransactionType", "TRANSDTTM:T:TransactionDateTime", "COMMENTS:V:Comments", "ADDBY:V:AddedBy", "ADDDTTM:T:AddedDateTime", "MODBY:V:LastModifiedBy", "MODDTTM:T:LastModifiedDateTime");
 
 		public static Result GetSchemaTable(out SchemaTable oTable)
 		{
-			oTable = s_table;
+			oTable = Table;
 			return Result.Success;
 		}
 
-		protected override Result GetTheSchemaTable(out SchemaTable oTable)
-		{
-			return GetSchemaTable(out oTable);
-		}
+		public EscrowTransaction() : base(Table) { }
 
-		public int TransactionNumber { get { return GetInt("TRANSNUM"); } set { Set("TRANSNUM", value); } }
+		public int TransactionNumber { get { return Get<int>("TRANSNUM"); } set { Set("TRANSNUM", value); } }
 
 		public IEscrowAccount EscrowAccount
 		{
-			get { return Child<IEscrowAccount>("Welririx.Resources.EscrowAccount", "EscrowAccount", "ESCROWACCT", "ESCROWACCTKEY"); }
-			set { SetChildKey("Welririx.Resources.EscrowAccount", "EscrowAccount", "ESCROWACCT", value, "ESCROWACCTKEY"); }
+			get { return Linked<IEscrowAccount>("ESCROWACCT", "Welririx.Resources.EscrowAccount"); }
+			set { Link("ESCROWACCT", value); }
 		}
 
 		public decimal TransactionAmount { get { return (decimal)GetDataValue("AMOUNT"); } set { Set("AMOUNT", value); } }
 
 		public IEmployee TransactionBy
 		{
-			get { return Child<IEmployee>("Welririx.Resources.Employee", "TransactionBy", "TRANSBY", "EMPID"); }
-			set { SetChildKey("Welririx.Resources.Employee", "TransactionBy", "TRANSBY", value, "EMPID"); }
+			get { return Linked<IEmployee>("TRANSBY", "Welririx.Resources.Employee"); }
+			set { Link("TRANSBY", value); }
 		}
 
-		public EscrowTransactionType TransactionType { get { return (EscrowTransactionType)GetInt("TRANSTYPE"); } set { Set("TRANSTYPE", (int)value); } }
+		public EscrowTransactionType TransactionType { get { return (EscrowTransactionType)Get<int>("TRANSTYPE"); } set { Set("TRANSTYPE", (int)value); } }
 
-		public DateTime TransactionDateTime { get { return GetDate("TRANSDTTM"); } set { Set("TRANSDTTM", value); } }
+		public DateTime TransactionDateTime { get { return Get<DateTime>("TRANSDTTM"); } set { Set("TRANSDTTM", value); } }
 
-		public string Comments { get { return GetString("COMMENTS"); } set { Set("COMMENTS", value); } }
+		public string Comments { get { return Get<string>("COMMENTS"); } set { Set("COMMENTS", value); } }
 
 		/// <summary>Adds the transaction (it takes the next transaction number) and draws its amount from
 		/// the escrow account it names, both or neither.</summary>

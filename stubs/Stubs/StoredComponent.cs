@@ -1,47 +1,52 @@
-// Stand-in for the absent framework: the row storage shared by the outside modules' stored components (employees, contacts, licences, addresses, parcels, properties, assets).
+// Stand-in for the absent framework: the row storage shared by the outside modules' stored components (Welririx.CDR, Billing, Resources, Property, AssetManagement, attachments).
 using System;
 using System.Collections.Generic;
 using System.Globalization;
-using System.Runtime.Serialization;
 using Welririx.Core;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
 
 namespace Welririx.Stubs
 {
-	/// <summary>Builds the schema of an outside module's table from short column specs
-	/// "NAME:TYPE:CommonID" with an optional fourth part: "key" for the primary key, or the
-	/// foreign table as "ProductFamily.TABLE.COLUMN".</summary>
+	/// <summary>Builds the schema of an outside module's table from short column specs "NAME:TYPE:CommonID",
+	/// with an optional fourth part naming the foreign table as "ProductFamily.TABLE.COLUMN". The first
+	/// column is the key. TYPE is the framework's (I, V, T, F, N, C), or B for a flag kept as an integer.</summary>
 	public static class StoredSchema
 	{
-		/// <summary>The one database owner of the outside modules' tables (the database holds only a few
-		/// attached owners); the product family still names the module.</summary>
-		public const string Owner = "Welririx";
+		/// <summary>The database owner of a product family's tables: the CDR modules and billing keep
+		/// their own, every other outside module shares one (the database holds only a few attached owners).</summary>
+		public static string OwnerOf(string productFamily)
+		{
+			if (productFamily == "CDR" || productFamily.StartsWith("CDR.", StringComparison.Ordinal))
+				return "CDR";
+			return productFamily == "Billing" ? "Billing" : "Welririx";
+		}
 
 		public static SchemaTable Table(string productFamily, string name, string commonID, string moniker, params string[] columns)
 		{
 			SchemaTable table = new SchemaTable();
 			table.Name = name;
-			table.Owner = Owner;
+			table.Owner = OwnerOf(productFamily);
 			table.CommonID = commonID;
 			table.ProductFamily = productFamily;
 			table.Moniker = moniker;
 			table.HasNullRec = true;
-			table.TableType = TableType.Default;
+			table.TableType = TableType.Table;
 			foreach (string spec in columns)
 			{
 				string[] parts = spec.Split(':');
-				SchemaColumn column = new SchemaColumn();
+				StoredColumn column = new StoredColumn();
 				column.Name = parts[0];
-				column.DataType = parts[1];
+				column.ValueType = TypeOf(parts[1]);
+				column.DataType = parts[1] == "B" ? "I" : parts[1];
 				column.CommonID = parts[2];
 				column.ParentObject = table;
-				if (parts.Length > 3 && parts[3] == "key")
+				if (table.Columns.Count == 0)
 				{
 					column.Key = "PRIMARY";
 					table.PrimaryKeyColl.Add(column.Name);
 				}
-				else if (parts.Length > 3)
+				if (parts.Length > 3)
 				{
 					int last = parts[3].LastIndexOf('.');
 					column.FKey = parts[3].Substring(0, last);
@@ -52,19 +57,23 @@ namespace Welririx.Stubs
 			return table;
 		}
 
-		/// <summary>A code table: code, description, effective and expiry dates, and who added and changed it.</summary>
-		public static SchemaTable CodeTable(string productFamily, string name, string commonID, string moniker)
+		/// <summary>A code table: the code (its key), description, effective and expiry dates, who added and
+		/// changed it, then the table's own columns.</summary>
+		public static SchemaTable CodeTable(string productFamily, string name, string commonID, string moniker, params string[] columns)
 		{
-			return Table(productFamily, name, commonID, moniker, "ADDBY:V:AddedBy", "ADDDTTM:T:AddedDateTime", "CODE:V:Code:key",
-				"DESCRIPT:V:Description", "EFFDATE:T:EffectiveDate", "EXPDATE:T:ExpireDate", "MODBY:V:LastModifiedBy", "MODDTTM:T:LastModifiedDateTime");
+			List<string> all = new List<string> { "CODE:V:Code", "DESCRIPT:V:Description", "EFFDATE:T:EffectiveDate", "EXPDATE:T:ExpireDate",
+				"ADDBY:V:AddedBy", "ADDDTTM:T:AddedDateTime", "MODBY:V:LastModifiedBy", "MODDTTM:T:LastModifiedDateTime" };
+			all.AddRange(columns);
+			return Table(productFamily, name, commonID, moniker, all.ToArray());
 		}
 
-		/// <summary>The .NET type a column's value has.</summary>
-		public static Type TypeOf(SchemaColumn column)
+		/// <summary>The .NET type of a column's values.</summary>
+		private static Type TypeOf(string dataType)
 		{
-			switch (column.DataType)
+			switch (dataType)
 			{
 				case "I": return typeof(int);
+				case "B": return typeof(bool);
 				case "T": return typeof(DateTime);
 				case "F": return typeof(double);
 				case "N":
@@ -74,22 +83,32 @@ namespace Welririx.Stubs
 		}
 	}
 
-	/// <summary>The values of a stored component's columns, in the order of its schema.</summary>
+	/// <summary>A column of a stored table with the .NET type its values have.</summary>
+	[Serializable]
+	public sealed class StoredColumn : SchemaColumn
+	{
+		public Type ValueType;
+	}
+
+	/// <summary>The values of a stored row, in the order of its schema, with the framework's dirty and null flags.</summary>
 	[Serializable]
 	public sealed class ColumnData : ComponentData<ColumnData>
 	{
 		private readonly Dictionary<string, int> m_index = new Dictionary<string, int>(StringComparer.OrdinalIgnoreCase);
+		private readonly string[] m_names;
 		private readonly Type[] m_types;
 		internal readonly object[] Values;
 
 		public ColumnData(SchemaTable table) : base(table.Columns.Count)
 		{
+			m_names = new string[table.Columns.Count];
 			m_types = new Type[table.Columns.Count];
 			Values = new object[table.Columns.Count];
 			for (int i = 0; i < table.Columns.Count; i++)
 			{
-				m_index[table.Columns[i].Name] = i;
-				m_types[i] = StoredSchema.TypeOf(table.Columns[i]);
+				m_names[i] = table.Columns[i].Name;
+				m_index[m_names[i]] = i;
+				m_types[i] = ((StoredColumn)table.Columns[i]).ValueType;
 			}
 			Reset();
 		}
@@ -99,6 +118,7 @@ namespace Welririx.Stubs
 			return m_types[index];
 		}
 
+		/// <summary>Sets every value to the null value of its column's type.</summary>
 		internal void Reset()
 		{
 			for (int i = 0; i < Values.Length; i++)
@@ -115,24 +135,66 @@ namespace Welririx.Stubs
 		{
 			Array.Copy(from.Values, to.Values, from.Values.Length);
 		}
+
+		/// <summary>A value as the column's type holds it: null as the type's null value, an enum as its
+		/// number, a flag from true, 1 or Y. False when the value does not convert.</summary>
+		internal bool TryConvert(int index, object value, out object typed)
+		{
+			Type type = m_types[index];
+			typed = value;
+			if (value == null || value is DBNull)
+				typed = NullDefault.For(type);
+			else if (type == typeof(bool) && !(value is bool))
+			{
+				string text = Convert.ToString(value, CultureInfo.InvariantCulture);
+				typed = text == "1" || text == "Y";
+			}
+			else if (!type.IsInstanceOfType(value))
+			{
+				try
+				{
+					typed = Convert.ChangeType(value is Enum ? Convert.ToInt32(value, CultureInfo.InvariantCulture) : value, type, CultureInfo.InvariantCulture);
+				}
+				catch (Exception e) when (e is InvalidCastException || e is FormatException || e is OverflowException)
+				{
+					return false;
+				}
+			}
+			return true;
+		}
+
+		/// <summary>Keeps a typed value, marking the column dirty when it changes and null when it is empty; true when it changed.</summary>
+		internal bool Store(int index, object typed)
+		{
+			string name = m_names[index];
+			bool changed = !Equals(Values[index], typed);
+			if (changed)
+				SetDirty(name);
+			Values[index] = typed;
+			if (Component.IsEmptyValue(typed))
+				SetNull(name);
+			else
+				SetNotNull(name);
+			return changed;
+		}
 	}
 
 	/// <summary>A row of an outside module's table, read and written by the core through its schema.</summary>
 	[Serializable]
 	public abstract class StoredComponent : Component
 	{
-		private ColumnData m_data;
+		private readonly SchemaTable m_table;
+		private readonly ColumnData m_data;
+		/// <summary>The columns that name another component, with that component's moniker.</summary>
+		[NonSerialized]
+		private Dictionary<string, string> m_links;
 
-		protected StoredComponent()
+		protected StoredComponent(SchemaTable table)
 		{
-			SchemaTable table = Schema;
+			m_table = table;
 			m_sTableName = table.Name;
 			m_data = new ColumnData(table);
 			SetDefaultValues();
-		}
-
-		protected StoredComponent(SerializationInfo info, StreamingContext context) : this()
-		{
 		}
 
 		public override IComponentData UnderlyingDataStore
@@ -140,6 +202,13 @@ namespace Welririx.Stubs
 			get { return m_data; }
 		}
 
+		protected override Result GetTheSchemaTable(out SchemaTable oTable)
+		{
+			oTable = m_table;
+			return Result.Success;
+		}
+
+		/// <summary>Every column back to its null value, null and clean.</summary>
 		public override void SetDefaultValues()
 		{
 			if (m_data != null)
@@ -147,12 +216,13 @@ namespace Welririx.Stubs
 			base.SetDefaultValues();
 		}
 
+		/// <summary>The value of a column, read from the database first when the row is not loaded.</summary>
 		public override object GetDataValue(string name)
 		{
 			int index = m_data.GetColumnIndex(name);
 			if (index < 0)
 				return base.GetDataValue(name);
-			if (!Schema.PrimaryKeyColl.Contains(Schema.Columns[index].Name) && CanAutoLoad(name))
+			if (index > 0 && CanAutoLoad(name))
 				LoadByKey();
 			return m_data.Values[index];
 		}
@@ -162,24 +232,14 @@ namespace Welririx.Stubs
 			int index = m_data.GetColumnIndex(name);
 			if (index < 0)
 				return base.SetDataValue(name, value);
-			Type type = m_data.TypeAt(index);
 			object typed;
-			try
-			{
-				typed = value == null || value is DBNull ? NullDefault.For(type) : Convert.ChangeType(value, type, CultureInfo.InvariantCulture);
-			}
-			catch (Exception e) when (e is InvalidCastException || e is FormatException || e is OverflowException)
-			{
-				return new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, type.FullName, Convert.ToString(value)));
-			}
-			bool isKey = Schema.PrimaryKeyColl.Contains(Schema.Columns[index].Name);
-			if (!isKey && CanAutoLoad(name))
+			if (!m_data.TryConvert(index, value, out typed))
+				return new Result(ComponentData.ErrorComponentInvalidPropertyValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, m_data.TypeAt(index).FullName, Convert.ToString(value)));
+			if (index > 0 && CanAutoLoad(name))
 				LoadByKey();
-			if (!Equals(m_data.Values[index], typed))
+			if (m_data.Store(index, typed))
 			{
-				m_data.SetDirty(name);
-				m_data.Values[index] = typed;
-				if (isKey)
+				if (index == 0)
 				{
 					IsValid = false;
 					IsLoaded = false;
@@ -187,62 +247,82 @@ namespace Welririx.Stubs
 				}
 				InternalOnPropertyChanged(name, typed);
 			}
-			if (IsEmptyValue(typed))
-				m_data.SetNull(name);
-			else
-				m_data.SetNotNull(name);
 			return Result.Success;
 		}
 
-		protected int GetInt(string name)
+		protected T Get<T>(string column)
 		{
-			return (int)GetDataValue(name);
+			return (T)GetDataValue(column);
 		}
 
-		protected string GetString(string name)
+		/// <summary>A number column, 0 while it is null.</summary>
+		protected double GetDouble(string column)
 		{
-			return (string)GetDataValue(name);
-		}
-
-		protected DateTime GetDate(string name)
-		{
-			return (DateTime)GetDataValue(name);
-		}
-
-		protected double GetDouble(string name)
-		{
-			double value = (double)GetDataValue(name);
+			double value = Get<double>(column);
 			return value == NullDefault.DoubleDefault ? 0D : value;
 		}
 
-		protected bool GetFlag(string name)
+		/// <summary>A text column that holds Y or N.</summary>
+		protected bool GetFlag(string column)
 		{
-			return GetString(name) == "Y";
+			return Get<string>(column) == "Y";
 		}
 
-		protected void Set(string name, object value)
+		protected void Set(string column, object value)
 		{
-			SetDataValue(name, value);
+			SetDataValue(column, value);
 		}
 
-		protected void SetFlag(string name, bool value)
+		protected void SetFlag(string column, bool value)
 		{
-			SetDataValue(name, value ? "Y" : "N");
+			SetDataValue(column, value ? "Y" : "N");
 		}
 
-		/// <summary>The child component kept under a name: a new one takes its key from this row's column;
-		/// a kept one gives this row's column its key (its key may have been set through it).</summary>
-		protected T Child<T>(string moniker, string name, string column, string childKey) where T : class
+		/// <summary>The component that a key column names, kept as the child of the column's name: a new one
+		/// takes its key from the column (an integer key that is not set names the null record, 1); a kept
+		/// one gives the column its key, which may have been set through it.</summary>
+		protected T Linked<T>(string column, string moniker) where T : class
 		{
+			if (m_links == null)
+				m_links = new Dictionary<string, string>(StringComparer.OrdinalIgnoreCase);
+			m_links[column] = moniker;
 			IComponent child = null;
-			Result result = GetChild(moniker, name, ref child, true);
+			Result result = GetChild(moniker, column, ref child, true);
 			if (child == null)
 				return null;
 			if (result.Code == Result.StateCode.ResultChildInitialized)
-				child.SetDataValue(childKey, GetDataValue(column));
-			else if (!child.IsNull(childKey) && !Equals(child.GetDataValue(childKey), GetDataValue(column)))
-				SetDataValue(column, child.GetDataValue(childKey));
+			{
+				object key = GetDataValue(column);
+				child.PrimaryKey = key is int && (int)key == NullDefault.IntDefault ? 1 : key;
+			}
+			else
+				TakeKey(column, child);
 			return child as T;
+		}
+
+		/// <summary>Puts another component in the place of a key column (none: the null record, 1, or no code).</summary>
+		protected void Link(string column, IComponent value)
+		{
+			string moniker = m_links != null && m_links.ContainsKey(column) ? m_links[column] : "";
+			if (value == null)
+			{
+				RemoveChild(moniker, column);
+				SetDataValue(column, m_data.TypeAt(m_data.GetColumnIndex(column)) == typeof(int) ? (object)1 : null);
+				return;
+			}
+			if (m_links == null)
+				m_links = new Dictionary<string, string>(StringComparer.OrdinalIgnoreCase);
+			m_links[column] = moniker;
+			SetChild(moniker, column, value);
+			SetDataValue(column, value.PrimaryKey);
+		}
+
+		/// <summary>Gives a key column the key of the component kept in its place, once that has one.</summary>
+		private void TakeKey(string column, IComponent child)
+		{
+			object key = child.PrimaryKey;
+			if (!IsEmptyValue(key) && !Equals(key, GetDataValue(column)))
+				SetDataValue(column, key);
 		}
 
 		/// <summary>The child collection kept under a name, filtered on its column that holds this row's value.</summary>
@@ -255,114 +335,102 @@ namespace Welririx.Stubs
 			return child as T;
 		}
 
-		/// <summary>Keeps a child and sets this row's column to its key.</summary>
-		protected void SetChildKey(string moniker, string name, string column, IComponent value, string childKey)
+		/// <summary>Before the row is saved, its key columns take the keys of the components kept in their place.</summary>
+		private void WriteBackLinks()
 		{
-			if (value == null)
-			{
-				RemoveChild(moniker, name);
-				SetDataValue(column, null);
+			if (m_links == null)
 				return;
+			foreach (KeyValuePair<string, string> link in m_links)
+			{
+				IComponent child = null;
+				GetChild(link.Value, link.Key, ref child, false);
+				if (child != null)
+					TakeKey(link.Key, child);
 			}
-			SetChild(moniker, name, value);
-			SetDataValue(column, value.GetDataValue(childKey));
+		}
+
+		public override Result Add()
+		{
+			WriteBackLinks();
+			return base.Add();
+		}
+
+		public override Result Update()
+		{
+			WriteBackLinks();
+			return base.Update();
+		}
+
+		/// <summary>In effect from the effective date (when the table has one and it is set) through the
+		/// expiry date (likewise).</summary>
+		public override bool IsEffective
+		{
+			get
+			{
+				DateTime today = ServerApplication.GetDateNow().Date;
+				DateTime effective = m_data.GetColumnIndex("EFFDATE") < 0 ? NullDefault.DateTimeDefault : Get<DateTime>("EFFDATE");
+				DateTime expires = m_data.GetColumnIndex("EXPDATE") < 0 ? NullDefault.DateTimeDefault : Get<DateTime>("EXPDATE");
+				return (effective == NullDefault.DateTimeDefault || effective.Date <= today)
+					&& (expires == NullDefault.DateTimeDefault || expires.Date >= today);
+			}
+		}
+
+		/// <summary>Not expired: no expiry date, or one that has not passed (to the moment).</summary>
+		protected bool NotExpired
+		{
+			get
+			{
+				DateTime expires = Get<DateTime>("EXPDATE");
+				return expires == NullDefault.DateTimeDefault || expires >= ServerApplication.GetDateNow();
+			}
 		}
 	}
 
-	/// <summary>A row of an outside module's code table (code, description, dates), stored as StoredComponent is.</summary>
+	/// <summary>A row of an outside module's code table, keyed by its code, which is required.</summary>
 	[Serializable]
-	public abstract class StoredComponentCode : ComponentCode
+	public abstract class StoredComponentCode : StoredComponent, IComponentCode
 	{
-		private ColumnData m_data;
-
-		protected StoredComponentCode()
-		{
-			SchemaTable table = Schema;
-			Init(table.Name, table.CommonID, "CODE", "DESCRIPT", "EFFDATE", "EXPDATE");
-			m_data = new ColumnData(table);
-			SetDefaultValues();
-		}
-
-		protected StoredComponentCode(SerializationInfo info, StreamingContext context) : this()
+		protected StoredComponentCode(SchemaTable table) : base(table)
 		{
 		}
 
-		public override IComponentData UnderlyingDataStore
-		{
-			get { return m_data; }
-		}
+		public string Code { get { return Get<string>("CODE"); } set { Set("CODE", value); } }
 
-		public override void SetDefaultValues()
-		{
-			if (m_data != null)
-				m_data.Reset();
-			base.SetDefaultValues();
-		}
+		public string Description { get { return Get<string>("DESCRIPT"); } set { Set("DESCRIPT", value); } }
 
-		public override object GetDataValue(string name)
-		{
-			int index = m_data.GetColumnIndex(name);
-			if (index < 0)
-				return base.GetDataValue(name);
-			if (!Schema.PrimaryKeyColl.Contains(Schema.Columns[index].Name) && CanAutoLoad(name))
-				LoadByKey();
-			return m_data.Values[index];
-		}
+		public DateTime EffectiveDate { get { return Get<DateTime>("EFFDATE"); } set { Set("EFFDATE", value); } }
 
-		public override Result SetDataValue(string name, object value)
+		public DateTime ExpireDate { get { return Get<DateTime>("EXPDATE"); } set { Set("EXPDATE", value); } }
+
+		protected override Result CheckAllRequired()
 		{
-			int index = m_data.GetColumnIndex(name);
-			if (index < 0)
-				return base.SetDataValue(name, value);
-			Type type = m_data.TypeAt(index);
-			object typed;
-			try
-			{
-				typed = value == null || value is DBNull ? NullDefault.For(type) : Convert.ChangeType(value, type, CultureInfo.InvariantCulture);
-			}
-			catch (Exception e) when (e is InvalidCastException || e is FormatException || e is OverflowException)
-			{
-				return new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, type.FullName, Convert.ToString(value)));
-			}
-			bool isKey = Schema.PrimaryKeyColl.Contains(Schema.Columns[index].Name);
-			if (!isKey && CanAutoLoad(name))
-				LoadByKey();
-			if (!Equals(m_data.Values[index], typed))
-			{
-				m_data.SetDirty(name);
-				m_data.Values[index] = typed;
-				if (isKey)
-				{
-					IsValid = false;
-					IsLoaded = false;
-					NotifyParent();
-				}
-				InternalOnPropertyChanged(name, typed);
-			}
-			if (IsEmptyValue(typed))
-				m_data.SetNull(name);
-			else
-				m_data.SetNotNull(name);
-			return Result.Success;
+			Result result = base.CheckAllRequired();
+			if (Code.Trim().Length == 0)
+				result.Add(new Result(2028, ResultSeverity.ValidationError, LoadLocalString("Component_ErrorRequired", "Code", Schema.CommonID)));
+			return result;
 		}
 	}
 
-	/// <summary>The rows of an outside module's table that match the collection's own fields.</summary>
+	/// <summary>The rows of an outside module's table that match the collection's own fields that are set.</summary>
 	[Serializable]
 	public abstract class StoredCollection : ComponentCollection
 	{
-		private ColumnData m_data;
+		private readonly SchemaTable m_table;
+		private readonly ColumnData m_data;
+		private readonly string m_childMoniker;
 
-		protected StoredCollection()
+		protected StoredCollection(SchemaTable table, string childMoniker)
 		{
-			SchemaTable table = Schema;
+			m_table = table;
+			m_childMoniker = childMoniker;
 			m_sTableName = table.Name;
 			m_data = new ColumnData(table);
 			SetDefaultValues();
 		}
 
-		protected StoredCollection(SerializationInfo info, StreamingContext context) : this()
+		protected override string ChildMoniker
 		{
+			get { return m_childMoniker; }
 		}
 
 		public override IComponentData UnderlyingDataStore
@@ -370,6 +438,13 @@ namespace Welririx.Stubs
 			get { return m_data; }
 		}
 
+		protected override Result GetTheSchemaTable(out SchemaTable oTable)
+		{
+			oTable = m_table;
+			return Result.Success;
+		}
+
+		/// <summary>Every filter column back to its null value, null and clean.</summary>
 		public override void SetDefaultValues()
 		{
 			if (m_data != null)
@@ -388,14 +463,20 @@ namespace Welririx.Stubs
 			int index = m_data.GetColumnIndex(name);
 			if (index < 0)
 				return base.SetDataValue(name, value);
-			Type type = m_data.TypeAt(index);
-			object typed = value == null || value is DBNull ? NullDefault.For(type) : Convert.ChangeType(value, type, CultureInfo.InvariantCulture);
-			m_data.Values[index] = typed;
-			m_data.SetDirty(name);
-			if (IsEmptyValue(typed))
-				m_data.SetNull(name);
-			else
-				m_data.SetNotNull(name);
+			object typed;
+			if (!m_data.TryConvert(index, value, out typed))
+				return new Result(ComponentData.ErrorComponentInvalidPropertyValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, m_data.TypeAt(index).FullName, Convert.ToString(value)));
+			m_data.Store(index, typed);
+			return Result.Success;
+		}
+
+		/// <summary>Adds a member, saving it when the collection's rows are already in the database.</summary>
+		protected Result AddMember(IComponent item)
+		{
+			Add(item);
+			Component component = item as Component;
+			if (component != null && !component.IsInDatabase && (Parent == null || Parent.IsInDatabase) && UserInfo != null)
+				return item.Add();
 			return Result.Success;
 		}
 	}

@@ -43,44 +43,24 @@ namespace Welririx.AssetManagement.Building
 	[Serializable]
 	public class Building : StoredComponent, IBuilding
 	{
-		private static readonly SchemaTable s_table = StoredSchema.Table("AssetManagement", "BLDG", "Building", "Welririx.AssetManagement.Building.Building",
-			"COMPKEY:I:AssetKey:key", "ADDRKEY:I:Address:Property.ADDRESS.ADDRKEY", "PRCLKEY:I:Parcel:Property.PARCEL.PRCLKEY", "EFFDATE:T:EffectiveDate", "EXPDATE:T:ExpireDate");
+		internal static readonly SchemaTable Table = StoredSchema.Table("AssetManagement", "BLDG", "Building", "Welririx.AssetManagement.Building.Building",
+			"COMPKEY:I:AssetKey", "ADDRKEY:I:Address:Property.ADDRESS.ADDRKEY", "PRCLKEY:I:Parcel:Property.PARCEL.PRCLKEY", "EFFDATE:T:EffectiveDate", "EXPDATE:T:ExpireDate");
 
 		public static Result GetSchemaTable(out SchemaTable oTable)
 		{
-			oTable = s_table;
+			oTable = Table;
 			return Result.Success;
 		}
 
-		protected override Result GetTheSchemaTable(out SchemaTable oTable)
-		{
-			return GetSchemaTable(out oTable);
-		}
+		public Building() : base(Table) { }
 
-		public int AssetKey { get { return GetInt("COMPKEY"); } set { Set("COMPKEY", value); } }
-
-		/// <summary>In effect from the effective date (when set) through the expiry date (when set).</summary>
-		public override bool IsEffective
-		{
-			get
-			{
-				DateTime today = ServerApplication.GetDateNow().Date;
-				DateTime expires = GetDate("EXPDATE");
-				DateTime starts = GetDate("EFFDATE");
-				return (expires == DateTime.MinValue || expires.Date >= today) && (starts == DateTime.MinValue || starts.Date <= today);
-			}
-		}
+		public int AssetKey { get { return Get<int>("COMPKEY"); } set { Set("COMPKEY", value); } }
 	}
 
 	[Serializable]
 	public class BuildingCollection : StoredCollection, IBuildingCollection
 	{
-		protected override Result GetTheSchemaTable(out SchemaTable oTable)
-		{
-			return Building.GetSchemaTable(out oTable);
-		}
-
-		protected override string ChildMoniker { get { return "Welririx.AssetManagement.Building.Building"; } }
+		public BuildingCollection() : base(Building.Table, "Welririx.AssetManagement.Building.Building") { }
 
 		/// <summary>Loads only the rows of this address.</summary>
 		public int Address { get { return (int)GetDataValue("ADDRKEY"); } set { SetDataValue("ADDRKEY", value); } }
@@ -93,45 +73,39 @@ namespace Welririx.AssetManagement.Building
 	[Serializable]
 	public class BuildingFloor : StoredComponent, IBuildingFloor
 	{
-		private static readonly SchemaTable s_table = StoredSchema.Table("AssetManagement", "BLDGFLOR", "BuildingFloor", "Welririx.AssetManagement.Building.BuildingFloor",
-			"BLDGDTLKEY:I:FloorDetailKey:key", "COMPKEY:I:Building:AssetManagement.BLDG.COMPKEY", "FLOORID:V:FloorID");
+		internal static readonly SchemaTable Table = StoredSchema.Table("AssetManagement", "BLDGFLOR", "BuildingFloor", "Welririx.AssetManagement.Building.BuildingFloor",
+			"BLDGDTLKEY:I:FloorDetailKey", "COMPKEY:I:Building:AssetManagement.BLDG.COMPKEY", "FLOORID:V:FloorID");
 
 		public static Result GetSchemaTable(out SchemaTable oTable)
 		{
-			oTable = s_table;
+			oTable = Table;
 			return Result.Success;
 		}
 
-		protected override Result GetTheSchemaTable(out SchemaTable oTable)
-		{
-			return GetSchemaTable(out oTable);
-		}
+		public BuildingFloor() : base(Table) { }
 
-		public int FloorDetailKey { get { return GetInt("BLDGDTLKEY"); } set { Set("BLDGDTLKEY", value); } }
+		public int FloorDetailKey { get { return Get<int>("BLDGDTLKEY"); } set { Set("BLDGDTLKEY", value); } }
 
-		public string FloorID { get { return GetString("FLOORID"); } set { Set("FLOORID", value); } }
+		public string FloorID { get { return Get<string>("FLOORID"); } set { Set("FLOORID", value); } }
 	}
 
 	/// <summary>A room of a building.</summary>
 	[Serializable]
 	public class BuildingRoom : StoredComponent, IBuildingRoom
 	{
-		private static readonly SchemaTable s_table = StoredSchema.Table("AssetManagement", "BLDGROOM", "BuildingRoom", "Welririx.AssetManagement.Building.BuildingRoom",
-			"BLDGDTLKEY:I:RoomDetailKey:key", "COMPKEY:I:Building:AssetManagement.BLDG.COMPKEY", "ROOMID:V:RoomID");
+		internal static readonly SchemaTable Table = StoredSchema.Table("AssetManagement", "BLDGROOM", "BuildingRoom", "Welririx.AssetManagement.Building.BuildingRoom",
+			"BLDGDTLKEY:I:RoomDetailKey", "COMPKEY:I:Building:AssetManagement.BLDG.COMPKEY", "ROOMID:V:RoomID");
 
 		public static Result GetSchemaTable(out SchemaTable oTable)
 		{
-			oTable = s_table;
+			oTable = Table;
 			return Result.Success;
 		}
 
-		protected override Result GetTheSchemaTable(out SchemaTable oTable)
-		{
-			return GetSchemaTable(out oTable);
-		}
+		public BuildingRoom() : base(Table) { }
 
-		public int RoomDetailKey { get { return GetInt("BLDGDTLKEY"); } set { Set("BLDGDTLKEY", value); } }
+		public int RoomDetailKey { get { return Get<int>("BLDGDTLKEY"); } set { Set("BLDGDTLKEY", value); } }
 
-		public string RoomID { get { return GetString("ROOMID"); } set { Set("ROOMID", value); } }
+		public string RoomID { get { return Get<string>("ROOMID"); } set { Set("ROOMID", value); } }
 	}
 }

@@ -3,10 +3,10 @@ using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.Data;
-using System.Runtime.Serialization;
 using Welririx.Core;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
+using Welririx.Stubs;
 
 namespace Welririx.CDR.CodeEnforcement
 {
@@ -18,25 +18,23 @@ namespace Welririx.CDR.CodeEnforcement
 
 	/// <summary>A case at an address, parcel or property, with its status code.</summary>
 	[Serializable]
-	public class Case : StandInComponent, ICase
+	public class Case : StoredComponent, ICase
 	{
 		public const string SCOMPONENTMONIKER = "Welririx.CDR.CodeEnforcement.Case";
 
-		internal static readonly StandInTable Table = new StandInTable("CDR", "CDR.CodeEnforcement", "CECASE", "Case", SCOMPONENTMONIKER,
-			"CASEKEY", "CaseKey", typeof(int),
-			"CASENUMBER", "CaseNumber", typeof(string),
-			"ADDRESSKEY", "Address", typeof(int),
-			"PARCELKEY", "Parcel", typeof(int),
-			"PROPERTYKEY", "Property", typeof(int),
-			"STATUS", "Status", typeof(string));
+		internal static readonly SchemaTable Table = StoredSchema.Table("CDR.CodeEnforcement", "CECASE", "Case", SCOMPONENTMONIKER,
+			"CASEKEY:I:CaseKey",
+			"CASENUMBER:V:CaseNumber",
+			"ADDRESSKEY:I:Address",
+			"PARCELKEY:I:Parcel",
+			"PROPERTYKEY:I:Property",
+			"STATUS:V:Status");
 
 		public Case() : base(Table) { }
 
-		public Case(SerializationInfo info, StreamingContext context) : base(Table) { }
-
 		public static Result GetSchemaTable(out SchemaTable oTable)
 		{
-			oTable = Table.Schema;
+			oTable = Table;
 			return Result.Success;
 		}
 
@@ -93,12 +91,10 @@ namespace Welririx.CDR.CodeEnforcement
 	}
 
 	[Serializable]
-	public class CaseCollection : StandInCollection
+	public class CaseCollection : StoredCollection
 	{
 		public const string SCOMPONENTMONIKER = "Welririx.CDR.CodeEnforcement.CaseCollection";
 
 		public CaseCollection() : base(Case.Table, Case.SCOMPONENTMONIKER) { }
-
-		public CaseCollection(SerializationInfo info, StreamingContext context) : this() { }
 	}
 }

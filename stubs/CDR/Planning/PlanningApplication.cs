@@ -2,33 +2,31 @@
 using System;
 using System.Collections;
 using System.Collections.Generic;
-using System.Runtime.Serialization;
 using Welririx.Core;
 using Welririx.Core.Data;
+using Welririx.Stubs;
 
 namespace Welririx.CDR.Planning
 {
 	/// <summary>A planning application with its planning conditions. It has no parents of its own
 	/// here: the searches that climb through parents stop at it.</summary>
 	[Serializable]
-	public class PlanningApplication : StandInComponent, IPlanningApplication
+	public class PlanningApplication : StoredComponent, IPlanningApplication
 	{
 		public const string SCOMPONENTMONIKER = "Welririx.CDR.Planning.PlanningApplication";
 		private const string Suffix = "PLAN";
 
-		internal static readonly StandInTable Table = new StandInTable("CDR", "CDR.Planning", "PLANAPPL", "PlanningApplication", SCOMPONENTMONIKER,
-			"APPLANKEY", "PlanningApplicationKey", typeof(int),
-			"APKEY", "Application", typeof(int),
-			"APNUMBER", "ApplicationNumber", typeof(string),
-			"PLANAPPLTYPEKEY", "ApplicationType", typeof(int));
+		internal static readonly SchemaTable Table = StoredSchema.Table("CDR.Planning", "PLANAPPL", "PlanningApplication", SCOMPONENTMONIKER,
+			"APPLANKEY:I:PlanningApplicationKey",
+			"APKEY:I:Application",
+			"APNUMBER:V:ApplicationNumber",
+			"PLANAPPLTYPEKEY:I:ApplicationType");
 
 		public PlanningApplication() : base(Table) { }
 
-		public PlanningApplication(SerializationInfo info, StreamingContext context) : base(Table) { }
-
 		public static Result GetSchemaTable(out SchemaTable oTable)
 		{
-			oTable = Table.Schema;
+			oTable = Table;
 			return Result.Success;
 		}
 
@@ -95,21 +93,19 @@ namespace Welririx.CDR.Planning
 	}
 
 	[Serializable]
-	public class PlanningApplicationType : StandInComponent, IPlanningApplicationType
+	public class PlanningApplicationType : StoredComponent, IPlanningApplicationType
 	{
 		public const string SCOMPONENTMONIKER = "Welririx.CDR.Planning.PlanningApplicationType";
 
-		internal static readonly StandInTable Table = new StandInTable("CDR", "CDR.Planning", "PLANAPPLTYPE", "PlanningApplicationType", SCOMPONENTMONIKER,
-			"PLANAPPLTYPEKEY", "ApplicationTypeKey", typeof(int),
-			"APTYPE", "ApplicationType", typeof(string));
+		internal static readonly SchemaTable Table = StoredSchema.Table("CDR.Planning", "PLANAPPLTYPE", "PlanningApplicationType", SCOMPONENTMONIKER,
+			"PLANAPPLTYPEKEY:I:ApplicationTypeKey",
+			"APTYPE:V:ApplicationType");
 
 		public PlanningApplicationType() : base(Table) { }
 
-		public PlanningApplicationType(SerializationInfo info, StreamingContext context) : base(Table) { }
-
 		public static Result GetSchemaTable(out SchemaTable oTable)
 		{
-			oTable = Table.Schema;
+			oTable = Table;
 			return Result.Success;
 		}
 

@@ -1,53 +1,51 @@
 // Stand-in for the absent framework: Welririx.CDR.Planning.PlanningCondition and its collection (CDR.PLANCOND).
 using System;
-using System.Runtime.Serialization;
 using Welririx.Core;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
+using Welririx.Stubs;
 
 namespace Welririx.CDR.Planning
 {
 	/// <summary>A condition of a planning application; its inheritance rule says which applications
 	/// may inherit it.</summary>
 	[Serializable]
-	public class PlanningCondition : StandInComponent, IPlanningCondition
+	public class PlanningCondition : StoredComponent, IPlanningCondition
 	{
 		public const string SCOMPONENTMONIKER = "Welririx.CDR.Planning.PlanningCondition";
 
-		internal static readonly StandInTable Table = ConditionTable("CDR", "CDR.Planning", "PLANCOND", SCOMPONENTMONIKER, "APPLANKEY", "PlanningApplication");
+		internal static readonly SchemaTable Table = ConditionTable("CDR.Planning", "PLANCOND", SCOMPONENTMONIKER, "APPLANKEY", "PlanningApplication");
 
 		/// <summary>The columns of a condition table of the planning or the project module.</summary>
-		internal static StandInTable ConditionTable(string owner, string family, string name, string moniker, string applicationColumn, string applicationCommonId)
+		internal static SchemaTable ConditionTable(string family, string name, string moniker, string applicationColumn, string applicationCommonId)
 		{
-			return new StandInTable(owner, family, name, "PlanningCondition", moniker,
-				"PLANCONDKEY", "PlanningConditionKey", typeof(int),
-				applicationColumn, applicationCommonId, typeof(int),
-				"CONDTITLE", "ConditionTitle", typeof(string),
-				"CONDTEXT", "ConditionText", typeof(string),
-				"CONDTYPE", "ConditionType", typeof(int),
-				"TEXTCHANGED", "HasConditionTextChanged", typeof(bool),
-				"EFFDATE", "EffectiveDate", typeof(DateTime),
-				"EXPDATE", "ExpireDate", typeof(DateTime),
-				"MILESTONEDATE", "MilestoneDate", typeof(DateTime),
-				"ORIGINAPKEY", "OriginApplicationKey", typeof(int),
-				"ORIGINCDRTYPE", "OriginCDRType", typeof(int),
-				"DEPARTMENT", "Department", typeof(string),
-				"APPLANPLCONDTYPEKEY", "PlanningConditionType", typeof(int),
-				"APPLANPLCONDSTATUSKEY", "Status", typeof(int),
-				"APPLANPLCONDINHERITRULEKEY", "InheritanceRule", typeof(int),
-				"PLANCONDMILESTONERULEKEY", "MilestoneRule", typeof(int),
-				"PLANSTATUSFORMULA", "PlanningAutoStatusFormula", typeof(int),
-				"BLDGSTATUSFORMULA", "BuildingAutoStatusFormula", typeof(int),
-				"PROJSTATUSFORMULA", "ProjectAutoStatusFormula", typeof(int));
+			return StoredSchema.Table(family, name, "PlanningCondition", moniker,
+				"PLANCONDKEY:I:PlanningConditionKey",
+				applicationColumn + ":I:" + applicationCommonId,
+				"CONDTITLE:V:ConditionTitle",
+				"CONDTEXT:V:ConditionText",
+				"CONDTYPE:I:ConditionType",
+				"TEXTCHANGED:B:HasConditionTextChanged",
+				"EFFDATE:T:EffectiveDate",
+				"EXPDATE:T:ExpireDate",
+				"MILESTONEDATE:T:MilestoneDate",
+				"ORIGINAPKEY:I:OriginApplicationKey",
+				"ORIGINCDRTYPE:I:OriginCDRType",
+				"DEPARTMENT:V:Department",
+				"APPLANPLCONDTYPEKEY:I:PlanningConditionType",
+				"APPLANPLCONDSTATUSKEY:I:Status",
+				"APPLANPLCONDINHERITRULEKEY:I:InheritanceRule",
+				"PLANCONDMILESTONERULEKEY:I:MilestoneRule",
+				"PLANSTATUSFORMULA:I:PlanningAutoStatusFormula",
+				"BLDGSTATUSFORMULA:I:BuildingAutoStatusFormula",
+				"PROJSTATUSFORMULA:I:ProjectAutoStatusFormula");
 		}
 
 		public PlanningCondition() : base(Table) { }
 
-		public PlanningCondition(SerializationInfo info, StreamingContext context) : base(Table) { }
-
 		public static Result GetSchemaTable(out SchemaTable oTable)
 		{
-			oTable = Table.Schema;
+			oTable = Table;
 			return Result.Success;
 		}
 
@@ -77,9 +75,9 @@ namespace Welririx.CDR.Planning
 		public IPlanningConditionStatus Status { get { return Linked<IPlanningConditionStatus>("APPLANPLCONDSTATUSKEY", PlanningConditionStatus.SCOMPONENTMONIKER); } }
 		public IPlanningConditionInheritanceRule InheritanceRule { get { return Linked<IPlanningConditionInheritanceRule>("APPLANPLCONDINHERITRULEKEY", PlanningConditionInheritanceRule.SCOMPONENTMONIKER); } }
 		public IPlanningConditionMilestoneRule MilestoneRule { get { return Linked<IPlanningConditionMilestoneRule>("PLANCONDMILESTONERULEKEY", PlanningConditionMilestoneRule.SCOMPONENTMONIKER); } }
-		public IEventHandler PlanningAutoStatusFormula { get { return Linked<IEventHandler>("PLANSTATUSFORMULA", FeeTypeVersion.FormulaMoniker, "HANDLERKEY"); } }
-		public IEventHandler BuildingAutoStatusFormula { get { return Linked<IEventHandler>("BLDGSTATUSFORMULA", FeeTypeVersion.FormulaMoniker, "HANDLERKEY"); } }
-		public IEventHandler ProjectAutoStatusFormula { get { return Linked<IEventHandler>("PROJSTATUSFORMULA", FeeTypeVersion.FormulaMoniker, "HANDLERKEY"); } }
+		public IEventHandler PlanningAutoStatusFormula { get { return Linked<IEventHandler>("PLANSTATUSFORMULA", FeeTypeVersion.FormulaMoniker); } }
+		public IEventHandler BuildingAutoStatusFormula { get { return Linked<IEventHandler>("BLDGSTATUSFORMULA", FeeTypeVersion.FormulaMoniker); } }
+		public IEventHandler ProjectAutoStatusFormula { get { return Linked<IEventHandler>("PROJSTATUSFORMULA", FeeTypeVersion.FormulaMoniker); } }
 
 		public bool CheckInheritance(CDRProductFamily family, int applicationKey)
 		{
@@ -89,12 +87,10 @@ namespace Welririx.CDR.Planning
 
 	/// <summary>The conditions of one planning application (filter PLANAPPLKEY).</summary>
 	[Serializable]
-	public class PlanningConditionCollection : StandInCollection, IPlanningConditionCollection
+	public class PlanningConditionCollection : StoredCollection, IPlanningConditionCollection
 	{
 		public const string SCOMPONENTMONIKER = "Welririx.CDR.Planning.PlanningConditionCollection";
 
 		public PlanningConditionCollection() : base(PlanningCondition.Table, PlanningCondition.SCOMPONENTMONIKER) { }
-
-		public PlanningConditionCollection(SerializationInfo info, StreamingContext context) : base(PlanningCondition.Table, PlanningCondition.SCOMPONENTMONIKER) { }
 	}
 }

@@ -1,42 +1,40 @@
 // Stand-in for the absent framework: Welririx.CDR.Planning.PlanningConditionInheritanceRule and the application types it names (CDR.PLANPLCONDINHERITRULE and its type tables).
 using System;
-using System.Runtime.Serialization;
 using Welririx.Core;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
+using Welririx.Stubs;
 
 namespace Welririx.CDR.Planning
 {
 	/// <summary>Which applications inherit a condition: all, those of the named types, or those a formula accepts.</summary>
 	[Serializable]
-	public class PlanningConditionInheritanceRule : StandInComponent, IPlanningConditionInheritanceRule
+	public class PlanningConditionInheritanceRule : StoredComponent, IPlanningConditionInheritanceRule
 	{
 		public const string SCOMPONENTMONIKER = "Welririx.CDR.Planning.PlanningConditionInheritanceRule";
 
-		internal static readonly StandInTable Table = new StandInTable("CDR", "CDR.Planning", "PLANPLCONDINHERITRULE", "PlanningConditionInheritanceRule", SCOMPONENTMONIKER,
-			"APPLANPLCONDINHERITRULEKEY", "PlanningConditionInheritanceRuleKey", typeof(int),
-			"RULETYPE", "InheritanceRuleType", typeof(int),
-			"BLDGFORMULA", "BuildingInheritanceRuleFormula", typeof(int),
-			"PLANFORMULA", "PlanningInheritanceRuleFormula", typeof(int),
-			"PROJFORMULA", "ProjectInheritanceRuleFormula", typeof(int),
-			"EFFDATE", "EffectiveDate", typeof(DateTime),
-			"EXPDATE", "ExpireDate", typeof(DateTime));
+		internal static readonly SchemaTable Table = StoredSchema.Table("CDR.Planning", "PLANPLCONDINHERITRULE", "PlanningConditionInheritanceRule", SCOMPONENTMONIKER,
+			"APPLANPLCONDINHERITRULEKEY:I:PlanningConditionInheritanceRuleKey",
+			"RULETYPE:I:InheritanceRuleType",
+			"BLDGFORMULA:I:BuildingInheritanceRuleFormula",
+			"PLANFORMULA:I:PlanningInheritanceRuleFormula",
+			"PROJFORMULA:I:ProjectInheritanceRuleFormula",
+			"EFFDATE:T:EffectiveDate",
+			"EXPDATE:T:ExpireDate");
 
 		public PlanningConditionInheritanceRule() : base(Table) { }
 
-		public PlanningConditionInheritanceRule(SerializationInfo info, StreamingContext context) : base(Table) { }
-
 		public static Result GetSchemaTable(out SchemaTable oTable)
 		{
-			oTable = Table.Schema;
+			oTable = Table;
 			return Result.Success;
 		}
 
 		public int PlanningConditionInheritanceRuleKey { get { return Get<int>("APPLANPLCONDINHERITRULEKEY"); } set { Set("APPLANPLCONDINHERITRULEKEY", value); } }
 		public InheritanceRuleTypeEnum InheritanceRuleType { get { return (InheritanceRuleTypeEnum)Math.Max(0, Get<int>("RULETYPE")); } set { Set("RULETYPE", (int)value); } }
-		public IEventHandler BuildingInheritanceRuleFormula { get { return Linked<IEventHandler>("BLDGFORMULA", FeeTypeVersion.FormulaMoniker, "HANDLERKEY"); } }
-		public IEventHandler PlanningInheritanceRuleFormula { get { return Linked<IEventHandler>("PLANFORMULA", FeeTypeVersion.FormulaMoniker, "HANDLERKEY"); } }
-		public IEventHandler ProjectInheritanceRuleFormula { get { return Linked<IEventHandler>("PROJFORMULA", FeeTypeVersion.FormulaMoniker, "HANDLERKEY"); } }
+		public IEventHandler BuildingInheritanceRuleFormula { get { return Linked<IEventHandler>("BLDGFORMULA", FeeTypeVersion.FormulaMoniker); } }
+		public IEventHandler PlanningInheritanceRuleFormula { get { return Linked<IEventHandler>("PLANFORMULA", FeeTypeVersion.FormulaMoniker); } }
+		public IEventHandler ProjectInheritanceRuleFormula { get { return Linked<IEventHandler>("PROJFORMULA", FeeTypeVersion.FormulaMoniker); } }
 
 		public IComponentCollection BuildingApplicationTypes { get { return Types(PlanningConditionInheritanceBuildingApplTypeCollection.SCOMPONENTMONIKER); } }
 		public IComponentCollection PlanningApplicationTypes { get { return Types(PlanningConditionInheritancePlanningApplTypeCollection.SCOMPONENTMONIKER); } }
@@ -51,7 +49,7 @@ namespace Welririx.CDR.Planning
 		}
 
 		/// <summary>A row of the building module named by moniker, its key set, loaded when first read.</summary>
-		internal static dynamic BuildingRow(string moniker, string keyColumn, int key, StandInComponent owner)
+		internal static dynamic BuildingRow(string moniker, string keyColumn, int key, StoredComponent owner)
 		{
 			IComponent row = ServerApplication.NewComponent(moniker, owner, owner.UserInfo);
 			if (row != null)
@@ -127,16 +125,16 @@ namespace Welririx.CDR.Planning
 
 	/// <summary>An application type a rule names (its key in APPLTYPEKEY).</summary>
 	[Serializable]
-	public abstract class InheritanceApplType : StandInComponent
+	public abstract class InheritanceApplType : StoredComponent
 	{
-		protected InheritanceApplType(StandInTable table) : base(table) { }
+		protected InheritanceApplType(SchemaTable table) : base(table) { }
 
-		internal static StandInTable TypeTable(string name, string commonId, string moniker)
+		internal static SchemaTable TypeTable(string name, string commonId, string moniker)
 		{
-			return new StandInTable("CDR", "CDR.Planning", name, commonId, moniker,
-				name + "KEY", commonId + "Key", typeof(int),
-				"APPLANPLCONDINHERITRULEKEY", "InheritanceRule", typeof(int),
-				"APPLTYPEKEY", "ApplicationType", typeof(int));
+			return StoredSchema.Table("CDR.Planning", name, commonId, moniker,
+				name + "KEY:I:" + commonId + "Key",
+				"APPLANPLCONDINHERITRULEKEY:I:InheritanceRule",
+				"APPLTYPEKEY:I:ApplicationType");
 		}
 
 		protected int TypeKey { get { return Get<int>("APPLTYPEKEY"); } }
@@ -146,15 +144,13 @@ namespace Welririx.CDR.Planning
 	public class PlanningConditionInheritanceBuildingApplType : InheritanceApplType, IPlanningConditionInheritanceBuildingApplType
 	{
 		public const string SCOMPONENTMONIKER = "Welririx.CDR.Planning.PlanningConditionInheritanceBuildingApplType";
-		internal static readonly StandInTable Table = TypeTable("PLANCONDINHBLDGTYPE", "PlanningConditionInheritanceBuildingApplType", SCOMPONENTMONIKER);
+		internal static readonly SchemaTable Table = TypeTable("PLANCONDINHBLDGTYPE", "PlanningConditionInheritanceBuildingApplType", SCOMPONENTMONIKER);
 
 		public PlanningConditionInheritanceBuildingApplType() : base(Table) { }
 
-		public PlanningConditionInheritanceBuildingApplType(SerializationInfo info, StreamingContext context) : base(Table) { }
-
 		public static Result GetSchemaTable(out SchemaTable oTable)
 		{
-			oTable = Table.Schema;
+			oTable = Table;
 			return Result.Success;
 		}
 
@@ -168,15 +164,13 @@ namespace Welririx.CDR.Planning
 	public class PlanningConditionInheritancePlanningApplType : InheritanceApplType, IPlanningConditionInheritancePlanningApplType
 	{
 		public const string SCOMPONENTMONIKER = "Welririx.CDR.Planning.PlanningConditionInheritancePlanningApplType";
-		internal static readonly StandInTable Table = TypeTable("PLANCONDINHPLANTYPE", "PlanningConditionInheritancePlanningApplType", SCOMPONENTMONIKER);
+		internal static readonly SchemaTable Table = TypeTable("PLANCONDINHPLANTYPE", "PlanningConditionInheritancePlanningApplType", SCOMPONENTMONIKER);
 
 		public PlanningConditionInheritancePlanningApplType() : base(Table) { }
 
-		public PlanningConditionInheritancePlanningApplType(SerializationInfo info, StreamingContext context) : base(Table) { }
-
 		public static Result GetSchemaTable(out SchemaTable oTable)
 		{
-			oTable = Table.Schema;
+			oTable = Table;
 			return Result.Success;
 		}
 
@@ -187,15 +181,13 @@ namespace Welririx.CDR.Planning
 	public class PlanningConditionInheritanceProjectApplType : InheritanceApplType, IPlanningConditionInheritanceProjectApplType
 	{
 		public const string SCOMPONENTMONIKER = "Welririx.CDR.Planning.PlanningConditionInheritanceProjectApplType";
-		internal static readonly StandInTable Table = TypeTable("PLANCONDINHPROJTYPE", "PlanningConditionInheritanceProjectApplType", SCOMPONENTMONIKER);
+		internal static readonly SchemaTable Table = TypeTable("PLANCONDINHPROJTYPE", "PlanningConditionInheritanceProjectApplType", SCOMPONENTMONIKER);
 
 		public PlanningConditionInheritanceProjectApplType() : base(Table) { }
 
-		public PlanningConditionInheritanceProjectApplType(SerializationInfo info, StreamingContext context) : base(Table) { }
-
 		public static Result GetSchemaTable(out SchemaTable oTable)
 		{
-			oTable = Table.Schema;
+			oTable = Table;
 			return Result.Success;
 		}
 
@@ -203,32 +195,26 @@ namespace Welririx.CDR.Planning
 	}
 
 	[Serializable]
-	public class PlanningConditionInheritanceBuildingApplTypeCollection : StandInCollection
+	public class PlanningConditionInheritanceBuildingApplTypeCollection : StoredCollection
 	{
 		public const string SCOMPONENTMONIKER = "Welririx.CDR.Planning.PlanningConditionInheritanceBuildingApplTypeCollection";
 
 		public PlanningConditionInheritanceBuildingApplTypeCollection() : base(PlanningConditionInheritanceBuildingApplType.Table, PlanningConditionInheritanceBuildingApplType.SCOMPONENTMONIKER) { }
-
-		public PlanningConditionInheritanceBuildingApplTypeCollection(SerializationInfo info, StreamingContext context) : this() { }
 	}
 
 	[Serializable]
-	public class PlanningConditionInheritancePlanningApplTypeCollection : StandInCollection
+	public class PlanningConditionInheritancePlanningApplTypeCollection : StoredCollection
 	{
 		public const string SCOMPONENTMONIKER = "Welririx.CDR.Planning.PlanningConditionInheritancePlanningApplTypeCollection";
 
 		public PlanningConditionInheritancePlanningApplTypeCollection() : base(PlanningConditionInheritancePlanningApplType.Table, PlanningConditionInheritancePlanningApplType.SCOMPONENTMONIKER) { }
-
-		public PlanningConditionInheritancePlanningApplTypeCollection(SerializationInfo info, StreamingContext context) : this() { }
 	}
 
 	[Serializable]
-	public class PlanningConditionInheritanceProjectApplTypeCollection : StandInCollection
+	public class PlanningConditionInheritanceProjectApplTypeCollection : StoredCollection
 	{
 		public const string SCOMPONENTMONIKER = "Welririx.CDR.Planning.PlanningConditionInheritanceProjectApplTypeCollection";
 
 		public PlanningConditionInheritanceProjectApplTypeCollection() : base(PlanningConditionInheritanceProjectApplType.Table, PlanningConditionInheritanceProjectApplType.SCOMPONENTMONIKER) { }
-
-		public PlanningConditionInheritanceProjectApplTypeCollection(SerializationInfo info, StreamingContext context) : this() { }
 	}
 }

@@ -1,39 +1,37 @@
 // Stand-in for the absent framework: Welririx.CDR.Planning.PlanningConditionMilestoneRule and its building process states (CDR.PLANPLCONDMILESTONERULE, CDR.PLANCONDMSBLDGPS).
 using System;
-using System.Runtime.Serialization;
 using Welririx.Core;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
+using Welririx.Stubs;
 
 namespace Welririx.CDR.Planning
 {
 	[Serializable]
-	public class PlanningConditionMilestoneRule : StandInComponent, IPlanningConditionMilestoneRule
+	public class PlanningConditionMilestoneRule : StoredComponent, IPlanningConditionMilestoneRule
 	{
 		public const string SCOMPONENTMONIKER = "Welririx.CDR.Planning.PlanningConditionMilestoneRule";
 
-		internal static readonly StandInTable Table = new StandInTable("CDR", "CDR.Planning", "PLANPLCONDMILESTONERULE", "PlanningConditionMilestoneRule", SCOMPONENTMONIKER,
-			"PLANCONDMILESTONERULEKEY", "PlanningConditionMilestoneRuleKey", typeof(int),
-			"RULETYPE", "MilestoneRuleType", typeof(int),
-			"BLDGMSFORMULA", "BuildingMilestoneRuleFormula", typeof(int),
-			"BLDGCOUNTFORMULA", "BuildingCountFormula", typeof(int),
-			"EFFDATE", "EffectiveDate", typeof(DateTime),
-			"EXPDATE", "ExpireDate", typeof(DateTime));
+		internal static readonly SchemaTable Table = StoredSchema.Table("CDR.Planning", "PLANPLCONDMILESTONERULE", "PlanningConditionMilestoneRule", SCOMPONENTMONIKER,
+			"PLANCONDMILESTONERULEKEY:I:PlanningConditionMilestoneRuleKey",
+			"RULETYPE:I:MilestoneRuleType",
+			"BLDGMSFORMULA:I:BuildingMilestoneRuleFormula",
+			"BLDGCOUNTFORMULA:I:BuildingCountFormula",
+			"EFFDATE:T:EffectiveDate",
+			"EXPDATE:T:ExpireDate");
 
 		public PlanningConditionMilestoneRule() : base(Table) { }
 
-		public PlanningConditionMilestoneRule(SerializationInfo info, StreamingContext context) : base(Table) { }
-
 		public static Result GetSchemaTable(out SchemaTable oTable)
 		{
-			oTable = Table.Schema;
+			oTable = Table;
 			return Result.Success;
 		}
 
 		public int PlanningConditionMilestoneRuleKey { get { return Get<int>("PLANCONDMILESTONERULEKEY"); } set { Set("PLANCONDMILESTONERULEKEY", value); } }
 		public MilestoneTypeEnum MilestoneRuleType { get { return (MilestoneTypeEnum)Math.Max(0, Get<int>("RULETYPE")); } set { Set("RULETYPE", (int)value); } }
-		public IEventHandler BuildingMilestoneRuleFormula { get { return Linked<IEventHandler>("BLDGMSFORMULA", FeeTypeVersion.FormulaMoniker, "HANDLERKEY"); } }
-		public IEventHandler BuildingCountFormula { get { return Linked<IEventHandler>("BLDGCOUNTFORMULA", FeeTypeVersion.FormulaMoniker, "HANDLERKEY"); } }
+		public IEventHandler BuildingMilestoneRuleFormula { get { return Linked<IEventHandler>("BLDGMSFORMULA", FeeTypeVersion.FormulaMoniker); } }
+		public IEventHandler BuildingCountFormula { get { return Linked<IEventHandler>("BLDGCOUNTFORMULA", FeeTypeVersion.FormulaMoniker); } }
 
 		public IComponentCollection BuildingProcessStates
 		{
@@ -48,22 +46,20 @@ namespace Welririx.CDR.Planning
 	}
 
 	[Serializable]
-	public class PlanningConditionMilstoneBuildingProcState : StandInComponent, IPlanningConditionMilstoneBuildingProcState
+	public class PlanningConditionMilstoneBuildingProcState : StoredComponent, IPlanningConditionMilstoneBuildingProcState
 	{
 		public const string SCOMPONENTMONIKER = "Welririx.CDR.Planning.PlanningConditionMilstoneBuildingProcState";
 
-		internal static readonly StandInTable Table = new StandInTable("CDR", "CDR.Planning", "PLANCONDMSBLDGPS", "PlanningConditionMilstoneBuildingProcState", SCOMPONENTMONIKER,
-			"MSBLDGPSKEY", "PlanningConditionMilstoneBuildingProcStateKey", typeof(int),
-			"PLANCONDMILESTONERULEKEY", "MilestoneRule", typeof(int),
-			"APBLDGPROCESSSTATEKEY", "ProcessState", typeof(int));
+		internal static readonly SchemaTable Table = StoredSchema.Table("CDR.Planning", "PLANCONDMSBLDGPS", "PlanningConditionMilstoneBuildingProcState", SCOMPONENTMONIKER,
+			"MSBLDGPSKEY:I:PlanningConditionMilstoneBuildingProcStateKey",
+			"PLANCONDMILESTONERULEKEY:I:MilestoneRule",
+			"APBLDGPROCESSSTATEKEY:I:ProcessState");
 
 		public PlanningConditionMilstoneBuildingProcState() : base(Table) { }
 
-		public PlanningConditionMilstoneBuildingProcState(SerializationInfo info, StreamingContext context) : base(Table) { }
-
 		public static Result GetSchemaTable(out SchemaTable oTable)
 		{
-			oTable = Table.Schema;
+			oTable = Table;
 			return Result.Success;
 		}
 
@@ -74,12 +70,10 @@ namespace Welririx.CDR.Planning
 	}
 
 	[Serializable]
-	public class PlanningConditionMilstoneBuildingProcStateCollection : StandInCollection
+	public class PlanningConditionMilstoneBuildingProcStateCollection : StoredCollection
 	{
 		public const string SCOMPONENTMONIKER = "Welririx.CDR.Planning.PlanningConditionMilstoneBuildingProcStateCollection";
 
 		public PlanningConditionMilstoneBuildingProcStateCollection() : base(PlanningConditionMilstoneBuildingProcState.Table, PlanningConditionMilstoneBuildingProcState.SCOMPONENTMONIKER) { }
-
-		public PlanningConditionMilstoneBuildingProcStateCollection(SerializationInfo info, StreamingContext context) : base(PlanningConditionMilstoneBuildingProcState.Table, PlanningConditionMilstoneBuildingProcState.SCOMPONENTMONIKER) { }
 	}
 }

@@ -1,39 +1,37 @@
 // Stand-in for the absent framework: Welririx.CDR.Planning.PlanningConditionStatus and PlanningConditionStatusOrder (CDR.PLANPLCONDSTATUS, CDR.PLANCONDSTATUSORDER).
 using System;
-using System.Runtime.Serialization;
 using Welririx.Core;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
+using Welririx.Stubs;
 
 namespace Welririx.CDR.Planning
 {
 	/// <summary>A status of planning conditions, loaded by key or, when no key is set, by its code.</summary>
 	[Serializable]
-	public class PlanningConditionStatus : StandInComponent, IPlanningConditionStatus
+	public class PlanningConditionStatus : StoredComponent, IPlanningConditionStatus
 	{
 		public const string SCOMPONENTMONIKER = "Welririx.CDR.Planning.PlanningConditionStatus";
 
-		internal static readonly StandInTable Table = new StandInTable("CDR", "CDR.Planning", "PLANPLCONDSTATUS", "PlanningConditionStatus", SCOMPONENTMONIKER,
-			"APPLANPLCONDSTATUSKEY", "PlanningConditionStatusKey", typeof(int),
-			"CODE", "Code", typeof(string),
-			"ISACTIVE", "IsConditionActive", typeof(bool),
-			"ISMET", "IsConditionMet", typeof(bool),
-			"ISDELETED", "IsConditionMarkedAsDeleted", typeof(bool),
-			"EXCLUDEINHERIT", "IsConditionExcludedFromInheritance", typeof(bool),
-			"DEFERMILESTONE", "IsConditionDeferredMilestoneEnabled", typeof(bool),
-			"EFFDATE", "EffectiveDate", typeof(DateTime),
-			"EXPDATE", "ExpireDate", typeof(DateTime));
+		internal static readonly SchemaTable Table = StoredSchema.Table("CDR.Planning", "PLANPLCONDSTATUS", "PlanningConditionStatus", SCOMPONENTMONIKER,
+			"APPLANPLCONDSTATUSKEY:I:PlanningConditionStatusKey",
+			"CODE:V:Code",
+			"ISACTIVE:B:IsConditionActive",
+			"ISMET:B:IsConditionMet",
+			"ISDELETED:B:IsConditionMarkedAsDeleted",
+			"EXCLUDEINHERIT:B:IsConditionExcludedFromInheritance",
+			"DEFERMILESTONE:B:IsConditionDeferredMilestoneEnabled",
+			"EFFDATE:T:EffectiveDate",
+			"EXPDATE:T:ExpireDate");
 
 		public PlanningConditionStatus() : base(Table)
 		{
-			IDColumns.Add(new DBRef(Table.Schema.Name, "CODE"));
+			IDColumns.Add(new DBRef(Table.Name, "CODE"));
 		}
-
-		public PlanningConditionStatus(SerializationInfo info, StreamingContext context) : this() { }
 
 		public static Result GetSchemaTable(out SchemaTable oTable)
 		{
-			oTable = Table.Schema;
+			oTable = Table;
 			return Result.Success;
 		}
 
@@ -65,22 +63,20 @@ namespace Welririx.CDR.Planning
 	}
 
 	[Serializable]
-	public class PlanningConditionStatusOrder : StandInComponent, IPlanningConditionStatusOrder
+	public class PlanningConditionStatusOrder : StoredComponent, IPlanningConditionStatusOrder
 	{
 		public const string SCOMPONENTMONIKER = "Welririx.CDR.Planning.PlanningConditionStatusOrder";
 
-		internal static readonly StandInTable Table = new StandInTable("CDR", "CDR.Planning", "PLANCONDSTATUSORDER", "PlanningConditionStatusOrder", SCOMPONENTMONIKER,
-			"PLANCONDSTATUSORDERKEY", "PlanningConditionStatusOrderKey", typeof(int),
-			"APPLANPLCONDSTATUSKEY", "PlanningConditionStatus", typeof(int),
-			"NEXTSTATUSKEY", "NextPlanningConditionStatus", typeof(int));
+		internal static readonly SchemaTable Table = StoredSchema.Table("CDR.Planning", "PLANCONDSTATUSORDER", "PlanningConditionStatusOrder", SCOMPONENTMONIKER,
+			"PLANCONDSTATUSORDERKEY:I:PlanningConditionStatusOrderKey",
+			"APPLANPLCONDSTATUSKEY:I:PlanningConditionStatus",
+			"NEXTSTATUSKEY:I:NextPlanningConditionStatus");
 
 		public PlanningConditionStatusOrder() : base(Table) { }
 
-		public PlanningConditionStatusOrder(SerializationInfo info, StreamingContext context) : base(Table) { }
-
 		public static Result GetSchemaTable(out SchemaTable oTable)
 		{
-			oTable = Table.Schema;
+			oTable = Table;
 			return Result.Success;
 		}
 
@@ -89,12 +85,10 @@ namespace Welririx.CDR.Planning
 	}
 
 	[Serializable]
-	public class PlanningConditionStatusOrderCollection : StandInCollection
+	public class PlanningConditionStatusOrderCollection : StoredCollection
 	{
 		public const string SCOMPONENTMONIKER = "Welririx.CDR.Planning.PlanningConditionStatusOrderCollection";
 
 		public PlanningConditionStatusOrderCollection() : base(PlanningConditionStatusOrder.Table, PlanningConditionStatusOrder.SCOMPONENTMONIKER) { }
-
-		public PlanningConditionStatusOrderCollection(SerializationInfo info, StreamingContext context) : base(PlanningConditionStatusOrder.Table, PlanningConditionStatusOrder.SCOMPONENTMONIKER) { }
 	}
 }

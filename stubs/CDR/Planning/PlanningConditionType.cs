@@ -1,29 +1,27 @@
 // Stand-in for the absent framework: Welririx.CDR.Planning.PlanningConditionType, a type of planning condition (CDR.PLANPLCONDTYPE).
 using System;
-using System.Runtime.Serialization;
 using Welririx.Core;
 using Welririx.Core.Data;
+using Welririx.Stubs;
 
 namespace Welririx.CDR.Planning
 {
 	[Serializable]
-	public class PlanningConditionType : StandInComponent, IPlanningConditionType
+	public class PlanningConditionType : StoredComponent, IPlanningConditionType
 	{
 		public const string SCOMPONENTMONIKER = "Welririx.CDR.Planning.PlanningConditionType";
 
-		internal static readonly StandInTable Table = new StandInTable("CDR", "CDR.Planning", "PLANPLCONDTYPE", "PlanningConditionType", SCOMPONENTMONIKER,
-			"APPLANPLCONDTYPEKEY", "PlanningConditionTypeKey", typeof(int),
-			"CODE", "Code", typeof(string),
-			"EFFDATE", "EffectiveDate", typeof(DateTime),
-			"EXPDATE", "ExpireDate", typeof(DateTime));
+		internal static readonly SchemaTable Table = StoredSchema.Table("CDR.Planning", "PLANPLCONDTYPE", "PlanningConditionType", SCOMPONENTMONIKER,
+			"APPLANPLCONDTYPEKEY:I:PlanningConditionTypeKey",
+			"CODE:V:Code",
+			"EFFDATE:T:EffectiveDate",
+			"EXPDATE:T:ExpireDate");
 
 		public PlanningConditionType() : base(Table) { }
 
-		public PlanningConditionType(SerializationInfo info, StreamingContext context) : base(Table) { }
-
 		public static Result GetSchemaTable(out SchemaTable oTable)
 		{
-			oTable = Table.Schema;
+			oTable = Table;
 			return Result.Success;
 		}
 

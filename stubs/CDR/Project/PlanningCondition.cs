@@ -1,28 +1,26 @@
 // Stand-in for the absent framework: Welririx.CDR.Project.PlanningCondition and its collection (CDR.PROJCOND).
 using System;
-using System.Runtime.Serialization;
 using Welririx.CDR.Planning;
 using Welririx.Core;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
+using Welririx.Stubs;
 
 namespace Welririx.CDR.Project
 {
 	/// <summary>A condition of a project application; its status, rules and types are the planning module's.</summary>
 	[Serializable]
-	public class PlanningCondition : StandInComponent, IPlanningCondition
+	public class PlanningCondition : StoredComponent, IPlanningCondition
 	{
 		public const string SCOMPONENTMONIKER = "Welririx.CDR.Project.PlanningCondition";
 
-		internal static readonly StandInTable Table = Welririx.CDR.Planning.PlanningCondition.ConditionTable("CDR", "CDR.Project", "PROJCOND", SCOMPONENTMONIKER, "APPROJKEY", "ProjectApplication");
+		internal static readonly SchemaTable Table = Welririx.CDR.Planning.PlanningCondition.ConditionTable("CDR.Project", "PROJCOND", SCOMPONENTMONIKER, "APPROJKEY", "ProjectApplication");
 
 		public PlanningCondition() : base(Table) { }
 
-		public PlanningCondition(SerializationInfo info, StreamingContext context) : base(Table) { }
-
 		public static Result GetSchemaTable(out SchemaTable oTable)
 		{
-			oTable = Table.Schema;
+			oTable = Table;
 			return Result.Success;
 		}
 
@@ -52,9 +50,9 @@ namespace Welririx.CDR.Project
 		public IPlanningConditionStatus Status { get { return Linked<IPlanningConditionStatus>("APPLANPLCONDSTATUSKEY", PlanningConditionStatus.SCOMPONENTMONIKER); } }
 		public IPlanningConditionInheritanceRule InheritanceRule { get { return Linked<IPlanningConditionInheritanceRule>("APPLANPLCONDINHERITRULEKEY", PlanningConditionInheritanceRule.SCOMPONENTMONIKER); } }
 		public IPlanningConditionMilestoneRule MilestoneRule { get { return Linked<IPlanningConditionMilestoneRule>("PLANCONDMILESTONERULEKEY", PlanningConditionMilestoneRule.SCOMPONENTMONIKER); } }
-		public IEventHandler PlanningAutoStatusFormula { get { return Linked<IEventHandler>("PLANSTATUSFORMULA", FeeTypeVersion.FormulaMoniker, "HANDLERKEY"); } }
-		public IEventHandler BuildingAutoStatusFormula { get { return Linked<IEventHandler>("BLDGSTATUSFORMULA", FeeTypeVersion.FormulaMoniker, "HANDLERKEY"); } }
-		public IEventHandler ProjectAutoStatusFormula { get { return Linked<IEventHandler>("PROJSTATUSFORMULA", FeeTypeVersion.FormulaMoniker, "HANDLERKEY"); } }
+		public IEventHandler PlanningAutoStatusFormula { get { return Linked<IEventHandler>("PLANSTATUSFORMULA", FeeTypeVersion.FormulaMoniker); } }
+		public IEventHandler BuildingAutoStatusFormula { get { return Linked<IEventHandler>("BLDGSTATUSFORMULA", FeeTypeVersion.FormulaMoniker); } }
+		public IEventHandler ProjectAutoStatusFormula { get { return Linked<IEventHandler>("PROJSTATUSFORMULA", FeeTypeVersion.FormulaMoniker); } }
 
 		public bool CheckInheritance(CDRProductFamily family, int applicationKey)
 		{
@@ -64,12 +62,10 @@ namespace Welririx.CDR.Project
 
 	/// <summary>The conditions of one project application (filter PROJAPPLKEY).</summary>
 	[Serializable]
-	public class PlanningConditionCollection : StandInCollection, IPlanningConditionCollection
+	public class PlanningConditionCollection : StoredCollection, IPlanningConditionCollection
 	{
 		public const string SCOMPONENTMONIKER = "Welririx.CDR.Project.PlanningConditionCollection";
 
 		public PlanningConditionCollection() : base(PlanningCondition.Table, PlanningCondition.SCOMPONENTMONIKER) { }
-
-		public PlanningConditionCollection(SerializationInfo info, StreamingContext context) : base(PlanningCondition.Table, PlanningCondition.SCOMPONENTMONIKER) { }
 	}
 }

@@ -2,33 +2,31 @@
 using System;
 using System.Collections;
 using System.Collections.Generic;
-using System.Runtime.Serialization;
 using Welririx.Core;
 using Welririx.Core.Data;
+using Welririx.Stubs;
 
 namespace Welririx.CDR.Project
 {
 	/// <summary>A project application with its planning conditions. It has no parents of its own
 	/// here: the searches that climb through parents stop at it.</summary>
 	[Serializable]
-	public class ProjectApplication : StandInComponent, IProjectApplication
+	public class ProjectApplication : StoredComponent, IProjectApplication
 	{
 		public const string SCOMPONENTMONIKER = "Welririx.CDR.Project.ProjectApplication";
 		private const string Suffix = "PROJ";
 
-		internal static readonly StandInTable Table = new StandInTable("CDR", "CDR.Project", "PROJAPPL", "ProjectApplication", SCOMPONENTMONIKER,
-			"APPROJKEY", "ProjectApplicationKey", typeof(int),
-			"APKEY", "Application", typeof(int),
-			"APNUMBER", "ApplicationNumber", typeof(string),
-			"PROJAPPLTYPEKEY", "ApplicationType", typeof(int));
+		internal static readonly SchemaTable Table = StoredSchema.Table("CDR.Project", "PROJAPPL", "ProjectApplication", SCOMPONENTMONIKER,
+			"APPROJKEY:I:ProjectApplicationKey",
+			"APKEY:I:Application",
+			"APNUMBER:V:ApplicationNumber",
+			"PROJAPPLTYPEKEY:I:ApplicationType");
 
 		public ProjectApplication() : base(Table) { }
 
-		public ProjectApplication(SerializationInfo info, StreamingContext context) : base(Table) { }
-
 		public static Result GetSchemaTable(out SchemaTable oTable)
 		{
-			oTable = Table.Schema;
+			oTable = Table;
 			return Result.Success;
 		}
 
@@ -95,21 +93,19 @@ namespace Welririx.CDR.Project
 	}
 
 	[Serializable]
-	public class ProjectApplicationType : StandInComponent, IProjectApplicationType
+	public class ProjectApplicationType : StoredComponent, IProjectApplicationType
 	{
 		public const string SCOMPONENTMONIKER = "Welririx.CDR.Project.ProjectApplicationType";
 
-		internal static readonly StandInTable Table = new StandInTable("CDR", "CDR.Project", "PROJAPPLTYPE", "ProjectApplicationType", SCOMPONENTMONIKER,
-			"PROJAPPLTYPEKEY", "ApplicationTypeKey", typeof(int),
-			"APTYPE", "ApplicationType", typeof(string));
+		internal static readonly SchemaTable Table = StoredSchema.Table("CDR.Project", "PROJAPPLTYPE", "ProjectApplicationType", SCOMPONENTMONIKER,
+			"PROJAPPLTYPEKEY:I:ApplicationTypeKey",
+			"APTYPE:V:ApplicationType");
 
 		public ProjectApplicationType() : base(Table) { }
 
-		public ProjectApplicationType(SerializationInfo info, StreamingContext context) : base(Table) { }
-
 		public static Result GetSchemaTable(out SchemaTable oTable)
 		{
-			oTable = Table.Schema;
+			oTable = Table;
 			return Result.Success;
 		}
 

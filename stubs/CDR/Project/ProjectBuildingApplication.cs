@@ -1,9 +1,9 @@
 // Stand-in for the absent framework: Welririx.CDR.Project.ProjectBuildingApplication and its collection, the building applications of a project (CDR.PROJBLDGAPPL).
 using System;
-using System.Runtime.Serialization;
 using Welririx.Core;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
+using Welririx.Stubs;
 
 namespace Welririx.CDR.Project
 {
@@ -24,22 +24,20 @@ namespace Welririx.CDR.Project
 	}
 
 	[Serializable]
-	public class ProjectBuildingApplication : StandInComponent, IProjectBuildingApplication
+	public class ProjectBuildingApplication : StoredComponent, IProjectBuildingApplication
 	{
 		public const string SCOMPONENTMONIKER = "Welririx.CDR.Project.ProjectBuildingApplication";
 
-		internal static readonly StandInTable Table = new StandInTable("CDR", "CDR.Project", "PROJBLDGAPPL", "ProjectBuildingApplication", SCOMPONENTMONIKER,
-			"PROJBLDGAPPLKEY", "ProjectBuildingApplicationKey", typeof(int),
-			"APPROJKEY", "ProjectApplication", typeof(int),
-			"APBLDGKEY", "BuildingApplication", typeof(int));
+		internal static readonly SchemaTable Table = StoredSchema.Table("CDR.Project", "PROJBLDGAPPL", "ProjectBuildingApplication", SCOMPONENTMONIKER,
+			"PROJBLDGAPPLKEY:I:ProjectBuildingApplicationKey",
+			"APPROJKEY:I:ProjectApplication",
+			"APBLDGKEY:I:BuildingApplication");
 
 		public ProjectBuildingApplication() : base(Table) { }
 
-		public ProjectBuildingApplication(SerializationInfo info, StreamingContext context) : base(Table) { }
-
 		public static Result GetSchemaTable(out SchemaTable oTable)
 		{
-			oTable = Table.Schema;
+			oTable = Table;
 			return Result.Success;
 		}
 
@@ -53,13 +51,11 @@ namespace Welririx.CDR.Project
 	}
 
 	[Serializable]
-	public class ProjectBuildingApplicationCollection : StandInCollection, IProjectBuildingApplicationCollection
+	public class ProjectBuildingApplicationCollection : StoredCollection, IProjectBuildingApplicationCollection
 	{
 		public const string SCOMPONENTMONIKER = "Welririx.CDR.Project.ProjectBuildingApplicationCollection";
 
 		public ProjectBuildingApplicationCollection() : base(ProjectBuildingApplication.Table, ProjectBuildingApplication.SCOMPONENTMONIKER) { }
-
-		public ProjectBuildingApplicationCollection(SerializationInfo info, StreamingContext context) : this() { }
 
 		public int BuildingApplication { get { return (int)GetDataValue("APBLDGKEY"); } set { SetDataValue("APBLDGKEY", value); } }
 	}

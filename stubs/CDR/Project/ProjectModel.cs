@@ -1,29 +1,27 @@
 // Stand-in for the absent framework: Welririx.CDR.Project.ProjectModel, ProjectModelCharacteristic and ModelCharacteristicType (CDR.PROJMODEL, PROJMODELCHAR, MODELCHARTYPE).
 using System;
-using System.Runtime.Serialization;
 using Welririx.Core;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
+using Welririx.Stubs;
 
 namespace Welririx.CDR.Project
 {
 	[Serializable]
-	public class ProjectModel : StandInComponent, IProjectModel
+	public class ProjectModel : StoredComponent, IProjectModel
 	{
 		public const string SCOMPONENTMONIKER = "Welririx.CDR.Project.ProjectModel";
 
-		internal static readonly StandInTable Table = new StandInTable("CDR", "CDR.Project", "PROJMODEL", "ProjectModel", SCOMPONENTMONIKER,
-			"PROJMODELKEY", "ProjectModelKey", typeof(int),
-			"MODELTITLE", "ModelTitle", typeof(string),
-			"MODELTYPE", "ModelType", typeof(int));
+		internal static readonly SchemaTable Table = StoredSchema.Table("CDR.Project", "PROJMODEL", "ProjectModel", SCOMPONENTMONIKER,
+			"PROJMODELKEY:I:ProjectModelKey",
+			"MODELTITLE:V:ModelTitle",
+			"MODELTYPE:I:ModelType");
 
 		public ProjectModel() : base(Table) { }
 
-		public ProjectModel(SerializationInfo info, StreamingContext context) : base(Table) { }
-
 		public static Result GetSchemaTable(out SchemaTable oTable)
 		{
-			oTable = Table.Schema;
+			oTable = Table;
 			return Result.Success;
 		}
 
@@ -44,23 +42,21 @@ namespace Welririx.CDR.Project
 	}
 
 	[Serializable]
-	public class ProjectModelCharacteristic : StandInComponent, IProjectModelCharacteristic
+	public class ProjectModelCharacteristic : StoredComponent, IProjectModelCharacteristic
 	{
 		public const string SCOMPONENTMONIKER = "Welririx.CDR.Project.ProjectModelCharacteristic";
 
-		internal static readonly StandInTable Table = new StandInTable("CDR", "CDR.Project", "PROJMODELCHAR", "ProjectModelCharacteristic", SCOMPONENTMONIKER,
-			"PROJMODELCHARKEY", "ProjectModelCharacteristicKey", typeof(int),
-			"PROJMODELKEY", "ProjectModel", typeof(int),
-			"MODELCHARTYPEKEY", "ModelCharacteristicType", typeof(int),
-			"VALUE", "Value", typeof(double));
+		internal static readonly SchemaTable Table = StoredSchema.Table("CDR.Project", "PROJMODELCHAR", "ProjectModelCharacteristic", SCOMPONENTMONIKER,
+			"PROJMODELCHARKEY:I:ProjectModelCharacteristicKey",
+			"PROJMODELKEY:I:ProjectModel",
+			"MODELCHARTYPEKEY:I:ModelCharacteristicType",
+			"VALUE:F:Value");
 
 		public ProjectModelCharacteristic() : base(Table) { }
 
-		public ProjectModelCharacteristic(SerializationInfo info, StreamingContext context) : base(Table) { }
-
 		public static Result GetSchemaTable(out SchemaTable oTable)
 		{
-			oTable = Table.Schema;
+			oTable = Table;
 			return Result.Success;
 		}
 
@@ -69,31 +65,27 @@ namespace Welririx.CDR.Project
 	}
 
 	[Serializable]
-	public class ProjectModelCharacteristicCollection : StandInCollection
+	public class ProjectModelCharacteristicCollection : StoredCollection
 	{
 		public const string SCOMPONENTMONIKER = "Welririx.CDR.Project.ProjectModelCharacteristicCollection";
 
 		public ProjectModelCharacteristicCollection() : base(ProjectModelCharacteristic.Table, ProjectModelCharacteristic.SCOMPONENTMONIKER) { }
-
-		public ProjectModelCharacteristicCollection(SerializationInfo info, StreamingContext context) : this() { }
 	}
 
 	[Serializable]
-	public class ModelCharacteristicType : StandInComponent, IModelCharacteristicType
+	public class ModelCharacteristicType : StoredComponent, IModelCharacteristicType
 	{
 		public const string SCOMPONENTMONIKER = "Welririx.CDR.Project.ModelCharacteristicType";
 
-		internal static readonly StandInTable Table = new StandInTable("CDR", "CDR.Project", "MODELCHARTYPE", "ModelCharacteristicType", SCOMPONENTMONIKER,
-			"MODELCHARTYPEKEY", "ModelCharacteristicTypeKey", typeof(int),
-			"CHARTITLE", "CharacteristicTitle", typeof(string));
+		internal static readonly SchemaTable Table = StoredSchema.Table("CDR.Project", "MODELCHARTYPE", "ModelCharacteristicType", SCOMPONENTMONIKER,
+			"MODELCHARTYPEKEY:I:ModelCharacteristicTypeKey",
+			"CHARTITLE:V:CharacteristicTitle");
 
 		public ModelCharacteristicType() : base(Table) { }
 
-		public ModelCharacteristicType(SerializationInfo info, StreamingContext context) : base(Table) { }
-
 		public static Result GetSchemaTable(out SchemaTable oTable)
 		{
-			oTable = Table.Schema;
+			oTable = Table;
 			return Result.Success;
 		}
 

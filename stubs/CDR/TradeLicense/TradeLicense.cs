@@ -1,9 +1,9 @@
 // Stand-in for the absent framework: Welririx.CDR.TradeLicense.TradeLicense, ITradeLicense and ITradeLicenseBase, a trade licence (CDR.TRADELICENSE).
 using System;
-using System.Runtime.Serialization;
 using Welririx.Core;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
+using Welririx.Stubs;
 
 namespace Welririx.CDR.TradeLicense
 {
@@ -17,23 +17,21 @@ namespace Welririx.CDR.TradeLicense
 	}
 
 	[Serializable]
-	public class TradeLicense : StandInComponent, ITradeLicense
+	public class TradeLicense : StoredComponent, ITradeLicense
 	{
 		public const string SCOMPONENTMONIKER = "Welririx.CDR.TradeLicense.TradeLicense";
 
-		internal static readonly StandInTable Table = new StandInTable("CDR", "CDR.TradeLicense", "TRADELICENSE", "TradeLicense", SCOMPONENTMONIKER,
-			"APTRADEKEY", "TradeLicenseKey", typeof(int),
-			"LICENSENUMBER", "LicenseNumber", typeof(string),
-			"EFFDATE", "EffectiveDate", typeof(DateTime),
-			"EXPDATE", "ExpireDate", typeof(DateTime));
+		internal static readonly SchemaTable Table = StoredSchema.Table("CDR.TradeLicense", "TRADELICENSE", "TradeLicense", SCOMPONENTMONIKER,
+			"APTRADEKEY:I:TradeLicenseKey",
+			"LICENSENUMBER:V:LicenseNumber",
+			"EFFDATE:T:EffectiveDate",
+			"EXPDATE:T:ExpireDate");
 
 		public TradeLicense() : base(Table) { }
 
-		public TradeLicense(SerializationInfo info, StreamingContext context) : base(Table) { }
-
 		public static Result GetSchemaTable(out SchemaTable oTable)
 		{
-			oTable = Table.Schema;
+			oTable = Table;
 			return Result.Success;
 		}
 

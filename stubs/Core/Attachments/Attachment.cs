@@ -19,20 +19,17 @@ namespace Welririx.Core.Attachments
 	[Serializable]
 	public class Attachment : StoredComponent, IAttachment
 	{
-		private static readonly SchemaTable s_table = StoredSchema.Table("Core.Attachments", "ATTCHMT", "Attachment", "Welririx.Core.Attachments.Attachment",
-			"ATTCHMTKEY:I:AttachmentKey:key", "ADDBY:V:AddedBy", "ADDDTTM:T:AddedDateTime", "MODBY:V:LastModifiedBy", "MODDTTM:T:LastModifiedDateTime");
+		internal static readonly SchemaTable Table = StoredSchema.Table("Core.Attachments", "ATTCHMT", "Attachment", "Welririx.Core.Attachments.Attachment",
+			"ATTCHMTKEY:I:AttachmentKey", "ADDBY:V:AddedBy", "ADDDTTM:T:AddedDateTime", "MODBY:V:LastModifiedBy", "MODDTTM:T:LastModifiedDateTime");
 
 		public static Result GetSchemaTable(out SchemaTable oTable)
 		{
-			oTable = s_table;
+			oTable = Table;
 			return Result.Success;
 		}
 
-		protected override Result GetTheSchemaTable(out SchemaTable oTable)
-		{
-			return GetSchemaTable(out oTable);
-		}
+		public Attachment() : base(Table) { }
 
-		public int AttachmentKey { get { return GetInt("ATTCHMTKEY"); } set { Set("ATTCHMTKEY", value); } }
+		public int AttachmentKey { get { return Get<int>("ATTCHMTKEY"); } set { Set("ATTCHMTKEY", value); } }
 	}
 }
