@@ -41,10 +41,7 @@ namespace Welririx.CDR
 		{
 			get
 			{
-				FeeCollection fees = (FeeCollection)ServerApplication.NewComponent(FeeCollection.SCOMPONENTMONIKER, this, UserInfo);
-				fees.SetDataValue("APKEY", ApplicationKey);
-				fees.Load();
-				return fees;
+				return Rows<FeeCollection>(FeeCollection.SCOMPONENTMONIKER, "APKEY", ApplicationKey);
 			}
 		}
 
@@ -52,10 +49,7 @@ namespace Welririx.CDR
 		{
 			get
 			{
-				FeeTransactionCollection transactions = (FeeTransactionCollection)ServerApplication.NewComponent(FeeTransactionCollection.SCOMPONENTMONIKER, this, UserInfo);
-				transactions.SetDataValue("APKEY", ApplicationKey);
-				transactions.Load();
-				return transactions;
+				return Rows<FeeTransactionCollection>(FeeTransactionCollection.SCOMPONENTMONIKER, "APKEY", ApplicationKey);
 			}
 		}
 
@@ -63,10 +57,7 @@ namespace Welririx.CDR
 		{
 			get
 			{
-				IPlanCopyCollection copies = (IPlanCopyCollection)ServerApplication.NewComponent(PlanCopyCollection.SCOMPONENTMONIKER, this, UserInfo);
-				copies.Application = ApplicationKey;
-				copies.Load();
-				return copies;
+				return Rows<IPlanCopyCollection>(PlanCopyCollection.SCOMPONENTMONIKER, "APKEY", ApplicationKey);
 			}
 		}
 
@@ -74,9 +65,7 @@ namespace Welririx.CDR
 		{
 			get
 			{
-				FeePaymentCollection payments = (FeePaymentCollection)ServerApplication.NewComponent(FeePaymentCollection.SCOMPONENTMONIKER, this, UserInfo);
-				payments.SetDataValue("APKEY", ApplicationKey);
-				payments.Load();
+				FeePaymentCollection payments = Rows<FeePaymentCollection>(FeePaymentCollection.SCOMPONENTMONIKER, "APKEY", ApplicationKey);
 				List<IFeePayment> list = new List<IFeePayment>();
 				foreach (IFeePayment payment in payments)
 					list.Add(payment);
@@ -205,14 +194,7 @@ namespace Welririx.CDR
 		public Result PostPayments(ref ComponentList fees, ref ComponentList payments, decimal overpayment, CDRProductFamily family, IFeeRecalc recalc)
 		{
 			Result result = Result.Success;
-			List<IFee> owing = new List<IFee>();
-			foreach (IComponent item in Members(fees))
-			{
-				IFee fee = item as IFee;
-				if (fee != null)
-					owing.Add(fee);
-			}
-			owing.Sort((a, b) => a.PaymentOrder.CompareTo(b.PaymentOrder));
+			List<IFee> owing = InPaymentOrder(fees);
 			decimal carried = overpayment;
 			foreach (IComponent item in Members(payments))
 			{
@@ -224,19 +206,9 @@ namespace Welririx.CDR
 					return result;
 				decimal available = payment.PaymentAmount + carried;
 				carried = 0m;
-				foreach (IFee fee in owing)
-				{
-					if (available <= 0m)
-						break;
-					decimal due = fee.TotalUnpaidAmount;
-					if (due <= 0m)
-						continue;
-					decimal paid = Math.Min(due, available);
-					available -= paid;
-					result += PayFee(fee, paid, payment.PaymentKey, 1, "Payment");
-					if (!result.IsSuccess)
-						return result;
-				}
+				result += PayInOrder(owing, available, payment.PaymentKey, false, "Payment");
+				if (!result.IsSuccess)
+					return result;
 			}
 			return result;
 		}
@@ -252,6 +224,42 @@ namespace Welririx.CDR
 				if (component != null)
 					yield return component;
 			}
+		}
+
+		/// <summary>The fees of a list in payment order.</summary>
+		private static List<IFee> InPaymentOrder(ComponentList fees)
+		{
+			List<IFee> owing = new List<IFee>();
+			foreach (IComponent item in Members(fees))
+			{
+				IFee fee = item as IFee;
+				if (fee != null)
+					owing.Add(fee);
+			}
+			owing.Sort((a, b) => a.PaymentOrder.CompareTo(b.PaymentOrder));
+			return owing;
+		}
+
+		/// <summary>Pays the fees in turn, each what it still owes, until the amount runs out; with fromDeposit
+		/// the money is drawn from each fee's initial deposit.</summary>
+		private Result PayInOrder(List<IFee> owing, decimal available, int paymentKey, bool fromDeposit, string comments)
+		{
+			Result result = Result.Success;
+			foreach (IFee fee in owing)
+			{
+				if (available <= 0m)
+					break;
+				decimal due = fee.TotalUnpaidAmount;
+				if (due <= 0m)
+					continue;
+				decimal amount = Math.Min(due, available);
+				available -= amount;
+				int sourceFeeKey = fromDeposit && fee.InitialDepositFee != null ? fee.InitialDepositFee.ApplicationFeeKey : 1;
+				result += PayFee(fee, amount, paymentKey, sourceFeeKey, comments);
+				if (!result.IsSuccess)
+					return result;
+			}
+			return result;
 		}
 
 		private Result PayFee(IFee fee, decimal amount, int paymentKey, int sourceFeeKey, string comments)
@@ -282,7 +290,6 @@ namespace Welririx.CDR
 		/// is drawn from each fee's initial deposit.</summary>
 		public Result PostAtCostFeePayments(ref ComponentList atCostFees, ref ComponentList payments, decimal available, CDRProductFamily family, IFeeRecalc recalc)
 		{
-			Result result = Result.Success;
 			int paymentKey = 1;
 			foreach (IComponent item in Members(payments))
 			{
@@ -293,29 +300,7 @@ namespace Welririx.CDR
 					break;
 				}
 			}
-			List<IFee> owing = new List<IFee>();
-			foreach (IComponent item in Members(atCostFees))
-			{
-				IFee fee = item as IFee;
-				if (fee != null)
-					owing.Add(fee);
-			}
-			owing.Sort((a, b) => a.PaymentOrder.CompareTo(b.PaymentOrder));
-			foreach (IFee fee in owing)
-			{
-				if (available <= 0m)
-					break;
-				decimal due = fee.TotalUnpaidAmount;
-				if (due <= 0m)
-					continue;
-				decimal amount = Math.Min(due, available);
-				available -= amount;
-				int depositKey = fee.InitialDepositFee == null ? 1 : fee.InitialDepositFee.ApplicationFeeKey;
-				result += PayFee(fee, amount, paymentKey, depositKey, "At cost");
-				if (!result.IsSuccess)
-					return result;
-			}
-			return result;
+			return PayInOrder(InPaymentOrder(atCostFees), available, paymentKey, true, "At cost");
 		}
 
 		/// <summary>Billing takes no payments here: the at-cost fees stay unpaid.</summary>

@@ -67,13 +67,13 @@ namespace Welririx.CDR
 		public string FeeCode { get { return Get<string>("FEECODE"); } set { Set("FEECODE", value); } }
 		public string FeeDescription { get { return Get<string>("FEEDESC"); } set { Set("FEEDESC", value); } }
 		public FeeStatus FeeStatus { get { return (FeeStatus)Get<int>("FEESTATUS"); } set { Set("FEESTATUS", (int)value); } }
-		public double Quantity { get { return Amount<double>("QUANTITY"); } set { Set("QUANTITY", value); } }
-		public decimal Value { get { return Amount<decimal>("VALUE"); } set { Set("VALUE", value); } }
-		public decimal TotalAmount { get { return Amount<decimal>("TOTALAMT"); } set { Set("TOTALAMT", value); } }
-		public decimal TotalPaidAmount { get { return Amount<decimal>("PAIDAMT"); } set { Set("PAIDAMT", value); } }
-		public decimal TotalDepositAmount { get { return Amount<decimal>("DEPOSITAMT"); } set { Set("DEPOSITAMT", value); } }
-		public short CalculationOrder { get { return (short)Amount<int>("CALCORDER"); } set { Set("CALCORDER", (int)value); } }
-		public short PaymentOrder { get { return (short)Amount<int>("PAYORDER"); } set { Set("PAYORDER", (int)value); } }
+		public double Quantity { get { return Number<double>("QUANTITY"); } set { Set("QUANTITY", value); } }
+		public decimal Value { get { return Number<decimal>("VALUE"); } set { Set("VALUE", value); } }
+		public decimal TotalAmount { get { return Number<decimal>("TOTALAMT"); } set { Set("TOTALAMT", value); } }
+		public decimal TotalPaidAmount { get { return Number<decimal>("PAIDAMT"); } set { Set("PAIDAMT", value); } }
+		public decimal TotalDepositAmount { get { return Number<decimal>("DEPOSITAMT"); } set { Set("DEPOSITAMT", value); } }
+		public short CalculationOrder { get { return (short)Number<int>("CALCORDER"); } set { Set("CALCORDER", (int)value); } }
+		public short PaymentOrder { get { return (short)Number<int>("PAYORDER"); } set { Set("PAYORDER", (int)value); } }
 		public bool IsSurchargeFee { get { return Get<bool>("ISSURCHARGE"); } set { Set("ISSURCHARGE", value); } }
 		public bool IsWaived { get { return Get<bool>("ISWAIVED"); } set { Set("ISWAIVED", value); } }
 		public bool IsWaivable { get { return Get<bool>("ISWAIVABLE"); } set { Set("ISWAIVABLE", value); } }
@@ -109,10 +109,7 @@ namespace Welririx.CDR
 		{
 			get
 			{
-				FeeCollection fees = (FeeCollection)ServerApplication.NewComponent(FeeCollection.SCOMPONENTMONIKER, this, UserInfo);
-				fees.SetDataValue("INITDEPFEEKEY", ApplicationFeeKey);
-				fees.Load();
-				return fees;
+				return Rows<FeeCollection>(FeeCollection.SCOMPONENTMONIKER, "INITDEPFEEKEY", ApplicationFeeKey);
 			}
 		}
 
@@ -128,11 +125,6 @@ namespace Welririx.CDR
 				}
 				return m_version;
 			}
-		}
-
-		private T Amount<T>(string column)
-		{
-			return IsNull(column) ? default(T) : Get<T>(column);
 		}
 
 		/// <summary>Takes the version of the fee type that is in effect for the application.</summary>

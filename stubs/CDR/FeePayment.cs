@@ -38,8 +38,8 @@ namespace Welririx.CDR
 
 		public int PaymentKey { get { return Get<int>("PAYMENTKEY"); } set { Set("PAYMENTKEY", value); } }
 		public IApplication Application { get { return Linked<IApplication>("APKEY", Welririx.CDR.Application.SCOMPONENTMONIKER); } set { Link("APKEY", value); } }
-		public decimal PaymentAmount { get { return IsNull("AMOUNT") ? 0m : Get<decimal>("AMOUNT"); } set { Set("AMOUNT", value); } }
-		public decimal AmountConfirmed { get { return IsNull("AMTCONFIRMED") ? 0m : Get<decimal>("AMTCONFIRMED"); } set { Set("AMTCONFIRMED", value); } }
+		public decimal PaymentAmount { get { return Number<decimal>("AMOUNT"); } set { Set("AMOUNT", value); } }
+		public decimal AmountConfirmed { get { return Number<decimal>("AMTCONFIRMED"); } set { Set("AMTCONFIRMED", value); } }
 		public DateTime PaymentDateTime { get { return Get<DateTime>("PAYDTTM"); } set { Set("PAYDTTM", value); } }
 		public DateTime ConfirmationDateTime { get { return Get<DateTime>("CONFDTTM"); } set { Set("CONFDTTM", value); } }
 		public ApplicationPaymentMethod PaymentMethod { get { return (ApplicationPaymentMethod)Math.Max(0, Get<int>("METHOD")); } set { Set("METHOD", (int)value); } }
@@ -86,9 +86,7 @@ namespace Welririx.CDR
 				return result;
 			if (PaymentStatus == PaymentStatus.Voided)
 				return new Result(3510042, ResultSeverity.Error, "The payment is already voided.");
-			FeeTransactionCollection transactions = (FeeTransactionCollection)ServerApplication.NewComponent(FeeTransactionCollection.SCOMPONENTMONIKER, this, UserInfo);
-			transactions.SetDataValue("PAYMENTKEY", PaymentKey);
-			transactions.Load();
+			FeeTransactionCollection transactions = Rows<FeeTransactionCollection>(FeeTransactionCollection.SCOMPONENTMONIKER, "PAYMENTKEY", PaymentKey);
 			List<IFeeTransaction> made = new List<IFeeTransaction>();
 			foreach (IFeeTransaction made1 in transactions)
 				made.Add(made1);

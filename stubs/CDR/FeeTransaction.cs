@@ -36,7 +36,7 @@ namespace Welririx.CDR
 		public IFeePayment AssociatedPayment { get { return Linked<IFeePayment>("PAYMENTKEY", FeePayment.SCOMPONENTMONIKER); } }
 		public int AssociatedPaymentKey { get { return Get<int>("PAYMENTKEY"); } set { Set("PAYMENTKEY", value); } }
 		public int SourceFeeKey { get { return Get<int>("SOURCEFEEKEY"); } set { Set("SOURCEFEEKEY", value); } }
-		public decimal Amount { get { return IsNull("AMOUNT") ? 0m : Get<decimal>("AMOUNT"); } set { Set("AMOUNT", value); } }
+		public decimal Amount { get { return Number<decimal>("AMOUNT"); } set { Set("AMOUNT", value); } }
 		public string Comments { get { return Get<string>("COMMENTS"); } set { Set("COMMENTS", value); } }
 
 		public override Result Add()

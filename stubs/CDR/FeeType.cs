@@ -116,9 +116,7 @@ namespace Welririx.CDR
 
 		private IFeeTypeVersion FindVersion(DateTime when)
 		{
-			FeeTypeVersionCollection versions = (FeeTypeVersionCollection)ServerApplication.NewComponent(FeeTypeVersionCollection.SCOMPONENTMONIKER, this, UserInfo);
-			versions.SetDataValue("FEETYPEKEY", FeeTypeKey);
-			versions.Load();
+			FeeTypeVersionCollection versions = Rows<FeeTypeVersionCollection>(FeeTypeVersionCollection.SCOMPONENTMONIKER, "FEETYPEKEY", FeeTypeKey);
 			IFeeTypeVersion found = null;
 			foreach (IFeeTypeVersion version in versions)
 			{

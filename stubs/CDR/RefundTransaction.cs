@@ -41,7 +41,7 @@ namespace Welririx.CDR
 
 		public int RefundTransactionNumber { get { return Get<int>("REFUNDKEY"); } set { Set("REFUNDKEY", value); } }
 		public IApplication Application { get { return Linked<IApplication>("APKEY", Welririx.CDR.Application.SCOMPONENTMONIKER); } set { Link("APKEY", value); } }
-		public decimal Amount { get { return IsNull("AMOUNT") ? 0m : Get<decimal>("AMOUNT"); } set { Set("AMOUNT", value); } }
+		public decimal Amount { get { return Number<decimal>("AMOUNT"); } set { Set("AMOUNT", value); } }
 		public string Comments { get { return Get<string>("COMMENTS"); } set { Set("COMMENTS", value); } }
 
 		public override Result Add()

@@ -28,7 +28,7 @@ namespace Welririx.CDR
 		}
 
 		public int ValuationSetupKey { get { return Get<int>("SUVLTNKEY"); } set { Set("SUVLTNKEY", value); } }
-		public double Multiplier { get { return IsNull("MULTIPLIER") ? 0 : Get<double>("MULTIPLIER"); } set { Set("MULTIPLIER", value); } }
+		public double Multiplier { get { return Number<double>("MULTIPLIER"); } set { Set("MULTIPLIER", value); } }
 		public IValuationModifier ValuationModifier { get { return Linked<IValuationModifier>("VLTNMODIFIERKEY", Welririx.CDR.ValuationModifier.SCOMPONENTMONIKER); } set { Link("VLTNMODIFIERKEY", value); } }
 
 		/// <summary>The set-up must be saved, in effect, and have a modifier that is saved.</summary>
@@ -66,6 +66,6 @@ namespace Welririx.CDR
 		}
 
 		public int ValuationModifierKey { get { return Get<int>("VLTNMODIFIERKEY"); } set { Set("VLTNMODIFIERKEY", value); } }
-		double IValuationModifier.ValuationModifier { get { return IsNull("MODIFIER") ? 0 : Get<double>("MODIFIER"); } set { Set("MODIFIER", value); } }
+		double IValuationModifier.ValuationModifier { get { return Number<double>("MODIFIER"); } set { Set("MODIFIER", value); } }
 	}
 }

@@ -9,7 +9,7 @@ namespace Welririx.Property
 {
 	/// <summary>An address: its text, subdivision, lot and block, map coordinates and expiry.</summary>
 	[Serializable]
-	public class Address : StoredComponent, IUSAddress
+	public class Address : PropertySite, IUSAddress
 	{
 		internal static readonly SchemaTable Table = StoredSchema.Table("Property", "ADDRESS", "Address", "Welririx.Property.Address",
 			"ADDRKEY:I:AddressKey", "ADDRTYPE:I:Type", "ADDRESS:V:AddressText", "SUBDIVISION:V:SubDivisionCode:Property.SUBDIVISION.CODE",
@@ -37,20 +37,6 @@ namespace Welririx.Property
 		public string Lot { get { return Get<string>("LOT"); } set { Set("LOT", value); } }
 
 		public string Block { get { return Get<string>("BLOCK"); } set { Set("BLOCK", value); } }
-
-		public double GPSXCoordinate { get { return GetDouble("GPSX"); } }
-
-		public double GPSYCoordinate { get { return GetDouble("GPSY"); } }
-
-		public double GPSZCoordinate { get { return GetDouble("GPSZ"); } }
-
-		public DateTime ExpireDate { get { return Get<DateTime>("EXPDATE"); } set { Set("EXPDATE", value); } }
-
-		/// <summary>Not expired: no expiry date, or one that has not passed.</summary>
-		public bool IsCurrent
-		{
-			get { return NotExpired; }
-		}
 
 		/// <summary>The parcels linked to the address.</summary>
 		public IAddressParcelLinkCollection AddressParcelLinks

@@ -8,7 +8,7 @@ namespace Welririx.Property
 {
 	/// <summary>A parcel of land: its ID and name, subdivision, lot and block, map coordinates and expiry.</summary>
 	[Serializable]
-	public class Parcel : StoredComponent, IParcel
+	public class Parcel : PropertySite, IParcel
 	{
 		internal static readonly SchemaTable Table = StoredSchema.Table("Property", "PARCEL", "Parcel", "Welririx.Property.Parcel",
 			"PRCLKEY:I:ParcelKey", "PRCLID:V:ParcelID", "PRCLNAME:V:ParcelName", "SUBDIVISION:V:SubDivisionCode:Property.SUBDIVISION.CODE",
@@ -38,20 +38,6 @@ namespace Welririx.Property
 		public string Lot { get { return Get<string>("LOT"); } set { Set("LOT", value); } }
 
 		public string Block { get { return Get<string>("BLOCK"); } set { Set("BLOCK", value); } }
-
-		public double GPSXCoordinate { get { return GetDouble("GPSX"); } }
-
-		public double GPSYCoordinate { get { return GetDouble("GPSY"); } }
-
-		public double GPSZCoordinate { get { return GetDouble("GPSZ"); } }
-
-		public DateTime ExpireDate { get { return Get<DateTime>("EXPDATE"); } set { Set("EXPDATE", value); } }
-
-		/// <summary>Not expired: no expiry date, or one that has not passed.</summary>
-		public bool IsCurrent
-		{
-			get { return NotExpired; }
-		}
 
 		/// <summary>The addresses linked to the parcel.</summary>
 		public IAddressParcelLinkCollection AddressParcelLinks

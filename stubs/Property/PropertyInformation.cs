@@ -8,7 +8,7 @@ namespace Welririx.Property
 {
 	/// <summary>A property: its ID and name, subdivision, map coordinates and expiry, and its links.</summary>
 	[Serializable]
-	public class PropertyInformation : StoredComponent, IPropertyInformation
+	public class PropertyInformation : PropertySite, IPropertyInformation
 	{
 		internal static readonly SchemaTable Table = StoredSchema.Table("Property", "PROPERTYINFORMATION", "PropertyInformation", "Welririx.Property.PropertyInformation",
 			"PROPKEY:I:PropertyKey", "PROPID:V:PropertyID", "PROPNAME:V:PropertyName", "SUBDIVISION:V:SubDivision:Property.SUBDIVISION.CODE",
@@ -33,20 +33,6 @@ namespace Welririx.Property
 		{
 			get { return Linked<ISubDivision>("SUBDIVISION", "Welririx.Property.SubDivision"); }
 			set { Link("SUBDIVISION", value); }
-		}
-
-		public double GPSXCoordinate { get { return GetDouble("GPSX"); } }
-
-		public double GPSYCoordinate { get { return GetDouble("GPSY"); } }
-
-		public double GPSZCoordinate { get { return GetDouble("GPSZ"); } }
-
-		public DateTime ExpireDate { get { return Get<DateTime>("EXPDATE"); } set { Set("EXPDATE", value); } }
-
-		/// <summary>Not expired: no expiry date, or one that has not passed.</summary>
-		public bool IsCurrent
-		{
-			get { return NotExpired; }
 		}
 
 		/// <summary>The addresses linked to the property.</summary>

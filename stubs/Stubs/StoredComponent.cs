@@ -137,8 +137,8 @@ namespace Welririx.Stubs
 		}
 
 		/// <summary>A value as the column's type holds it: null as the type's null value, an enum as its
-		/// number, a flag from true, 1 or Y. False when the value does not convert.</summary>
-		internal bool TryConvert(int index, object value, out object typed)
+		/// number, a flag from true, 1 or Y; an error when the value does not convert.</summary>
+		internal Result Convert(int index, object value, out object typed)
 		{
 			Type type = m_types[index];
 			typed = value;
@@ -146,21 +146,22 @@ namespace Welririx.Stubs
 				typed = NullDefault.For(type);
 			else if (type == typeof(bool) && !(value is bool))
 			{
-				string text = Convert.ToString(value, CultureInfo.InvariantCulture);
+				string text = System.Convert.ToString(value, CultureInfo.InvariantCulture);
 				typed = text == "1" || text == "Y";
 			}
 			else if (!type.IsInstanceOfType(value))
 			{
 				try
 				{
-					typed = Convert.ChangeType(value is Enum ? Convert.ToInt32(value, CultureInfo.InvariantCulture) : value, type, CultureInfo.InvariantCulture);
+					typed = System.Convert.ChangeType(value is Enum ? System.Convert.ToInt32(value, CultureInfo.InvariantCulture) : value, type, CultureInfo.InvariantCulture);
 				}
 				catch (Exception e) when (e is InvalidCastException || e is FormatException || e is OverflowException)
 				{
-					return false;
+					return new Result(ComponentData.ErrorComponentInvalidPropertyValue, ResultSeverity.Error,
+						LocalStrings.Format("Component_ErrorInvalidValue", m_names[index], type.FullName, System.Convert.ToString(value, CultureInfo.InvariantCulture)));
 				}
 			}
-			return true;
+			return Result.Success;
 		}
 
 		/// <summary>Keeps a typed value, marking the column dirty when it changes and null when it is empty; true when it changed.</summary>
@@ -233,8 +234,9 @@ namespace Welririx.Stubs
 			if (index < 0)
 				return base.SetDataValue(name, value);
 			object typed;
-			if (!m_data.TryConvert(index, value, out typed))
-				return new Result(ComponentData.ErrorComponentInvalidPropertyValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, m_data.TypeAt(index).FullName, Convert.ToString(value)));
+			Result converted = m_data.Convert(index, value, out typed);
+			if (!converted.IsSuccess)
+				return converted;
 			if (index > 0 && CanAutoLoad(name))
 				LoadByKey();
 			if (m_data.Store(index, typed))
@@ -256,10 +258,10 @@ namespace Welririx.Stubs
 		}
 
 		/// <summary>A number column, 0 while it is null.</summary>
-		protected double GetDouble(string column)
+		protected T Number<T>(string column)
 		{
-			double value = Get<double>(column);
-			return value == NullDefault.DoubleDefault ? 0D : value;
+			object value = GetDataValue(column);
+			return IsEmptyValue(value) ? default(T) : (T)value;
 		}
 
 		/// <summary>A text column that holds Y or N.</summary>
@@ -333,6 +335,15 @@ namespace Welririx.Stubs
 			if (child != null && !Equals(child.GetDataValue(filterColumn), value))
 				child.SetDataValue(filterColumn, value);
 			return child as T;
+		}
+
+		/// <summary>The rows of another table whose filter column holds a value of this row, loaded (a new collection each time).</summary>
+		protected T Rows<T>(string moniker, string filterColumn, object value) where T : class
+		{
+			IComponent rows = ServerApplication.NewComponent(moniker, this, UserInfo);
+			rows.SetDataValue(filterColumn, value);
+			rows.Load();
+			return rows as T;
 		}
 
 		/// <summary>Before the row is saved, its key columns take the keys of the components kept in their place.</summary>
@@ -464,8 +475,9 @@ namespace Welririx.Stubs
 			if (index < 0)
 				return base.SetDataValue(name, value);
 			object typed;
-			if (!m_data.TryConvert(index, value, out typed))
-				return new Result(ComponentData.ErrorComponentInvalidPropertyValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, m_data.TypeAt(index).FullName, Convert.ToString(value)));
+			Result converted = m_data.Convert(index, value, out typed);
+			if (!converted.IsSuccess)
+				return converted;
 			m_data.Store(index, typed);
 			return Result.Success;
 		}

@@ -42,10 +42,7 @@ namespace Welririx.CDR.Planning
 
 		private IComponentCollection Types(string moniker)
 		{
-			IComponentCollection types = (IComponentCollection)ServerApplication.NewComponent(moniker, this, UserInfo);
-			types.SetDataValue("APPLANPLCONDINHERITRULEKEY", PlanningConditionInheritanceRuleKey);
-			types.Load();
-			return types;
+			return Rows<IComponentCollection>(moniker, "APPLANPLCONDINHERITRULEKEY", PlanningConditionInheritanceRuleKey);
 		}
 
 		/// <summary>A row of the building module named by moniker, its key set, loaded when first read.</summary>

@@ -37,10 +37,7 @@ namespace Welririx.CDR.Planning
 		{
 			get
 			{
-				PlanningConditionMilstoneBuildingProcStateCollection states = (PlanningConditionMilstoneBuildingProcStateCollection)ServerApplication.NewComponent(PlanningConditionMilstoneBuildingProcStateCollection.SCOMPONENTMONIKER, this, UserInfo);
-				states.SetDataValue("PLANCONDMILESTONERULEKEY", PlanningConditionMilestoneRuleKey);
-				states.Load();
-				return states;
+				return Rows<PlanningConditionMilstoneBuildingProcStateCollection>(PlanningConditionMilstoneBuildingProcStateCollection.SCOMPONENTMONIKER, "PLANCONDMILESTONERULEKEY", PlanningConditionMilestoneRuleKey);
 			}
 		}
 	}

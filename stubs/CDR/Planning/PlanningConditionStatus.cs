@@ -54,10 +54,7 @@ namespace Welririx.CDR.Planning
 		{
 			get
 			{
-				PlanningConditionStatusOrderCollection orders = (PlanningConditionStatusOrderCollection)ServerApplication.NewComponent(PlanningConditionStatusOrderCollection.SCOMPONENTMONIKER, this, UserInfo);
-				orders.SetDataValue("APPLANPLCONDSTATUSKEY", PlanningConditionStatusKey);
-				orders.Load();
-				return orders;
+				return Rows<PlanningConditionStatusOrderCollection>(PlanningConditionStatusOrderCollection.SCOMPONENTMONIKER, "APPLANPLCONDSTATUSKEY", PlanningConditionStatusKey);
 			}
 		}
 	}

@@ -1,6 +1,5 @@
 // Stand-in for the absent framework: Welririx.CDR.Project.IProjectApplication, IProjectApplicationBase and IProjectApplicationType, an application of the project module.
-using System.Collections;
-using System.Collections.Generic;
+using Welririx.CDR.Planning;
 using Welririx.Core;
 using Welririx.Core.Business;
 
@@ -11,16 +10,10 @@ namespace Welririx.CDR.Project
 		int ProjectApplicationKey { get; set; }
 	}
 
-	public interface IProjectApplication : IProjectApplicationBase
+	public interface IProjectApplication : IProjectApplicationBase, IConditionedApplication
 	{
-		IApplication Application { get; }
-		string ApplicationNumber { get; set; }
 		IProjectApplicationType ApplicationType { get; }
 		IPlanningConditionCollection PlanningConditions { get; }
-		int CountChildrenForPlanningConditions(string applicationType, string processState, CDRProductFamily family);
-		Result FindAllPlanningConditions(ref Hashtable conditions, ref Hashtable processedApplications);
-		Result FindAllPlanningConditionTypes(ref Hashtable conditionTypes, ref Hashtable processedApplications);
-		Result GetPlanningConditionTypeParentApplications(ref IDictionary<string, int> applicationsToProcess);
 	}
 
 	/// <summary>A type of project application.</summary>

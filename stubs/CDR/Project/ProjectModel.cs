@@ -33,10 +33,7 @@ namespace Welririx.CDR.Project
 		{
 			get
 			{
-				ProjectModelCharacteristicCollection characteristics = (ProjectModelCharacteristicCollection)ServerApplication.NewComponent(ProjectModelCharacteristicCollection.SCOMPONENTMONIKER, this, UserInfo);
-				characteristics.SetDataValue("PROJMODELKEY", ProjectModelKey);
-				characteristics.Load();
-				return characteristics;
+				return Rows<ProjectModelCharacteristicCollection>(ProjectModelCharacteristicCollection.SCOMPONENTMONIKER, "PROJMODELKEY", ProjectModelKey);
 			}
 		}
 	}
@@ -61,7 +58,7 @@ namespace Welririx.CDR.Project
 		}
 
 		public IModelCharacteristicType ModelCharacteristicType { get { return Linked<IModelCharacteristicType>("MODELCHARTYPEKEY", Welririx.CDR.Project.ModelCharacteristicType.SCOMPONENTMONIKER); } }
-		public double Value { get { return IsNull("VALUE") ? 0 : Get<double>("VALUE"); } set { Set("VALUE", value); } }
+		public double Value { get { return Number<double>("VALUE"); } set { Set("VALUE", value); } }
 	}
 
 	[Serializable]
