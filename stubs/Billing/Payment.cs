@@ -14,7 +14,7 @@ namespace Welririx.Billing
 		public const string SCOMPONENTMONIKER = "Welririx.Billing.Payment";
 
 		internal static readonly SchemaTable Table = StoredSchema.Table("Billing", "PAYMENT", "Payment", SCOMPONENTMONIKER,
-			"PAYMENTKEY:I:PaymentKey",
+			"PAYKEY:I:PaymentKey",
 			"METHOD:V:Method");
 
 		public Payment() : base(Table) { }
@@ -25,7 +25,7 @@ namespace Welririx.Billing
 			return Result.Success;
 		}
 
-		public int PaymentKey { get { return Get<int>("PAYMENTKEY"); } set { Set("PAYMENTKEY", value); } }
+		public int PaymentKey { get { return Get<int>("PAYKEY"); } set { Set("PAYKEY", value); } }
 		public string Method { get { return Get<string>("METHOD"); } set { Set("METHOD", value); } }
 		/// <summary>The escrow account paid from (kept with the component, not stored).</summary>
 		public IEscrowAccount EscrowAccount { get; set; }

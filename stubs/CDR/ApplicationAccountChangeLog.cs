@@ -1,4 +1,4 @@
-// Stand-in for the absent framework: Welririx.CDR.ApplicationAccountChangeLog (CDR.APACCTCHANGELOG).
+// Stand-in for the absent framework: Welririx.CDR.ApplicationAccountChangeLog (CDR.APBILLACCTCHNGLOG).
 using System;
 using Welririx.Core;
 using Welririx.Core.Data;
@@ -11,8 +11,8 @@ namespace Welririx.CDR
 	{
 		public const string SCOMPONENTMONIKER = "Welririx.CDR.ApplicationAccountChangeLog";
 
-		internal static readonly SchemaTable Table = StoredSchema.Table("CDR", "APACCTCHANGELOG", "ApplicationAccountChangeLog", SCOMPONENTMONIKER,
-			"APACCTCHANGELOGKEY:I:ApplicationAccountChangeLogKey",
+		internal static readonly SchemaTable Table = StoredSchema.Table("CDR", "APBILLACCTCHNGLOG", "ApplicationAccountChangeLog", SCOMPONENTMONIKER,
+			"APBILLACCTCHNGLOGKEY:I:ApplicationAccountChangeLogKey",
 			"APKEY:I:Application",
 			"TRANSFERTYPE:I:AccountChangeTransferType",
 			"FROMACCOUNTKEY:I:FromBillingAccountKey",
@@ -28,7 +28,7 @@ namespace Welririx.CDR
 			return Result.Success;
 		}
 
-		public int ApplicationAccountChangeLogKey { get { return Get<int>("APACCTCHANGELOGKEY"); } set { Set("APACCTCHANGELOGKEY", value); } }
+		public int ApplicationAccountChangeLogKey { get { return Get<int>("APBILLACCTCHNGLOGKEY"); } set { Set("APBILLACCTCHNGLOGKEY", value); } }
 		public IApplication Application { get { return Linked<IApplication>("APKEY", Welririx.CDR.Application.SCOMPONENTMONIKER); } set { Link("APKEY", value); } }
 		public BillingAccountChangeTransferType AccountChangeTransferType { get { return (BillingAccountChangeTransferType)Math.Max(0, Get<int>("TRANSFERTYPE")); } set { Set("TRANSFERTYPE", (int)value); } }
 		public int FromBillingAccountKey { get { return Get<int>("FROMACCOUNTKEY"); } set { Set("FROMACCOUNTKEY", value); } }

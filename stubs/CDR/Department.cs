@@ -1,4 +1,4 @@
-// Stand-in for the absent framework: Welririx.CDR.Department, a department that reviews are assigned to (CDR.DEPARTMENT).
+// Stand-in for the absent framework: Welririx.CDR.Department, a department that reviews are assigned to (CDR.APDEPTCODE).
 using System;
 using Welririx.CDR;
 using Welririx.Core;
@@ -12,7 +12,7 @@ namespace Welririx.CDR
 	{
 		public const string SCOMPONENTMONIKER = "Welririx.CDR.Department";
 
-		internal static readonly SchemaTable Table = StoredSchema.CodeTable("CDR", "DEPARTMENT", "Department", SCOMPONENTMONIKER);
+		internal static readonly SchemaTable Table = StoredSchema.CodeTable("CDR", "APDEPTCODE", "Department", SCOMPONENTMONIKER);
 
 		public Department() : base(Table) { }
 

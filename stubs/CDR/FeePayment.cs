@@ -16,7 +16,7 @@ namespace Welririx.CDR
 		public const string SCOMPONENTMONIKER = "Welririx.CDR.FeePayment";
 
 		internal static readonly SchemaTable Table = StoredSchema.Table("CDR", "APPAYMENT", "FeePayment", SCOMPONENTMONIKER,
-			"PAYMENTKEY:I:PaymentKey",
+			"APPAYKEY:I:PaymentKey",
 			"APKEY:I:Application",
 			"AMOUNT:C:PaymentAmount",
 			"AMTCONFIRMED:C:AmountConfirmed",
@@ -36,7 +36,7 @@ namespace Welririx.CDR
 			return Result.Success;
 		}
 
-		public int PaymentKey { get { return Get<int>("PAYMENTKEY"); } set { Set("PAYMENTKEY", value); } }
+		public int PaymentKey { get { return Get<int>("APPAYKEY"); } set { Set("APPAYKEY", value); } }
 		public IApplication Application { get { return Linked<IApplication>("APKEY", Welririx.CDR.Application.SCOMPONENTMONIKER); } set { Link("APKEY", value); } }
 		public decimal PaymentAmount { get { return Number<decimal>("AMOUNT"); } set { Set("AMOUNT", value); } }
 		public decimal AmountConfirmed { get { return Number<decimal>("AMTCONFIRMED"); } set { Set("AMTCONFIRMED", value); } }

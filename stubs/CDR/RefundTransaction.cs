@@ -1,4 +1,4 @@
-// Stand-in for the absent framework: Welririx.CDR.RefundTransaction, IRefundTransaction and IRefundTransactionBase, money paid back on an application (CDR.APREFUND).
+// Stand-in for the absent framework: Welririx.CDR.RefundTransaction, IRefundTransaction and IRefundTransactionBase, money paid back on an application (CDR.APREFUNDTRN).
 using System;
 using Welririx.Core;
 using Welririx.Core.Business;
@@ -24,8 +24,8 @@ namespace Welririx.CDR
 	{
 		public const string SCOMPONENTMONIKER = "Welririx.CDR.RefundTransaction";
 
-		internal static readonly SchemaTable Table = StoredSchema.Table("CDR", "APREFUND", "RefundTransaction", SCOMPONENTMONIKER,
-			"REFUNDKEY:I:RefundTransactionNumber",
+		internal static readonly SchemaTable Table = StoredSchema.Table("CDR", "APREFUNDTRN", "RefundTransaction", SCOMPONENTMONIKER,
+			"APRFNDTRNNO:I:RefundTransactionNumber",
 			"APKEY:I:Application",
 			"AMOUNT:C:Amount",
 			"COMMENTS:V:Comments",
@@ -39,7 +39,7 @@ namespace Welririx.CDR
 			return Result.Success;
 		}
 
-		public int RefundTransactionNumber { get { return Get<int>("REFUNDKEY"); } set { Set("REFUNDKEY", value); } }
+		public int RefundTransactionNumber { get { return Get<int>("APRFNDTRNNO"); } set { Set("APRFNDTRNNO", value); } }
 		public IApplication Application { get { return Linked<IApplication>("APKEY", Welririx.CDR.Application.SCOMPONENTMONIKER); } set { Link("APKEY", value); } }
 		public decimal Amount { get { return Number<decimal>("AMOUNT"); } set { Set("AMOUNT", value); } }
 		public string Comments { get { return Get<string>("COMMENTS"); } set { Set("COMMENTS", value); } }

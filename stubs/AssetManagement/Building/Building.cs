@@ -73,7 +73,7 @@ namespace Welririx.AssetManagement.Building
 	[Serializable]
 	public class BuildingFloor : StoredComponent, IBuildingFloor
 	{
-		internal static readonly SchemaTable Table = StoredSchema.Table("AssetManagement", "BLDGFLOR", "BuildingFloor", "Welririx.AssetManagement.Building.BuildingFloor",
+		internal static readonly SchemaTable Table = StoredSchema.Table("AssetManagement.Building", "BLDGFLOR", "BuildingFloor", "Welririx.AssetManagement.Building.BuildingFloor",
 			"BLDGDTLKEY:I:FloorDetailKey", "COMPKEY:I:Building:AssetManagement.BLDG.COMPKEY", "FLOORID:V:FloorID");
 
 		public static Result GetSchemaTable(out SchemaTable oTable)
@@ -93,7 +93,7 @@ namespace Welririx.AssetManagement.Building
 	[Serializable]
 	public class BuildingRoom : StoredComponent, IBuildingRoom
 	{
-		internal static readonly SchemaTable Table = StoredSchema.Table("AssetManagement", "BLDGROOM", "BuildingRoom", "Welririx.AssetManagement.Building.BuildingRoom",
+		internal static readonly SchemaTable Table = StoredSchema.Table("AssetManagement.Building", "BLDGROOM", "BuildingRoom", "Welririx.AssetManagement.Building.BuildingRoom",
 			"BLDGDTLKEY:I:RoomDetailKey", "COMPKEY:I:Building:AssetManagement.BLDG.COMPKEY", "ROOMID:V:RoomID");
 
 		public static Result GetSchemaTable(out SchemaTable oTable)

@@ -12,7 +12,7 @@ namespace Welririx.CDR.Planning
 	{
 		public const string SCOMPONENTMONIKER = "Welririx.CDR.Planning.PlanningConditionDepartment";
 
-		internal static readonly SchemaTable Table = StoredSchema.CodeTable("CDR", "PLANPLCONDDEPT", "PlanningConditionDepartment", SCOMPONENTMONIKER);
+		internal static readonly SchemaTable Table = StoredSchema.CodeTable("CDR.Planning", "PLANPLCONDDEPT", "PlanningConditionDepartment", SCOMPONENTMONIKER);
 
 		public PlanningConditionDepartment() : base(Table) { }
 
