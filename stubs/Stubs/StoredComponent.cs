@@ -285,9 +285,7 @@ namespace Welririx.Stubs
 		/// one gives the column its key, which may have been set through it.</summary>
 		protected T Linked<T>(string column, string moniker) where T : class
 		{
-			if (m_links == null)
-				m_links = new Dictionary<string, string>(StringComparer.OrdinalIgnoreCase);
-			m_links[column] = moniker;
+			NoteLink(column, moniker);
 			IComponent child = null;
 			Result result = GetChild(moniker, column, ref child, true);
 			if (child == null)
@@ -305,18 +303,28 @@ namespace Welririx.Stubs
 		/// <summary>Puts another component in the place of a key column (none: the null record, 1, or no code).</summary>
 		protected void Link(string column, IComponent value)
 		{
-			string moniker = m_links != null && m_links.ContainsKey(column) ? m_links[column] : "";
+			string moniker = NoteLink(column, null);
 			if (value == null)
 			{
 				RemoveChild(moniker, column);
 				SetDataValue(column, m_data.TypeAt(m_data.GetColumnIndex(column)) == typeof(int) ? (object)1 : null);
 				return;
 			}
-			if (m_links == null)
-				m_links = new Dictionary<string, string>(StringComparer.OrdinalIgnoreCase);
-			m_links[column] = moniker;
 			SetChild(moniker, column, value);
 			SetDataValue(column, value.PrimaryKey);
+		}
+
+		/// <summary>Notes that a column names a component of the moniker's class (with no moniker, the one
+		/// noted before); the moniker noted.</summary>
+		private string NoteLink(string column, string moniker)
+		{
+			if (m_links == null)
+				m_links = new Dictionary<string, string>(StringComparer.OrdinalIgnoreCase);
+			string noted;
+			if (moniker == null)
+				moniker = m_links.TryGetValue(column, out noted) ? noted : "";
+			m_links[column] = moniker;
+			return moniker;
 		}
 
 		/// <summary>Gives a key column the key of the component kept in its place, once that has one.</summary>
