@@ -1,6 +1,6 @@
 // Stand-in for the absent framework: the Welririx.Core error-code groups (Ids, InformationalCode, Severities,
 // CommonEx and SubSystems, ComponentErrors, CoreError, ComponentWarnings, ComponentEvents, ResultValues,
-// ErrorID, Error, NumericConstants).
+// ErrorID, Error, CommonResponseCode, NumericConstants).
 namespace Welririx.Core
 {
 	/// <summary>The codes of the component messages (the same codes the generated classes write as numbers).</summary>
@@ -92,6 +92,14 @@ namespace Welririx.Core
 		PlanningConditionLog_ErrAddFailed = MessageId.SqlAddComponentFailed,
 		PlanningConditionLog_ErrUpdateFailed = MessageId.SqlUpdateComponentFailed,
 		PlanningConditionLog_ErrDeleteFailed = MessageId.SqlDeleteComponentFailed
+	}
+
+	/// <summary>Codes of the answers shared by the modules' operations.</summary>
+	public static class CommonResponseCode
+	{
+		public const long UPDATE_ERROR = (long)MessageId.SqlUpdateComponentFailed;
+		public const long RESPONSIBLE_ACCOUNT_REQUIRED = 2095;
+		public const long FOUND_EXISTING_CONTACT_SAVE_ANYWAY = 2096;
 	}
 
 	public static class NumericConstants
