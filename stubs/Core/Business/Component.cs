@@ -832,19 +832,12 @@ namespace Welririx.Core.Business
 		/// next value, then saves the children that hang off this row.</summary>
 		protected virtual Result AddInternal()
 		{
-			Result result = Validate();
-			if (!result.IsSuccess)
-				return result;
-			if ((BatchFlags & ComponentBatchFlags.SkipCheckBeforeDBActionFlag) == 0)
-				result.Add(CheckBeforeAdd());
-			if (!result.IsSuccess)
-				return result;
 			SchemaTable table = Schema;
 			if (table == null)
 				return new Result(2050, ResultSeverity.Error, "No schema for " + GetType().FullName);
 			CDBProvider provider = GetProvider();
 			provider.EnsureTable(table);
-			StampAudit(table, true);
+			// The integer key takes its value first: the generated checks require it.
 			SchemaColumn identity = table.IdentityColumn;
 			if (identity != null)
 			{
@@ -852,6 +845,14 @@ namespace Welririx.Core.Business
 				if (!(key is int) || (int)key <= 1)
 					SetColumnQuietly(identity.Name, provider.NextKey(table, identity));
 			}
+			Result result = Validate();
+			if (!result.IsSuccess)
+				return result;
+			if ((BatchFlags & ComponentBatchFlags.SkipCheckBeforeDBActionFlag) == 0)
+				result.Add(CheckBeforeAdd());
+			if (!result.IsSuccess)
+				return result;
+			StampAudit(table, true);
 			List<string> names = new List<string>();
 			DBParameterCollection parameters = new DBParameterCollection();
 			foreach (SchemaColumn column in table.Columns)
