@@ -540,7 +540,10 @@ namespace Welririx.Core.Business
 			SchemaTable table = Schema;
 			if (table == null)
 				return new Result(2050, ResultSeverity.Error, "No schema for " + GetType().FullName);
-			StringBuilder sql = new StringBuilder("SELECT " + table.Name + ".* FROM " + table.FullName + " " + table.Name);
+			CDBSchema tables = CDBSchema.ForOperatives(table, whereFields);
+			StringBuilder sql = new StringBuilder("SELECT " + table.Name + ".* FROM " + tables.FromClause());
+			foreach (SchemaTable joined in tables.Tables)
+				GetProvider().EnsureTable(joined);
 			DBParameterCollection parameters = new DBParameterCollection();
 			string where = whereFields == null ? "" : whereFields.ToSql(parameters);
 			if (where.Length > 0)

@@ -245,7 +245,10 @@ namespace Welririx.Core.Business
 			SchemaTable table = Schema;
 			if (table == null)
 				return new Result(2050, ResultSeverity.Error, "No schema for " + GetType().FullName);
-			StringBuilder sql = new StringBuilder("SELECT " + table.Name + ".* FROM " + table.FullName + " " + table.Name);
+			CDBSchema tables = CDBSchema.ForOperatives(table, whereFields);
+			StringBuilder sql = new StringBuilder("SELECT " + table.Name + ".* FROM " + tables.FromClause());
+			foreach (SchemaTable joined in tables.Tables)
+				GetProvider().EnsureTable(joined);
 			DBParameterCollection parameters = new DBParameterCollection();
 			string where = whereFields == null ? "" : whereFields.ToSql(parameters);
 			if (where.Length > 0)
@@ -268,19 +271,13 @@ namespace Welririx.Core.Business
 			SchemaTable table = Schema;
 			if (table == null)
 				return new Result(2050, ResultSeverity.Error, "No schema for " + GetType().FullName);
-			StringBuilder sql = new StringBuilder("SELECT " + table.Name + ".* FROM ");
 			if (schema == null || schema.Tables.Count == 0)
-				sql.Append(table.FullName).Append(' ').Append(table.Name);
-			else
-			{
-				sql.Append(schema.Tables[0].FullName).Append(' ').Append(schema.Tables[0].Name);
-				foreach (string join in schema.Joins)
-					sql.Append(join);
-				if (!schema.Tables.Contains(table))
-					return new Result(2071, ResultSeverity.Error, table.Name + " is not among the tables of the schema.");
-				foreach (SchemaTable joined in schema.Tables)
-					GetProvider().EnsureTable(joined);
-			}
+				schema = CDBSchema.ForOperatives(table, whereFields);
+			if (!schema.Tables.Contains(table))
+				return new Result(2071, ResultSeverity.Error, table.Name + " is not among the tables of the schema.");
+			StringBuilder sql = new StringBuilder("SELECT " + table.Name + ".* FROM " + schema.FromClause());
+			foreach (SchemaTable joined in schema.Tables)
+				GetProvider().EnsureTable(joined);
 			DBParameterCollection parameters = new DBParameterCollection();
 			string where = whereFields == null ? "" : whereFields.ToSql(parameters);
 			if (where.Length > 0)
@@ -324,10 +321,18 @@ namespace Welririx.Core.Business
 
 		private Result LoadRows(SchemaTable table, string sql, DBParameterCollection parameters)
 		{
+			List<Dictionary<string, object>> rows;
+			try
+			{
+				rows = GetProvider().SelectRows(table, sql, parameters);
+			}
+			catch (Exception e) when (e is Microsoft.Data.Sqlite.SqliteException || e is InvalidOperationException)
+			{
+				return new Result(2060, ResultSeverity.Error, e);
+			}
 			LoadedItems.Clear();
 			m_removed = new List<IComponent>();
 			m_itemsLoaded = true;
-			List<Dictionary<string, object>> rows = GetProvider().SelectRows(table, sql, parameters);
 			foreach (Dictionary<string, object> row in rows)
 			{
 				IComponent item = ServerApplication.NewComponent(ChildMoniker, this, UserInfo);

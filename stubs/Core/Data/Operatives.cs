@@ -189,6 +189,23 @@ namespace Welririx.Core.Data
 	/// <summary>A list of operatives: fields to select or order by, or the parts of a where clause.</summary>
 	public class DBOperativeCollection : List<IDOperative>
 	{
+		/// <summary>The operatives by common id among the given ones and in their bracketed groups.</summary>
+		public static IEnumerable<IDOperativeByCommonID> ByCommonID(DBOperativeCollection operatives)
+		{
+			foreach (IDOperative operative in operatives ?? new DBOperativeCollection())
+			{
+				IDOperativeByCommonID byCommonID = operative as IDOperativeByCommonID;
+				if (byCommonID != null)
+					yield return byCommonID;
+				IDOpNestCollection nest = operative as IDOpNestCollection;
+				if (nest != null)
+				{
+					foreach (IDOperativeByCommonID member in ByCommonID(nest.Members))
+						yield return member;
+				}
+			}
+		}
+
 		/// <summary>The where clause of the members, each joined to the next by its concatinator.</summary>
 		public string ToSql(DBParameterCollection parameters)
 		{

@@ -11,6 +11,27 @@ namespace Welririx.Core.Data
 
 		/// <summary>The joins after the first table, as SQL.</summary>
 		public List<string> Joins { get; } = new List<string>();
+
+		/// <summary>The FROM part of a select: the first table (named by its own name) and the joins.</summary>
+		public string FromClause()
+		{
+			return Tables[0].FullName + " " + Tables[0].Name + string.Concat(Joins);
+		}
+
+		/// <summary>A table with the tables its where operatives reach through its foreign keys
+		/// ("BuildingApplication.ApplicationType.ApplicationTypeKey" joins the application types).</summary>
+		public static CDBSchema ForOperatives(SchemaTable table, DBOperativeCollection operatives)
+		{
+			CDBSchema schema = new CDBSchema();
+			schema.Tables.Add(table);
+			foreach (IDOperativeByCommonID operative in DBOperativeCollection.ByCommonID(operatives))
+			{
+				string[] parts = operative.CommonIDPath.Split('.');
+				if (parts.Length > 2 && string.Equals(parts[0], table.CommonID, StringComparison.OrdinalIgnoreCase))
+					SchemaLoader.Join(operative.ProductFamily, parts, parts.Length - 1, schema);
+			}
+			return schema;
+		}
 	}
 
 	/// <summary>Builds a CDBSchema from common ids: "BuildingApplication" names a table,
@@ -35,6 +56,13 @@ namespace Welririx.Core.Data
 			if (schema == null)
 				schema = new CDBSchema();
 			string[] parts = commonIDPath.Split('.');
+			return Join(productFamily, parts, parts.Length, schema);
+		}
+
+		/// <summary>Adds the table the first part names (when the schema has none yet) and joins the tables
+		/// the next parts (up to count) refer to.</summary>
+		internal static Result Join(string productFamily, string[] parts, int count, CDBSchema schema)
+		{
 			SchemaTable table = SchemaRegistry.FindByCommonID(productFamily, parts[0]);
 			if (table == null)
 				return new Result(2070, ResultSeverity.Error, "No table has the common id " + productFamily + "." + parts[0]);
@@ -44,7 +72,7 @@ namespace Welririx.Core.Data
 					return new Result(2071, ResultSeverity.Error, table.Name + " is not joined to " + schema.Tables[0].Name);
 				schema.Tables.Add(table);
 			}
-			for (int i = 1; i < parts.Length; i++)
+			for (int i = 1; i < count; i++)
 			{
 				SchemaColumn column = table.GetColumnByCommonID(parts[i]);
 				SchemaTable target = column == null ? null : SchemaRegistry.FindByProductFamilyAndName(column.FKey);
