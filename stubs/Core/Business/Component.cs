@@ -540,7 +540,10 @@ namespace Welririx.Core.Business
 			SchemaTable table = Schema;
 			if (table == null)
 				return new Result(2050, ResultSeverity.Error, "No schema for " + GetType().FullName);
-			StringBuilder sql = new StringBuilder("SELECT " + table.Name + ".* FROM " + table.FullName + " " + table.Name);
+			CDBSchema tables = CDBSchema.ForOperatives(table, whereFields);
+			StringBuilder sql = new StringBuilder("SELECT " + table.Name + ".* FROM " + tables.FromClause());
+			foreach (SchemaTable joined in tables.Tables)
+				GetProvider().EnsureTable(joined);
 			DBParameterCollection parameters = new DBParameterCollection();
 			string where = whereFields == null ? "" : whereFields.ToSql(parameters);
 			if (where.Length > 0)
@@ -832,19 +835,12 @@ namespace Welririx.Core.Business
 		/// next value, then saves the children that hang off this row.</summary>
 		protected virtual Result AddInternal()
 		{
-			Result result = Validate();
-			if (!result.IsSuccess)
-				return result;
-			if ((BatchFlags & ComponentBatchFlags.SkipCheckBeforeDBActionFlag) == 0)
-				result.Add(CheckBeforeAdd());
-			if (!result.IsSuccess)
-				return result;
 			SchemaTable table = Schema;
 			if (table == null)
 				return new Result(2050, ResultSeverity.Error, "No schema for " + GetType().FullName);
 			CDBProvider provider = GetProvider();
 			provider.EnsureTable(table);
-			StampAudit(table, true);
+			// The integer key takes its value first: the generated checks require it.
 			SchemaColumn identity = table.IdentityColumn;
 			if (identity != null)
 			{
@@ -852,6 +848,14 @@ namespace Welririx.Core.Business
 				if (!(key is int) || (int)key <= 1)
 					SetColumnQuietly(identity.Name, provider.NextKey(table, identity));
 			}
+			Result result = Validate();
+			if (!result.IsSuccess)
+				return result;
+			if ((BatchFlags & ComponentBatchFlags.SkipCheckBeforeDBActionFlag) == 0)
+				result.Add(CheckBeforeAdd());
+			if (!result.IsSuccess)
+				return result;
+			StampAudit(table, true);
 			List<string> names = new List<string>();
 			DBParameterCollection parameters = new DBParameterCollection();
 			foreach (SchemaColumn column in table.Columns)
