@@ -534,25 +534,27 @@ namespace Welririx.Core.Business
 			return LoadByKey();
 		}
 
-		/// <summary>Reads the first row (in key order) that the where operatives select (the tables their
-		/// paths reach through foreign keys joined).</summary>
+		/// <summary>Reads the first row (in key order) that the where operatives select.</summary>
 		public virtual Result Load(DBOperativeCollection whereFields)
 		{
 			SchemaTable table = Schema;
 			if (table == null)
 				return new Result(2050, ResultSeverity.Error, "No schema for " + GetType().FullName);
+			CDBSchema tables = CDBSchema.ForOperatives(table, whereFields);
+			StringBuilder sql = new StringBuilder("SELECT " + table.Name + ".* FROM " + tables.FromClause());
+			foreach (SchemaTable joined in tables.Tables)
+				GetProvider().EnsureTable(joined);
+			DBParameterCollection parameters = new DBParameterCollection();
+			string where = whereFields == null ? "" : whereFields.ToSql(parameters);
+			if (where.Length > 0)
+				sql.Append(" WHERE ").Append(where);
+			List<string> keys = KeyColumnNames;
+			if (keys.Count > 0)
+				sql.Append(" ORDER BY ").Append(table.Name + "." + string.Join(", " + table.Name + ".", keys));
+			sql.Append(" LIMIT 1");
 			List<Dictionary<string, object>> rows;
 			try
 			{
-				StringBuilder sql = new StringBuilder("SELECT " + table.Name + ".*" + CDBSchema.Of(table).WithPathsOf(whereFields).From(GetProvider()));
-				DBParameterCollection parameters = new DBParameterCollection();
-				string where = whereFields == null ? "" : whereFields.ToSql(parameters);
-				if (where.Length > 0)
-					sql.Append(" WHERE ").Append(where);
-				List<string> keys = KeyColumnNames;
-				if (keys.Count > 0)
-					sql.Append(" ORDER BY ").Append(table.Name + "." + string.Join(", " + table.Name + ".", keys));
-				sql.Append(" LIMIT 1");
 				rows = GetProvider().SelectRows(table, sql.ToString(), parameters);
 			}
 			catch (Exception e) when (e is Microsoft.Data.Sqlite.SqliteException || e is InvalidOperationException)
@@ -833,19 +835,12 @@ namespace Welririx.Core.Business
 		/// next value, then saves the children that hang off this row.</summary>
 		protected virtual Result AddInternal()
 		{
-			Result result = Validate();
-			if (!result.IsSuccess)
-				return result;
-			if ((BatchFlags & ComponentBatchFlags.SkipCheckBeforeDBActionFlag) == 0)
-				result.Add(CheckBeforeAdd());
-			if (!result.IsSuccess)
-				return result;
 			SchemaTable table = Schema;
 			if (table == null)
 				return new Result(2050, ResultSeverity.Error, "No schema for " + GetType().FullName);
 			CDBProvider provider = GetProvider();
 			provider.EnsureTable(table);
-			StampAudit(table, true);
+			// The integer key takes its value first: the generated checks require it.
 			SchemaColumn identity = table.IdentityColumn;
 			if (identity != null)
 			{
@@ -853,6 +848,14 @@ namespace Welririx.Core.Business
 				if (!(key is int) || (int)key <= 1)
 					SetColumnQuietly(identity.Name, provider.NextKey(table, identity));
 			}
+			Result result = Validate();
+			if (!result.IsSuccess)
+				return result;
+			if ((BatchFlags & ComponentBatchFlags.SkipCheckBeforeDBActionFlag) == 0)
+				result.Add(CheckBeforeAdd());
+			if (!result.IsSuccess)
+				return result;
+			StampAudit(table, true);
 			List<string> names = new List<string>();
 			DBParameterCollection parameters = new DBParameterCollection();
 			foreach (SchemaColumn column in table.Columns)

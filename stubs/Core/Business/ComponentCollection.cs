@@ -239,11 +239,22 @@ namespace Welririx.Core.Business
 			return Load();
 		}
 
-		/// <summary>Loads the rows that the where operatives select (the tables their paths reach through
-		/// foreign keys joined).</summary>
+		/// <summary>Loads the rows that the where operatives select.</summary>
 		public virtual Result Load(DBOperativeCollection selectFields, DBOperativeCollection whereFields)
 		{
-			return Load(selectFields, whereFields, null, false, true);
+			SchemaTable table = Schema;
+			if (table == null)
+				return new Result(2050, ResultSeverity.Error, "No schema for " + GetType().FullName);
+			CDBSchema tables = CDBSchema.ForOperatives(table, whereFields);
+			StringBuilder sql = new StringBuilder("SELECT " + table.Name + ".* FROM " + tables.FromClause());
+			foreach (SchemaTable joined in tables.Tables)
+				GetProvider().EnsureTable(joined);
+			DBParameterCollection parameters = new DBParameterCollection();
+			string where = whereFields == null ? "" : whereFields.ToSql(parameters);
+			if (where.Length > 0)
+				sql.Append(" WHERE ").Append(where);
+			AppendOrder(table, sql);
+			return LoadRows(table, sql.ToString(), parameters);
 		}
 
 		public override Result Load(DBOperativeCollection whereFields)
@@ -252,32 +263,28 @@ namespace Welririx.Core.Business
 		}
 
 		/// <summary>Loads the rows the where operatives select, reading from the tables of the schema when
-		/// one is given (its first table joined to the others) and those the operatives' paths reach through
-		/// foreign keys; with distinct a row whose key a member already has is skipped, with clearFirst the
-		/// members held are dropped first; from the startRecord-th row (1 is the first), at most maxRecords
-		/// rows (0: all).</summary>
+		/// one is given (its first table joined to the others); with distinct a row whose key a member
+		/// already has is skipped, with clearFirst the members held are dropped first; from the
+		/// startRecord-th row (1 is the first), at most maxRecords rows (0: all).</summary>
 		public virtual Result Load(DBOperativeCollection selectFields, DBOperativeCollection whereFields, CDBSchema schema, bool distinct, bool clearFirst, int startRecord = 1, int maxRecords = 0)
 		{
 			SchemaTable table = Schema;
 			if (table == null)
 				return new Result(2050, ResultSeverity.Error, "No schema for " + GetType().FullName);
-			CDBSchema tables = schema == null || schema.Tables.Count == 0 ? CDBSchema.Of(table) : schema;
-			if (!tables.Tables.Contains(table))
+			if (schema == null || schema.Tables.Count == 0)
+				schema = CDBSchema.ForOperatives(table, whereFields);
+			if (!schema.Tables.Contains(table))
 				return new Result(2071, ResultSeverity.Error, table.Name + " is not among the tables of the schema.");
-			StringBuilder sql;
+			StringBuilder sql = new StringBuilder("SELECT " + table.Name + ".* FROM " + schema.FromClause());
+			foreach (SchemaTable joined in schema.Tables)
+				GetProvider().EnsureTable(joined);
 			DBParameterCollection parameters = new DBParameterCollection();
-			try
-			{
-				sql = new StringBuilder("SELECT " + table.Name + ".*" + tables.WithPathsOf(whereFields).From(GetProvider()));
-				string where = whereFields == null ? "" : whereFields.ToSql(parameters);
-				if (where.Length > 0)
-					sql.Append(" WHERE ").Append(where);
-			}
-			catch (Exception e) when (e is Microsoft.Data.Sqlite.SqliteException || e is InvalidOperationException)
-			{
-				return new Result(2060, ResultSeverity.Error, e);
-			}
-			AppendOrder(table, sql);
+			string where = whereFields == null ? "" : whereFields.ToSql(parameters);
+			if (where.Length > 0)
+				sql.Append(" WHERE ").Append(where);
+			List<string> keys = KeyColumnNames;
+			if (keys.Count > 0)
+				sql.Append(" ORDER BY ").Append(table.Name + "." + string.Join(", " + table.Name + ".", keys));
 			if (maxRecords > 0 || startRecord > 1)
 				sql.Append(" LIMIT ").Append(maxRecords > 0 ? maxRecords : -1).Append(" OFFSET ").Append(Math.Max(startRecord, 1) - 1);
 			List<IComponent> kept = clearFirst ? new List<IComponent>() : new List<IComponent>(LoadedItems);
@@ -314,18 +321,18 @@ namespace Welririx.Core.Business
 
 		private Result LoadRows(SchemaTable table, string sql, DBParameterCollection parameters)
 		{
-			LoadedItems.Clear();
-			m_removed = new List<IComponent>();
-			m_itemsLoaded = true;
 			List<Dictionary<string, object>> rows;
 			try
 			{
 				rows = GetProvider().SelectRows(table, sql, parameters);
 			}
-			catch (Microsoft.Data.Sqlite.SqliteException e)
+			catch (Exception e) when (e is Microsoft.Data.Sqlite.SqliteException || e is InvalidOperationException)
 			{
 				return new Result(2060, ResultSeverity.Error, e);
 			}
+			LoadedItems.Clear();
+			m_removed = new List<IComponent>();
+			m_itemsLoaded = true;
 			foreach (Dictionary<string, object> row in rows)
 			{
 				IComponent item = ServerApplication.NewComponent(ChildMoniker, this, UserInfo);

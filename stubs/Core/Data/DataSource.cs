@@ -51,7 +51,8 @@ namespace Welririx.Core.Data
 						names.Add(column.ColumnName);
 				}
 				sql.Append(names.Count == 0 ? "*" : string.Join(", ", names));
-				sql.Append(Tables.WithPathsOf(fields, where, orderBy).From(Provider));
+				CDBSchema tables = Tables.JoinedFor(fields, where, orderBy);
+				sql.Append(" FROM ").Append(tables.FromClause());
 				string condition = where == null ? "" : where.ToSql(parameters);
 				if (condition.Length > 0)
 					sql.Append(" WHERE ").Append(condition);
@@ -66,6 +67,8 @@ namespace Welririx.Core.Data
 					sql.Append(" ORDER BY ").Append(string.Join(", ", order));
 				if (MaxRecords > 0)
 					sql.Append(" LIMIT ").Append(MaxRecords);
+				foreach (SchemaTable table in tables.Tables)
+					Provider.EnsureTable(table);
 				pager = new DataSetPager(Provider.Select(sql.ToString(), parameters));
 				return pager.Tables[0].Rows.Count == 0 ? Result.NoDataFound : Result.Success;
 			}
