@@ -1,7 +1,10 @@
 using System;
+using System.Data;
 using System.Linq;
 using Welririx.Core;
+using Welririx.Core.AccessControl;
 using Welririx.Core.Business;
+using Welririx.Core.Data;
 using Welririx.Resources;
 using Xunit;
 
@@ -101,6 +104,66 @@ namespace Welririx.CDR.Building.Tests
 			loaded.LicenseGroupKey = group.LicenseGroupKey;
 			Assert.True(loaded.LoadByKey().IsSuccess);
 			Assert.Equal("( EL # 2 ) - ( PL # 5 )", loaded.Items);
+		}
+
+		[Fact]
+		public void RemoveVirtualItemsDeletesTheAccessItemsOfItsStatus()
+		{
+			IAccessItem own = (IAccessItem)ServerApplication.NewComponent("Welririx.Core.AccessControl.AccessItem", null, m_user);
+			Assert.True(own.Add().IsSuccess);
+			StatusCode status = NewCode<StatusCode>("StatusCode", "Open");
+			status.AccessItem = own;
+			Assert.True(status.Add().IsSuccess);
+			// Virtual items stand for a source item: two for this status's item, one for another.
+			foreach (int source in new[] { own.AccessId, own.AccessId, own.AccessId + 1 })
+			{
+				DBParameterCollection parameters = new DBParameterCollection();
+				parameters.Add(new DBParameter("@source", source));
+				Assert.True(DataServices.ExecSQLNonSelect(m_user.UsersDefaultProvider, "INSERT INTO CORE_ACCESSCONTROL.ACCESSITEMS (SOURCEID) VALUES (@source)", parameters).IsSuccess);
+			}
+
+			Assert.True(status.RemoveVirtualItems().IsSuccess);
+			DataSet left = null;
+			DataServices.ExecSQL(m_user.UsersDefaultProvider, "SELECT SOURCEID FROM CORE_ACCESSCONTROL.ACCESSITEMS WHERE SOURCEID IS NOT NULL", null, ref left);
+			Assert.Equal(new[] { own.AccessId + 1 }, left.Tables[0].Rows.Cast<DataRow>().Select(r => Convert.ToInt32(r[0])));
+		}
+
+		private T Saved<T>(string className, Action<T> fill) where T : IComponent
+		{
+			T item = New<T>(className);
+			fill(item);
+			Result added = item.Add();
+			Assert.True(added.IsSuccess, className + ": " + added);
+			return item;
+		}
+
+		[Fact]
+		public void FilterGroupKeepsItsTypeLinks()
+		{
+			FilterGroup group = Saved<FilterGroup>("FilterGroup", g => g.Name = "Residential");
+			IApplicationType applicationType = Saved<IApplicationType>("ApplicationType", t => { t.ApplicationType = "NEWRES"; t.Description = "New residence"; });
+			Saved<ApplTypeGroupLink>("ApplTypeGroupLink", l => { l.FilterGroup = group; l.ApplicationType = applicationType; });
+			Saved<WorkTypeGroupLink>("WorkTypeGroupLink", l => { l.FilterGroup = group; l.WorkType = Saved<IWorkType>("WorkType", w => w.Code = "ADD"); });
+			Saved<OccupancyTypeGroupLink>("OccupancyTypeGroupLink", l => { l.FilterGroup = group; l.OccupancyType = Saved<IOccupancyType>("OccupancyType", o => o.Code = "R3"); });
+			Saved<InspectionTypeGroupLink>("InspectionTypeGroupLink", l => { l.FilterGroup = group; l.InspectionType = Saved<IInspectionType>("InspectionType", i => { i.Code = "FOOT"; i.Description = "Footing"; }); });
+			Saved<ReviewTypeGroupLink>("ReviewTypeGroupLink", l => { l.FilterGroup = group; l.ReviewType = Saved<IReviewType>("ReviewType", r => { r.Code = "PLAN"; r.Description = "Plan review"; }); });
+			Saved<InspectionResultGroupLink>("InspectionResultGroupLink", l => { l.FilterGroup = group; l.InspectionResult = Saved<IInspectionResult>("InspectionResult", r => r.Code = "PASS"); });
+			Saved<ReviewResultGroupLink>("ReviewResultGroupLink", l => { l.FilterGroup = group; l.ReviewResult = Saved<IReviewResult>("ReviewResult", r => r.Code = "OK"); });
+
+			FilterGroup loaded = New<FilterGroup>("FilterGroup");
+			loaded.FilterGroupKey = group.FilterGroupKey;
+			Assert.True(loaded.LoadByKey().IsSuccess);
+			IComponentCollection[] links = { loaded.ApplicationTypeLinks, loaded.WorkTypeLinks, loaded.OccupancyTypeLinks, loaded.InspectionTypeLinks,
+				loaded.ReviewTypeLinks, loaded.InspectionResultLinks, loaded.ReviewResultLinks };
+			Assert.All(links, l => Assert.Equal(1, l.Count));
+			Assert.Equal("NEWRES", loaded.ApplicationTypeLinks.Cast<ApplTypeGroupLink>().Single().ApplicationType.ApplicationType);
+
+			foreach (IComponentCollection collection in links)
+			{
+				foreach (IComponent link in collection)
+					Assert.True(link.Delete().IsSuccess);
+				Assert.True(collection.Load().IsNoDataFound);
+			}
 		}
 	}
 }

@@ -1,0 +1,276 @@
+using System;
+using System.Linq;
+using Welririx.Core;
+using Welririx.Core.Business;
+using Xunit;
+
+namespace Welririx.CDR.Building.Tests
+{
+	public class ApplicationTypeTests
+	{
+		// Each test gets its own in-memory database: a new UserInfo opens a new one.
+		private readonly UserInfo m_user = new UserInfo("tester");
+
+		private T New<T>(string className)
+		{
+			return (T)ServerApplication.NewComponent("Welririx.CDR.Building." + className, null, m_user);
+		}
+
+		private void AddStatus(string code)
+		{
+			IStatusCode status = New<IStatusCode>("StatusCode");
+			status.Code = code;
+			Assert.True(status.Add().IsSuccess);
+		}
+
+		private ApplicationType AddType(string name)
+		{
+			ApplicationType type = New<ApplicationType>("ApplicationType");
+			type.ApplicationType = name;
+			type.Description = name + " permit";
+			Assert.True(type.Add().IsSuccess);
+			return type;
+		}
+
+		private ApplicationProcessState AddState(IApplicationType type, string code, bool initial, bool completed)
+		{
+			ApplicationProcessState state = New<ApplicationProcessState>("ApplicationProcessState");
+			state.ApplicationType = type;
+			state.Code = code;
+			state.IsInitialProcessState = initial;
+			state.IsCompletedProcessState = completed;
+			Result added = state.Add();
+			Assert.True(added.IsSuccess, added.ToString());
+			return state;
+		}
+
+		private int Count(string collectionClass, Action<IComponentCollection> filter)
+		{
+			IComponentCollection collection = New<IComponentCollection>(collectionClass);
+			filter(collection);
+			Assert.True(collection.Load().IsSuccess);
+			return collection.Count;
+		}
+
+		[Fact]
+		public void DefineAnApplicationType()
+		{
+			AddStatus(TheBuildingStatus.Open);
+			AddStatus(TheBuildingStatus.Deleted);
+			ApplicationType type = AddType("NEWRES");
+			Assert.True(type.AddConstraints().IsSuccess);
+			Assert.True(type.AddStatusCodes().IsSuccess);
+			Assert.True(type.Constraints.Update().IsSuccess);
+			Assert.True(type.StatusCodes.Update().IsSuccess);
+			type.Description = "New residence";
+			Assert.True(type.Update().IsSuccess);
+			AddState(type, "INTAKE", true, false);
+
+			int key = type.ApplicationTypeKey;
+			Assert.Equal(14, Count("ConstraintCollection", c => ((IConstraintCollection)c).ApplicationTypeKey = key));
+			Assert.Equal(2, Count("StatusCodeLinkCollection", c => ((IStatusCodeLinkCollection)c).BuildingTypeKey = key));
+			Assert.Equal(CDRConstraintsEnum.Single, type.GetConstraintSetting(CDRConstraintControlEnum.ApplicationName));
+
+			Result deleted = type.Delete();
+			Assert.True(deleted.IsSuccess, deleted.ToString());
+			Assert.Equal(0, Count("ConstraintCollection", c => ((IConstraintCollection)c).ApplicationTypeKey = key));
+			Assert.Equal(0, Count("StatusCodeLinkCollection", c => ((IStatusCodeLinkCollection)c).BuildingTypeKey = key));
+			Assert.Equal(0, Count("ApplicationProcessStateCollection", c => ((IApplicationProcessStateCollection)c).ApplicationType = key));
+		}
+
+		[Fact]
+		public void NavigateTheStatesOfAType()
+		{
+			AddStatus(TheBuildingStatus.Open);
+			ApplicationType type = AddType("NEWRES");
+			Assert.True(type.AddStatusCodes().IsSuccess);
+			Assert.True(type.StatusCodes.Update().IsSuccess);
+			Assert.False(type.CheckInitialState(out int noKey));
+			ApplicationProcessState intake = AddState(type, "INTAKE", true, false);
+			AddState(type, "FINAL", false, true);
+
+			ApplicationType loaded = New<ApplicationType>("ApplicationType");
+			loaded.ApplicationTypeKey = type.ApplicationTypeKey;
+			Assert.True(loaded.LoadByKey().IsSuccess);
+			Assert.True(loaded.CheckInitialState(out int initialKey));
+			Assert.Equal(intake.ProcessStateKey, initialKey);
+			Assert.True(loaded.CheckInitialState(out string initialCode));
+			Assert.Equal("INTAKE", initialCode);
+			Assert.True(loaded.CheckCompletedState("FINAL"));
+			Assert.False(loaded.CheckCompletedState("INTAKE"));
+
+			IStatusCode open = New<IStatusCode>("StatusCode");
+			open.Code = TheBuildingStatus.Open;
+			Assert.True(loaded.ValidateStatusCode(open).IsSuccess);
+			IStatusCode other = New<IStatusCode>("StatusCode");
+			other.Code = "Void";
+			Result invalid = loaded.ValidateStatusCode(other);
+			Assert.False(invalid.IsSuccess);
+			Assert.Equal("Application Status Void isn't defined for NEWRES", invalid.Message);
+			Assert.Equal(CDRConstraintsEnum.Null, loaded.GetConstraintSetting(CDRConstraintControlEnum.ApplicationName));
+		}
+
+		[Fact]
+		public void SetUpTheStatusChecksOfAState()
+		{
+			ApplicationProcessState state = AddState(AddType("NEWRES"), "REVIEW", false, false);
+			IReviewResult approved = New<IReviewResult>("ReviewResult");
+			approved.Code = "OK";
+			Assert.True(approved.Add().IsSuccess);
+
+			ProcessStateStatusCheck reviews = New<ProcessStateStatusCheck>("ProcessStateStatusCheck");
+			reviews.ProcessState = state;
+			reviews.CheckType = BuildingProcessStateCheckType.Review;
+			reviews.CheckTitle = "Reviews done";
+			foreach (string code in new[] { "PLAN", "FIRE" })
+			{
+				IReviewType reviewType = New<IReviewType>("ReviewType");
+				reviewType.Code = code;
+				reviewType.Description = code + " review";
+				Assert.True(reviewType.Add().IsSuccess);
+				IProcessStateReviewStatusCheck check = New<IProcessStateReviewStatusCheck>("ProcessStateReviewStatusCheck");
+				check.ReviewType = reviewType;
+				check.ReviewResult = approved;
+				reviews.ProcessStateReviewStatusChecks.Add(check);
+			}
+			Result added = reviews.Add();
+			Assert.True(added.IsSuccess, added.ToString());
+
+			ProcessStateStatusCheck cases = New<ProcessStateStatusCheck>("ProcessStateStatusCheck");
+			cases.ProcessState = state;
+			cases.CheckType = BuildingProcessStateCheckType.OpenCase;
+			cases.CheckTitle = "No open case";
+			IProcessStateCaseStatusCheck open = New<IProcessStateCaseStatusCheck>("ProcessStateCaseStatusCheck");
+			open.CaseInfoStatus = "OPEN";
+			cases.ProcessStateCaseStatusChecks.Add(open);
+			Result casesAdded = cases.Add();
+			Assert.True(casesAdded.IsSuccess, casesAdded.ToString());
+
+			ProcessStateStatusCheck loaded = New<ProcessStateStatusCheck>("ProcessStateStatusCheck");
+			loaded.ProcessStateStatusCheckKey = reviews.ProcessStateStatusCheckKey;
+			Assert.True(loaded.LoadByKey().IsSuccess);
+			Assert.Equal("( PLAN - OK ) or ( FIRE - OK )", loaded.CheckTypeResults);
+
+			int casesKey = cases.ProcessStateStatusCheckKey;
+			Result casesDeleted = cases.Delete();
+			Assert.True(casesDeleted.IsSuccess, casesDeleted.ToString());
+			Assert.Equal(0, Count("ProcessStateCaseStatusCheckCollection", c => ((IProcessStateCaseStatusCheckCollection)c).ProcessStateStatusCheckKey = casesKey));
+		}
+
+		[Fact]
+		public void DeleteAProcessStateWithWhatItBrings()
+		{
+			ApplicationProcessState state = AddState(AddType("NEWRES"), "PLANCHECK", false, false);
+			Assert.True(state.AddConstraints().IsSuccess);
+			Assert.True(state.Constraints.Update().IsSuccess);
+			int key = state.ProcessStateKey;
+			Assert.Equal(13, Count("ConstraintCollection", c => ((IConstraintCollection)c).Milestone = key));
+
+			ReviewType review = New<ReviewType>("ReviewType");
+			review.Code = "PLAN";
+			review.Description = "Plan review";
+			review.AddOnProcessState = state;
+			Assert.True(review.Add().IsSuccess);
+			IApplicationDetailType detail = New<IApplicationDetailType>("ApplicationDetailType");
+			detail.ClassName = "Lot size";
+			detail.AddOnProcessState = state;
+			Result added = detail.Add();
+			Assert.True(added.IsSuccess, added.ToString());
+
+			Result deleted = state.Delete();
+			Assert.True(deleted.IsSuccess, deleted.ToString());
+			Assert.Equal(0, Count("ConstraintCollection", c => ((IConstraintCollection)c).Milestone = key));
+			Assert.Equal(0, Count("ReviewTypeCollection", c => ((IReviewTypeCollection)c).AddOnProcessState = key));
+			Assert.Equal(0, Count("ApplicationDetailTypeCollection", c => ((IApplicationDetailTypeCollection)c).AddOnProcessState = key));
+		}
+
+		// A set-up row of the type and state, in effect or expired since yesterday.
+		private void Brought(string className, IApplicationType type, IApplicationProcessState state, bool inEffect, Action<dynamic> fill)
+		{
+			dynamic item = New<IComponent>(className);
+			item.ApplicationType = type;
+			item.AddOnProcessState = state;
+			if (!inEffect)
+				item.ExpireDate = DateTime.Today.AddDays(-1);
+			fill(item);
+			Result added = item.Add();
+			Assert.True(added.IsSuccess, className + ": " + added);
+		}
+
+		private static string[] Codes(ComponentList list, Func<IComponent, string> code)
+		{
+			return list.Cast<System.Collections.DictionaryEntry>().Select(e => code((IComponent)e.Value)).ToArray();
+		}
+
+		[Fact]
+		public void ListWhatAProcessStateBrings()
+		{
+			ApplicationType type = AddType("NEWRES");
+			ApplicationProcessState state = AddState(type, "INTAKE", true, false);
+			foreach (bool inEffect in new[] { true, false })
+			{
+				string code = inEffect ? "NOW" : "OLD";
+				Brought("ConditionType", type, state, inEffect, c => { c.Code = code; c.Description = code; });
+				Brought("InspectionType", type, state, inEffect, i => { i.Code = code; i.Description = code; });
+				Brought("ReviewType", type, state, inEffect, r => { r.Code = code; r.Description = code; });
+				Brought("ApplicationDetailType", type, state, inEffect, d => { d.ClassName = code; d.IsShownInStartApplication = inEffect; });
+				Brought("LicenseGroup", type, state, inEffect, l => l.Description = code);
+			}
+			foreach (ApplicationFeeType feeClass in new[] { ApplicationFeeType.Regular, ApplicationFeeType.Deposit, ApplicationFeeType.AdditionalDeposit, ApplicationFeeType.AtCost })
+			{
+				Welririx.CDR.IFeeType library = (Welririx.CDR.IFeeType)ServerApplication.NewComponent("Welririx.CDR.FeeType", null, m_user);
+				library.FeeCode = feeClass.ToString();
+				library.FeeDescription = feeClass.ToString();
+				library.FeeClass = feeClass;
+				Assert.True(library.Add().IsSuccess);
+				Brought("FeeType", type, state, true, f => f.FeeLibraryType = library);
+			}
+
+			ApplicationType loaded = New<ApplicationType>("ApplicationType");
+			loaded.ApplicationTypeKey = type.ApplicationTypeKey;
+			Assert.True(loaded.LoadByKey().IsSuccess);
+			int key = state.ProcessStateKey;
+			ComponentList list;
+			Assert.True(loaded.GetProcessStateConditionTypes(key, out list).IsSuccess);
+			Assert.Equal(new[] { "NOW" }, Codes(list, c => ((IConditionType)c).Code));
+			Assert.True(loaded.GetProcessStateInspectionTypes(key, out list).IsSuccess);
+			Assert.Equal(new[] { "NOW" }, Codes(list, c => ((IInspectionType)c).Code));
+			Assert.True(loaded.GetProcessStateReviewTypes(key, out list).IsSuccess);
+			Assert.Equal(new[] { "NOW" }, Codes(list, c => ((IReviewType)c).Code));
+			Assert.True(loaded.GetProcessStateApplicationDetails(key, out list).IsSuccess);
+			Assert.Equal(new[] { "NOW" }, Codes(list, c => ((IApplicationDetailType)c).ClassName));
+			Assert.True(loaded.GetProcessStateApplicationDetails(key, true, out list).IsSuccess);
+			Assert.Equal(new[] { "NOW" }, Codes(list, c => ((IApplicationDetailType)c).ClassName));
+			Assert.True(loaded.GetProcessStateRequiredLicenses(key, out list).IsSuccess);
+			Assert.Equal(new[] { "NOW" }, Codes(list, c => ((LicenseGroup)c).Description));
+			Result fees = loaded.GetProcessStateFeeTypes(key, out list);
+			Assert.True(fees.IsSuccess, fees.ToString());
+			Assert.Equal(4, list.Count);
+
+			Assert.Equal(1, loaded.AdditionalDeposit.Count);
+			Assert.Equal(1, loaded.DepositFeeTypes.Count);
+			Assert.Equal(1, loaded.AtCostFeeTypes.Count);
+			Assert.Equal(1, loaded.RegularFeeTypes.Count);
+			Assert.Equal(new[] { "NOW" }, loaded.StartApplicationDetailTypes.Cast<IApplicationDetailType>().Select(d => d.ClassName));
+		}
+
+		[Fact]
+		public void CloneAnApplicationType()
+		{
+			AddStatus(TheBuildingStatus.Open);
+			ApplicationType type = AddType("NEWRES");
+			Assert.True(type.AddStatusCodes().IsSuccess);
+			Assert.True(type.StatusCodes.Update().IsSuccess);
+
+			CloningRule rule = new CloningRule("Welririx.CDR.Building.ApplicationType");
+			rule.m_oReplacementRules.Add("ApplicationType", "NEWRES2", false);
+			IComponent copy;
+			Result cloned = type.CloneApplicationType(rule, out copy);
+			Assert.True(cloned.IsSuccess, cloned.ToString());
+			int copyKey = ((IApplicationType)copy).ApplicationTypeKey;
+			Assert.NotEqual(type.ApplicationTypeKey, copyKey);
+			Assert.Equal("NEWRES2", ((IApplicationType)copy).ApplicationType);
+			Assert.Equal(1, Count("StatusCodeLinkCollection", c => ((IStatusCodeLinkCollection)c).BuildingTypeKey = copyKey));
+		}
+	}
+}
