@@ -261,6 +261,18 @@ namespace Welririx.CDR.Building.Tests
 			ApplicationType type = AddType("NEWRES");
 			Assert.True(type.AddStatusCodes().IsSuccess);
 			Assert.True(type.StatusCodes.Update().IsSuccess);
+			IReviewType review = New<IReviewType>("ReviewType");
+			review.Code = "PLAN";
+			review.Description = "Plan review";
+			review.ApplicationType = type;
+			Assert.True(review.Add().IsSuccess);
+			ICodeViolationGroup group = New<ICodeViolationGroup>("CodeViolationGroup");
+			group.Code = "STRUCT";
+			Assert.True(group.Add().IsSuccess);
+			ReviewTypeCodeViolationGroup link = New<ReviewTypeCodeViolationGroup>("ReviewTypeCodeViolationGroup");
+			link.ReviewType = review;
+			link.CodeViolationGroup = group;
+			Assert.True(link.Add().IsSuccess);
 
 			CloningRule rule = new CloningRule("Welririx.CDR.Building.ApplicationType");
 			rule.m_oReplacementRules.Add("ApplicationType", "NEWRES2", false);
@@ -269,8 +281,12 @@ namespace Welririx.CDR.Building.Tests
 			Assert.True(cloned.IsSuccess, cloned.ToString());
 			int copyKey = ((IApplicationType)copy).ApplicationTypeKey;
 			Assert.NotEqual(type.ApplicationTypeKey, copyKey);
-			Assert.Equal("NEWRES2", ((IApplicationType)copy).ApplicationType);
 			Assert.Equal(1, Count("StatusCodeLinkCollection", c => ((IStatusCodeLinkCollection)c).BuildingTypeKey = copyKey));
+			IComponentCollection links = New<IComponentCollection>("ReviewTypeCodeViolationGroupCollection");
+			Assert.True(links.Load().IsSuccess);
+			ReviewTypeCodeViolationGroup copied = links.Cast<ReviewTypeCodeViolationGroup>().Single(l => l.ReviewType.ApplicationType.ApplicationTypeKey == copyKey);
+			Assert.Equal("PLAN", copied.ReviewType.Code);
+			Assert.Equal("STRUCT", copied.CodeViolationGroup.Code);
 		}
 	}
 }

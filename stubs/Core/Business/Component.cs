@@ -798,7 +798,51 @@ namespace Welririx.Core.Business
 			}
 			result = copy.Add();
 			if (result.IsSuccess)
+				result.Add(CloneOwnedRows((Component)copy));
+			if (result.IsSuccess)
 				clone = copy;
+			return result;
+		}
+
+		/// <summary>Copies under the clone the rows of other tables that are identified within this row: those
+		/// whose ID columns include a column referring to its integer key (a type's review types, for one),
+		/// with what is identified within them in turn.</summary>
+		private Result CloneOwnedRows(Component copy)
+		{
+			Result result = Result.Success;
+			SchemaTable table = Schema;
+			SchemaColumn identity = table == null ? null : table.IdentityColumn;
+			if (identity == null || IsNullRec)
+				return result;
+			foreach (SchemaTable owned in SchemaRegistry.Tables)
+			{
+				foreach (SchemaColumn column in owned.Columns)
+				{
+					if (!string.Equals(column.FKey, table.ProductFamily + "." + table.Name, StringComparison.OrdinalIgnoreCase)
+						|| !(string.IsNullOrEmpty(column.FKeyColName) || string.Equals(column.FKeyColName, identity.Name, StringComparison.OrdinalIgnoreCase)))
+						continue;
+					Component probe = ServerApplication.NewComponent(owned.Moniker, null, m_userInfo) as Component;
+					if (probe == null || !probe.IDColumns.Exists(id => string.Equals(id.ColumnName, column.Name, StringComparison.OrdinalIgnoreCase)))
+						continue;
+					DBParameterCollection parameters = new DBParameterCollection();
+					parameters.Add(new DBParameter("@k", GetDataValue(identity.Name)));
+					foreach (Dictionary<string, object> row in probe.GetProvider().SelectRows(owned, "SELECT * FROM " + owned.FullName + " WHERE " + column.Name + " = @k", parameters))
+					{
+						Component original = (Component)ServerApplication.NewComponent(owned.Moniker, null, m_userInfo);
+						original.ApplyRow(row);
+						Component twin = (Component)ServerApplication.NewComponent(owned.Moniker, null, m_userInfo);
+						result.Add(twin.CopyFrom(original));
+						if (result.IsSuccess)
+							result.Add(twin.SetDataValue(column.Name, copy.GetDataValue(identity.Name)));
+						if (result.IsSuccess)
+							result.Add(twin.Add());
+						if (result.IsSuccess)
+							result.Add(original.CloneOwnedRows(twin));
+						if (!result.IsSuccess)
+							return result;
+					}
+				}
+			}
 			return result;
 		}
 

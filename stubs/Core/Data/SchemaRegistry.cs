@@ -120,6 +120,17 @@ namespace Welririx.Core.Data
 			return table != null;
 		}
 
+		/// <summary>Every table the loaded assemblies declare.</summary>
+		public static IList<SchemaTable> Tables
+		{
+			get
+			{
+				Scan();
+				lock (s_sync)
+					return new List<SchemaTable>(s_byFullName.Values);
+			}
+		}
+
 		public static bool IsOwner(string name)
 		{
 			foreach (string owner in Owners)
