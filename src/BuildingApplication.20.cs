@@ -85,7 +85,7 @@ namespace Welririx.CDR.Building
                                                         , "BuildingApplication.ExpireDateTime"
                                                         , ComparisonOperator.Greater
                                                         , ServerApplication.GetDateNow()));
-            collIn.Add(new IDOpNestCollection(collTimeLine, Concatinator.AND, Concatinator.NONE));
+            collIn.Add(new IDOpNestCollection(collTimeLine, Concatinator.OR, Concatinator.NONE));
 
             DataSource dsrc = new DataSource();
             if (dsrc != null)
