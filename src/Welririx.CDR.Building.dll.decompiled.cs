@@ -44,7 +44,7 @@ namespace Welririx.CDR.Building {
 			CDBSchema schema = null;
 			loader.GenerateSchemaByCommonID("CDR.Building", "BuildingApplication", ref schema);
 			loader.AddToSchemaByCommonID("CDR.Building", "BuildingApplication.ApplicationType", ref schema);
-			loader.AddToSchemaByCommonID("CDR.Building", "ApplicationProcessState", ref schema);
+			loader.AddToSchemaByCommonID("CDR.Building", "BuildingApplication.ProcessState", ref schema);
 			loader.AddToSchemaByCommonID("Property", "Address", ref schema);
 			ds.Init(schema, base.UserInfo.UsersDefaultProvider);
 			// ReturnData is set only when the query succeeds; otherwise it stays null.
