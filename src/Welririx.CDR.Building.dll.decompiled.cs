@@ -45,7 +45,7 @@ namespace Welririx.CDR.Building {
 			loader.GenerateSchemaByCommonID("CDR.Building", "BuildingApplication", ref schema);
 			loader.AddToSchemaByCommonID("CDR.Building", "BuildingApplication.ApplicationType", ref schema);
 			loader.AddToSchemaByCommonID("CDR.Building", "BuildingApplication.ProcessState", ref schema);
-			loader.AddToSchemaByCommonID("Property", "Address", ref schema);
+			loader.AddToSchemaByCommonID("CDR.Building", "BuildingApplication.Address", ref schema);
 			ds.Init(schema, base.UserInfo.UsersDefaultProvider);
 			// ReturnData is set only when the query succeeds; otherwise it stays null.
 			result = ds.Select_AsSingleTable(operatives, whereClause, orderBy, ref apPager);
