@@ -16,11 +16,12 @@ namespace Welririx.CDR.Building.Tests
 			return (T)ServerApplication.NewComponent("Welririx.CDR.Building." + className, null, m_user);
 		}
 
-		private void AddStatus(string code)
+		private IStatusCode AddStatus(string code)
 		{
 			IStatusCode status = New<IStatusCode>("StatusCode");
 			status.Code = code;
 			Assert.True(status.Add().IsSuccess);
+			return status;
 		}
 
 		private ApplicationType AddType(string name)
@@ -287,6 +288,23 @@ namespace Welririx.CDR.Building.Tests
 			ReviewTypeCodeViolationGroup copied = links.Cast<ReviewTypeCodeViolationGroup>().Single(l => l.ReviewType.ApplicationType.ApplicationTypeKey == copyKey);
 			Assert.Equal("PLAN", copied.ReviewType.Code);
 			Assert.Equal("STRUCT", copied.CodeViolationGroup.Code);
+		}
+
+		[Fact]
+		public void AStatusLinkInUseIsNotDeleted()
+		{
+			IStatusCode open = AddStatus(TheBuildingStatus.Open);
+			ApplicationType type = AddType("NEWRES");
+			Assert.True(type.AddStatusCodes().IsSuccess);
+			Assert.True(type.StatusCodes.Update().IsSuccess);
+			IBuildingApplication application = New<IBuildingApplication>("BuildingApplication");
+			application.ApplicationType = type;
+			application.BuildingApplicationStatus = open;
+			Assert.True(application.Add().IsSuccess);
+
+			Result kept = ((IStatusCodeLink)type.StatusCodes[0]).Delete();
+			Assert.Equal(7110999, kept.Code);
+			Assert.Equal(1, Count("StatusCodeLinkCollection", c => ((IStatusCodeLinkCollection)c).BuildingTypeKey = type.ApplicationTypeKey));
 		}
 	}
 }
