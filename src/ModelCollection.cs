@@ -135,7 +135,7 @@ namespace Welririx.CDR.Building
               // Filters by this collection's BuildingApplication key; the getter may load by key
               // first.
               whereList.Add(new IDOperativeByCommonID("CDR.Building", "Model.BuildingApplication", ComparisonOperator.Equal, BuildingApplication));
-              // true selects Base models and false selects Occupancy models; no other model type
+              // true selects the base (Building) models and false the Option models; no other model type
               // can be requested.
               if (loadBaseModels)
               {
