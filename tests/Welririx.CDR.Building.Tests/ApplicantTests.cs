@@ -14,9 +14,7 @@ namespace Welririx.CDR.Building.Tests
 		private readonly UserInfo m_user = new UserInfo("tester");
 
 		// Jobs that wait on other parts: each skipped test names what it waits for.
-		private const string Application = "Waits for the BuildingApplication class in the build.";
-		private const string KeyFirst = "Waits for the core stand-in to give a new row its key before CheckAllRequired, which requires the key.";
-		private const string PathJoins = "Waits for the core stand-in to join the tables a where path reaches through foreign keys.";
+		private const string PathJoins = "Waits for the core stand-in's DataSource.Select_AsSingleTable to join the tables a where path reaches through foreign keys.";
 		private const string TextColumnN = "Waits for the core stand-in to store data type N (the COMMENTS columns) as text.";
 
 		private static void Ok(Result result)
@@ -74,7 +72,7 @@ namespace Welririx.CDR.Building.Tests
 			return applicants;
 		}
 
-		[Fact(Skip = Application)]
+		[Fact]
 		public void ApplicantsKeepOnePrimaryAndOneAccountHolder()
 		{
 			IBuildingApplication application = AddApplication("B-1", Welririx.CDR.CDRRespAccountHolder.IsPrimary);
@@ -119,7 +117,7 @@ namespace Welririx.CDR.Building.Tests
 			Assert.Single(ApplicantsOf(application).Cast<IApplicant>());
 		}
 
-		[Fact(Skip = Application + " " + PathJoins)]
+		[Fact(Skip = PathJoins)]
 		public void AContractorSeesTheApplicationsItIsAnApplicantOn()
 		{
 			IBuildingApplication first = AddApplication("B-1", Welririx.CDR.CDRRespAccountHolder.Default);
@@ -139,7 +137,7 @@ namespace Welririx.CDR.Building.Tests
 			Assert.Equal(new[] { "B-2" }, list.Tables[0].Rows.Cast<System.Data.DataRow>().Select(r => r[0].ToString()).ToArray());
 		}
 
-		[Fact(Skip = Application)]
+		[Fact]
 		public void TheSameLicenceIsCheckedOnceForACapacity()
 		{
 			IBuildingApplication application = AddApplication("B-1", Welririx.CDR.CDRRespAccountHolder.Default);
@@ -170,7 +168,7 @@ namespace Welririx.CDR.Building.Tests
 			return site;
 		}
 
-		[Fact(Skip = Application + " " + TextColumnN)]
+		[Fact(Skip = TextColumnN)]
 		public void AssociatedSitesAreKeptWhileTheirSitesAreCurrent()
 		{
 			IBuildingApplication application = AddApplication("B-1", Welririx.CDR.CDRRespAccountHolder.Default);
@@ -236,7 +234,7 @@ namespace Welririx.CDR.Building.Tests
 			return logs;
 		}
 
-		[Fact(Skip = Application)]
+		[Fact]
 		public void ApplicationDetailsKeepAnAuditLog()
 		{
 			IBuildingApplication application = AddApplication("B-1", Welririx.CDR.CDRRespAccountHolder.Default);
@@ -275,7 +273,7 @@ namespace Welririx.CDR.Building.Tests
 			Assert.Single(details.Cast<IApplicationDetail>());
 		}
 
-		[Fact(Skip = Application + " " + KeyFirst)]
+		[Fact]
 		public void StaffAndTimeAreKeptOnAnApplication()
 		{
 			IBuildingApplication application = AddApplication("B-1", Welririx.CDR.CDRRespAccountHolder.Default);
@@ -315,7 +313,42 @@ namespace Welririx.CDR.Building.Tests
 			Assert.Equal(0, logs.Count + staffList.Count);
 		}
 
-		[Fact(Skip = Application)]
+		[Fact]
+		public void ASupervisorApprovalKeepsItsLinks()
+		{
+			IBuildingApplication application = AddApplication("B-1", Welririx.CDR.CDRRespAccountHolder.Default);
+			Welririx.Core.AccessControl.IAccessUser boss = New<Welririx.Core.AccessControl.IAccessUser>("Welririx.Core.AccessControl.AccessUser");
+			boss.UserName = "boss";
+			Ok(boss.Add());
+
+			SupervisorApproval approval = New<SupervisorApproval>("SupervisorApproval");
+			approval.BuildingApplication = application;
+			approval.ApplicationType = application.ApplicationType;
+			approval.Supervisor = boss;
+			approval.ApprovalType = SupervisorOverType.Authorization;
+			approval.Comments = "Early start";
+			Ok(approval.Add());
+			approval.Comments = "Early start agreed";
+			Ok(approval.Update());
+
+			SupervisorApproval stored = New<SupervisorApproval>("SupervisorApproval");
+			stored.SupervisorApprovalKey = approval.SupervisorApprovalKey;
+			Ok(stored.LoadByKey());
+			Assert.Equal("Early start agreed", stored.Comments);
+			Assert.Equal("B-1", stored.BuildingApplication.ApplicationNumber);
+			Assert.Equal("boss", stored.Supervisor.UserName);
+			Assert.Equal(SupervisorOverType.Authorization, stored.ApprovalType);
+			SupervisorApprovalCollection approvals = New<SupervisorApprovalCollection>("SupervisorApprovalCollection");
+			approvals.BuildingApplication = application.BuildingApplicationKey;
+			Ok(approvals.Load());
+			Assert.Single(approvals.Cast<ISupervisorApproval>());
+
+			Ok(stored.Delete());
+			Ok(approvals.Load());
+			Assert.Empty(approvals.Cast<ISupervisorApproval>());
+		}
+
+		[Fact]
 		public void AnApplicationsModelsAreListedByTypeAndRemoved()
 		{
 			IBuildingApplication application = AddApplication("B-1", Welririx.CDR.CDRRespAccountHolder.Default);
@@ -347,7 +380,7 @@ namespace Welririx.CDR.Building.Tests
 			Assert.Single(models.Cast<IModel>());
 		}
 
-		[Fact(Skip = PathJoins)]
+		[Fact]
 		public void AModelHomeLotListsTheSubdivisionsAddressesParcelsAndProperties()
 		{
 			ISubDivision oaks = New<ISubDivision>("Welririx.Property.SubDivision");

@@ -13,8 +13,6 @@ namespace Welririx.CDR.Building.Tests
 		private readonly UserInfo m_user = new UserInfo("tester");
 
 		// Jobs that wait on other parts: each skipped test names what it waits for.
-		private const string Application = "Waits for the BuildingApplication class in the build.";
-		private const string KeyFirst = "Waits for the core stand-in to give a new row its key before CheckAllRequired, which requires the key.";
 		private const string ChangedColumns = "Waits for the core stand-in's UpdateInternal to write columns changed through a child's key (Reviewer.EmployeeID = ...).";
 		private const string DirtyAcrossLoad = "Waits for the core stand-in's LoadByKey to keep the dirty flag of a column set before the load.";
 
@@ -151,7 +149,7 @@ namespace Welririx.CDR.Building.Tests
 			return review;
 		}
 
-		[Fact(Skip = Application + " " + KeyFirst)]
+		[Fact]
 		public void AddingAReviewSetsItsDueDateDetailsAndPlanCopy()
 		{
 			IBuildingApplication application = AddApplication("B-1");
@@ -206,7 +204,7 @@ namespace Welririx.CDR.Building.Tests
 			return review;
 		}
 
-		[Fact(Skip = Application)]
+		[Fact]
 		public void AReviewIsAssignedStartedAndCompleted()
 		{
 			IBuildingApplication application = AddApplication("B-1");
@@ -252,7 +250,7 @@ namespace Welririx.CDR.Building.Tests
 			Assert.NotEqual(DateTime.MinValue, stored.ResultDateTime);
 		}
 
-		[Fact(Skip = Application + " " + ChangedColumns)]
+		[Fact(Skip = ChangedColumns)]
 		public void AReviewerIsFoundThroughTheAssignmentGroup()
 		{
 			IBuildingApplication application = AddApplication("B-1");
@@ -339,7 +337,7 @@ namespace Welririx.CDR.Building.Tests
 			return problems;
 		}
 
-		[Fact(Skip = Application + " " + ChangedColumns)]
+		[Fact(Skip = ChangedColumns)]
 		public void AReReviewResultOpensTheNextReviewWithTheOpenProblems()
 		{
 			IBuildingApplication application = AddApplication("B-1");
@@ -376,7 +374,7 @@ namespace Welririx.CDR.Building.Tests
 			Assert.Equal(new[] { "FIXED", "Transfer" }, ProblemsOf(first).Cast<IReviewProblem>().Select(p => p.Resolution.Code.Trim()).OrderBy(c => c).ToArray());
 		}
 
-		[Fact(Skip = Application + " " + ChangedColumns)]
+		[Fact(Skip = ChangedColumns)]
 		public void AProblemResultResolvesTheOpenProblems()
 		{
 			IBuildingApplication application = AddApplication("B-1");
@@ -431,7 +429,7 @@ namespace Welririx.CDR.Building.Tests
 			return copy;
 		}
 
-		[Fact(Skip = Application + " " + DirtyAcrossLoad)]
+		[Fact(Skip = DirtyAcrossLoad)]
 		public void APlanCopyFollowsTheReviewersOfItsReview()
 		{
 			IBuildingApplication application = AddApplication("B-1");
@@ -472,7 +470,7 @@ namespace Welririx.CDR.Building.Tests
 			Ok(LoadCopy(copy.PlanCopyKey).Delete());
 		}
 
-		[Fact(Skip = Application)]
+		[Fact]
 		public void DeletingAReviewTakesItsAttachmentsPlanCopyLinksAndProblems()
 		{
 			IBuildingApplication application = AddApplication("B-1");
