@@ -13,8 +13,8 @@ namespace Welririx.CDR.Building.Tests
 		private readonly UserInfo m_user = new UserInfo("tester");
 
 		// Jobs that wait on other parts: each skipped test names what it waits for.
-		private const string ChangedColumns = "Waits for the core stand-in's UpdateInternal to write columns changed through a child's key (Reviewer.EmployeeID = ...).";
-		private const string DirtyAcrossLoad = "Waits for the core stand-in's LoadByKey to keep the dirty flag of a column set before the load.";
+		private const string ChangedColumns = "Waits for the core stand-in's UpdateInternal to write a column changed through its child's key (Reviewer.EmployeeID = ..., Resolution.Code = ...), which the generated getter copies in without a dirty flag.";
+		private const string DirtyAcrossLoad = "Waits for the core stand-in's LoadByKey: it keeps a column set before the load as if it were the stored value, so the reviewer PlanCopyReview.Update sets again after Review.LoadByKey is never written.";
 
 		private static void Ok(Result result)
 		{
