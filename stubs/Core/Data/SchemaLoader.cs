@@ -87,15 +87,14 @@ namespace Welririx.Core.Data
 			}
 			for (int i = 1; i < count; i++)
 			{
-				SchemaColumn column = table.GetColumnByCommonID(parts[i]);
-				SchemaTable target = column == null ? null : SchemaRegistry.FindByProductFamilyAndName(column.FKey);
+				string on;
+				SchemaTable target = SchemaRegistry.Step(table, parts[i], out on);
 				if (target == null)
 					return new Result(2072, ResultSeverity.Error, "No table is referred to by " + table.Name + "." + parts[i]);
-				string targetKey = string.IsNullOrEmpty(column.FKeyColName) && target.PrimaryKeyColl.Count == 1 ? target.PrimaryKeyColl[0] : column.FKeyColName;
 				if (!schema.Tables.Contains(target))
 				{
 					schema.Tables.Add(target);
-					schema.Joins.Add(" LEFT JOIN " + target.FullName + " ON " + target.Name + "." + targetKey + " = " + table.Name + "." + column.Name);
+					schema.Joins.Add(" LEFT JOIN " + target.FullName + " ON " + on);
 				}
 				table = target;
 			}

@@ -14,6 +14,7 @@ namespace Welririx.Core.Data
 		private static readonly Dictionary<string, SchemaTable> s_byFullName = new Dictionary<string, SchemaTable>(StringComparer.OrdinalIgnoreCase);
 		private static readonly Dictionary<string, SchemaTable> s_byCommonID = new Dictionary<string, SchemaTable>(StringComparer.OrdinalIgnoreCase);
 		private static readonly Dictionary<string, Type> s_typeByFullName = new Dictionary<string, Type>(StringComparer.OrdinalIgnoreCase);
+		private static readonly RelationPool s_relations = new RelationPool();
 
 		private static void Scan()
 		{
@@ -37,6 +38,19 @@ namespace Welririx.Core.Data
 					{
 						if (type == null || type.ContainsGenericParameters)
 							continue;
+						MethodInfo relations = type.GetMethod("GetFKRelationships", BindingFlags.Public | BindingFlags.Static | BindingFlags.DeclaredOnly,
+							null, new Type[] { typeof(RelationPool).MakeByRefType() }, null);
+						if (relations != null)
+						{
+							object[] pool = new object[] { s_relations };
+							try
+							{
+								relations.Invoke(null, pool);
+							}
+							catch (TargetInvocationException)
+							{
+							}
+						}
 						MethodInfo method = type.GetMethod("GetSchemaTable", BindingFlags.Public | BindingFlags.Static | BindingFlags.DeclaredOnly,
 							null, new Type[] { typeof(SchemaTable).MakeByRefType() }, null);
 						if (method == null)
@@ -108,16 +122,46 @@ namespace Welririx.Core.Data
 			table = FindByCommonID(productFamily, parts[0]);
 			for (int i = 1; table != null && i < parts.Length; i++)
 			{
-				column = table.GetColumnByCommonID(parts[i]);
-				if (column == null)
-					return false;
+				string on;
 				if (i < parts.Length - 1)
-				{
-					table = FindByProductFamilyAndName(column.FKey);
-					column = null;
-				}
+					table = Step(table, parts[i], out on);
+				else if ((column = table.GetColumnByCommonID(parts[i])) == null)
+					return false;
 			}
 			return table != null;
+		}
+
+		/// <summary>One step of a common-id path from a table: through the foreign key of its column of that common
+		/// id to the table it refers to, or else back through the relation of that common id from a table that
+		/// refers to this one ("BuildingApplication.Applicants" reaches the applicants); on is the join condition.</summary>
+		public static SchemaTable Step(SchemaTable table, string part, out string on)
+		{
+			on = null;
+			SchemaColumn column = table.GetColumnByCommonID(part);
+			if (column != null)
+			{
+				SchemaTable target = FindByProductFamilyAndName(column.FKey);
+				if (target == null)
+					return null;
+				string targetKey = string.IsNullOrEmpty(column.FKeyColName) && target.PrimaryKeyColl.Count == 1 ? target.PrimaryKeyColl[0] : column.FKeyColName;
+				on = target.Name + "." + targetKey + " = " + table.Name + "." + column.Name;
+				return target;
+			}
+			List<CRelation> relations;
+			lock (s_sync)
+				relations = new List<CRelation>(s_relations.Values);
+			foreach (CRelation relation in relations)
+			{
+				if (!string.Equals(relation.CommonID, part, StringComparison.OrdinalIgnoreCase)
+					|| !string.Equals(relation.ToProdFamAndTable, table.ProductFamily + "." + table.Name, StringComparison.OrdinalIgnoreCase))
+					continue;
+				SchemaTable from = FindByProductFamilyAndName(relation.FromProdFamAndTable);
+				if (from == null)
+					continue;
+				on = from.Name + "." + relation.FromKey + " = " + table.Name + "." + relation.ToKey;
+				return from;
+			}
+			return null;
 		}
 
 		/// <summary>Every table the loaded assemblies declare.</summary>
