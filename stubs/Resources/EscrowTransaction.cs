@@ -19,7 +19,7 @@ namespace Welririx.Resources
 	public class EscrowAccount : StoredComponent, IEscrowAccount
 	{
 		internal static readonly SchemaTable Table = StoredSchema.Table("Resources", "ESCROWACCT", "EscrowAccount", "Welririx.Resources.EscrowAccount",
-			"ESCROWACCTKEY:I:EscrowAccountKey", "BALANCE:N:AccountBalance", "MINBALANCE:N:MinimumAccountBalanceValue");
+			"ESCROWACCTKEY:I:EscrowAccountKey", "BALANCE:C:AccountBalance", "MINBALANCE:C:MinimumAccountBalanceValue");
 
 		public static Result GetSchemaTable(out SchemaTable oTable)
 		{
@@ -49,7 +49,7 @@ namespace Welririx.Resources
 	public class EscrowTransaction : StoredComponent, IEscrowTransaction
 	{
 		internal static readonly SchemaTable Table = StoredSchema.Table("Resources", "ESCROWTRAN", "EscrowTransaction", "Welririx.Resources.EscrowTransaction",
-			"TRANSNUM:I:TransactionNumber", "ESCROWACCT:I:EscrowAccount:Resources.ESCROWACCT.ESCROWACCTKEY", "AMOUNT:N:TransactionAmount", "TRANSBY:V:TransactionBy:Resources.EMPLOYEE.EMPID", "TRANSTYPE:I:TransactionType", "TRANSDTTM:T:TransactionDateTime", "COMMENTS:V:Comments", "ADDBY:V:AddedBy", "ADDDTTM:T:AddedDateTime", "MODBY:V:LastModifiedBy", "MODDTTM:T:LastModifiedDateTime");
+			"TRANSNUM:I:TransactionNumber", "ESCROWACCT:I:EscrowAccount:Resources.ESCROWACCT.ESCROWACCTKEY", "AMOUNT:C:TransactionAmount", "TRANSBY:V:TransactionBy:Resources.EMPLOYEE.EMPID", "TRANSTYPE:I:TransactionType", "TRANSDTTM:T:TransactionDateTime", "COMMENTS:V:Comments", "ADDBY:V:AddedBy", "ADDDTTM:T:AddedDateTime", "MODBY:V:LastModifiedBy", "MODDTTM:T:LastModifiedDateTime");
 
 		public static Result GetSchemaTable(out SchemaTable oTable)
 		{

@@ -76,7 +76,6 @@ namespace Welririx.Stubs
 				case "B": return typeof(bool);
 				case "T": return typeof(DateTime);
 				case "F": return typeof(double);
-				case "N":
 				case "C": return typeof(decimal);
 				default: return typeof(string);
 			}

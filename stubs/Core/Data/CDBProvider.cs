@@ -261,7 +261,6 @@ namespace Welririx.Core.Data
 				case "I": return "INTEGER";
 				case "F": return "FLOAT";
 				case "C": return "MONEY";
-				case "N": return "NUMERIC";
 				case "T": return "DATETIME";
 				default: return column.Length > 0 ? "VARCHAR(" + column.Length + ")" : "TEXT";
 			}
@@ -316,8 +315,7 @@ namespace Welririx.Core.Data
 			{
 				case "I": return Convert.ToInt32(value, CultureInfo.InvariantCulture);
 				case "F": return Convert.ToDouble(value, CultureInfo.InvariantCulture);
-				case "C":
-				case "N": return Convert.ToDecimal(value, CultureInfo.InvariantCulture);
+				case "C": return Convert.ToDecimal(value, CultureInfo.InvariantCulture);
 				case "T": return ParseDate(value);
 				default: return Convert.ToString(value, CultureInfo.InvariantCulture);
 			}

@@ -98,8 +98,8 @@ namespace Welririx.Core.Data
 		}
 	}
 
-	/// <summary>One column of a table. DataType: V text, L long text, S short text, T date and time,
-	/// I integer, N number, F float, C currency.</summary>
+	/// <summary>One column of a table. DataType: V text, L long text, S short text, N long text (the
+	/// generated comments columns), T date and time, I integer, F float, C currency.</summary>
 	[Serializable]
 	public class SchemaColumn
 	{
@@ -122,7 +122,7 @@ namespace Welririx.Core.Data
 
 		public bool IsDate { get { return DataType == "T"; } }
 
-		public bool IsText { get { return DataType == "V" || DataType == "L" || DataType == "S"; } }
+		public bool IsText { get { return DataType == "V" || DataType == "L" || DataType == "S" || DataType == "N"; } }
 
 		public string SqlType
 		{
@@ -132,7 +132,6 @@ namespace Welririx.Core.Data
 				{
 					case "I": return "INTEGER";
 					case "F": return "REAL";
-					case "N":
 					case "C": return "NUMERIC";
 					case "T": return "TEXT";
 					default: return "TEXT";
