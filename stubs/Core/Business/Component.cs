@@ -596,12 +596,16 @@ namespace Welririx.Core.Business
 		{
 			bool wasLoading = m_loading;
 			m_loading = true;
+			Dictionary<string, object> kept = new Dictionary<string, object>(StringComparer.OrdinalIgnoreCase);
 			try
 			{
 				foreach (KeyValuePair<string, object> column in row)
 				{
 					if (IsDirty(column.Key))
+					{
+						kept[column.Key] = column.Value;
 						continue;
+					}
 					SetLoadedValue(column.Key, column.Value);
 				}
 				IComponentData data = UnderlyingDataStore;
@@ -618,6 +622,21 @@ namespace Welririx.Core.Business
 			m_autoLoadTried = false;
 			IsValid = true;
 			KeepLoadedValues(Schema);
+			// A column set by hand keeps its value, but the row's value is what the database holds.
+			foreach (KeyValuePair<string, object> column in kept)
+			{
+				object now = GetDataValue(column.Key);
+				LoadedValues[column.Key] = column.Value == null || now == null ? column.Value : ConvertValue(column.Value, now.GetType());
+			}
+		}
+
+		/// <summary>True when the column's value differs from the one last read or written.</summary>
+		private bool ChangedSinceRead(SchemaColumn column)
+		{
+			object before;
+			if (!LoadedValues.TryGetValue(column.Name, out before))
+				return false;
+			return !Equals(before, IsNull(column.Name) ? null : GetDataValue(column.Name));
 		}
 
 		/// <summary>Sets one column from a database value, in the type the component's field has.</summary>
@@ -935,7 +954,7 @@ namespace Welririx.Core.Business
 			return result.Add(SaveChildren());
 		}
 
-		/// <summary>Writes the changed columns of the row, then saves the children that hang off it.</summary>
+		/// <summary>Writes the columns changed since the row was read (marked or not), then saves the children that hang off it.</summary>
 		protected virtual Result UpdateInternal()
 		{
 			Result result = Validate();
@@ -957,7 +976,7 @@ namespace Welririx.Core.Business
 			int count = 0;
 			foreach (SchemaColumn column in table.Columns)
 			{
-				if (keys.Contains(column.Name) || !(IsDirty(column.Name) || column.Name == "MODBY" || column.Name == "MODDTTM"))
+				if (keys.Contains(column.Name) || !(IsDirty(column.Name) || ChangedSinceRead(column) || column.Name == "MODBY" || column.Name == "MODDTTM"))
 					continue;
 				count++;
 				sql.Append(count == 1 ? "" : ", ").Append(column.Name).Append(" = @p").Append(count);
