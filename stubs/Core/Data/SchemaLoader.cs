@@ -24,11 +24,24 @@ namespace Welririx.Core.Data
 		{
 			CDBSchema schema = new CDBSchema();
 			schema.Tables.Add(table);
-			foreach (IDOperativeByCommonID operative in DBOperativeCollection.ByCommonID(operatives))
+			return schema.JoinedFor(operatives);
+		}
+
+		/// <summary>A copy of the schema with the tables joined that the operatives' paths reach from its
+		/// first table through foreign keys.</summary>
+		public CDBSchema JoinedFor(params DBOperativeCollection[] operatives)
+		{
+			CDBSchema schema = new CDBSchema();
+			schema.Tables.AddRange(Tables);
+			schema.Joins.AddRange(Joins);
+			foreach (DBOperativeCollection collection in operatives)
 			{
-				string[] parts = operative.CommonIDPath.Split('.');
-				if (parts.Length > 2 && string.Equals(parts[0], table.CommonID, StringComparison.OrdinalIgnoreCase))
-					SchemaLoader.Join(operative.ProductFamily, parts, parts.Length - 1, schema);
+				foreach (IDOperativeByCommonID operative in DBOperativeCollection.ByCommonID(collection))
+				{
+					string[] parts = operative.CommonIDPath.Split('.');
+					if (parts.Length > 2 && string.Equals(parts[0], Tables[0].CommonID, StringComparison.OrdinalIgnoreCase))
+						SchemaLoader.Join(operative.ProductFamily, parts, parts.Length - 1, schema);
+				}
 			}
 			return schema;
 		}
@@ -74,15 +87,14 @@ namespace Welririx.Core.Data
 			}
 			for (int i = 1; i < count; i++)
 			{
-				SchemaColumn column = table.GetColumnByCommonID(parts[i]);
-				SchemaTable target = column == null ? null : SchemaRegistry.FindByProductFamilyAndName(column.FKey);
+				string on;
+				SchemaTable target = SchemaRegistry.Step(table, parts[i], out on);
 				if (target == null)
 					return new Result(2072, ResultSeverity.Error, "No table is referred to by " + table.Name + "." + parts[i]);
-				string targetKey = string.IsNullOrEmpty(column.FKeyColName) && target.PrimaryKeyColl.Count == 1 ? target.PrimaryKeyColl[0] : column.FKeyColName;
 				if (!schema.Tables.Contains(target))
 				{
 					schema.Tables.Add(target);
-					schema.Joins.Add(" LEFT JOIN " + target.FullName + " ON " + target.Name + "." + targetKey + " = " + table.Name + "." + column.Name);
+					schema.Joins.Add(" LEFT JOIN " + target.FullName + " ON " + on);
 				}
 				table = target;
 			}
