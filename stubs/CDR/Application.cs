@@ -194,8 +194,16 @@ namespace Welririx.CDR
 		public Result PostPayments(ref ComponentList fees, ref ComponentList payments, decimal overpayment, CDRProductFamily family, IFeeRecalc recalc)
 		{
 			Result result = Result.Success;
-			List<IFee> owing = InPaymentOrder(fees);
+			List<IFee> owing = InPaymentOrder(fees, true);
+			// A payment of the list saved before it is posted counts in the overpayment balance
+			// already: its money is taken once.
 			decimal carried = overpayment;
+			foreach (IComponent item in Members(payments))
+			{
+				IFeePayment saved = item as IFeePayment;
+				if (saved != null && ((Component)saved).IsInDatabase && saved.PaymentStatus != PaymentStatus.Voided)
+					carried -= saved.PaymentAmount;
+			}
 			foreach (IComponent item in Members(payments))
 			{
 				IFeePayment payment = item as IFeePayment;
@@ -226,15 +234,17 @@ namespace Welririx.CDR
 			}
 		}
 
-		/// <summary>The fees of a list in payment order.</summary>
-		private static List<IFee> InPaymentOrder(ComponentList fees)
+		/// <summary>The fees of a list in payment order; with stored, a saved fee as it is stored (what it
+		/// owes is what is stored, whatever the list's copy holds).</summary>
+		private List<IFee> InPaymentOrder(ComponentList fees, bool stored)
 		{
 			List<IFee> owing = new List<IFee>();
 			foreach (IComponent item in Members(fees))
 			{
 				IFee fee = item as IFee;
-				if (fee != null)
-					owing.Add(fee);
+				if (fee == null)
+					continue;
+				owing.Add(stored && fee.ApplicationFeeKey > 1 ? FeeOf(fee.ApplicationFeeKey) ?? fee : fee);
 			}
 			owing.Sort((a, b) => a.PaymentOrder.CompareTo(b.PaymentOrder));
 			return owing;
@@ -265,6 +275,9 @@ namespace Welririx.CDR
 		private Result PayFee(IFee fee, decimal amount, int paymentKey, int sourceFeeKey, string comments)
 		{
 			fee.TotalPaidAmount = fee.TotalPaidAmount + amount;
+			// What is paid into a deposit is its deposit amount.
+			if (fee.FeeTypeVersion != null && fee.FeeTypeVersion.FeeType.FeeClass == ApplicationFeeType.Deposit)
+				fee.TotalDepositAmount = fee.TotalDepositAmount + amount;
 			if (fee.TotalUnpaidAmount <= 0m)
 				fee.FeeStatus = FeeStatus.Paid;
 			Result result = fee.Update();
@@ -300,7 +313,7 @@ namespace Welririx.CDR
 					break;
 				}
 			}
-			return PayInOrder(InPaymentOrder(atCostFees), available, paymentKey, true, "At cost");
+			return PayInOrder(InPaymentOrder(atCostFees, false), available, paymentKey, true, "At cost");
 		}
 
 		/// <summary>Billing takes no payments here: the at-cost fees stay unpaid.</summary>
@@ -321,16 +334,17 @@ namespace Welririx.CDR
 			return Result.Success;
 		}
 
-		/// <summary>Calculates each fee again from its fee type version and saves it.</summary>
+		/// <summary>Calculates each fee (given, or named by its application fee key) again from its fee
+		/// type version for the application and saves it.</summary>
 		public Result RecalculateFees(ArrayList fees, CDRProductFamily family, IFeeRecalc recalc)
 		{
 			Result result = Result.Success;
 			foreach (object item in fees)
 			{
-				IFee fee = item as IFee;
+				IFee fee = item is int ? FeeOf((int)item) : item as IFee;
 				if (fee == null || fee.IsWaived)
 					continue;
-				result += fee.CalculateTotalAmount(true);
+				result += fee.CalculateAllFeeAmounts(recalc as IComponent, true);
 				if (result.IsSuccess)
 					result += fee.Update();
 				if (!result.IsSuccess)
@@ -339,13 +353,22 @@ namespace Welririx.CDR
 			return result;
 		}
 
-		/// <summary>Waives the fees that may be waived: each becomes Waived and owes nothing more.</summary>
+		/// <summary>The stored fee an application fee key names, or null.</summary>
+		private IFee FeeOf(int applicationFeeKey)
+		{
+			IFee fee = (IFee)ServerApplication.NewComponent(Fee.SCOMPONENTMONIKER, this, UserInfo);
+			fee.ApplicationFeeKey = applicationFeeKey;
+			Result loaded = fee.LoadByKey();
+			return loaded.IsSuccess && !loaded.IsNoDataFound ? fee : null;
+		}
+
+		/// <summary>Waives the fees (given, or named by their application fee keys) that may be waived: each becomes Waived and owes nothing more.</summary>
 		public Result WaiveFees(ArrayList fees, CDRProductFamily family, string comments, bool hideInApplication)
 		{
 			Result result = Result.Success;
 			foreach (object item in fees)
 			{
-				IFee fee = item as IFee;
+				IFee fee = item is int ? FeeOf((int)item) : item as IFee;
 				if (fee == null)
 					continue;
 				if (!fee.IsWaivable)

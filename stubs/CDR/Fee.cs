@@ -26,7 +26,7 @@ namespace Welririx.CDR
 			"CDRPRODFAM:I:CDRProductFamily",
 			"FEECODE:V:FeeCode",
 			"FEEDESC:V:FeeDescription",
-			"FEESTATUS:I:FeeStatus",
+			"FEESTATUS:V:FeeStatus",
 			"QUANTITY:F:Quantity",
 			"VALUE:C:Value",
 			"TOTALAMT:C:TotalAmount",
@@ -66,7 +66,7 @@ namespace Welririx.CDR
 		public CDRProductFamily CDRProductFamily { get { return (CDRProductFamily)Get<int>("CDRPRODFAM"); } set { Set("CDRPRODFAM", (int)value); } }
 		public string FeeCode { get { return Get<string>("FEECODE"); } set { Set("FEECODE", value); } }
 		public string FeeDescription { get { return Get<string>("FEEDESC"); } set { Set("FEEDESC", value); } }
-		public FeeStatus FeeStatus { get { return (FeeStatus)Get<int>("FEESTATUS"); } set { Set("FEESTATUS", (int)value); } }
+		public FeeStatus FeeStatus { get { string code = Get<string>("FEESTATUS"); return string.IsNullOrEmpty(code) ? FeeStatus.Unknown : (FeeStatus)code[0]; } set { Set("FEESTATUS", value == FeeStatus.Unknown ? "" : ((char)value).ToString()); } }
 		public double Quantity { get { return Number<double>("QUANTITY"); } set { Set("QUANTITY", value); } }
 		public decimal Value { get { return Number<decimal>("VALUE"); } set { Set("VALUE", value); } }
 		public decimal TotalAmount { get { return Number<decimal>("TOTALAMT"); } set { Set("TOTALAMT", value); } }
@@ -88,8 +88,8 @@ namespace Welririx.CDR
 		/// <summary>Who applied the fee (kept with the component, not stored).</summary>
 		public IEmployee AppliedBy { get; set; }
 		/// <summary>The budget numbers of the fee (kept with the component, not stored).</summary>
-		public IBudgetNumber BudgetNumber { get; set; }
-		public IBudgetNumber SourceBudgetNumber { get; set; }
+		public IBudgetNumber BudgetNumber { get { return Kept<IBudgetNumber>("Welririx.Resources.BudgetNumber", "BudgetNumber"); } set { Keep("BudgetNumber", value); } }
+		public IBudgetNumber SourceBudgetNumber { get { return Kept<IBudgetNumber>("Welririx.Resources.BudgetNumber", "SourceBudgetNumber"); } set { Keep("SourceBudgetNumber", value); } }
 		/// <summary>The amount a payment is about to put on the fee (not stored).</summary>
 		public decimal PayingAmount { get; set; }
 

@@ -26,8 +26,6 @@ namespace Welririx.CDR
 			"STATUS:I:PaymentStatus",
 			"COMMENTS:V:Comments");
 
-		private IBudgetNumber m_sourceBudgetNumber;
-
 		public FeePayment() : base(Table) { }
 
 		public static Result GetSchemaTable(out SchemaTable oTable)
@@ -49,20 +47,11 @@ namespace Welririx.CDR
 		/// <summary>Who paid, who took it, and the escrow it came from (kept with the component, not stored).</summary>
 		public IContact Contact { get; set; }
 		public IEmployee TakenBy { get; set; }
-		public IEscrowAccount EscrowAccount { get; set; }
-		public IEscrowTransaction EscrowTransaction { get; set; }
+		public IEscrowAccount EscrowAccount { get { return Kept<IEscrowAccount>("Welririx.Resources.EscrowAccount", "EscrowAccount"); } set { Keep("EscrowAccount", value); } }
+		public IEscrowTransaction EscrowTransaction { get { return Kept<IEscrowTransaction>("Welririx.Resources.EscrowTransaction", "EscrowTransaction"); } set { Keep("EscrowTransaction", value); } }
 
 		/// <summary>The source budget number the payment came from, created on first use.</summary>
-		public IBudgetNumber SourceBudgetNumber
-		{
-			get
-			{
-				if (m_sourceBudgetNumber == null)
-					m_sourceBudgetNumber = ServerApplication.NewComponent("Welririx.Resources.BudgetNumber", this, UserInfo) as IBudgetNumber;
-				return m_sourceBudgetNumber;
-			}
-			set { m_sourceBudgetNumber = value; }
-		}
+		public IBudgetNumber SourceBudgetNumber { get { return Kept<IBudgetNumber>("Welririx.Resources.BudgetNumber", "SourceBudgetNumber"); } set { Keep("SourceBudgetNumber", value); } }
 
 		/// <summary>Confirms the whole amount now.</summary>
 		public Result ConfirmPayment(CDRProductFamily family)

@@ -1,20 +1,19 @@
 // Stand-in for the absent framework: Welririx.CDR.FeeStatus.
 namespace Welririx.CDR
 {
-	/// <summary>Where a fee stands; stored as its number.</summary>
+	/// <summary>Where a fee stands; stored as its letter (a fee awaiting payment is P).</summary>
 	public enum FeeStatus
 	{
 		Unknown = 0,
-		Unpaid = 1,
-		Invoiceable = 2,
-		Owing = 3,
-		Paid = 4,
-		Waived = 5,
-		Hold = 6,
-		LockedOut = 7,
-		NoBill = 8,
-		Closed = 9,
-		Voided = 10,
-		Deleted = 11
+		Unpaid = 'P',
+		Owing = 'O',
+		Paid = 'F',
+		Waived = 'W',
+		Hold = 'H',
+		LockedOut = 'L',
+		NoBill = 'N',
+		Closed = 'C',
+		Voided = 'V',
+		Deleted = 'X'
 	}
 }

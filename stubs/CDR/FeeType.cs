@@ -37,7 +37,7 @@ namespace Welririx.CDR
 			"ISREFUNDABLE:B:IsRefundable",
 			"ISSURCHARGE:B:IsSurcharge",
 			"ISWAIVABLE:B:IsWaivable",
-			"USEINJOBEST:B:UseInJobEstimation",
+			"USEINJOBEST:V:UseInJobEstimation",
 			"INITDEPFEETYPEKEY:I:InitialDepositFee",
 			"EFFDATE:T:EffectiveDate",
 			"EXPDATE:T:ExpireDate");
@@ -73,14 +73,15 @@ namespace Welririx.CDR
 		public bool IsRefundable { get { return Get<bool>("ISREFUNDABLE"); } set { Set("ISREFUNDABLE", value); } }
 		public bool IsSurcharge { get { return Get<bool>("ISSURCHARGE"); } set { Set("ISSURCHARGE", value); } }
 		public bool IsWaivable { get { return Get<bool>("ISWAIVABLE"); } set { Set("ISWAIVABLE", value); } }
-		public bool UseInJobEstimation { get { return Get<bool>("USEINJOBEST"); } set { Set("USEINJOBEST", value); } }
+		/// <summary>Stored as Y or N: the module selects the fee types used in job estimation by 'Y'.</summary>
+		public bool UseInJobEstimation { get { return GetFlag("USEINJOBEST"); } set { SetFlag("USEINJOBEST", value); } }
 		public DateTime EffectiveDate { get { return Get<DateTime>("EFFDATE"); } set { Set("EFFDATE", value); } }
 		public DateTime ExpireDate { get { return Get<DateTime>("EXPDATE"); } set { Set("EXPDATE", value); } }
 		public IFeeType InitialDepositFee { get { return Linked<IFeeType>("INITDEPFEETYPEKEY", SCOMPONENTMONIKER); } set { Link("INITDEPFEETYPEKEY", value); } }
 
 		/// <summary>The budget numbers of the type (kept with the component, not stored).</summary>
-		public IBudgetNumber DestinationBudgetNumber { get; set; }
-		public IBudgetNumber SourceBudgetNumber { get; set; }
+		public IBudgetNumber DestinationBudgetNumber { get { return Kept<IBudgetNumber>("Welririx.Resources.BudgetNumber", "DestinationBudgetNumber"); } set { Keep("DestinationBudgetNumber", value); } }
+		public IBudgetNumber SourceBudgetNumber { get { return Kept<IBudgetNumber>("Welririx.Resources.BudgetNumber", "SourceBudgetNumber"); } set { Keep("SourceBudgetNumber", value); } }
 
 		/// <summary>The building fee group whose code the type holds.</summary>
 		public dynamic FeeGroup

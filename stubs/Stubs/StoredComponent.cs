@@ -335,11 +335,25 @@ namespace Welririx.Stubs
 				SetDataValue(column, key);
 		}
 
-		/// <summary>The child collection kept under a name, filtered on its column that holds this row's value.</summary>
-		protected T ChildCollection<T>(string moniker, string name, string filterColumn, object value) where T : class
+		/// <summary>The component kept under a name, not stored with the row: one of the moniker's class is
+		/// created on first use.</summary>
+		protected T Kept<T>(string moniker, string name) where T : class
 		{
 			IComponent child = null;
 			GetChild(moniker, name, ref child, true);
+			return child as T;
+		}
+
+		/// <summary>Keeps a component under a name (none: a new one is created on next use).</summary>
+		protected void Keep(string name, IComponent value)
+		{
+			SetChild("", name, value);
+		}
+
+		/// <summary>The child collection kept under a name, filtered on its column that holds this row's value.</summary>
+		protected T ChildCollection<T>(string moniker, string name, string filterColumn, object value) where T : class
+		{
+			IComponent child = Kept<IComponent>(moniker, name);
 			if (child != null && !Equals(child.GetDataValue(filterColumn), value))
 				child.SetDataValue(filterColumn, value);
 			return child as T;
