@@ -1,0 +1,272 @@
+using System;
+using System.Linq;
+using Welririx.Core;
+using Welririx.Core.Business;
+using Xunit;
+
+namespace Welririx.CDR.Building.Tests
+{
+	public class BuildingApplicationTests
+	{
+		// Each test gets its own in-memory database: a new UserInfo opens a new one.
+		private readonly UserInfo m_user = new UserInfo("tester");
+
+		private T New<T>(string className)
+		{
+			return (T)ServerApplication.NewComponent("Welririx.CDR.Building." + className, null, m_user);
+		}
+
+		private static void Ok(Result result)
+		{
+			Assert.True(result.IsSuccess, result.ToString());
+		}
+
+		// An application type "RES" numbered "BP" whose initial state "INTAKE" adds a PERMIT fee of
+		// 100.00, and a condition type SITEPLAN.
+		private IApplicationType NewTypeWithInitialState()
+		{
+			// The user works as an employee: status logs and conditions name the user's employee.
+			Welririx.Resources.IEmployee employee = (Welririx.Resources.IEmployee)ServerApplication.NewComponent("Welririx.Resources.Employee", null, m_user);
+			employee.EmployeeID = m_user.EmployeeID;
+			Ok(employee.Add());
+
+			IApplicationType type = New<IApplicationType>("ApplicationType");
+			type.ApplicationType = "RES";
+			type.Description = "Residential";
+			type.ApplicationNumberPrefix = "BP";
+			Ok(type.Add());
+
+			IApplicationProcessState intake = New<IApplicationProcessState>("ApplicationProcessState");
+			intake.Code = "INTAKE";
+			intake.ApplicationType = type;
+			intake.IsInitialProcessState = true;
+			Ok(intake.Add());
+
+			Welririx.CDR.IFeeType library = (Welririx.CDR.IFeeType)ServerApplication.NewComponent("Welririx.CDR.FeeType", null, m_user);
+			library.FeeCode = "PERMIT";
+			library.FeeDescription = "Permit fee";
+			Ok(library.Add());
+			Welririx.CDR.IFeeTypeVersion version = (Welririx.CDR.IFeeTypeVersion)ServerApplication.NewComponent("Welririx.CDR.FeeTypeVersion", null, m_user);
+			version.FeeType = library;
+			version.Quantity = 1;
+			version.Value = 100;
+			Ok(version.Add());
+			FeeType permit = New<FeeType>("FeeType");
+			permit.ApplicationType = type;
+			permit.FeeLibraryType = library;
+			permit.AddOnProcessState = intake;
+			Ok(permit.Add());
+			ConditionType condition = New<ConditionType>("ConditionType");
+			condition.Code = "SITEPLAN";
+			condition.Description = "Site plan";
+			condition.ApplicationType = type;
+			Ok(condition.Add());
+			return type;
+		}
+
+		private IStatusCode NewStatus(string code)
+		{
+			IStatusCode status = New<IStatusCode>("StatusCode");
+			status.Code = code;
+			status.Description = code;
+			Ok(status.Add());
+			return status;
+		}
+
+		private BuildingApplication NewApplication(IApplicationType type)
+		{
+			BuildingApplication application = New<BuildingApplication>("BuildingApplication");
+			application.ApplicationType = type;
+			Ok(application.Add());
+			return Load(application.BuildingApplicationKey);
+		}
+
+		private BuildingApplication Load(int key)
+		{
+			BuildingApplication application = New<BuildingApplication>("BuildingApplication");
+			application.BuildingApplicationKey = key;
+			Ok(application.LoadByKey());
+			return application;
+		}
+
+		[Fact]
+		public void CreateABuildingApplication()
+		{
+			IApplicationType type = NewTypeWithInitialState();
+			BuildingApplication application = New<BuildingApplication>("BuildingApplication");
+			application.ApplicationType = type;
+			application.ApplicationName = "New house";
+			Result result = application.Add();
+			Assert.True(result.IsSuccess, result.ToString());
+
+			BuildingApplication loaded = New<BuildingApplication>("BuildingApplication");
+			loaded.BuildingApplicationKey = application.BuildingApplicationKey;
+			Assert.True(loaded.LoadByKey().IsSuccess);
+			Assert.Equal("BP" + application.BuildingApplicationKey, loaded.ApplicationNumber);
+			Assert.Equal("INTAKE", loaded.ProcessState.Code);
+			Assert.Equal(new[] { "PERMIT" }, loaded.Application.Fees.Cast<IFee>().Select(f => f.FeeCode));
+			Assert.Equal(1, loaded.StatusLog.Count);
+
+			loaded.ApplicationName = "New house and garage";
+			Ok(loaded.Update());
+			BuildingApplication again = New<BuildingApplication>("BuildingApplication");
+			again.BuildingApplicationKey = application.BuildingApplicationKey;
+			Assert.Equal("New house and garage", again.ApplicationName);
+
+			// With a fee on it the application's row stays (its linked records go).
+			NewStatus(TheBuildingStatus.Deleted);
+			Ok(again.Delete());
+			Assert.False(Load(application.BuildingApplicationKey).IsNullRec);
+
+			BuildingApplication plain = New<BuildingApplication>("BuildingApplication");
+			plain.ApplicationType = type;
+			plain.ApplicationNumber = "PLAIN-1";
+			// Without initial processing the caller brings the common application record.
+			IApplication common = (IApplication)ServerApplication.NewComponent("Welririx.CDR.Application", null, m_user);
+			Ok(common.Add());
+			plain.Application = common;
+			Ok(plain.AddWithoutInitialProcessing());
+			Assert.True(plain.BuildingApplicationKey > 1);
+			Assert.Equal("PLAIN-1", plain.ApplicationNumber);
+			Assert.True(plain.ProcessState.Code.Trim().Length == 0);
+		}
+	
+		[Fact]
+		public void ListTheApplicationsAtAnAddress()
+		{
+			Welririx.Property.IAddress address = (Welririx.Property.IAddress)ServerApplication.NewComponent("Welririx.Property.Address", null, m_user);
+			Ok(address.Add());
+			BuildingApplication application = New<BuildingApplication>("BuildingApplication");
+			application.ApplicationType = NewTypeWithInitialState();
+			application.ApplicationName = "Garage";
+			application.Address = address;
+			Ok(application.Add());
+
+			string list;
+			Ok(application.GetGeneralAPInfoByAddressKey(out list));
+			Assert.Contains("<B>Application Number:</B> BP" + application.BuildingApplicationKey + " <B> Application Type: </B> RES <B> Application Name: </B> Garage", list);
+		}
+	
+		[Fact]
+		public void ApplicantsAndLicencesThroughTheApplication()
+		{
+			// A contractor with an EL licence, on an application type that fills in licences.
+			IApplicationType type = NewTypeWithInitialState();
+			type.AutoFill = true;
+			Ok(type.Update());
+			BuildingApplication application = NewApplication(type);
+			Welririx.Resources.IContactIdentity identity = (Welririx.Resources.IContactIdentity)ServerApplication.NewComponent("Welririx.Resources.ContactIdentity", null, m_user);
+			Ok(identity.Add());
+			Welririx.Resources.IContact contact = (Welririx.Resources.IContact)ServerApplication.NewComponent("Welririx.Resources.Contact", null, m_user);
+			contact.Identity = identity;
+			Ok(contact.Add());
+			Welririx.Resources.IContractorLicenseType electrical = (Welririx.Resources.IContractorLicenseType)ServerApplication.NewComponent("Welririx.Resources.ContractorLicenseType", null, m_user);
+			electrical.Code = "EL";
+			Ok(electrical.Add());
+			Welririx.Resources.IContractorsLicense licence = (Welririx.Resources.IContractorsLicense)ServerApplication.NewComponent("Welririx.Resources.ContractorsLicense", null, m_user);
+			licence.Licensee = identity;
+			licence.LicenseType = electrical;
+			Ok(licence.Add());
+
+			IApplicant contractor = New<IApplicant>("Applicant");
+			contractor.Contact = contact;
+			contractor.ApplicantType = BuildingApplicantType.CONTRACTOR;
+			Ok(application.AddApplicant(contractor));
+			IApplicant again = New<IApplicant>("Applicant");
+			again.Contact = contact;
+			again.ApplicantType = BuildingApplicantType.CONTRACTOR;
+			Assert.Equal(ResultSeverity.Warning, application.IsDuplicateApplicant((ICommonApplicant)again).Severity);
+			Ok(application.AddContactLink((ICommonApplicant)again, true));
+			application = Load(application.BuildingApplicationKey);
+			Assert.Equal(1, application.Applicants.Count);
+			Assert.True((bool)application.CheckValidLicense("EL"));
+			Assert.False((bool)application.CheckValidLicense("PL"));
+
+			contractor.ApplicantType = BuildingApplicantType.Applicant;
+			Ok(application.UpdateContactLink((ICommonApplicant)contractor));
+			Assert.Equal(BuildingApplicantType.Applicant, Load(application.BuildingApplicationKey).Applicants.Cast<IApplicant>().Single().ApplicantType);
+
+			Ok(Load(application.BuildingApplicationKey).DeleteApplicants());
+			Assert.Equal(0, Load(application.BuildingApplicationKey).Applicants.Count);
+		}
+	
+		[Fact]
+		public void SitesOfTheApplication()
+		{
+			// A parcel with one address on it; the application is sited on the parcel.
+			Welririx.Property.IParcel parcel = (Welririx.Property.IParcel)ServerApplication.NewComponent("Welririx.Property.Parcel", null, m_user);
+			Ok(parcel.Add());
+			Welririx.Property.IAddress address = (Welririx.Property.IAddress)ServerApplication.NewComponent("Welririx.Property.Address", null, m_user);
+			Ok(address.Add());
+			Welririx.Property.IAddressParcelLink link = (Welririx.Property.IAddressParcelLink)ServerApplication.NewComponent("Welririx.Property.AddressParcelLink", null, m_user);
+			link.Address = address;
+			link.Parcel = parcel;
+			Ok(link.Add());
+			IApplicationType type = NewTypeWithInitialState();
+			BuildingApplication application = New<BuildingApplication>("BuildingApplication");
+			application.ApplicationType = type;
+			application.Parcel = parcel;
+			Ok(application.Add());
+			Assert.Equal("Parcel", application.LocateProperty);
+
+			Ok(application.FillLinkedProperties());
+			Assert.Equal(address.AddressKey, application.LinkedSites.Cast<IAssociatedProperty>().Single().Address.AddressKey);
+			Assert.False(application.CanChange(typeof(Welririx.Property.IAddress), "ADDRKEY", 1, address.AddressKey));
+			Assert.True(application.CanChange(typeof(Welririx.Property.IAddress), "ADDRKEY", 1, address.AddressKey + 1));
+			// The address is already a linked site, so filling the associated sites adds no second one.
+			Ok(application.Update());
+			Ok(application.FillAssociatedProperties());
+			Assert.Equal(1, application.AssociatedProperties.Count);
+
+			BuildingApplication copy = NewApplication(type);
+			Ok(application.CopySites(copy, true));
+			Assert.Equal(parcel.ParcelKey, copy.Parcel.ParcelKey);
+			Assert.Equal(1, copy.LinkedSites.Count);
+		}
+	
+		[Fact]
+		public void InspectionsReviewsAndConditionsThroughTheApplication()
+		{
+			IApplicationType type = NewTypeWithInitialState();
+			IInspectionType footing = New<IInspectionType>("InspectionType");
+			footing.Code = "FOOTING";
+			footing.Description = "Footing";
+			footing.ApplicationType = type;
+			Ok(footing.Add());
+			IReviewType plans = New<IReviewType>("ReviewType");
+			plans.Code = "PLANS";
+			plans.Description = "Plans";
+			plans.ApplicationType = type;
+			Ok(plans.Add());
+			BuildingApplication application = NewApplication(type);
+			application.ProcessCollectionsRecursively = true;
+			IInspection inspection = New<IInspection>("Inspection");
+			inspection.InspectionType = footing;
+			Ok(application.AddInspection(inspection));
+			Ok(application.AddReview("PLANS"));
+			Ok(application.AddCondition("SITEPLAN"));
+			Ok(application.AddCondition("SITEPLAN"));
+			Ok(application.Update());
+			application = Load(application.BuildingApplicationKey);
+			Assert.Equal(1, application.Inspections.Count);
+			Assert.Equal(1, application.Reviews.Count);
+			Assert.Equal(2, application.Conditions.Count);
+
+			ICondition condition = application.Conditions.Cast<ICondition>().First();
+			condition.IsApproved = true;
+			Ok(application.UpdateCondition(condition));
+			Ok(application.DeleteCondition(application.Conditions.Cast<ICondition>().Last()));
+			Ok(Load(application.BuildingApplicationKey).DeleteInspection(application.Inspections.Cast<IInspection>().Single()));
+			Ok(Load(application.BuildingApplicationKey).DeleteReview(application.Reviews.Cast<IReview>().Single()));
+			application = Load(application.BuildingApplicationKey);
+			Assert.True(application.Conditions.Cast<ICondition>().Single().IsApproved);
+			Assert.Equal(0, application.Inspections.Count + application.Reviews.Count);
+
+			BuildingApplication parent = NewApplication(type);
+			Ok(application.GroupAddParentChildLinks(new System.Collections.ArrayList { parent.BuildingApplicationKey }, new System.Collections.ArrayList()));
+			Assert.Equal(1, Load(parent.BuildingApplicationKey).ChildrenRelationships.Count);
+			Ok(application.GroupAddPlanCopies(parent));
+			Ok(application.GroupAppPlanningConditions(parent));
+		}
+	}
+}
