@@ -240,9 +240,7 @@ namespace Welririx.CDR.Building.Tests
 			Ok(plans.Add());
 			BuildingApplication application = NewApplication(type);
 			application.ProcessCollectionsRecursively = true;
-			IInspection inspection = New<IInspection>("Inspection");
-			inspection.InspectionType = footing;
-			Ok(application.AddInspection(inspection));
+			Ok(application.AddInspection("FOOTING"));
 			Ok(application.AddReview("PLANS"));
 			Ok(application.AddCondition("SITEPLAN"));
 			Ok(application.AddCondition("SITEPLAN"));
