@@ -286,10 +286,8 @@ namespace Welririx.CDR.Building
                 // must still fail as Invalid Milestone.
                 if (rslt.IsSuccess && rslt != Result.NoDataFound)
                 {
-                    // A date counts as set only when day, month and year are all above 1; for
-                    // example an expire date of 1 March 2020 has day 1 and is treated as unset, so
-                    // it is never compared with today.
-                    if (ps.ExpireDate.Day > 1 && ps.ExpireDate.Month > 1 && ps.ExpireDate.Year > 1)
+                    // A date counts as set when its year is above 1 (DateTime's year 1 is no date).
+                    if (ps.ExpireDate.Year > 1)
                     {
                         if (ps.ExpireDate.CompareTo(ServerApplication.GetDateNow()) < 0)
                         {
@@ -301,7 +299,7 @@ namespace Welririx.CDR.Building
                     // most one Invalid Milestone entry is added.
                     if (rslt.IsSuccess)   // added this so if date is invalid we don't continue checking
                     {
-                        if (ps.EffectiveDate.Day > 1 && ps.EffectiveDate.Month > 1 && ps.EffectiveDate.Year > 1)
+                        if (ps.EffectiveDate.Year > 1)
                         {
                             if (ps.EffectiveDate.CompareTo(ServerApplication.GetDateNow()) > 0)
                             {
