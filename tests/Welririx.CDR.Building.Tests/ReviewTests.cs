@@ -13,7 +13,6 @@ namespace Welririx.CDR.Building.Tests
 		private readonly UserInfo m_user = new UserInfo("tester");
 
 		// Jobs that wait on other parts: each skipped test names what it waits for.
-		private const string ChangedColumns = "Waits for the core stand-in's UpdateInternal to write a column changed through its child's key (Reviewer.EmployeeID = ..., Resolution.Code = ...), which the generated getter copies in without a dirty flag.";
 		private const string DirtyAcrossLoad = "Waits for the core stand-in's LoadByKey: it keeps a column set before the load as if it were the stored value, so the reviewer PlanCopyReview.Update sets again after Review.LoadByKey is never written.";
 
 		private static void Ok(Result result)
@@ -250,7 +249,7 @@ namespace Welririx.CDR.Building.Tests
 			Assert.NotEqual(DateTime.MinValue, stored.ResultDateTime);
 		}
 
-		[Fact(Skip = ChangedColumns)]
+		[Fact]
 		public void AReviewerIsFoundThroughTheAssignmentGroup()
 		{
 			IBuildingApplication application = AddApplication("B-1");
@@ -337,7 +336,7 @@ namespace Welririx.CDR.Building.Tests
 			return problems;
 		}
 
-		[Fact(Skip = ChangedColumns)]
+		[Fact]
 		public void AReReviewResultOpensTheNextReviewWithTheOpenProblems()
 		{
 			IBuildingApplication application = AddApplication("B-1");
@@ -374,7 +373,7 @@ namespace Welririx.CDR.Building.Tests
 			Assert.Equal(new[] { "FIXED", "Transfer" }, ProblemsOf(first).Cast<IReviewProblem>().Select(p => p.Resolution.Code.Trim()).OrderBy(c => c).ToArray());
 		}
 
-		[Fact(Skip = ChangedColumns)]
+		[Fact]
 		public void AProblemResultResolvesTheOpenProblems()
 		{
 			IBuildingApplication application = AddApplication("B-1");

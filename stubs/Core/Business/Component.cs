@@ -231,6 +231,16 @@ namespace Welririx.Core.Business
 			return !Equals(before, now);
 		}
 
+		/// <summary>True when two column values store the same (null and a blank value store alike).</summary>
+		private static bool SameStoredValue(object before, object now)
+		{
+			if (Equals(before, now))
+				return true;
+			bool blankBefore = before == null || IsEmptyValue(before) || (before is string && ((string)before).Trim().Length == 0);
+			bool blankNow = now == null || IsEmptyValue(now) || (now is string && ((string)now).Trim().Length == 0);
+			return blankBefore && blankNow;
+		}
+
 		private Dictionary<string, object> LoadedValues
 		{
 			get { return m_loadedValues ?? (m_loadedValues = new Dictionary<string, object>(StringComparer.OrdinalIgnoreCase)); }
@@ -376,9 +386,13 @@ namespace Welririx.Core.Business
 			return Result.Success;
 		}
 
-		/// <summary>Raises PropertyChanged for a column that changed.</summary>
+		/// <summary>Raises PropertyChanged for a column that changed. A column that a child's getter hands back
+		/// from the child's key, and that now differs from the value last read or written, is marked changed.</summary>
 		protected void InternalOnPropertyChanged(string name, object value)
 		{
+			object before;
+			if (!m_loading && LoadedValues.TryGetValue(name, out before) && !SameStoredValue(before, value) && !IsDirty(name))
+				SetDirty(name);
 			PropertyChangedEventHandler handler = PropertyChanged;
 			if (handler != null)
 				handler(this, new PropertyChangedEventArgs(name));
@@ -907,6 +921,7 @@ namespace Welririx.Core.Business
 			CDBProvider provider = GetProvider();
 			provider.EnsureTable(table);
 			List<string> keys = KeyColumnNames;
+			TakeChildKeys();
 			StampAudit(table, false);
 			StringBuilder sql = new StringBuilder("UPDATE " + table.FullName + " SET ");
 			DBParameterCollection parameters = new DBParameterCollection();
@@ -1100,6 +1115,20 @@ namespace Welririx.Core.Business
 		{
 			Children.Remove(name);
 			return Result.Success;
+		}
+
+		/// <summary>Reads again each child kept under the name of a property: its generated getter hands the
+		/// child's key (changed through the child, as Reviewer.EmployeeID = ...) back to this component's column.</summary>
+		private void TakeChildKeys()
+		{
+			foreach (KeyValuePair<string, IComponent> child in new List<KeyValuePair<string, IComponent>>(Children))
+			{
+				if (!(child.Value is Component) || child.Value is ComponentCollection)
+					continue;
+				System.Reflection.PropertyInfo property = FindProperty(GetType(), child.Key);
+				if (property != null && property.CanRead && property.PropertyType.IsInstanceOfType(child.Value))
+					property.GetValue(this);
+			}
 		}
 
 		/// <summary>Whether a parent linkage of the child names this component's table.</summary>
