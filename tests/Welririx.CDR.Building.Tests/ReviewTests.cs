@@ -12,9 +12,6 @@ namespace Welririx.CDR.Building.Tests
 		// Each test gets its own in-memory database: a new UserInfo opens a new one.
 		private readonly UserInfo m_user = new UserInfo("tester");
 
-		// Jobs that wait on other parts: each skipped test names what it waits for.
-		private const string DirtyAcrossLoad = "Waits for the core stand-in's LoadByKey: it keeps a column set before the load as if it were the stored value, so the reviewer PlanCopyReview.Update sets again after Review.LoadByKey is never written.";
-
 		private static void Ok(Result result)
 		{
 			Assert.True(result.IsSuccess, string.Join("; ", result.Items.Select(i => i.ToString() + (i.Exception != null ? " " + i.Exception : ""))));
@@ -428,7 +425,7 @@ namespace Welririx.CDR.Building.Tests
 			return copy;
 		}
 
-		[Fact(Skip = DirtyAcrossLoad)]
+		[Fact]
 		public void APlanCopyFollowsTheReviewersOfItsReview()
 		{
 			IBuildingApplication application = AddApplication("B-1");

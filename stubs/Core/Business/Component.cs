@@ -604,23 +604,32 @@ namespace Welririx.Core.Business
 			return new Result(Result.ResultCode.LoadPerformed, ResultSeverity.Success, "");
 		}
 
-		/// <summary>Sets the columns of a row read from the database (columns set by hand keep their value) and
-		/// marks the component loaded.</summary>
+		/// <summary>Sets the columns of a row read from the database (columns set by hand keep their value, and
+		/// stay changed where it differs from the row's) and marks the component loaded.</summary>
 		public void ApplyRow(IDictionary<string, object> row)
 		{
 			bool wasLoading = m_loading;
 			m_loading = true;
+			Dictionary<string, object> kept = new Dictionary<string, object>(StringComparer.OrdinalIgnoreCase);
 			try
 			{
 				foreach (KeyValuePair<string, object> column in row)
 				{
 					if (IsDirty(column.Key))
+					{
+						kept[column.Key] = column.Value == null ? null : ConvertValue(column.Value, GetDataValue(column.Key) == null ? column.Value.GetType() : GetDataValue(column.Key).GetType());
 						continue;
+					}
 					SetLoadedValue(column.Key, column.Value);
 				}
 				IComponentData data = UnderlyingDataStore;
 				if (data != null)
 					data.ClearDirty();
+				foreach (KeyValuePair<string, object> column in kept)
+				{
+					if (!SameStoredValue(column.Value, IsNull(column.Key) ? null : GetDataValue(column.Key)))
+						SetDirty(column.Key);
+				}
 			}
 			finally
 			{
@@ -632,6 +641,8 @@ namespace Welririx.Core.Business
 			m_autoLoadTried = false;
 			IsValid = true;
 			KeepLoadedValues(Schema);
+			foreach (KeyValuePair<string, object> column in kept)
+				LoadedValues[column.Key] = column.Value;
 		}
 
 		/// <summary>Sets one column from a database value, in the type the component's field has.</summary>
