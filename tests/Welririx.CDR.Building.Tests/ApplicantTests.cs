@@ -368,8 +368,6 @@ namespace Welririx.CDR.Building.Tests
 			models.BuildingApplication = application.BuildingApplicationKey;
 			Ok(models.LoadByModelType(true));
 			Assert.Equal(new[] { "Building" }, models.Cast<IModel>().Select(m => m.ProjectModel.ModelTitle).ToArray());
-			models = New<ModelCollection>("ModelCollection");
-			models.BuildingApplication = application.BuildingApplicationKey;
 			Ok(models.LoadByModelType(false));
 			Assert.Equal(new[] { "Option", "Option" }, models.Cast<IModel>().Select(m => m.ProjectModel.ModelTitle).ToArray());
 

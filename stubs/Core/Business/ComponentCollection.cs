@@ -141,10 +141,19 @@ namespace Welririx.Core.Business
 			return Items.IndexOf(item);
 		}
 
-		/// <summary>Empties the collection and its filter.</summary>
+		/// <summary>Empties the collection and its filter, but for the columns that tie it to its parent (those
+		/// its parent linkages name), which keep their values.</summary>
 		public override Result Clear()
 		{
+			Dictionary<string, object> lineage = new Dictionary<string, object>(StringComparer.OrdinalIgnoreCase);
+			foreach (DBParentLinkage linkage in ParentLinkages)
+			{
+				if (UnderlyingDataStore != null && UnderlyingDataStore.GetColumnIndex(linkage.ChildColumn) >= 0 && !IsNull(linkage.ChildColumn))
+					lineage[linkage.ChildColumn] = GetDataValue(linkage.ChildColumn);
+			}
 			Result result = base.Clear();
+			foreach (KeyValuePair<string, object> column in lineage)
+				SetColumnQuietly(column.Key, column.Value);
 			LoadedItems.Clear();
 			m_removed = new List<IComponent>();
 			m_itemsLoaded = false;
