@@ -141,14 +141,14 @@ namespace Welririx.Core.Business
 		/// <summary>The component's own table.</summary>
 		public string PrimaryTableName { get { return m_sTableName; } }
 
-		/// <summary>Where the component stands: new, in the database, or deleted.</summary>
+		/// <summary>Where the component stands: being added (not yet in the database), in the database, or deleted.</summary>
 		public ComponentProcessStatus ComponentStatus
 		{
 			get
 			{
 				if (m_deleted)
-					return ComponentProcessStatus.Deleted;
-				return m_inDatabase ? ComponentProcessStatus.ExistingDB : ComponentProcessStatus.New;
+					return ComponentProcessStatus.DeletedFromDatabase;
+				return m_inDatabase ? ComponentProcessStatus.InDatabase : ComponentProcessStatus.New;
 			}
 		}
 
@@ -229,16 +229,6 @@ namespace Welririx.Core.Business
 			LoadedValues.TryGetValue(column.Name, out before);
 			object now = IsNull(column.Name) ? null : GetDataValue(column.Name);
 			return !Equals(before, now);
-		}
-
-		/// <summary>True when two column values store the same (null and a blank value store alike).</summary>
-		private static bool SameStoredValue(object before, object now)
-		{
-			if (Equals(before, now))
-				return true;
-			bool blankBefore = before == null || IsEmptyValue(before) || (before is string && ((string)before).Trim().Length == 0);
-			bool blankNow = now == null || IsEmptyValue(now) || (now is string && ((string)now).Trim().Length == 0);
-			return blankBefore && blankNow;
 		}
 
 		private Dictionary<string, object> LoadedValues
@@ -386,13 +376,9 @@ namespace Welririx.Core.Business
 			return Result.Success;
 		}
 
-		/// <summary>Raises PropertyChanged for a column that changed. A column that a child's getter hands back
-		/// from the child's key, and that now differs from the value last read or written, is marked changed.</summary>
+		/// <summary>Raises PropertyChanged for a column that changed.</summary>
 		protected void InternalOnPropertyChanged(string name, object value)
 		{
-			object before;
-			if (!m_loading && LoadedValues.TryGetValue(name, out before) && !SameStoredValue(before, value) && !IsDirty(name))
-				SetDirty(name);
 			PropertyChangedEventHandler handler = PropertyChanged;
 			if (handler != null)
 				handler(this, new PropertyChangedEventArgs(name));
@@ -604,8 +590,8 @@ namespace Welririx.Core.Business
 			return new Result(Result.ResultCode.LoadPerformed, ResultSeverity.Success, "");
 		}
 
-		/// <summary>Sets the columns of a row read from the database (columns set by hand keep their value, and
-		/// stay changed where it differs from the row's) and marks the component loaded.</summary>
+		/// <summary>Sets the columns of a row read from the database (columns set by hand keep their value) and
+		/// marks the component loaded.</summary>
 		public void ApplyRow(IDictionary<string, object> row)
 		{
 			bool wasLoading = m_loading;
@@ -617,7 +603,7 @@ namespace Welririx.Core.Business
 				{
 					if (IsDirty(column.Key))
 					{
-						kept[column.Key] = column.Value == null ? null : ConvertValue(column.Value, GetDataValue(column.Key) == null ? column.Value.GetType() : GetDataValue(column.Key).GetType());
+						kept[column.Key] = column.Value;
 						continue;
 					}
 					SetLoadedValue(column.Key, column.Value);
@@ -625,11 +611,6 @@ namespace Welririx.Core.Business
 				IComponentData data = UnderlyingDataStore;
 				if (data != null)
 					data.ClearDirty();
-				foreach (KeyValuePair<string, object> column in kept)
-				{
-					if (!SameStoredValue(column.Value, IsNull(column.Key) ? null : GetDataValue(column.Key)))
-						SetDirty(column.Key);
-				}
 			}
 			finally
 			{
@@ -641,8 +622,21 @@ namespace Welririx.Core.Business
 			m_autoLoadTried = false;
 			IsValid = true;
 			KeepLoadedValues(Schema);
+			// A column set by hand keeps its value, but the row's value is what the database holds.
 			foreach (KeyValuePair<string, object> column in kept)
-				LoadedValues[column.Key] = column.Value;
+			{
+				object now = GetDataValue(column.Key);
+				LoadedValues[column.Key] = column.Value == null || now == null ? column.Value : ConvertValue(column.Value, now.GetType());
+			}
+		}
+
+		/// <summary>True when the column's value differs from the one last read or written.</summary>
+		private bool ChangedSinceRead(SchemaColumn column)
+		{
+			object before;
+			if (!LoadedValues.TryGetValue(column.Name, out before))
+				return false;
+			return !Equals(before, IsNull(column.Name) ? null : GetDataValue(column.Name));
 		}
 
 		/// <summary>Sets one column from a database value, in the type the component's field has.</summary>
@@ -823,7 +817,51 @@ namespace Welririx.Core.Business
 			}
 			result = copy.Add();
 			if (result.IsSuccess)
+				result.Add(CloneOwnedRows((Component)copy));
+			if (result.IsSuccess)
 				clone = copy;
+			return result;
+		}
+
+		/// <summary>Copies under the clone the rows of other tables that are identified within this row: those
+		/// whose ID columns include a column referring to its integer key (a type's review types, for one),
+		/// with what is identified within them in turn.</summary>
+		private Result CloneOwnedRows(Component copy)
+		{
+			Result result = Result.Success;
+			SchemaTable table = Schema;
+			SchemaColumn identity = table == null ? null : table.IdentityColumn;
+			if (identity == null || IsNullRec)
+				return result;
+			foreach (SchemaTable owned in SchemaRegistry.Tables)
+			{
+				foreach (SchemaColumn column in owned.Columns)
+				{
+					if (!string.Equals(column.FKey, table.ProductFamily + "." + table.Name, StringComparison.OrdinalIgnoreCase)
+						|| !(string.IsNullOrEmpty(column.FKeyColName) || string.Equals(column.FKeyColName, identity.Name, StringComparison.OrdinalIgnoreCase)))
+						continue;
+					Component probe = ServerApplication.NewComponent(owned.Moniker, null, m_userInfo) as Component;
+					if (probe == null || !probe.IDColumns.Exists(id => string.Equals(id.ColumnName, column.Name, StringComparison.OrdinalIgnoreCase)))
+						continue;
+					DBParameterCollection parameters = new DBParameterCollection();
+					parameters.Add(new DBParameter("@k", GetDataValue(identity.Name)));
+					foreach (Dictionary<string, object> row in probe.GetProvider().SelectRows(owned, "SELECT * FROM " + owned.FullName + " WHERE " + column.Name + " = @k", parameters))
+					{
+						Component original = (Component)ServerApplication.NewComponent(owned.Moniker, null, m_userInfo);
+						original.ApplyRow(row);
+						Component twin = (Component)ServerApplication.NewComponent(owned.Moniker, null, m_userInfo);
+						result.Add(twin.CopyFrom(original));
+						if (result.IsSuccess)
+							result.Add(twin.SetDataValue(column.Name, copy.GetDataValue(identity.Name)));
+						if (result.IsSuccess)
+							result.Add(twin.Add());
+						if (result.IsSuccess)
+							result.Add(original.CloneOwnedRows(twin));
+						if (!result.IsSuccess)
+							return result;
+					}
+				}
+			}
 			return result;
 		}
 
@@ -916,7 +954,7 @@ namespace Welririx.Core.Business
 			return result.Add(SaveChildren());
 		}
 
-		/// <summary>Writes the changed columns of the row, then saves the children that hang off it.</summary>
+		/// <summary>Writes the columns changed since the row was read (marked or not), then saves the children that hang off it.</summary>
 		protected virtual Result UpdateInternal()
 		{
 			Result result = Validate();
@@ -932,14 +970,13 @@ namespace Welririx.Core.Business
 			CDBProvider provider = GetProvider();
 			provider.EnsureTable(table);
 			List<string> keys = KeyColumnNames;
-			TakeChildKeys();
 			StampAudit(table, false);
 			StringBuilder sql = new StringBuilder("UPDATE " + table.FullName + " SET ");
 			DBParameterCollection parameters = new DBParameterCollection();
 			int count = 0;
 			foreach (SchemaColumn column in table.Columns)
 			{
-				if (keys.Contains(column.Name) || !(IsDirty(column.Name) || column.Name == "MODBY" || column.Name == "MODDTTM"))
+				if (keys.Contains(column.Name) || !(IsDirty(column.Name) || ChangedSinceRead(column) || column.Name == "MODBY" || column.Name == "MODDTTM"))
 					continue;
 				count++;
 				sql.Append(count == 1 ? "" : ", ").Append(column.Name).Append(" = @p").Append(count);
@@ -1126,20 +1163,6 @@ namespace Welririx.Core.Business
 		{
 			Children.Remove(name);
 			return Result.Success;
-		}
-
-		/// <summary>Reads again each child kept under the name of a property: its generated getter hands the
-		/// child's key (changed through the child, as Reviewer.EmployeeID = ...) back to this component's column.</summary>
-		private void TakeChildKeys()
-		{
-			foreach (KeyValuePair<string, IComponent> child in new List<KeyValuePair<string, IComponent>>(Children))
-			{
-				if (!(child.Value is Component) || child.Value is ComponentCollection)
-					continue;
-				System.Reflection.PropertyInfo property = FindProperty(GetType(), child.Key);
-				if (property != null && property.CanRead && property.PropertyType.IsInstanceOfType(child.Value))
-					property.GetValue(this);
-			}
 		}
 
 		/// <summary>Whether a parent linkage of the child names this component's table.</summary>
