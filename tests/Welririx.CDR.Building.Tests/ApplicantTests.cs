@@ -13,10 +13,6 @@ namespace Welririx.CDR.Building.Tests
 		// Each test gets its own in-memory database: a new UserInfo opens a new one.
 		private readonly UserInfo m_user = new UserInfo("tester");
 
-		// Jobs that wait on other parts: each skipped test names what it waits for.
-		private const string PathJoins = "Waits for the core stand-in's DataSource.Select_AsSingleTable to join the tables a where path reaches through foreign keys.";
-		private const string TextColumnN = "Waits for the core stand-in to store data type N (the COMMENTS columns) as text.";
-
 		private static void Ok(Result result)
 		{
 			Assert.True(result.IsSuccess, string.Join("; ", result.Items.Select(i => i.ToString() + (i.Exception != null ? " " + i.Exception : ""))));
@@ -117,7 +113,7 @@ namespace Welririx.CDR.Building.Tests
 			Assert.Single(ApplicantsOf(application).Cast<IApplicant>());
 		}
 
-		[Fact(Skip = PathJoins)]
+		[Fact]
 		public void AContractorSeesTheApplicationsItIsAnApplicantOn()
 		{
 			IBuildingApplication first = AddApplication("B-1", Welririx.CDR.CDRRespAccountHolder.Default);
@@ -168,7 +164,7 @@ namespace Welririx.CDR.Building.Tests
 			return site;
 		}
 
-		[Fact(Skip = TextColumnN)]
+		[Fact]
 		public void AssociatedSitesAreKeptWhileTheirSitesAreCurrent()
 		{
 			IBuildingApplication application = AddApplication("B-1", Welririx.CDR.CDRRespAccountHolder.Default);
