@@ -12,10 +12,6 @@ namespace Welririx.CDR.Building.Tests
 		// Each test gets its own in-memory database: a new UserInfo opens a new one.
 		private readonly UserInfo m_user = new UserInfo("tester");
 
-		// Jobs that wait on other parts: each skipped test names what it waits for.
-		private const string ChangedColumns = "Waits for the core stand-in's UpdateInternal to write a column changed through its child's key (Reviewer.EmployeeID = ..., Resolution.Code = ...), which the generated getter copies in without a dirty flag.";
-		private const string DirtyAcrossLoad = "Waits for the core stand-in's LoadByKey: it keeps a column set before the load as if it were the stored value, so the reviewer PlanCopyReview.Update sets again after Review.LoadByKey is never written.";
-
 		private static void Ok(Result result)
 		{
 			Assert.True(result.IsSuccess, string.Join("; ", result.Items.Select(i => i.ToString() + (i.Exception != null ? " " + i.Exception : ""))));
@@ -250,7 +246,7 @@ namespace Welririx.CDR.Building.Tests
 			Assert.NotEqual(DateTime.MinValue, stored.ResultDateTime);
 		}
 
-		[Fact(Skip = ChangedColumns)]
+		[Fact]
 		public void AReviewerIsFoundThroughTheAssignmentGroup()
 		{
 			IBuildingApplication application = AddApplication("B-1");
@@ -337,7 +333,7 @@ namespace Welririx.CDR.Building.Tests
 			return problems;
 		}
 
-		[Fact(Skip = ChangedColumns)]
+		[Fact]
 		public void AReReviewResultOpensTheNextReviewWithTheOpenProblems()
 		{
 			IBuildingApplication application = AddApplication("B-1");
@@ -374,7 +370,7 @@ namespace Welririx.CDR.Building.Tests
 			Assert.Equal(new[] { "FIXED", "Transfer" }, ProblemsOf(first).Cast<IReviewProblem>().Select(p => p.Resolution.Code.Trim()).OrderBy(c => c).ToArray());
 		}
 
-		[Fact(Skip = ChangedColumns)]
+		[Fact]
 		public void AProblemResultResolvesTheOpenProblems()
 		{
 			IBuildingApplication application = AddApplication("B-1");
@@ -429,7 +425,7 @@ namespace Welririx.CDR.Building.Tests
 			return copy;
 		}
 
-		[Fact(Skip = DirtyAcrossLoad)]
+		[Fact]
 		public void APlanCopyFollowsTheReviewersOfItsReview()
 		{
 			IBuildingApplication application = AddApplication("B-1");
