@@ -2,6 +2,7 @@ using System;
 using System.Linq;
 using Welririx.Core;
 using Welririx.Core.Business;
+using Welririx.Core.BatchManager.BatchTasks;
 using Xunit;
 
 namespace Welririx.CDR.Building.Tests
@@ -62,6 +63,15 @@ namespace Welririx.CDR.Building.Tests
 			condition.ApplicationType = type;
 			Ok(condition.Add());
 			return type;
+		}
+
+		private IApplicationProcessState NewState(IApplicationType type, string code)
+		{
+			IApplicationProcessState state = New<IApplicationProcessState>("ApplicationProcessState");
+			state.Code = code;
+			state.ApplicationType = type;
+			Ok(state.Add());
+			return state;
 		}
 
 		private IStatusCode NewStatus(string code)
@@ -130,7 +140,151 @@ namespace Welririx.CDR.Building.Tests
 			Assert.Equal("PLAIN-1", plain.ApplicationNumber);
 			Assert.True(plain.ProcessState.Code.Trim().Length == 0);
 		}
-	
+
+		[Fact]
+		public void ChangeStatusAndProcessStateWithTheirLog()
+		{
+			IApplicationType type = NewTypeWithInitialState();
+			IApplicationProcessState review = NewState(type, "REVIEW");
+			IStatusCode issued = NewStatus("ISSUED");
+			BuildingApplication application = NewApplication(type);
+			// The log rows join the application's StatusLog collection; saving collections is the caller's choice.
+			application.ProcessCollectionsRecursively = true;
+
+			Ok(application.UpdateProcessState(review));
+			Ok(application.UpdateApplicationStatus(issued));
+			application = Load(application.BuildingApplicationKey);
+			Assert.Equal("REVIEW", application.ProcessState.Code);
+			Assert.Equal("ISSUED", application.BuildingApplicationStatus.Code);
+			Assert.Equal(3, application.StatusLog.Count);
+
+			IStatusLog log = New<IStatusLog>("StatusLog");
+			application.ProcessState = NewState(type, "FINAL");
+			Ok(application.UpdateProcessState(log));
+			Assert.Equal("FINAL", Load(application.BuildingApplicationKey).ProcessState.Code);
+
+			BuildingApplication other = NewApplication(type);
+			BuildingApplication bulk = New<BuildingApplication>("BuildingApplication");
+			bulk.BuildingApplicationStatus = NewStatus("HOLD");
+			bulk.ApplicationName = "Bulk";
+			System.Collections.ArrayList keys = new System.Collections.ArrayList { other.BuildingApplicationKey };
+			Ok(bulk.UpdateStatusMilestoneForMultipleApplications(keys, New<IStatusLog>("StatusLog"), true));
+			Ok(bulk.UpdateMultipleApplications(ref keys));
+			other = Load(other.BuildingApplicationKey);
+			Assert.Equal("HOLD", other.BuildingApplicationStatus.Code);
+			Assert.Equal("Bulk", other.ApplicationName);
+			Assert.Equal(2, other.StatusLog.Count);
+		}
+
+		// INTAKE -> REVIEW (default next) -> FINAL (named by a formula, completed, sets the expiry);
+		// INTAKE holds while the PERMIT fee is unpaid.
+		private IApplicationType NewTypeWithHold()
+		{
+			IApplicationType type = NewTypeWithInitialState();
+			IApplicationProcessState intake = New<IApplicationProcessState>("ApplicationProcessState");
+			intake.Code = "INTAKE";
+			intake.ApplicationType = type;
+			Ok(intake.LoadByID());
+			IApplicationProcessState review = NewState(type, "REVIEW");
+			IApplicationProcessState final = NewState(type, "FINAL");
+			intake.DefaultNextState = review;
+			Ok(intake.Update());
+			IEventHandler toFinal, expires;
+			Ok(ServerApplication.RegisterEventHandler(m_user, "ToFinal", "", (UserInfo u, ref object v, object[] a) => { v = "FINAL"; return Result.Success; }, out toFinal));
+			Ok(ServerApplication.RegisterEventHandler(m_user, "InAYear", "", (UserInfo u, ref object v, object[] a) => { v = new DateTime(2030, 1, 1); return Result.Success; }, out expires));
+			review.NextStateFormula = toFinal;
+			Ok(review.Update());
+			final.IsCompletedProcessState = true;
+			final.IsApplicationExpirationDateCalculationRequired = true;
+			Ok(final.Update());
+			type.ExpirationDateFormula = expires;
+			Ok(type.Update());
+
+			ProcessStateStatusCheck check = New<ProcessStateStatusCheck>("ProcessStateStatusCheck");
+			check.ProcessState = intake;
+			check.CheckType = BuildingProcessStateCheckType.Fee;
+			check.CheckTitle = "Permit fee paid";
+			Ok(check.Add());
+			ProcessStateFeeStatusCheck onPermit = New<ProcessStateFeeStatusCheck>("ProcessStateFeeStatusCheck");
+			onPermit.ProcessStateStatusCheck = check;
+			IFeeType permit = New<IFeeType>("FeeType");
+			permit.FeeTypeKey = ((ApplicationType)type).FeeTypes.Cast<IFeeType>().Single().FeeTypeKey;
+			Ok(permit.LoadByKey());
+			onPermit.FeeType = permit;
+			onPermit.FeeStatus = FeeStatus.Unpaid;
+			Ok(onPermit.Add());
+
+			return type;
+		}
+
+		private void PayThePermit(BuildingApplication application)
+		{
+			IFee fee = application.Application.Fees.Cast<IFee>().Single();
+			IFeePayment payment = (IFeePayment)ServerApplication.NewComponent("Welririx.CDR.FeePayment", null, m_user);
+			payment.PaymentAmount = fee.TotalUnpaidAmount;
+			ComponentList fees = new ComponentList(m_user);
+			fees.Add(fee, fee.ApplicationFeeKey.ToString());
+			ComponentList payments = new ComponentList(m_user);
+			payments.Add(payment, "1");
+			Ok(application.PayFees(ref fees, ref payments));
+		}
+
+		[Fact]
+		public void MoveToTheNextMilestone()
+		{
+			IApplicationType type = NewTypeWithHold();
+			BuildingApplication application = NewApplication(type);
+			Assert.True(application.CheckApplicationStatus(new System.Collections.ArrayList()));
+			application.ProcessNextState();
+			Assert.Equal("INTAKE", Load(application.BuildingApplicationKey).ProcessState.Code);
+
+			PayThePermit(application);
+			Ok(application.ProcessNextState());
+			application = Load(application.BuildingApplicationKey);
+			Assert.Equal("FINAL", application.ProcessState.Code);
+			Assert.Equal(new DateTime(2030, 1, 1), application.ExpireDateTime);
+
+			BuildingApplication held = NewApplication(type);
+			ISupervisorApproval approval = New<ISupervisorApproval>("SupervisorApproval");
+			approval.Supervisor.UserName = "boss";
+			Ok(held.ProcessNextState(approval));
+			// Past the hold into REVIEW, and on from there as the update runs the next milestones.
+			Assert.Equal("FINAL", Load(held.BuildingApplicationKey).ProcessState.Code);
+		}
+
+		[Fact]
+		public void StatusCheckGridShowsWhatHolds()
+		{
+			BuildingApplication application = NewApplication(NewTypeWithHold());
+			System.Data.DataTable grid = new System.Data.DataTable();
+			Assert.True(application.CheckApplicationStatus(true, ref grid, new System.Collections.ArrayList()));
+			Assert.Contains(grid.Rows.Cast<System.Data.DataRow>(), row => (string)row["gcStatus"] == "Pending" && (string)row["gcItemDescription"] == "Permit fee paid");
+		}
+
+		[Fact]
+		public void BatchMovesApplicationsToTheirNextMilestone()
+		{
+			IApplicationType type = NewTypeWithHold();
+			BuildingApplication application = NewApplication(type);
+			PayThePermit(application);
+
+			BatchSchedule schedule = new BatchSchedule { ScheduleKey = 7 };
+			schedule.Task.TaskType = ((int)BuildingTaskTypeEnum.BuildingNextState).ToString();
+			schedule.Task.Condition = "<BuildingApplicationNextStateBatchConfig><nNumOfRecsToCommit>1</nNumOfRecsToCommit><ApplicationType>RES</ApplicationType></BuildingApplicationNextStateBatchConfig>";
+			WelririxBatchTask task = new WelririxBatchTask(schedule, m_user);
+			BuildingApplication runner = New<BuildingApplication>("BuildingApplication");
+			Ok(runner.Run(task));
+			Ok(runner.Complete(task));
+			Ok(runner.TimeExpired(task));
+			Assert.Equal("FINAL", Load(application.BuildingApplicationKey).ProcessState.Code);
+
+			BuildingApplication halted = NewApplication(type);
+			PayThePermit(halted);
+			Ok(runner.Halt(task));
+			Ok(runner.Run(task));
+			Assert.Equal("INTAKE", Load(halted.BuildingApplicationKey).ProcessState.Code);
+		}
+
 		[Fact]
 		public void ListTheApplicationsAtAnAddress()
 		{
@@ -146,7 +300,7 @@ namespace Welririx.CDR.Building.Tests
 			Ok(application.GetGeneralAPInfoByAddressKey(out list));
 			Assert.Contains("<B>Application Number:</B> BP" + application.BuildingApplicationKey + " <B> Application Type: </B> RES <B> Application Name: </B> Garage", list);
 		}
-	
+
 		[Fact]
 		public void ApplicantsAndLicencesThroughTheApplication()
 		{
@@ -189,7 +343,7 @@ namespace Welririx.CDR.Building.Tests
 			Ok(Load(application.BuildingApplicationKey).DeleteApplicants());
 			Assert.Equal(0, Load(application.BuildingApplicationKey).Applicants.Count);
 		}
-	
+
 		[Fact]
 		public void SitesOfTheApplication()
 		{
@@ -223,7 +377,7 @@ namespace Welririx.CDR.Building.Tests
 			Assert.Equal(parcel.ParcelKey, copy.Parcel.ParcelKey);
 			Assert.Equal(1, copy.LinkedSites.Count);
 		}
-	
+
 		[Fact]
 		public void InspectionsReviewsAndConditionsThroughTheApplication()
 		{
@@ -265,6 +419,29 @@ namespace Welririx.CDR.Building.Tests
 			Assert.Equal(1, Load(parent.BuildingApplicationKey).ChildrenRelationships.Count);
 			Ok(application.GroupAddPlanCopies(parent));
 			Ok(application.GroupAppPlanningConditions(parent));
+		}
+	
+		[Fact]
+		public void AMilestoneThatHasExpiredIsNotEntered()
+		{
+			IApplicationType type = NewTypeWithInitialState();
+			IApplicationProcessState intake = New<IApplicationProcessState>("ApplicationProcessState");
+			intake.Code = "INTAKE";
+			intake.ApplicationType = type;
+			Ok(intake.LoadByID());
+			IApplicationProcessState old = NewState(type, "OLD");
+			old.ExpireDate = new DateTime(2020, 3, 1);
+			Ok(old.Update());
+			IEventHandler toOld;
+			Ok(ServerApplication.RegisterEventHandler(m_user, "ToOld", "", (UserInfo u, ref object v, object[] a) => { v = "OLD"; return Result.Success; }, out toOld));
+			intake.NextStateFormula = toOld;
+			Ok(intake.Update());
+
+			BuildingApplication application = New<BuildingApplication>("BuildingApplication");
+			application.ApplicationType = type;
+			Result result = application.Add();
+			Assert.Contains("Invalid Milestone", result.Message);
+			Assert.NotEqual("OLD", Load(application.BuildingApplicationKey).ProcessState.Code);
 		}
 	}
 }
