@@ -260,9 +260,12 @@ namespace Welririx.Core.Business
 			return Result.Success;
 		}
 
-		/// <summary>The value of the column whose common id is given, or of the property path ("Status.Code").</summary>
+		/// <summary>The value of the column whose common id is given, or of the property path ("Status.Code");
+		/// the path may start with the component's own class name ("Inspection.Location").</summary>
 		public object GetProperty(string commonID)
 		{
+			if (commonID.StartsWith(GetType().Name + ".", StringComparison.Ordinal))
+				commonID = commonID.Substring(GetType().Name.Length + 1);
 			SchemaTable table = Schema;
 			SchemaColumn column = table == null ? null : table.GetColumnByCommonID(commonID);
 			if (column != null)
