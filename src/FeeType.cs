@@ -709,16 +709,17 @@ namespace Welririx.CDR.Building
 		{
 			Result result = Result.Success;
 
-			// For a search that is not by key, an empty FEEGROUP is replaced with a single space
+			// For a search that is not by key, an empty FEEGROUP of the fee library type (where the
+			// group is kept, see FeeGroup) is replaced with a single space
 			// before the base inquire runs. The result of the schema lookup is overwritten by the
 			// base call.
 			if(!ByKey) 
 			{
 				SchemaTable schemaTable = null;
 				result = this.GetTheSchemaTable(out schemaTable);
-				if(result.IsSuccess && ((string)GetDataValue("FEEGROUP")) == "")
+				if(result.IsSuccess && ((string)((Welririx.Core.Business.IComponent)FeeLibraryType).GetDataValue("FEEGROUP")) == "")
 				{
-					this.SetDataValue("FEEGROUP", " ");
+					((Welririx.Core.Business.IComponent)FeeLibraryType).SetDataValue("FEEGROUP", " ");
 				}
 			}
 

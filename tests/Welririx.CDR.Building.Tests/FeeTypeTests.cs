@@ -55,6 +55,14 @@ namespace Welririx.CDR.Building.Tests
 			return feeType;
 		}
 
+		private IBuildingApplication NewApplication(IApplicationType appType)
+		{
+			IBuildingApplication application = New<IBuildingApplication>("Welririx.CDR.Building.BuildingApplication");
+			application.ApplicationType = appType;
+			Ok(application.Add());
+			return application;
+		}
+
 		private IInspectionType NewInspectionType(IApplicationType appType, string code)
 		{
 			IInspectionType inspType = New<IInspectionType>("Welririx.CDR.Building.InspectionType");
@@ -152,6 +160,13 @@ namespace Welririx.CDR.Building.Tests
 			Ok(saved.Update());
 			Assert.Equal(3600m, saved.CalculatedValuation);
 
+			IBuildingApplication application = New<IBuildingApplication>("Welririx.CDR.Building.BuildingApplication");
+			Ok(estimate.CopyEstimatedValuationDetails(application));
+			Assert.Equal(1000m, application.DeclaredValuation);
+			Assert.Equal("Deck estimate", application.ApplicationName);
+			Assert.Equal(1, application.Valuations.Count);
+			Assert.Equal(1800m, ((IValuation)application.Valuations[0]).CalculatedValuation);
+
 			IEstimatedValuationDetail changed = New<IEstimatedValuationDetail>("Welririx.CDR.Building.EstimatedValuationDetail");
 			changed.ValuationSetup = setup;
 			changed.BuildingArea = 5;
@@ -159,6 +174,29 @@ namespace Welririx.CDR.Building.Tests
 			Assert.Equal(900m, changed.CalculatedValuation);
 			Ok(estimate.DeleteEstimatedValuationDetail(true, changed.EstimatedValuationDetailKey));
 			Assert.Equal(0, estimate.EstimatedValuationDetails.Count);
+		}
+
+		[Fact]
+		public void AValuationIsValuedByItsSetUp()
+		{
+			IValuationModifier modifier = New<IValuationModifier>("Welririx.CDR.ValuationModifier");
+			modifier.ValuationModifier = 2;
+			Ok(modifier.Add());
+			IValuationSetup setup = New<IValuationSetup>("Welririx.CDR.ValuationSetup");
+			setup.Multiplier = 50;
+			setup.ValuationModifier = modifier;
+			Ok(setup.Add());
+
+			Valuation valuation = New<Valuation>("Welririx.CDR.Building.Valuation");
+			valuation.BuildingApplication = NewApplication(NewApplicationType("DECK"));
+			valuation.ValuationSetup = setup;
+			valuation.Multiplier = 50;
+			valuation.BuildingArea = 10;
+			Ok(valuation.Add());
+			Assert.Equal(1000m, valuation.CalculatedValuation);
+			valuation.BuildingArea = 30;
+			Ok(valuation.Update());
+			Assert.Equal(3000m, valuation.CalculatedValuation);
 		}
 	}
 }

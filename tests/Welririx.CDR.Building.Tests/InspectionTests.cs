@@ -1,7 +1,11 @@
 using System;
+using System.Collections;
 using System.Data;
+using System.Linq;
 using Welririx.CDR;
 using Welririx.Core;
+using Welririx.Core.Attachments;
+using Welririx.Resources;
 using Xunit;
 
 namespace Welririx.CDR.Building.Tests
@@ -40,6 +44,272 @@ namespace Welririx.CDR.Building.Tests
 			inspType.Description = code + " inspection";
 			Ok(inspType.Add());
 			return inspType;
+		}
+
+		private IBuildingApplication NewApplication(IApplicationType appType)
+		{
+			IBuildingApplication application = New<IBuildingApplication>("Welririx.CDR.Building.BuildingApplication");
+			application.ApplicationType = appType;
+			Ok(application.Add());
+			return application;
+		}
+
+		private IEventHandler NewFormula(string name, bool answer)
+		{
+			IEventHandler formula;
+			Ok(ServerApplication.RegisterEventHandler(m_user, name, "System.Boolean " + name + "(Welririx.CDR.Building.IBuildingApplication)",
+				delegate(UserInfo user, ref object value, object[] args) { value = answer; return Result.Success; }, out formula));
+			return formula;
+		}
+
+		private InspectionDetailType NewDetailType(InspectionType inspType, string description, IEventHandler addOnCondition)
+		{
+			InspectionDetailType detailType = New<InspectionDetailType>("Welririx.CDR.Building.InspectionDetailType");
+			detailType.InspectionType = inspType;
+			detailType.Description = description;
+			if (addOnCondition != null)
+				detailType.AddOnConditionFormula = addOnCondition;
+			Ok(detailType.Add());
+			return detailType;
+		}
+
+		private Inspection NewInspection(IBuildingApplication application, InspectionType inspType)
+		{
+			Inspection inspection = New<Inspection>("Welririx.CDR.Building.Inspection");
+			inspection.BuildingApplication = application;
+			inspection.InspectionType = inspType;
+			inspection.Location = "Rear deck";
+			Ok(inspection.AddWithDtls());
+			return inspection;
+		}
+
+		private IEmployee NewEmployee(string id)
+		{
+			IEmployee employee = New<IEmployee>("Welririx.Resources.Employee");
+			employee.EmployeeID = id;
+			Ok(employee.Add());
+			return employee;
+		}
+
+		private ICodeViolation NewCodeViolation(string code)
+		{
+			ICodeViolationGroup group = New<ICodeViolationGroup>("Welririx.CDR.Building.CodeViolationGroup");
+			group.Code = "G-" + code;
+			group.Description = "Group " + code;
+			Ok(group.Add());
+			CodeViolation violation = New<CodeViolation>("Welririx.CDR.Building.CodeViolation");
+			violation.Code = code;
+			violation.Description = code;
+			violation.CodeViolationGroup = group;
+			Ok(violation.Add());
+			return violation;
+		}
+
+		private ICodeViolationStatus NewViolationStatus(string code)
+		{
+			ICodeViolationStatus status = New<ICodeViolationStatus>("Welririx.CDR.Building.CodeViolationStatus");
+			status.Code = code;
+			status.Description = code;
+			Ok(status.Add());
+			return status;
+		}
+
+		private IInspectionResult NewInspectionResult(string code, BuildingInspectionResultAction action)
+		{
+			IInspectionResult result = New<IInspectionResult>("Welririx.CDR.Building.InspectionResult");
+			result.Code = code;
+			result.Description = code;
+			result.ResultAction = action;
+			Ok(result.Add());
+			return result;
+		}
+
+		private InspectionCodeViolation NewViolation(IInspection inspection, ICodeViolation code, string location)
+		{
+			InspectionCodeViolation violation = New<InspectionCodeViolation>("Welririx.CDR.Building.InspectionCodeViolation");
+			violation.Inspection = inspection;
+			violation.CodeViolation = code;
+			violation.Location = location;
+			violation.ViolationDateTime = DateTime.Today;
+			return violation;
+		}
+
+		[Fact]
+		public void RecordCodeViolations()
+		{
+			IApplicationType deck = NewApplicationType("DECK");
+			Inspection inspection = NewInspection(NewApplication(deck), NewInspectionType(deck, "FRAME"));
+			ICodeViolation nailing = NewCodeViolation("NAIL-1");
+			ICodeViolation joists = NewCodeViolation("JOIST-2");
+
+			InspectionCodeViolation north = NewViolation(inspection, nailing, "North wall");
+			Ok(inspection.AddInspectionCodeViolation(north));
+			Assert.False(inspection.CheckForUniqueLocationAndCode(NewViolation(inspection, nailing, "North wall")));
+			Assert.True(inspection.CheckForUniqueLocationAndCode(NewViolation(inspection, nailing, "South wall")));
+			north.Comments = "Nails missing";
+			Ok(inspection.UpdateInspectionCodeViolation(north));
+
+			InspectionCodeViolationCollection bulk = New<InspectionCodeViolationCollection>("Welririx.CDR.Building.InspectionCodeViolationCollection");
+			bulk.Add(NewViolation(inspection, joists, "Deck frame"));
+			bulk.Add(NewViolation(inspection, nailing, "Stairs"));
+			Ok(bulk.ManageBulkAddCodeViolation());
+			foreach (IInspectionCodeViolation violation in bulk)
+				violation.Comments = "Seen from the yard";
+			Ok(bulk.ManageBulkUpdateCodeViolation());
+
+			NewViolationStatus("RESOLVED");
+			Inspection loaded = New<Inspection>("Welririx.CDR.Building.Inspection");
+			loaded.InspectionKey = inspection.InspectionKey;
+			Ok(loaded.LoadByKey());
+			Assert.Equal(3u, loaded.GetOpenCodeViolationCount());
+			Ok(loaded.CloseAllOpenCodeViolations("RESOLVED", DateTime.Today));
+			Assert.Equal(0u, loaded.GetOpenCodeViolationCount());
+		}
+
+		[Fact]
+		public void DeleteAnInspectionWithItsAttachmentLinks()
+		{
+			IApplicationType deck = NewApplicationType("DECK");
+			Inspection inspection = NewInspection(NewApplication(deck), NewInspectionType(deck, "FRAME"));
+			IAttachment attachment = New<IAttachment>("Welririx.Core.Attachments.Attachment");
+			Ok(attachment.Add());
+			InspectionAttachment photo = New<InspectionAttachment>("Welririx.CDR.Building.InspectionAttachment");
+			photo.Inspection = inspection;
+			photo.Attachment = attachment;
+			Ok(photo.Add());
+
+			Ok(inspection.Delete());
+			IInspectionAttachmentCollection links = New<IInspectionAttachmentCollection>("Welririx.CDR.Building.InspectionAttachmentCollection");
+			links.Inspection = inspection.InspectionKey;
+			Ok(links.Load());
+			Assert.Equal(0, links.Count);
+			Inspection gone = New<Inspection>("Welririx.CDR.Building.Inspection");
+			gone.InspectionKey = inspection.InspectionKey;
+			Assert.True(gone.LoadByKey().IsNoDataFound);
+		}
+
+		[Fact]
+		public void AssignAnInspectorByAssignmentGroup()
+		{
+			IApplicationType deck = NewApplicationType("DECK");
+			InspectionType framing = NewInspectionType(deck, "FRAME");
+			IEventHandler northGroup;
+			Ok(ServerApplication.RegisterEventHandler(m_user, "NorthGroup", "System.String NorthGroup(Welririx.CDR.Building.IBuildingApplication)",
+				delegate(UserInfo user, ref object value, object[] args) { value = "NORTH"; return Result.Success; }, out northGroup));
+			framing.AssignmentGroupFormula = northGroup;
+			Ok(framing.Update());
+			BuildingInspectionAssignmentGroup group = New<BuildingInspectionAssignmentGroup>("Welririx.CDR.Building.BuildingInspectionAssignmentGroup");
+			group.AssignmentGroup = "NORTH";
+			group.ObjectModel = "Welririx.CDR.Building.BuildingApplication";
+			group.Property = "Inspections.Location";
+			Ok(group.Add());
+			BuildingInspectionAssignment assignment = New<BuildingInspectionAssignment>("Welririx.CDR.Building.BuildingInspectionAssignment");
+			assignment.BuildingType = deck;
+			assignment.InspectionType = framing;
+			assignment.AssignmentGroup = group;
+			assignment.AssignmentArea = "Rear deck";
+			assignment.Inspector = NewEmployee("INSP1");
+			Ok(assignment.Add());
+
+			IBuildingApplication application = NewApplication(deck);
+			IEmployee inspector;
+			Ok(application.GetAssignedInspector(NewInspection(application, framing), out inspector));
+			Assert.Equal("INSP1", inspector.EmployeeID);
+
+			bool found;
+			Ok(assignment.CheckAssignmentArea(framing.InspectionTypeKey, 0, "NORTH", "Rear deck", out found));
+			Assert.True(found);
+			Ok(assignment.CheckAssignmentGroupInUsed(group.AssignmentGroupKey, out found));
+			Assert.True(found);
+			Ok(group.CheckAssignmentGroupExist("north", out found));
+			Assert.True(found);
+			Assert.Contains(group.LoadValidAssignmentGroups().Tables[0].Rows.Cast<DataRow>(), row => "NORTH".Equals(row["ASSGNGROUP"]));
+
+			NewEmployee("INSP2");
+			ArrayList keys = new ArrayList { assignment.AssignmentKey };
+			Ok(assignment.ReassignInspector(keys, "INSP2"));
+			Ok(assignment.ReassignArea(keys, "Front porch"));
+			Ok(assignment.CheckAssignmentArea(framing.InspectionTypeKey, 0, "NORTH", "Front porch", out found));
+			Assert.True(found);
+			Ok(assignment.DeleteAssignmentByKey(keys));
+			Ok(assignment.CheckAssignmentGroupInUsed(group.AssignmentGroupKey, out found));
+			Assert.False(found);
+		}
+
+		[Fact]
+		public void CreateAnInspectionWithItsDetails()
+		{
+			IApplicationType deck = NewApplicationType("DECK");
+			InspectionType framing = NewInspectionType(deck, "FRAME");
+			InspectionDetailType nailing = NewDetailType(framing, "Nailing", null);
+			NewDetailType(framing, "Bracing", NewFormula("NoBracing", false));
+
+			Inspection inspection = NewInspection(NewApplication(deck), framing);
+			IInspectionDetailCollection details = New<IInspectionDetailCollection>("Welririx.CDR.Building.InspectionDetailCollection");
+			details.Inspection = inspection.InspectionKey;
+			Ok(details.Load());
+			Assert.Equal(1, details.Count);
+			IInspectionDetail detail = (IInspectionDetail)details[0];
+			Assert.Equal(nailing.InspectionDetailTypeKey, detail.InspectionDetailType.InspectionDetailTypeKey);
+			IInspectionDetailLogCollection logs = New<IInspectionDetailLogCollection>("Welririx.CDR.Building.InspectionDetailLogCollection");
+			logs.InspectionDetail = detail.InspectionDetailKey;
+			Ok(logs.Load());
+			Assert.Equal(1, logs.Count);
+		}
+
+		[Fact]
+		public void ScheduleAndUpdateAnInspection()
+		{
+			IApplicationType deck = NewApplicationType("DECK");
+			InspectionType framing = NewInspectionType(deck, "FRAME");
+			Inspection inspection = NewInspection(NewApplication(deck), framing);
+			NewEmployee(m_user.EmployeeID);
+
+			DateTime when = DateTime.Today.AddDays(2);
+			Ok(inspection.ScheduleInspection(when));
+			Ok(inspection.SetCallDate(DateTime.Today));
+			ITimePreference morning = New<ITimePreference>("Welririx.CDR.Building.TimePreference");
+			morning.Code = "AM";
+			morning.Description = "Morning";
+			Ok(morning.Add());
+			Ok(inspection.SetTimePreference(morning));
+			Ok(inspection.SetComments("Gate code 1234"));
+
+			Inspection loaded = New<Inspection>("Welririx.CDR.Building.Inspection");
+			loaded.InspectionKey = inspection.InspectionKey;
+			Ok(loaded.LoadByKey());
+			Assert.True(loaded.IsScheduled);
+			Assert.Equal(when, loaded.ScheduledDateTime);
+			Assert.Equal("tester", loaded.ScheduledBy.EmployeeID);
+			Assert.Equal(DateTime.Today, loaded.CallDateTime);
+			Assert.Equal("AM", loaded.TimePreference.Code);
+			Assert.Equal("Gate code 1234", loaded.Comments);
+
+			// A schedule-condition formula answering false refuses the date with its code.
+			framing.ScheduleConditionFormula = NewFormula("NotYet", false);
+			Ok(framing.Update());
+			Inspection other = NewInspection(inspection.BuildingApplication, framing);
+			Assert.Equal(2944992, other.CheckScheduleCondition().Code);
+		}
+
+		[Fact]
+		public void AssignAnInspectorAndGoMobile()
+		{
+			IApplicationType deck = NewApplicationType("DECK");
+			Inspection inspection = NewInspection(NewApplication(deck), NewInspectionType(deck, "FRAME"));
+			IEmployee inspector = NewEmployee("INSP1");
+
+			Ok(inspection.AssignInspector(inspector));
+			Assert.True(inspection.IsAssigned);
+			Ok(inspection.SetInspectionMobile(UserInfo.EmployeeNamed("INSP1", m_user)));
+			Assert.True(inspection.IsMobile);
+			Ok(inspection.SetInspectionNotMobile());
+
+			Inspection loaded = New<Inspection>("Welririx.CDR.Building.Inspection");
+			loaded.InspectionKey = inspection.InspectionKey;
+			Ok(loaded.LoadByKey());
+			Assert.Equal("INSP1", loaded.AssignedTo.EmployeeID);
+			Assert.False(loaded.IsMobile);
 		}
 
 		[Fact]
