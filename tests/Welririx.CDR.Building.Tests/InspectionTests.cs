@@ -245,6 +245,7 @@ namespace Welririx.CDR.Building.Tests
 			NewDetailType(framing, "Bracing", NewFormula("NoBracing", false));
 
 			Inspection inspection = NewInspection(NewApplication(deck), framing);
+			Assert.Equal(1, inspection.InspectionDetails.Count);
 			IInspectionDetailCollection details = New<IInspectionDetailCollection>("Welririx.CDR.Building.InspectionDetailCollection");
 			details.Inspection = inspection.InspectionKey;
 			Ok(details.Load());

@@ -87,7 +87,13 @@ namespace Welririx.Core.Business
 				if (component.UserInfo == null)
 					component.UserInfo = UserInfo;
 			}
-			Items.Add(item);
+			// A member saved just before is already among the rows the collection loads: it takes that row's place.
+			List<IComponent> items = Items;
+			int saved = component != null && component.IsInDatabase ? items.FindIndex(m => m != item && m.GetType() == item.GetType() && Equals(m.PrimaryKey, item.PrimaryKey)) : -1;
+			if (saved >= 0)
+				items[saved] = item;
+			else
+				items.Add(item);
 			return Result.Success;
 		}
 
