@@ -141,14 +141,14 @@ namespace Welririx.Core.Business
 		/// <summary>The component's own table.</summary>
 		public string PrimaryTableName { get { return m_sTableName; } }
 
-		/// <summary>Where the component stands: new, in the database, or deleted.</summary>
+		/// <summary>Where the component stands: being added (not yet in the database), in the database, or deleted.</summary>
 		public ComponentProcessStatus ComponentStatus
 		{
 			get
 			{
 				if (m_deleted)
-					return ComponentProcessStatus.Deleted;
-				return m_inDatabase ? ComponentProcessStatus.ExistingDB : ComponentProcessStatus.New;
+					return ComponentProcessStatus.DeletedFromDatabase;
+				return m_inDatabase ? ComponentProcessStatus.InDatabase : ComponentProcessStatus.New;
 			}
 		}
 
@@ -599,12 +599,16 @@ namespace Welririx.Core.Business
 		{
 			bool wasLoading = m_loading;
 			m_loading = true;
+			Dictionary<string, object> kept = new Dictionary<string, object>(StringComparer.OrdinalIgnoreCase);
 			try
 			{
 				foreach (KeyValuePair<string, object> column in row)
 				{
 					if (IsDirty(column.Key))
+					{
+						kept[column.Key] = column.Value;
 						continue;
+					}
 					SetLoadedValue(column.Key, column.Value);
 				}
 				IComponentData data = UnderlyingDataStore;
@@ -621,6 +625,21 @@ namespace Welririx.Core.Business
 			m_autoLoadTried = false;
 			IsValid = true;
 			KeepLoadedValues(Schema);
+			// A column set by hand keeps its value, but the row's value is what the database holds.
+			foreach (KeyValuePair<string, object> column in kept)
+			{
+				object now = GetDataValue(column.Key);
+				LoadedValues[column.Key] = column.Value == null || now == null ? column.Value : ConvertValue(column.Value, now.GetType());
+			}
+		}
+
+		/// <summary>True when the column's value differs from the one last read or written.</summary>
+		private bool ChangedSinceRead(SchemaColumn column)
+		{
+			object before;
+			if (!LoadedValues.TryGetValue(column.Name, out before))
+				return false;
+			return !Equals(before, IsNull(column.Name) ? null : GetDataValue(column.Name));
 		}
 
 		/// <summary>Sets one column from a database value, in the type the component's field has.</summary>
@@ -801,7 +820,51 @@ namespace Welririx.Core.Business
 			}
 			result = copy.Add();
 			if (result.IsSuccess)
+				result.Add(CloneOwnedRows((Component)copy));
+			if (result.IsSuccess)
 				clone = copy;
+			return result;
+		}
+
+		/// <summary>Copies under the clone the rows of other tables that are identified within this row: those
+		/// whose ID columns include a column referring to its integer key (a type's review types, for one),
+		/// with what is identified within them in turn.</summary>
+		private Result CloneOwnedRows(Component copy)
+		{
+			Result result = Result.Success;
+			SchemaTable table = Schema;
+			SchemaColumn identity = table == null ? null : table.IdentityColumn;
+			if (identity == null || IsNullRec)
+				return result;
+			foreach (SchemaTable owned in SchemaRegistry.Tables)
+			{
+				foreach (SchemaColumn column in owned.Columns)
+				{
+					if (!string.Equals(column.FKey, table.ProductFamily + "." + table.Name, StringComparison.OrdinalIgnoreCase)
+						|| !(string.IsNullOrEmpty(column.FKeyColName) || string.Equals(column.FKeyColName, identity.Name, StringComparison.OrdinalIgnoreCase)))
+						continue;
+					Component probe = ServerApplication.NewComponent(owned.Moniker, null, m_userInfo) as Component;
+					if (probe == null || !probe.IDColumns.Exists(id => string.Equals(id.ColumnName, column.Name, StringComparison.OrdinalIgnoreCase)))
+						continue;
+					DBParameterCollection parameters = new DBParameterCollection();
+					parameters.Add(new DBParameter("@k", GetDataValue(identity.Name)));
+					foreach (Dictionary<string, object> row in probe.GetProvider().SelectRows(owned, "SELECT * FROM " + owned.FullName + " WHERE " + column.Name + " = @k", parameters))
+					{
+						Component original = (Component)ServerApplication.NewComponent(owned.Moniker, null, m_userInfo);
+						original.ApplyRow(row);
+						Component twin = (Component)ServerApplication.NewComponent(owned.Moniker, null, m_userInfo);
+						result.Add(twin.CopyFrom(original));
+						if (result.IsSuccess)
+							result.Add(twin.SetDataValue(column.Name, copy.GetDataValue(identity.Name)));
+						if (result.IsSuccess)
+							result.Add(twin.Add());
+						if (result.IsSuccess)
+							result.Add(original.CloneOwnedRows(twin));
+						if (!result.IsSuccess)
+							return result;
+					}
+				}
+			}
 			return result;
 		}
 
@@ -894,7 +957,7 @@ namespace Welririx.Core.Business
 			return result.Add(SaveChildren());
 		}
 
-		/// <summary>Writes the changed columns of the row, then saves the children that hang off it.</summary>
+		/// <summary>Writes the columns changed since the row was read (marked or not), then saves the children that hang off it.</summary>
 		protected virtual Result UpdateInternal()
 		{
 			Result result = Validate();
@@ -916,7 +979,7 @@ namespace Welririx.Core.Business
 			int count = 0;
 			foreach (SchemaColumn column in table.Columns)
 			{
-				if (keys.Contains(column.Name) || !(IsDirty(column.Name) || column.Name == "MODBY" || column.Name == "MODDTTM"))
+				if (keys.Contains(column.Name) || !(IsDirty(column.Name) || ChangedSinceRead(column) || column.Name == "MODBY" || column.Name == "MODDTTM"))
 					continue;
 				count++;
 				sql.Append(count == 1 ? "" : ", ").Append(column.Name).Append(" = @p").Append(count);
