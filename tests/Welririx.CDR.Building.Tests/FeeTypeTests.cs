@@ -177,6 +177,24 @@ namespace Welririx.CDR.Building.Tests
 		}
 
 		[Fact]
+		public void AnAtCostFeeLinkRefusesARepeat()
+		{
+			IApplicationType deck = NewApplicationType("DECK");
+			FeeType atCost = NewFeeType(deck, NewLibraryType("AC01", ApplicationFeeType.AtCost));
+			IInspectionType framing = NewInspectionType(deck, "FRAME");
+
+			FeeInspectionTypeLink link = New<FeeInspectionTypeLink>("Welririx.CDR.Building.FeeInspectionTypeLink");
+			link.FeeType = atCost;
+			link.InspectionType = framing;
+			Assert.False(link.CheckForDuplicates());
+			Ok(link.Add());
+			FeeInspectionTypeLink repeat = New<FeeInspectionTypeLink>("Welririx.CDR.Building.FeeInspectionTypeLink");
+			repeat.FeeType = atCost;
+			repeat.InspectionType = framing;
+			Assert.True(repeat.CheckForDuplicates());
+		}
+
+		[Fact]
 		public void AValuationIsValuedByItsSetUp()
 		{
 			IValuationModifier modifier = New<IValuationModifier>("Welririx.CDR.ValuationModifier");

@@ -314,6 +314,57 @@ namespace Welririx.CDR.Building.Tests
 		}
 
 		[Fact]
+		public void ResultAnInspection()
+		{
+			NewEmployee(m_user.EmployeeID);
+			IApplicationType deck = NewApplicationType("DECK");
+			IBuildingApplication application = NewApplication(deck);
+			Inspection first = NewInspection(application, NewInspectionType(deck, "FRAME"));
+			first.IsRelevantInspection = true;
+			first.InspectionTypeNumber = 1;
+			Ok(first.Update());
+			Ok(first.AddInspectionCodeViolation(NewViolation(first, NewCodeViolation("NAIL-1"), "North wall")));
+			NewViolationStatus("Transfer");
+			IInspectionResult fail = NewInspectionResult("FAIL", BuildingInspectionResultAction.ReInspection);
+			IInspectionResult pass = NewInspectionResult("PASS", BuildingInspectionResultAction.ResolveCodeViolations);
+
+			// A re-inspection result is recorded only when the caller confirms it.
+			first.InspectionResult = fail;
+			first.CompletedDateTime = DateTime.Today;
+			Assert.Equal(2944994, first.RecordInspectionResult((string)null).Code);
+			Ok(first.RecordInspectionResult());
+
+			IInspectionCollection inspections = New<IInspectionCollection>("Welririx.CDR.Building.InspectionCollection");
+			inspections.BuildingApplication = application.BuildingApplicationKey;
+			Ok(inspections.Load());
+			Assert.Equal(2, inspections.Count);
+			Inspection second = inspections.Cast<Inspection>().Single(i => i.InspectionKey != first.InspectionKey);
+			Assert.Equal(2, second.InspectionTypeNumber);
+			Assert.Equal(1u, second.GetOpenCodeViolationCount());
+			Inspection closed = New<Inspection>("Welririx.CDR.Building.Inspection");
+			closed.InspectionKey = first.InspectionKey;
+			Ok(closed.LoadByKey());
+			Assert.Equal(0u, closed.GetOpenCodeViolationCount());
+			Assert.False(closed.IsRelevantInspection);
+
+			// A pass entered on another inspection resolves its violations with the given status.
+			Inspection other = NewInspection(application, first.InspectionType as InspectionType);
+			Ok(other.AddInspectionCodeViolation(NewViolation(other, NewCodeViolation("JOIST-2"), "Stairs")));
+			Inspection entered = New<Inspection>("Welririx.CDR.Building.Inspection");
+			entered.InspectionResult.Code = pass.Code;
+			entered.CompletedDateTime = DateTime.Today;
+			InspectionCodeViolation resolution = New<InspectionCodeViolation>("Welririx.CDR.Building.InspectionCodeViolation");
+			resolution.ViolationStatus = NewViolationStatus("RESOLVED");
+			resolution.StatusDateTime = DateTime.Today;
+			Ok(other.RecordInspectionResult(entered, resolution, null, true, false));
+			Inspection passed = New<Inspection>("Welririx.CDR.Building.Inspection");
+			passed.InspectionKey = other.InspectionKey;
+			Ok(passed.LoadByKey());
+			Assert.Equal("PASS", passed.InspectionResult.Code);
+			Assert.Equal(0u, passed.GetOpenCodeViolationCount());
+		}
+
+		[Fact]
 		public void InspectionTypesAreFoundAndKeptWhileLinked()
 		{
 			IApplicationType deck = NewApplicationType("DECK");

@@ -532,8 +532,21 @@ namespace Welririx.Core.Business
 			return ids.Count > 0 ? LoadBy(ids) : LoadByKey();
 		}
 
+		/// <summary>Reads again each child kept under the name of a property: its generated getter hands the child's
+		/// key, set through the child (link.FeeType.FeeTypeKey = n), to this component's column.</summary>
+		private void TakeChildKeys()
+		{
+			foreach (KeyValuePair<string, IComponent> child in new List<KeyValuePair<string, IComponent>>(Children))
+			{
+				System.Reflection.PropertyInfo property = child.Value is ComponentCollection ? null : FindProperty(GetType(), child.Key);
+				if (property != null && property.CanRead && property.PropertyType.IsInstanceOfType(child.Value))
+					property.GetValue(this);
+			}
+		}
+
 		public virtual Result Load()
 		{
+			TakeChildKeys();
 			return LoadByKey();
 		}
 
