@@ -177,7 +177,7 @@ namespace Welririx.CDR.Building.Tests
 		}
 
 		[Fact]
-		public void AnAtCostFeeLinkRefusesARepeat()
+		public void AtCostFeeLinksRefuseARepeatAndFollowAClonedApplicationType()
 		{
 			IApplicationType deck = NewApplicationType("DECK");
 			FeeType atCost = NewFeeType(deck, NewLibraryType("AC01", ApplicationFeeType.AtCost));
@@ -192,6 +192,24 @@ namespace Welririx.CDR.Building.Tests
 			repeat.FeeType = atCost;
 			repeat.InspectionType = framing;
 			Assert.True(repeat.CheckForDuplicates());
+
+			// A copy of the application type with the same fee and inspection type gets its own link.
+			IApplicationType copy = NewApplicationType("DECK2");
+			FeeType copiedFee = NewFeeType(copy, atCost.FeeLibraryType);
+			IInspectionType copiedFraming = NewInspectionType(copy, "FRAME");
+			IFeeTypeCollection atCostFees = New<IFeeTypeCollection>("Welririx.CDR.Building.FeeTypeCollection");
+			atCostFees.ApplicationType = deck.ApplicationTypeKey;
+			Ok(atCostFees.Load());
+			FeeInspectionTypeLinkCollection links = New<FeeInspectionTypeLinkCollection>("Welririx.CDR.Building.FeeInspectionTypeLinkCollection");
+			Ok(links.CloneAtCostFeeInspType(copy.ApplicationTypeKey, atCostFees));
+
+			FeeInspectionTypeLink cloned = New<FeeInspectionTypeLink>("Welririx.CDR.Building.FeeInspectionTypeLink");
+			cloned.FeeType = copiedFee;
+			cloned.InspectionType = copiedFraming;
+			Assert.True(cloned.CheckForDuplicates());
+
+			FeeReviewTypeLinkCollection reviewLinks = New<FeeReviewTypeLinkCollection>("Welririx.CDR.Building.FeeReviewTypeLinkCollection");
+			Ok(reviewLinks.CloneAtCostFeeReviewType(copy.ApplicationTypeKey, atCostFees));
 		}
 
 		[Fact]

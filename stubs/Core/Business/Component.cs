@@ -523,6 +523,7 @@ namespace Welririx.Core.Business
 		/// <summary>Reads the row that the ID columns name (the key when there are none).</summary>
 		public virtual Result LoadByID()
 		{
+			TakeChildKeys();
 			List<string> ids = new List<string>();
 			foreach (DBRef id in m_idColumns)
 			{
@@ -840,8 +841,9 @@ namespace Welririx.Core.Business
 		}
 
 		/// <summary>Copies under the clone the rows of other tables that are identified within this row: those
-		/// whose ID columns include a column referring to its integer key (a type's review types, for one),
-		/// with what is identified within them in turn.</summary>
+		/// whose ID columns include a column referring to its integer key (a type's review types, for one); what
+		/// hangs off those the caller copies itself (ApplicationType.CloneApplicationType copies their code-violation
+		/// groups and at-cost fee links, finding the copies by LoadByID).</summary>
 		private Result CloneOwnedRows(Component copy)
 		{
 			Result result = Result.Success;
@@ -871,8 +873,6 @@ namespace Welririx.Core.Business
 							result.Add(twin.SetDataValue(column.Name, copy.GetDataValue(identity.Name)));
 						if (result.IsSuccess)
 							result.Add(twin.Add());
-						if (result.IsSuccess)
-							result.Add(original.CloneOwnedRows(twin));
 						if (!result.IsSuccess)
 							return result;
 					}
