@@ -260,9 +260,12 @@ namespace Welririx.Core.Business
 			return Result.Success;
 		}
 
-		/// <summary>The value of the column whose common id is given, or of the property path ("Status.Code").</summary>
+		/// <summary>The value of the column whose common id is given, or of the property path ("Status.Code");
+		/// the path may start with the component's own class name ("Inspection.Location").</summary>
 		public object GetProperty(string commonID)
 		{
+			if (commonID.StartsWith(GetType().Name + ".", StringComparison.Ordinal))
+				commonID = commonID.Substring(GetType().Name.Length + 1);
 			SchemaTable table = Schema;
 			SchemaColumn column = table == null ? null : table.GetColumnByCommonID(commonID);
 			if (column != null)
@@ -520,6 +523,7 @@ namespace Welririx.Core.Business
 		/// <summary>Reads the row that the ID columns name (the key when there are none).</summary>
 		public virtual Result LoadByID()
 		{
+			TakeChildKeys();
 			List<string> ids = new List<string>();
 			foreach (DBRef id in m_idColumns)
 			{
@@ -529,8 +533,21 @@ namespace Welririx.Core.Business
 			return ids.Count > 0 ? LoadBy(ids) : LoadByKey();
 		}
 
+		/// <summary>Reads again each child kept under the name of a property: its generated getter hands the child's
+		/// key, set through the child (link.FeeType.FeeTypeKey = n), to this component's column.</summary>
+		private void TakeChildKeys()
+		{
+			foreach (KeyValuePair<string, IComponent> child in new List<KeyValuePair<string, IComponent>>(Children))
+			{
+				System.Reflection.PropertyInfo property = child.Value is ComponentCollection ? null : FindProperty(GetType(), child.Key);
+				if (property != null && property.CanRead && property.PropertyType.IsInstanceOfType(child.Value))
+					property.GetValue(this);
+			}
+		}
+
 		public virtual Result Load()
 		{
+			TakeChildKeys();
 			return LoadByKey();
 		}
 
@@ -824,8 +841,9 @@ namespace Welririx.Core.Business
 		}
 
 		/// <summary>Copies under the clone the rows of other tables that are identified within this row: those
-		/// whose ID columns include a column referring to its integer key (a type's review types, for one),
-		/// with what is identified within them in turn.</summary>
+		/// whose ID columns include a column referring to its integer key (a type's review types, for one); what
+		/// hangs off those the caller copies itself (ApplicationType.CloneApplicationType copies their code-violation
+		/// groups and at-cost fee links, finding the copies by LoadByID).</summary>
 		private Result CloneOwnedRows(Component copy)
 		{
 			Result result = Result.Success;
@@ -855,8 +873,6 @@ namespace Welririx.Core.Business
 							result.Add(twin.SetDataValue(column.Name, copy.GetDataValue(identity.Name)));
 						if (result.IsSuccess)
 							result.Add(twin.Add());
-						if (result.IsSuccess)
-							result.Add(original.CloneOwnedRows(twin));
 						if (!result.IsSuccess)
 							return result;
 					}
