@@ -8,20 +8,10 @@ using Xunit;
 
 namespace Welririx.CDR.Building.Tests
 {
-	public class ApplicantTests
+	public class ApplicantTests : TestBase
 	{
-		// Each test gets its own in-memory database: a new UserInfo opens a new one.
-		private readonly UserInfo m_user = new UserInfo("tester");
 
-		private static void Ok(Result result)
-		{
-			Assert.True(result.IsSuccess, string.Join("; ", result.Items.Select(i => i.ToString() + (i.Exception != null ? " " + i.Exception : ""))));
-		}
 
-		private T New<T>(string moniker) where T : class
-		{
-			return (T)ServerApplication.NewComponent(moniker.Contains(".") ? moniker : "Welririx.CDR.Building." + moniker, null, m_user);
-		}
 
 		private IBuildingApplication AddApplication(string number, Welririx.CDR.CDRRespAccountHolder holder)
 		{

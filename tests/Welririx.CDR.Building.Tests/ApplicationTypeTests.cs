@@ -6,15 +6,9 @@ using Xunit;
 
 namespace Welririx.CDR.Building.Tests
 {
-	public class ApplicationTypeTests
+	public class ApplicationTypeTests : TestBase
 	{
-		// Each test gets its own in-memory database: a new UserInfo opens a new one.
-		private readonly UserInfo m_user = new UserInfo("tester");
 
-		private T New<T>(string className)
-		{
-			return (T)ServerApplication.NewComponent("Welririx.CDR.Building." + className, null, m_user);
-		}
 
 		private IStatusCode AddStatus(string code)
 		{

@@ -7,20 +7,10 @@ using Xunit;
 
 namespace Welririx.CDR.Building.Tests
 {
-	public class BuildingApplicationTests
+	public class BuildingApplicationTests : TestBase
 	{
-		// Each test gets its own in-memory database: a new UserInfo opens a new one.
-		private readonly UserInfo m_user = new UserInfo("tester");
 
-		private T New<T>(string className)
-		{
-			return (T)ServerApplication.NewComponent("Welririx.CDR.Building." + className, null, m_user);
-		}
 
-		private static void Ok(Result result)
-		{
-			Assert.True(result.IsSuccess, result.ToString());
-		}
 
 		// An application type "RES" numbered "BP" whose initial state "INTAKE" adds a PERMIT fee of
 		// 100.00, and a condition type SITEPLAN.

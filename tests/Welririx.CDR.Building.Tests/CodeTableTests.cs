@@ -6,10 +6,8 @@ using Xunit;
 
 namespace Welririx.CDR.Building.Tests
 {
-	public class CodeTableTests
+	public class CodeTableTests : TestBase
 	{
-		// Each test gets its own in-memory database: a new UserInfo opens a new one.
-		private readonly UserInfo m_user = new UserInfo("tester");
 
 		private IPriority NewPriority(string code)
 		{

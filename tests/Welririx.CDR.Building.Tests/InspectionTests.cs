@@ -10,21 +10,11 @@ using Xunit;
 
 namespace Welririx.CDR.Building.Tests
 {
-	public class InspectionTests
+	public class InspectionTests : TestBase
 	{
-		// Each test gets its own in-memory database: a new UserInfo opens a new one.
-		private readonly UserInfo m_user = new UserInfo("tester");
 		private int m_nextApplicationTypeKey = 2;
 
-		private static void Ok(Result result)
-		{
-			Assert.True(result.IsSuccess, result.Message);
-		}
 
-		private T New<T>(string moniker)
-		{
-			return (T)ServerApplication.NewComponent(moniker, null, m_user);
-		}
 
 		private IApplicationType NewApplicationType(string code)
 		{

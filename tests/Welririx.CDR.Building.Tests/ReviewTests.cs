@@ -7,20 +7,10 @@ using Xunit;
 
 namespace Welririx.CDR.Building.Tests
 {
-	public class ReviewTests
+	public class ReviewTests : TestBase
 	{
-		// Each test gets its own in-memory database: a new UserInfo opens a new one.
-		private readonly UserInfo m_user = new UserInfo("tester");
 
-		private static void Ok(Result result)
-		{
-			Assert.True(result.IsSuccess, string.Join("; ", result.Items.Select(i => i.ToString() + (i.Exception != null ? " " + i.Exception : ""))));
-		}
 
-		private T New<T>(string name) where T : class
-		{
-			return (T)ServerApplication.NewComponent("Welririx.CDR.Building." + name, null, m_user);
-		}
 
 		private IReviewType AddReviewType(string code, int dueByDays, int planCopyNumber)
 		{
