@@ -221,12 +221,16 @@ namespace Welririx.Core.Data
 			}
 			if (table.PrimaryKeyColl.Count > 0)
 				create.Append(", PRIMARY KEY (").Append(string.Join(", ", table.PrimaryKeyColl)).Append(')');
+			// The unique constraint is one, over all its columns together.
+			List<string> uniqueNames = new List<string>();
 			foreach (string commonID in table.UniqueConstraintColl)
 			{
 				SchemaColumn unique = table.GetColumnByCommonID(commonID) ?? table.Columns[commonID];
 				if (unique != null)
-					create.Append(", UNIQUE (").Append(unique.Name).Append(')');
+					uniqueNames.Add(unique.Name);
 			}
+			if (uniqueNames.Count > 0)
+				create.Append(", UNIQUE (").Append(string.Join(", ", uniqueNames)).Append(')');
 			create.Append(')');
 			m_engine.Execute(create.ToString(), null);
 			if (table.HasNullRec && table.PrimaryKeyColl.Count > 0)
