@@ -747,19 +747,18 @@ namespace Welririx.Core.Business
 			return ByKey ? LoadByKey() : LoadByID();
 		}
 
-		/// <summary>Takes the column values (all but the key) of another component of the same table;
-		/// with retainState the component keeps whether it is loaded.</summary>
+		/// <summary>Takes the column values (the key too: the copy names the same row) of another component
+		/// of the same table; with retainState the component keeps whether it is loaded.</summary>
 		public virtual Result CopyFrom(IComponent source, bool retainState)
 		{
 			SchemaTable table = Schema;
 			Component other = source as Component;
 			if (table == null || other == null)
 				return new Result(2054, ResultSeverity.Error, "Nothing to copy from.");
-			List<string> keys = KeyColumnNames;
 			bool loaded = m_isLoaded;
 			foreach (SchemaColumn column in table.Columns)
 			{
-				if (keys.Contains(column.Name) || other.UnderlyingDataStore.GetColumnIndex(column.Name) < 0)
+				if (other.UnderlyingDataStore.GetColumnIndex(column.Name) < 0)
 					continue;
 				Result result = other.IsNull(column.Name) ? Result.Success : SetDataValue(column.Name, other.GetDataValue(column.Name));
 				if (!result.IsSuccess)
@@ -786,6 +785,10 @@ namespace Welririx.Core.Business
 			Result result = copy.CopyFrom(this);
 			if (!result.IsSuccess)
 				return result;
+			// The copy is a new row: its integer key is none (1) until Add gives it one.
+			SchemaColumn identity = Schema == null ? null : Schema.IdentityColumn;
+			if (identity != null)
+				copy.SetDataValue(identity.Name, 1);
 			foreach (CloningRule.Replacement replacement in rule == null ? new List<CloningRule.Replacement>() : rule.m_oReplacementRules.Items)
 			{
 				Result set = SetPath(copy, replacement.Path, replacement.Value);
