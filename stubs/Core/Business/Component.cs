@@ -793,6 +793,16 @@ namespace Welririx.Core.Business
 			return CopyFrom(source, false);
 		}
 
+		/// <summary>Takes the columns of another row as a new row: its integer key is none (1) until Add gives it one.</summary>
+		private Result CopyAsNewRow(Component source)
+		{
+			Result result = CopyFrom(source);
+			SchemaColumn identity = Schema == null ? null : Schema.IdentityColumn;
+			if (result.IsSuccess && identity != null)
+				result = SetDataValue(identity.Name, 1);
+			return result;
+		}
+
 		/// <summary>Adds a copy of the row: a new component of the same class takes the columns (not the
 		/// key), then the rule's replacements ("InspectionType.InspectionTypeKey" = value), and is added;
 		/// it comes back in clone.</summary>
@@ -801,13 +811,9 @@ namespace Welririx.Core.Business
 			IComponent copy = ServerApplication.NewComponent(GetType().FullName, null, m_userInfo);
 			if (copy == null)
 				return new Result(2053, ResultSeverity.Error, "No component class for " + GetType().FullName);
-			Result result = copy.CopyFrom(this);
+			Result result = ((Component)copy).CopyAsNewRow(this);
 			if (!result.IsSuccess)
 				return result;
-			// The copy is a new row: its integer key is none (1) until Add gives it one.
-			SchemaColumn identity = Schema == null ? null : Schema.IdentityColumn;
-			if (identity != null)
-				copy.SetDataValue(identity.Name, 1);
 			foreach (CloningRule.Replacement replacement in rule == null ? new List<CloningRule.Replacement>() : rule.m_oReplacementRules.Items)
 			{
 				Result set = SetPath(copy, replacement.Path, replacement.Value);
@@ -853,7 +859,7 @@ namespace Welririx.Core.Business
 						Component original = (Component)ServerApplication.NewComponent(owned.Moniker, null, m_userInfo);
 						original.ApplyRow(row);
 						Component twin = (Component)ServerApplication.NewComponent(owned.Moniker, null, m_userInfo);
-						result.Add(twin.CopyFrom(original));
+						result.Add(twin.CopyAsNewRow(original));
 						if (result.IsSuccess)
 							result.Add(twin.SetDataValue(column.Name, copy.GetDataValue(identity.Name)));
 						if (result.IsSuccess)
