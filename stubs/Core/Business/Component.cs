@@ -783,19 +783,18 @@ namespace Welririx.Core.Business
 			return ByKey ? LoadByKey() : LoadByID();
 		}
 
-		/// <summary>Takes the column values (all but the key) of another component of the same table;
-		/// with retainState the component keeps whether it is loaded.</summary>
+		/// <summary>Takes the column values (the key too: the copy names the same row) of another component
+		/// of the same table; with retainState the component keeps whether it is loaded.</summary>
 		public virtual Result CopyFrom(IComponent source, bool retainState)
 		{
 			SchemaTable table = Schema;
 			Component other = source as Component;
 			if (table == null || other == null)
 				return new Result(2054, ResultSeverity.Error, "Nothing to copy from.");
-			List<string> keys = KeyColumnNames;
 			bool loaded = m_isLoaded;
 			foreach (SchemaColumn column in table.Columns)
 			{
-				if (keys.Contains(column.Name) || other.UnderlyingDataStore.GetColumnIndex(column.Name) < 0)
+				if (other.UnderlyingDataStore.GetColumnIndex(column.Name) < 0)
 					continue;
 				Result result = other.IsNull(column.Name) ? Result.Success : SetDataValue(column.Name, other.GetDataValue(column.Name));
 				if (!result.IsSuccess)
@@ -811,6 +810,16 @@ namespace Welririx.Core.Business
 			return CopyFrom(source, false);
 		}
 
+		/// <summary>Takes the columns of another row as a new row: its integer key is none (1) until Add gives it one.</summary>
+		private Result CopyAsNewRow(Component source)
+		{
+			Result result = CopyFrom(source);
+			SchemaColumn identity = Schema == null ? null : Schema.IdentityColumn;
+			if (result.IsSuccess && identity != null)
+				result = SetDataValue(identity.Name, 1);
+			return result;
+		}
+
 		/// <summary>Adds a copy of the row: a new component of the same class takes the columns (not the
 		/// key), then the rule's replacements ("InspectionType.InspectionTypeKey" = value), and is added;
 		/// it comes back in clone.</summary>
@@ -819,7 +828,7 @@ namespace Welririx.Core.Business
 			IComponent copy = ServerApplication.NewComponent(GetType().FullName, null, m_userInfo);
 			if (copy == null)
 				return new Result(2053, ResultSeverity.Error, "No component class for " + GetType().FullName);
-			Result result = copy.CopyFrom(this);
+			Result result = ((Component)copy).CopyAsNewRow(this);
 			if (!result.IsSuccess)
 				return result;
 			foreach (CloningRule.Replacement replacement in rule == null ? new List<CloningRule.Replacement>() : rule.m_oReplacementRules.Items)
@@ -868,7 +877,7 @@ namespace Welririx.Core.Business
 						Component original = (Component)ServerApplication.NewComponent(owned.Moniker, null, m_userInfo);
 						original.ApplyRow(row);
 						Component twin = (Component)ServerApplication.NewComponent(owned.Moniker, null, m_userInfo);
-						result.Add(twin.CopyFrom(original));
+						result.Add(twin.CopyAsNewRow(original));
 						if (result.IsSuccess)
 							result.Add(twin.SetDataValue(column.Name, copy.GetDataValue(identity.Name)));
 						if (result.IsSuccess)
