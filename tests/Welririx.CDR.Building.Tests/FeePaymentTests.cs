@@ -9,21 +9,11 @@ using Xunit;
 
 namespace Welririx.CDR.Building.Tests
 {
-	public class FeePaymentTests
+	public class FeePaymentTests : TestBase
 	{
-		// Each test gets its own in-memory database: a new UserInfo opens a new one.
-		private readonly UserInfo m_user = new UserInfo("tester");
 		private IApplicationType m_type;
 
-		private static void Ok(Result result)
-		{
-			Assert.True(result.IsSuccess, result.Message);
-		}
 
-		private T New<T>(string moniker)
-		{
-			return (T)ServerApplication.NewComponent(moniker, null, m_user);
-		}
 
 		private IApplicationType AppType
 		{
