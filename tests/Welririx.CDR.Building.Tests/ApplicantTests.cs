@@ -10,9 +10,6 @@ namespace Welririx.CDR.Building.Tests
 {
 	public class ApplicantTests : TestBase
 	{
-
-
-
 		private IBuildingApplication AddApplication(string number, Welririx.CDR.CDRRespAccountHolder holder)
 		{
 			ApplicationType type = New<ApplicationType>("ApplicationType");

@@ -8,8 +8,6 @@ namespace Welririx.CDR.Building.Tests
 {
 	public class ApplicationTypeTests : TestBase
 	{
-
-
 		private IStatusCode AddStatus(string code)
 		{
 			IStatusCode status = New<IStatusCode>("StatusCode");

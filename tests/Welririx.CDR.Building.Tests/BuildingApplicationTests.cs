@@ -9,9 +9,6 @@ namespace Welririx.CDR.Building.Tests
 {
 	public class BuildingApplicationTests : TestBase
 	{
-
-
-
 		// An application type "RES" numbered "BP" whose initial state "INTAKE" adds a PERMIT fee of
 		// 100.00, and a condition type SITEPLAN.
 		private IApplicationType NewTypeWithInitialState()

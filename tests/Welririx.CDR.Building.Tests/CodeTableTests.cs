@@ -8,7 +8,6 @@ namespace Welririx.CDR.Building.Tests
 {
 	public class CodeTableTests : TestBase
 	{
-
 		private IPriority NewPriority(string code)
 		{
 			IPriority priority = (IPriority)ServerApplication.NewComponent("Welririx.CDR.Building.Priority", null, m_user);

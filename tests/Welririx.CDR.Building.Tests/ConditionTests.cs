@@ -8,20 +8,6 @@ namespace Welririx.CDR.Building.Tests
 {
 	public class ConditionTests : TestBase
 	{
-		private int m_nextApplicationTypeKey = 2;
-
-
-
-		private IApplicationType NewApplicationType(string code)
-		{
-			IApplicationType appType = New<IApplicationType>("Welririx.CDR.Building.ApplicationType");
-			appType.ApplicationTypeKey = m_nextApplicationTypeKey++;
-			appType.ApplicationType = code;
-			appType.Description = code;
-			Ok(appType.Add());
-			return appType;
-		}
-
 		private ConditionType NewConditionType(IApplicationType appType, string code, string description)
 		{
 			ConditionType condType = New<ConditionType>("Welririx.CDR.Building.ConditionType");
@@ -29,14 +15,6 @@ namespace Welririx.CDR.Building.Tests
 			condType.Code = code;
 			condType.Description = description;
 			return condType;
-		}
-
-		private IBuildingApplication NewApplication(IApplicationType appType)
-		{
-			IBuildingApplication application = New<IBuildingApplication>("Welririx.CDR.Building.BuildingApplication");
-			application.ApplicationType = appType;
-			Ok(application.Add());
-			return application;
 		}
 
 		private IPlanningConditionStatus NewStatus(string code)

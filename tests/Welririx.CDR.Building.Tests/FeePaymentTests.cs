@@ -13,8 +13,6 @@ namespace Welririx.CDR.Building.Tests
 	{
 		private IApplicationType m_type;
 
-
-
 		private IApplicationType AppType
 		{
 			get

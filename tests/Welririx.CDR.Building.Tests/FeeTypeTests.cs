@@ -10,20 +10,6 @@ namespace Welririx.CDR.Building.Tests
 {
 	public class FeeTypeTests : TestBase
 	{
-		private int m_nextApplicationTypeKey = 2;
-
-
-
-		private IApplicationType NewApplicationType(string code)
-		{
-			IApplicationType appType = New<IApplicationType>("Welririx.CDR.Building.ApplicationType");
-			appType.ApplicationTypeKey = m_nextApplicationTypeKey++;
-			appType.ApplicationType = code;
-			appType.Description = code;
-			Ok(appType.Add());
-			return appType;
-		}
-
 		private Welririx.CDR.IFeeType NewLibraryType(string code, ApplicationFeeType feeClass)
 		{
 			Welririx.CDR.IFeeType library = New<Welririx.CDR.IFeeType>("Welririx.CDR.FeeType");
@@ -43,14 +29,6 @@ namespace Welririx.CDR.Building.Tests
 			feeType.FeeLibraryType = library;
 			Ok(feeType.Add());
 			return feeType;
-		}
-
-		private IBuildingApplication NewApplication(IApplicationType appType)
-		{
-			IBuildingApplication application = New<IBuildingApplication>("Welririx.CDR.Building.BuildingApplication");
-			application.ApplicationType = appType;
-			Ok(application.Add());
-			return application;
 		}
 
 		private IInspectionType NewInspectionType(IApplicationType appType, string code)

@@ -12,20 +12,6 @@ namespace Welririx.CDR.Building.Tests
 {
 	public class InspectionTests : TestBase
 	{
-		private int m_nextApplicationTypeKey = 2;
-
-
-
-		private IApplicationType NewApplicationType(string code)
-		{
-			IApplicationType appType = New<IApplicationType>("Welririx.CDR.Building.ApplicationType");
-			appType.ApplicationTypeKey = m_nextApplicationTypeKey++;
-			appType.ApplicationType = code;
-			appType.Description = code;
-			Ok(appType.Add());
-			return appType;
-		}
-
 		private InspectionType NewInspectionType(IApplicationType appType, string code)
 		{
 			InspectionType inspType = New<InspectionType>("Welririx.CDR.Building.InspectionType");
@@ -34,14 +20,6 @@ namespace Welririx.CDR.Building.Tests
 			inspType.Description = code + " inspection";
 			Ok(inspType.Add());
 			return inspType;
-		}
-
-		private IBuildingApplication NewApplication(IApplicationType appType)
-		{
-			IBuildingApplication application = New<IBuildingApplication>("Welririx.CDR.Building.BuildingApplication");
-			application.ApplicationType = appType;
-			Ok(application.Add());
-			return application;
 		}
 
 		private IEventHandler NewFormula(string name, bool answer)

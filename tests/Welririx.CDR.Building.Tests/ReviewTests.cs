@@ -9,9 +9,6 @@ namespace Welririx.CDR.Building.Tests
 {
 	public class ReviewTests : TestBase
 	{
-
-
-
 		private IReviewType AddReviewType(string code, int dueByDays, int planCopyNumber)
 		{
 			IReviewType type = New<IReviewType>("ReviewType");

@@ -12,8 +12,6 @@ namespace Welririx.CDR.Building.Tests
 {
 	public class SetupTableTests : TestBase
 	{
-
-
 		private T NewCode<T>(string className, string code) where T : IComponentCode
 		{
 			T item = New<T>(className);

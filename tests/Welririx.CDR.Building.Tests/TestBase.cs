@@ -20,5 +20,25 @@ namespace Welririx.CDR.Building.Tests
 		{
 			return (T)ServerApplication.NewComponent(moniker.Contains(".") ? moniker : "Welririx.CDR.Building." + moniker, null, m_user);
 		}
+
+		private int m_nextApplicationTypeKey = 2;
+
+		protected IApplicationType NewApplicationType(string code)
+		{
+			IApplicationType appType = New<IApplicationType>("Welririx.CDR.Building.ApplicationType");
+			appType.ApplicationTypeKey = m_nextApplicationTypeKey++;
+			appType.ApplicationType = code;
+			appType.Description = code;
+			Ok(appType.Add());
+			return appType;
+		}
+
+		protected IBuildingApplication NewApplication(IApplicationType appType)
+		{
+			IBuildingApplication application = New<IBuildingApplication>("Welririx.CDR.Building.BuildingApplication");
+			application.ApplicationType = appType;
+			Ok(application.Add());
+			return application;
+		}
 	}
 }
