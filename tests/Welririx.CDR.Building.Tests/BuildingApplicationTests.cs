@@ -90,6 +90,48 @@ namespace Welririx.CDR.Building.Tests
 		public void CreateABuildingApplication()
 		{
 			IApplicationType type = NewTypeWithInitialState();
+			// The initial state also brings a condition, an inspection, a review, a licence and a detail.
+			IApplicationProcessState intake = New<IApplicationProcessState>("ApplicationProcessState");
+			intake.Code = "INTAKE";
+			intake.ApplicationType = type;
+			Ok(intake.LoadByID());
+			ConditionType condition = New<ConditionType>("ConditionType");
+			condition.Code = "SETBACK";
+			condition.Description = "Setback";
+			condition.ApplicationType = type;
+			condition.AddOnProcessState = intake;
+			Ok(condition.Add());
+			InspectionType inspection = New<InspectionType>("InspectionType");
+			inspection.Code = "FOOTING";
+			inspection.Description = "Footing";
+			inspection.ApplicationType = type;
+			inspection.AddOnProcessState = intake;
+			Ok(inspection.Add());
+			ReviewType review = New<ReviewType>("ReviewType");
+			review.Code = "ZONING";
+			review.Description = "Zoning";
+			review.ApplicationType = type;
+			review.AddOnProcessState = intake;
+			Ok(review.Add());
+			ApplicationDetailType detail = New<ApplicationDetailType>("ApplicationDetailType");
+			detail.Description = "Floor area";
+			detail.ApplicationType = type;
+			detail.AddOnProcessState = intake;
+			Ok(detail.Add());
+			Welririx.Resources.ContractorLicenseType builder = New<Welririx.Resources.ContractorLicenseType>("Welririx.Resources.ContractorLicenseType");
+			builder.Code = "GC";
+			Ok(builder.Add());
+			LicenseGroup group = New<LicenseGroup>("LicenseGroup");
+			group.Description = "Builder";
+			group.ApplicationType = type;
+			group.AddOnProcessState = intake;
+			Ok(group.Add());
+			LicenseGroupType member = New<LicenseGroupType>("LicenseGroupType");
+			member.LicenseGroup = group;
+			member.ContractorLicenseType = builder;
+			member.GroupNumber = 1;
+			Ok(member.Add());
+
 			BuildingApplication application = New<BuildingApplication>("BuildingApplication");
 			application.ApplicationType = type;
 			application.ApplicationName = "New house";
@@ -102,6 +144,11 @@ namespace Welririx.CDR.Building.Tests
 			Assert.Equal("BP" + application.BuildingApplicationKey, loaded.ApplicationNumber);
 			Assert.Equal("INTAKE", loaded.ProcessState.Code);
 			Assert.Equal(new[] { "PERMIT" }, loaded.Application.Fees.Cast<IFee>().Select(f => f.FeeCode));
+			Assert.Equal(new[] { "SETBACK" }, loaded.Conditions.Cast<ICondition>().Select(c => c.ConditionType.Code));
+			Assert.Equal(new[] { "FOOTING" }, loaded.Inspections.Cast<IInspection>().Select(i => i.InspectionType.Code));
+			Assert.Equal(new[] { "ZONING" }, loaded.Reviews.Cast<IReview>().Select(r => r.ReviewType.Code));
+			Assert.Equal(new[] { "GC" }, loaded.RequiredLicenses.Cast<IRequiredLicense>().Select(l => l.ContractorLicenseType.Code));
+			Assert.Equal(new[] { detail.ApplicationDetailTypeKey }, loaded.ApplicationDetails.Cast<IApplicationDetail>().Select(d => d.ApplicationDetailType.ApplicationDetailTypeKey));
 			Assert.Equal(1, loaded.StatusLog.Count);
 
 			loaded.ApplicationName = "New house and garage";
