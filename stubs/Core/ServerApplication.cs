@@ -278,13 +278,6 @@ namespace Welririx.Core
 		/// <summary>The display texts of enumerations.</summary>
 		public static EnumerationsConfig EnumerationsConfig { get; } = new EnumerationsConfig();
 
-		/// <summary>Registers a page extension: a component of the child moniker kept beside the rows of a class.</summary>
-		public static void RegisterPageExtension(AgencyPageExtension extension)
-		{
-			lock (s_pageExtensions)
-				s_pageExtensions.Add(extension);
-		}
-
 		/// <summary>The page extensions registered for the class names given.</summary>
 		public static Result GetPageExtensionCollection(ArrayList classNames, ref AgencyPageExtensionColl extensions)
 		{

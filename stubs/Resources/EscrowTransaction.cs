@@ -29,8 +29,6 @@ namespace Welririx.Resources
 
 		public EscrowAccount() : base(Table) { }
 
-		public int EscrowAccountKey { get { return Get<int>("ESCROWACCTKEY"); } set { Set("ESCROWACCTKEY", value); } }
-
 		/// <summary>The money in the account (none when never set).</summary>
 		public decimal AccountBalance { get { return Amount("BALANCE"); } set { Set("BALANCE", value); } }
 

@@ -7,7 +7,6 @@ namespace Welririx.Resources
 {
 	public interface IEscrowAccount : IComponent
 	{
-		int EscrowAccountKey { get; set; }
 		decimal AccountBalance { get; set; }
 		decimal MinimumAccountBalanceValue { get; set; }
 	}

@@ -39,8 +39,6 @@ namespace Welririx.Core.Business
 		/// <summary>The moniker of the class of the members.</summary>
 		protected abstract string ChildMoniker { get; }
 
-		public string MemberMoniker { get { return ChildMoniker; } }
-
 		public override bool IsNullRec { get { return false; } }
 
 		private List<IComponent> Items

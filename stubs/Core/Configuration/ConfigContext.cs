@@ -19,11 +19,5 @@ namespace Welririx.Core.Configuration
 				return config;
 			}
 		}
-
-		public void SetConfig(string name, object config)
-		{
-			lock (m_configs)
-				m_configs[name] = config;
-		}
 	}
 }

@@ -49,8 +49,6 @@ namespace Welririx.Core.Data
 			}
 		}
 
-		public string ConnectionString { get { return m_engine.ConnectionString; } }
-
 		/// <summary>The database itself: the same object for every provider and owner view of one database.</summary>
 		public object Database { get { return m_engine; } }
 
@@ -59,8 +57,6 @@ namespace Welririx.Core.Data
 		{
 			return string.IsNullOrEmpty(owner) || string.Equals(owner, Owner, StringComparison.OrdinalIgnoreCase) ? this : new CDBProvider(m_engine, owner);
 		}
-
-		public int TransactionDepth { get { return m_engine.Transactions.Count; } }
 
 		public int GetInt(object value)
 		{
@@ -410,7 +406,6 @@ namespace Welririx.Core.Data
 		/// <summary>The open SQLite connection shared by all views of one database.</summary>
 		private sealed class Engine
 		{
-			public readonly string ConnectionString;
 			public readonly Stack<string> Transactions = new Stack<string>();
 			private readonly SqliteConnection m_connection;
 			private readonly string m_mainFile;
@@ -419,7 +414,6 @@ namespace Welririx.Core.Data
 
 			public Engine(string connectionString)
 			{
-				ConnectionString = connectionString;
 				SqliteConnectionStringBuilder builder = new SqliteConnectionStringBuilder(connectionString);
 				bool inMemory = builder.Mode == SqliteOpenMode.Memory || string.IsNullOrEmpty(builder.DataSource) || builder.DataSource == ":memory:";
 				m_mainFile = inMemory ? null : Path.GetFullPath(builder.DataSource);

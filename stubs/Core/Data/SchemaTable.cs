@@ -121,22 +121,5 @@ namespace Welririx.Core.Data
 		public bool IsInteger { get { return DataType == "I"; } }
 
 		public bool IsDate { get { return DataType == "T"; } }
-
-		public bool IsText { get { return DataType == "V" || DataType == "L" || DataType == "S" || DataType == "N"; } }
-
-		public string SqlType
-		{
-			get
-			{
-				switch (DataType)
-				{
-					case "I": return "INTEGER";
-					case "F": return "REAL";
-					case "C": return "NUMERIC";
-					case "T": return "TEXT";
-					default: return "TEXT";
-				}
-			}
-		}
 	}
 }
