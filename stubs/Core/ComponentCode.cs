@@ -72,8 +72,6 @@ namespace Welririx.Core
 			KeyColumns.Add(new Welririx.Core.Data.DBRef(tableName, codeColumn));
 		}
 
-		public string CommonID { get { return m_commonID; } }
-
 		public virtual string Code
 		{
 			get { return (string)GetDataValue(m_codeColumn); }
@@ -99,8 +97,6 @@ namespace Welririx.Core
 		}
 
 		public virtual string AddedBy { get { return (string)GetDataValue("ADDBY"); } }
-
-		public virtual DateTime AddedDateTime { get { return (DateTime)GetDataValue("ADDDTTM"); } }
 
 		/// <summary>Effective from the effective date (when set) through the expiry date (when set).</summary>
 		public override bool IsEffective

@@ -50,7 +50,6 @@ namespace Welririx.Core
 		public static class ResultCode
 		{
 			public const long LoadPerformed = 1002;
-			public const long NoDataFound = DB_ERR_NODATA;
 		}
 
 		private readonly List<ResultItem> m_items = new List<ResultItem>();
@@ -109,13 +108,7 @@ namespace Welririx.Core
 
 		public Result(ulong code, ResultSeverity severity, string message) : this((long)code, severity, message) { }
 
-		public Result(ulong code, ResultSeverity severity, Exception exception) : this((long)code, severity, exception) { }
-
 		public static Result Success { get { return new Result(); } }
-
-		public static Result SUCCESS { get { return new Result(); } }
-
-		public static Result Failure { get { return new Result(1, ResultSeverity.Error, "Failure"); } }
 
 		/// <summary>A result that succeeds but tells that no row was found.</summary>
 		public static Result NoDataFound { get { return new Result(DB_ERR_NODATA, ResultSeverity.Information, "No data found"); } }
@@ -131,8 +124,6 @@ namespace Welririx.Core
 			}
 			return parts.Count == 0 ? message : message + " (" + string.Join(", ", parts) + ")";
 		}
-
-		public int Count { get { return m_items.Count; } }
 
 		public ResultItem this[int index] { get { return m_items[index]; } }
 
@@ -151,11 +142,7 @@ namespace Welririx.Core
 			}
 		}
 
-		public bool IsSuccessful { get { return IsSuccess; } }
-
 		public bool HasFailed { get { return !IsSuccess; } }
-
-		public bool IsFailure { get { return !IsSuccess; } }
 
 		public bool IsNoDataFound
 		{
@@ -250,11 +237,6 @@ namespace Welririx.Core
 		public Result Add(long code, ResultSeverity severity, string message)
 		{
 			return Add(new Result(code, severity, message));
-		}
-
-		public Result Add(long code, ResultSeverity severity, Exception exception)
-		{
-			return Add(new Result(code, severity, exception));
 		}
 
 		public Result Add(long code, ResultSeverity severity, string message, Exception exception)

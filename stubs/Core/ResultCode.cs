@@ -12,7 +12,6 @@ namespace Welririx.Core
 		public const long ComponentNotFound = Result.StateCode.ResultChildInitialized;
 		public const long NULL_RECORD_RETURNED = Result.StateCode.ResultChildInitialized;
 		public const long INF30SUCCESS = Result.StateCode.ResultChildInitialized;
-		public const long LoadPerformed = Result.ResultCode.LoadPerformed;
 		public const long RowNotFound = Result.DB_ERR_NODATA;
 		public const long COMPONENT_NOT_EFFECTIVE = Ids.COMPONENT_ERRORNOTEFFECTIVE;
 		public const long INVALID_DATA_VALUE_TYPE = Ids.COMPONENT_ERRORINVALIDVALUE;

@@ -89,13 +89,6 @@ namespace Welririx.Core
 			m_provider = new CDBProvider(connectionString);
 		}
 
-		/// <summary>Another user on the same database.</summary>
-		public UserInfo(string userName, CDBProvider provider)
-		{
-			UserName = userName;
-			m_provider = provider;
-		}
-
 		public CDBProvider UsersDefaultProvider { get { return m_provider; } }
 
 		public CDBProvider GetProvider()

@@ -43,22 +43,10 @@ namespace Welririx.Core.Attributes
 		}
 	}
 
-	/// <summary>The same levels, for callers that name them without the attribute class.</summary>
+	/// <summary>The levels callers name without the attribute class (each the same level of the attribute's own).</summary>
 	public enum VisibilityLevel
 	{
-		ADO, AccessForInheritOnly, Active, ActiveXPublic, Adapter, All, AllSerialization, AlwaysVisible, Anonymous, Api,
-		AvailableToTheWindowsClient, BaseProperty, CDRWebClientOnly, CLIENT, Class, Client, ClientCanSerialize,
-		ClientHide, ClientInternalUse, ClientLogic, ClientMethodsOnly, ClientOnly, ClientService, ClientSide, Data,
-		Debug, DebugLocal, DetailedStructure, ExplicitAllow, ExtensionMethods, External, ForServerUseLevel, ForceOn,
-		Foundation, Framework, General, HIDDEN, Hidden, HighVisibility, Hmc, INTERNAL, INTERNAL_USE_ONLY,
-		INTRA_ASSEMBLY, Important, IncludeReadOnly, InstanceMember, Internal, InternalAccessOnly, InternalOnly,
-		InternalUseOnly, LOCAL, Local, Member, Memento, MustNotSerialize, NONECLIENT, NameAndValueHidden, Never,
-		NeverVisible, NoDataExchange, NoVisibility, NonVisibleClient, None, NotVisible, Nothing, Obfuscate,
-		ObjectModelOnly, PERMITAPI, PermanentlyHide, Platform, Private, PrivateClient, PrivateScope,
-		PrivateToAssembly, PrivateVisibility, Protected, Public, PublicExtendedInternal, PublicPartial,
-		PublicPartialLevel, Publish, ReadOnly, ReadWriteLevel, Remote, Restricted, RestrictedClient, Root, SAAS,
-		Server, ServerOnly, ShowAll, System, SystemDeveloper, SystemOnly, Trusted, TypeMembers, UIAssistant,
-		VISIBLE_INTERNAL, ViaRestrictedProperty, VisibilityNever, VisibilityNone, Visible, VisibleClientPayload,
-		VisibleInMost, VisibleToAll, VisibleToClients, WebClientOnly
+		ClientSide = ClientVisibility.VisibilityLevel.ClientSide,
+		Hidden = ClientVisibility.VisibilityLevel.Hidden
 	}
 }

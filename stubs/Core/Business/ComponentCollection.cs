@@ -130,21 +130,6 @@ namespace Welririx.Core.Business
 			return false;
 		}
 
-		public void RemoveAt(int index)
-		{
-			Remove(Items[index]);
-		}
-
-		public bool Contains(IComponent item)
-		{
-			return Items.Contains(item);
-		}
-
-		public int IndexOf(IComponent item)
-		{
-			return Items.IndexOf(item);
-		}
-
 		/// <summary>Empties the collection and its filter, but for the columns that tie it to its parent (those
 		/// its parent linkages name), which keep their values.</summary>
 		public override Result Clear()

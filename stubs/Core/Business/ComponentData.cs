@@ -41,12 +41,6 @@ namespace Welririx.Core.Business
 
 		protected abstract void Copy(T from, T to);
 
-		/// <summary>Copies the fields (not the flags) to another instance.</summary>
-		public void CopyTo(T to)
-		{
-			Copy((T)this, to);
-		}
-
 		public void SetDirty(string name)
 		{
 			int index = GetColumnIndex(name);

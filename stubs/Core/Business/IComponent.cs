@@ -8,14 +8,10 @@ namespace Welririx.Core.Business
 	public interface IComponent : IReadOnlyComponent, ITransactable
 	{
 		UserInfo UserInfo { get; set; }
-		string SystemLicense { get; }
-		IComponentData UnderlyingDataStore { get; }
-		bool IsValid { get; }
 		bool IsNullRec { get; }
 		bool IsEffective { get; }
 		object GetDataValue(string name);
 		Result SetDataValue(string name, object value);
-		void SetDefaultValues();
 		Result Add();
 		Result Update();
 		Result Delete();
@@ -23,8 +19,6 @@ namespace Welririx.Core.Business
 		Result LoadByID();
 		Result CheckInDatabase();
 		Result CheckRequiredIDs();
-		bool IsDirty(string name);
-		bool IsNull(string name);
 		Result SetProperty(string commonID, object value);
 		object GetProperty(string commonID);
 		bool AutoLoad { get; set; }
@@ -53,9 +47,6 @@ namespace Welririx.Core.Business
 	/// <summary>A component whose saves run in named transactions.</summary>
 	public interface ITransactable
 	{
-		Result BeginTransaction();
-		Result CommitTransaction();
-		Result RollBackTransaction();
 		Result BeginTransaction(string name);
 		Result CommitTransaction(string name);
 		Result RollBackTransaction(string name);
@@ -78,7 +69,6 @@ namespace Welririx.Core.Business
 	/// <summary>A component that has a say when a row it refers to is to take another key.</summary>
 	public interface IReferenceChangeable
 	{
-		bool CanChange(System.Type type, string columnName, int oldFK, int newFK);
 	}
 
 	/// <summary>A row of a table that links two others.</summary>

@@ -175,16 +175,6 @@ namespace Welririx.Core.Data
 			}
 		}
 
-		public static bool IsOwner(string name)
-		{
-			foreach (string owner in Owners)
-			{
-				if (string.Equals(owner, name, StringComparison.OrdinalIgnoreCase))
-					return true;
-			}
-			return false;
-		}
-
 		public static IList<string> Owners
 		{
 			get

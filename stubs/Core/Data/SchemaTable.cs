@@ -25,11 +25,6 @@ namespace Welririx.Core.Data
 			return m_byName.ContainsKey(name);
 		}
 
-		public bool Contains(string name)
-		{
-			return m_byName.ContainsKey(name);
-		}
-
 		public SchemaColumn this[string name]
 		{
 			get
@@ -42,8 +37,6 @@ namespace Welririx.Core.Data
 		public SchemaColumn this[int index] { get { return m_columns[index]; } }
 
 		public int Count { get { return m_columns.Count; } }
-
-		public IEnumerable<SchemaColumn> Values { get { return m_columns; } }
 
 		public IEnumerator<SchemaColumn> GetEnumerator()
 		{

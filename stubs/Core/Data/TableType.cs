@@ -7,8 +7,8 @@ namespace Welririx.Core.Data
 	[Flags]
 	public enum TableType
 	{
-		Default = 0, Table = 0, N = 0, Normal = 0, Regular = 0, RegularTable = 0, Standard = 0, STANDARD = 0, STANDARDTABLE = 0,
-		Static = 1, Welririx = 2, VALIDSET = 4, Code = 4, CODE = 4, Look_up = 4, Validate = 4, Look = 4, SETUPTABLE = 4,
+		Default = 0, Table = 0, Normal = 0, Regular = 0, RegularTable = 0, Standard = 0, STANDARD = 0, STANDARDTABLE = 0,
+		Static = 1, Welririx = 2, VALIDSET = 4, Code = 4, CODE = 4, Look_up = 4, Validate = 4, SETUPTABLE = 4,
 		Transaction = 8, Link = 16, LinkTable = 16, Base = 32, BASE = 32, BaseTable = 32, BASEPLUSLOG = 64,
 		APP = 128, AgencyLevel = 256, AuditIT = 512, HasAudit = 512, Both = 1024, Business = 2048, BusinessComponent = 2048,
 		BusinessObject = 2048, BusinessTable = 2048, COMPONENT = 4096, Component = 4096, ComponentAnchor = 4096,

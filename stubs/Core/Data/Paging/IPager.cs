@@ -16,10 +16,6 @@ namespace Welririx.Core.Data.Paging
 	{
 		public List<DataTablePager> Tables { get; } = new List<DataTablePager>();
 
-		public DataSetPager()
-		{
-		}
-
 		public DataSetPager(DataSet rows)
 		{
 			foreach (DataTable table in rows.Tables)
@@ -31,10 +27,6 @@ namespace Welririx.Core.Data.Paging
 	[Serializable]
 	public class DataTablePager : DataTable, IPager
 	{
-		public DataTablePager()
-		{
-		}
-
 		public DataTablePager(DataTable rows)
 		{
 			Merge(rows);
@@ -45,15 +37,6 @@ namespace Welririx.Core.Data.Paging
 		public int GetTotalCount()
 		{
 			return Rows.Count;
-		}
-	}
-
-	public static class PagerExtensions
-	{
-		/// <summary>The number of rows of a table.</summary>
-		public static int GetTotalCount(this DataTable table)
-		{
-			return table == null ? 0 : table.Rows.Count;
 		}
 	}
 }
