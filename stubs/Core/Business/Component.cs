@@ -260,9 +260,12 @@ namespace Welririx.Core.Business
 			return Result.Success;
 		}
 
-		/// <summary>The value of the column whose common id is given, or of the property path ("Status.Code").</summary>
+		/// <summary>The value of the column whose common id is given, or of the property path ("Status.Code");
+		/// the path may start with the component's own class name ("Inspection.Location").</summary>
 		public object GetProperty(string commonID)
 		{
+			if (commonID.StartsWith(GetType().Name + ".", StringComparison.Ordinal))
+				commonID = commonID.Substring(GetType().Name.Length + 1);
 			SchemaTable table = Schema;
 			SchemaColumn column = table == null ? null : table.GetColumnByCommonID(commonID);
 			if (column != null)
@@ -520,6 +523,7 @@ namespace Welririx.Core.Business
 		/// <summary>Reads the row that the ID columns name (the key when there are none).</summary>
 		public virtual Result LoadByID()
 		{
+			TakeChildKeys();
 			List<string> ids = new List<string>();
 			foreach (DBRef id in m_idColumns)
 			{
@@ -529,8 +533,21 @@ namespace Welririx.Core.Business
 			return ids.Count > 0 ? LoadBy(ids) : LoadByKey();
 		}
 
+		/// <summary>Reads again each child kept under the name of a property: its generated getter hands the child's
+		/// key, set through the child (link.FeeType.FeeTypeKey = n), to this component's column.</summary>
+		private void TakeChildKeys()
+		{
+			foreach (KeyValuePair<string, IComponent> child in new List<KeyValuePair<string, IComponent>>(Children))
+			{
+				System.Reflection.PropertyInfo property = child.Value is ComponentCollection ? null : FindProperty(GetType(), child.Key);
+				if (property != null && property.CanRead && property.PropertyType.IsInstanceOfType(child.Value))
+					property.GetValue(this);
+			}
+		}
+
 		public virtual Result Load()
 		{
+			TakeChildKeys();
 			return LoadByKey();
 		}
 
@@ -766,19 +783,18 @@ namespace Welririx.Core.Business
 			return ByKey ? LoadByKey() : LoadByID();
 		}
 
-		/// <summary>Takes the column values (all but the key) of another component of the same table;
-		/// with retainState the component keeps whether it is loaded.</summary>
+		/// <summary>Takes the column values (the key too: the copy names the same row) of another component
+		/// of the same table; with retainState the component keeps whether it is loaded.</summary>
 		public virtual Result CopyFrom(IComponent source, bool retainState)
 		{
 			SchemaTable table = Schema;
 			Component other = source as Component;
 			if (table == null || other == null)
 				return new Result(2054, ResultSeverity.Error, "Nothing to copy from.");
-			List<string> keys = KeyColumnNames;
 			bool loaded = m_isLoaded;
 			foreach (SchemaColumn column in table.Columns)
 			{
-				if (keys.Contains(column.Name) || other.UnderlyingDataStore.GetColumnIndex(column.Name) < 0)
+				if (other.UnderlyingDataStore.GetColumnIndex(column.Name) < 0)
 					continue;
 				Result result = other.IsNull(column.Name) ? Result.Success : SetDataValue(column.Name, other.GetDataValue(column.Name));
 				if (!result.IsSuccess)
@@ -794,6 +810,16 @@ namespace Welririx.Core.Business
 			return CopyFrom(source, false);
 		}
 
+		/// <summary>Takes the columns of another row as a new row: its integer key is none (1) until Add gives it one.</summary>
+		private Result CopyAsNewRow(Component source)
+		{
+			Result result = CopyFrom(source);
+			SchemaColumn identity = Schema == null ? null : Schema.IdentityColumn;
+			if (result.IsSuccess && identity != null)
+				result = SetDataValue(identity.Name, 1);
+			return result;
+		}
+
 		/// <summary>Adds a copy of the row: a new component of the same class takes the columns (not the
 		/// key), then the rule's replacements ("InspectionType.InspectionTypeKey" = value), and is added;
 		/// it comes back in clone.</summary>
@@ -802,7 +828,7 @@ namespace Welririx.Core.Business
 			IComponent copy = ServerApplication.NewComponent(GetType().FullName, null, m_userInfo);
 			if (copy == null)
 				return new Result(2053, ResultSeverity.Error, "No component class for " + GetType().FullName);
-			Result result = copy.CopyFrom(this);
+			Result result = ((Component)copy).CopyAsNewRow(this);
 			if (!result.IsSuccess)
 				return result;
 			foreach (CloningRule.Replacement replacement in rule == null ? new List<CloningRule.Replacement>() : rule.m_oReplacementRules.Items)
@@ -824,8 +850,9 @@ namespace Welririx.Core.Business
 		}
 
 		/// <summary>Copies under the clone the rows of other tables that are identified within this row: those
-		/// whose ID columns include a column referring to its integer key (a type's review types, for one),
-		/// with what is identified within them in turn.</summary>
+		/// whose ID columns include a column referring to its integer key (a type's review types, for one); what
+		/// hangs off those the caller copies itself (ApplicationType.CloneApplicationType copies their code-violation
+		/// groups and at-cost fee links, finding the copies by LoadByID).</summary>
 		private Result CloneOwnedRows(Component copy)
 		{
 			Result result = Result.Success;
@@ -850,13 +877,11 @@ namespace Welririx.Core.Business
 						Component original = (Component)ServerApplication.NewComponent(owned.Moniker, null, m_userInfo);
 						original.ApplyRow(row);
 						Component twin = (Component)ServerApplication.NewComponent(owned.Moniker, null, m_userInfo);
-						result.Add(twin.CopyFrom(original));
+						result.Add(twin.CopyAsNewRow(original));
 						if (result.IsSuccess)
 							result.Add(twin.SetDataValue(column.Name, copy.GetDataValue(identity.Name)));
 						if (result.IsSuccess)
 							result.Add(twin.Add());
-						if (result.IsSuccess)
-							result.Add(original.CloneOwnedRows(twin));
 						if (!result.IsSuccess)
 							return result;
 					}
