@@ -16,12 +16,6 @@ namespace Welririx.AssetManagement
 		internal static readonly SchemaTable Table = StoredSchema.Table("AssetManagement", "COMP", "Asset", "Welririx.AssetManagement.Asset",
 			"COMPKEY:I:AssetKey", "ASSETID:V:AssetID", "COMPTYPE:I:AssetType:AssetManagement.COMPTYPE.COMPTYPE", "ADDRKEY:I:Address:Property.ADDRESS.ADDRKEY", "PRCLKEY:I:Parcel:Property.PARCEL.PRCLKEY", "EFFDATE:T:EffectiveDate", "EXPDATE:T:ExpireDate");
 
-		public static Result GetSchemaTable(out SchemaTable oTable)
-		{
-			oTable = Table;
-			return Result.Success;
-		}
-
 		public Asset() : base(Table) { }
 
 		public int AssetKey { get { return Get<int>("COMPKEY"); } set { Set("COMPKEY", value); } }
@@ -89,12 +83,6 @@ namespace Welririx.AssetManagement
 		internal static readonly SchemaTable Table = StoredSchema.Table("AssetManagement", "COMPTYPE", "AssetType", "Welririx.AssetManagement.AssetType",
 			"COMPTYPE:I:AssetType", "DESCRIPT:V:Description");
 
-		public static Result GetSchemaTable(out SchemaTable oTable)
-		{
-			oTable = Table;
-			return Result.Success;
-		}
-
 		public AssetType() : base(Table) { }
 
 		public string Description { get { return Get<string>("DESCRIPT"); } set { Set("DESCRIPT", value); } }
@@ -106,12 +94,6 @@ namespace Welririx.AssetManagement
 	{
 		internal static readonly SchemaTable Table = StoredSchema.Table("AssetManagement", "COMPADDR", "AssetAddress", "Welririx.AssetManagement.AssetAddress",
 			"COMPADDRKEY:I:AssetAddressKey", "COMPKEY:I:Asset:AssetManagement.COMP.COMPKEY", "ADDRKEY:I:Address:Property.ADDRESS.ADDRKEY");
-
-		public static Result GetSchemaTable(out SchemaTable oTable)
-		{
-			oTable = Table;
-			return Result.Success;
-		}
 
 		public AssetAddress() : base(Table) { }
 
@@ -143,12 +125,6 @@ namespace Welririx.AssetManagement
 	{
 		internal static readonly SchemaTable Table = StoredSchema.Table("AssetManagement", "COMPPROP", "AssetProperty", "Welririx.AssetManagement.AssetProperty",
 			"COMPPROPKEY:I:AssetPropertyKey", "COMPKEY:I:AssetKey:AssetManagement.COMP.COMPKEY", "PROPKEY:I:PropertyKey:Property.PROPERTYINFORMATION.PROPKEY");
-
-		public static Result GetSchemaTable(out SchemaTable oTable)
-		{
-			oTable = Table;
-			return Result.Success;
-		}
 
 		public AssetProperty() : base(Table) { }
 

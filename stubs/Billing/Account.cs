@@ -25,12 +25,6 @@ namespace Welririx.Billing
 
 		public Account() : base(Table) { }
 
-		public static Result GetSchemaTable(out SchemaTable oTable)
-		{
-			oTable = Table;
-			return Result.Success;
-		}
-
 		public int AccountKey { get { return Get<int>("ACCOUNTKEY"); } set { Set("ACCOUNTKEY", value); } }
 		public string Number { get { return Get<string>("ACCOUNTNUMBER"); } set { Set("ACCOUNTNUMBER", value); } }
 	}

@@ -23,12 +23,6 @@ namespace Welririx.Billing
 
 		public BillGenerationRun() : base(Table) { }
 
-		public static Result GetSchemaTable(out SchemaTable oTable)
-		{
-			oTable = Table;
-			return Result.Success;
-		}
-
 		public int BillGenerationRunNumber { get { return Get<int>("BILLGENRUNNUMBER"); } set { Set("BILLGENRUNNUMBER", value); } }
 	}
 }

@@ -29,12 +29,6 @@ namespace Welririx.Billing
 
 		public BillType() : base(Table) { }
 
-		public static Result GetSchemaTable(out SchemaTable oTable)
-		{
-			oTable = Table;
-			return Result.Success;
-		}
-
 		public int BillTypeKey { get { return Get<int>("BILLTYPEKEY"); } set { Set("BILLTYPEKEY", value); } }
 	}
 
@@ -49,12 +43,6 @@ namespace Welririx.Billing
 			"LINEITEMSETUPKEY:I:LineItemSetup");
 
 		public BillTypeLineItemSetup() : base(Table) { }
-
-		public static Result GetSchemaTable(out SchemaTable oTable)
-		{
-			oTable = Table;
-			return Result.Success;
-		}
 
 		public IBillType BillType { get { return Linked<IBillType>("BILLTYPEKEY", Welririx.Billing.BillType.SCOMPONENTMONIKER); } }
 		public ILineItemSetup LineItemSetup { get { return Linked<ILineItemSetup>("LINEITEMSETUPKEY", Welririx.Billing.LineItemSetup.SCOMPONENTMONIKER); } set { Link("LINEITEMSETUPKEY", value); } }

@@ -41,12 +41,6 @@ namespace Welririx.Billing
 
 		public LineItemSetup() : base(Table) { }
 
-		public static Result GetSchemaTable(out SchemaTable oTable)
-		{
-			oTable = Table;
-			return Result.Success;
-		}
-
 		public int LineItemSetupKey { get { return Get<int>("LINEITEMSETUPKEY"); } set { Set("LINEITEMSETUPKEY", value); } }
 		public string Code { get { return Get<string>("CODE"); } set { Set("CODE", value); } }
 		public string Description { get { return Get<string>("DESCRIPT"); } set { Set("DESCRIPT", value); } }

@@ -27,12 +27,6 @@ namespace Welririx.Billing
 			"APBLDGDEFNKEY:I:CDRBuildingApplicationType");
 
 		public MoveInSetup() : base(Table) { }
-
-		public static Result GetSchemaTable(out SchemaTable oTable)
-		{
-			oTable = Table;
-			return Result.Success;
-		}
 	}
 
 	[Serializable]

@@ -19,12 +19,6 @@ namespace Welririx.Billing
 
 		public Payment() : base(Table) { }
 
-		public static Result GetSchemaTable(out SchemaTable oTable)
-		{
-			oTable = Table;
-			return Result.Success;
-		}
-
 		public int PaymentKey { get { return Get<int>("PAYKEY"); } set { Set("PAYKEY", value); } }
 		public string Method { get { return Get<string>("METHOD"); } set { Set("METHOD", value); } }
 		/// <summary>The escrow account paid from (kept with the component, not stored).</summary>

@@ -28,12 +28,6 @@ namespace Welririx.Billing
 			IDColumns.Add(new DBRef(Table.Name, "CODE"));
 		}
 
-		public static Result GetSchemaTable(out SchemaTable oTable)
-		{
-			oTable = Table;
-			return Result.Success;
-		}
-
 		public int PenaltyCodeKey { get { return Get<int>("PENALTYCODEKEY"); } set { Set("PENALTYCODEKEY", value); } }
 		public string Code { get { return Get<string>("CODE"); } set { Set("CODE", value); } }
 	}

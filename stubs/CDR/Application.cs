@@ -26,12 +26,6 @@ namespace Welririx.CDR
 
 		public Application() : base(Table) { }
 
-		public static Result GetSchemaTable(out SchemaTable oTable)
-		{
-			oTable = Table;
-			return Result.Success;
-		}
-
 		public int ApplicationKey { get { return Get<int>("APKEY"); } set { Set("APKEY", value); } }
 		public int Account { get { return Get<int>("ACCOUNTKEY"); } set { Set("ACCOUNTKEY", value); } }
 		public CDRProductFamily CDRProductFamily { get { return (CDRProductFamily)Get<int>("CDRPRODFAM"); } set { Set("CDRPRODFAM", (int)value); } }

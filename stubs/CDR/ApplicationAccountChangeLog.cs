@@ -22,12 +22,6 @@ namespace Welririx.CDR
 
 		public ApplicationAccountChangeLog() : base(Table) { }
 
-		public static Result GetSchemaTable(out SchemaTable oTable)
-		{
-			oTable = Table;
-			return Result.Success;
-		}
-
 		public int ApplicationAccountChangeLogKey { get { return Get<int>("APBILLACCTCHNGLOGKEY"); } set { Set("APBILLACCTCHNGLOGKEY", value); } }
 		public IApplication Application { get { return Linked<IApplication>("APKEY", Welririx.CDR.Application.SCOMPONENTMONIKER); } set { Link("APKEY", value); } }
 		public BillingAccountChangeTransferType AccountChangeTransferType { get { return (BillingAccountChangeTransferType)Math.Max(0, Get<int>("TRANSFERTYPE")); } set { Set("TRANSFERTYPE", (int)value); } }

@@ -38,12 +38,6 @@ namespace Welririx.CDR
 
 		public ApplicationRelatedLink() : base(Table) { }
 
-		public static Result GetSchemaTable(out SchemaTable oTable)
-		{
-			oTable = Table;
-			return Result.Success;
-		}
-
 		public IApplication Application1 { get { return Linked<IApplication>("APKEY1", Application.SCOMPONENTMONIKER); } }
 		public IApplication Application2 { get { return Linked<IApplication>("APKEY2", Application.SCOMPONENTMONIKER); } }
 

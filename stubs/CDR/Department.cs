@@ -15,11 +15,5 @@ namespace Welririx.CDR
 		internal static readonly SchemaTable Table = StoredSchema.CodeTable("CDR", "APDEPTCODE", "Department", SCOMPONENTMONIKER);
 
 		public Department() : base(Table) { }
-
-		public static Result GetSchemaTable(out SchemaTable oTable)
-		{
-			oTable = Table;
-			return Result.Success;
-		}
 	}
 }

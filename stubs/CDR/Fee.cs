@@ -54,12 +54,6 @@ namespace Welririx.CDR
 
 		public Fee() : base(Table) { }
 
-		public static Result GetSchemaTable(out SchemaTable oTable)
-		{
-			oTable = Table;
-			return Result.Success;
-		}
-
 		public int ApplicationFeeKey { get { return Get<int>("APFEEKEY"); } set { Set("APFEEKEY", value); } }
 		public IApplication Application { get { return Linked<IApplication>("APKEY", Welririx.CDR.Application.SCOMPONENTMONIKER); } set { Link("APKEY", value); } }
 		public int FeeType { get { return Get<int>("APFEETYPEKEY"); } set { Set("APFEETYPEKEY", value); } }

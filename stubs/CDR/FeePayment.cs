@@ -28,12 +28,6 @@ namespace Welririx.CDR
 
 		public FeePayment() : base(Table) { }
 
-		public static Result GetSchemaTable(out SchemaTable oTable)
-		{
-			oTable = Table;
-			return Result.Success;
-		}
-
 		public int PaymentKey { get { return Get<int>("APPAYKEY"); } set { Set("APPAYKEY", value); } }
 		public IApplication Application { get { return Linked<IApplication>("APKEY", Welririx.CDR.Application.SCOMPONENTMONIKER); } set { Link("APKEY", value); } }
 		public decimal PaymentAmount { get { return Number<decimal>("AMOUNT"); } set { Set("AMOUNT", value); } }

@@ -24,12 +24,6 @@ namespace Welririx.CDR
 
 		public FeeTransaction() : base(Table) { }
 
-		public static Result GetSchemaTable(out SchemaTable oTable)
-		{
-			oTable = Table;
-			return Result.Success;
-		}
-
 		public int FeeTransactionKey { get { return Get<int>("FEETRANSKEY"); } set { Set("FEETRANSKEY", value); } }
 		public IApplication Application { get { return Linked<IApplication>("APKEY", Welririx.CDR.Application.SCOMPONENTMONIKER); } set { Link("APKEY", value); } }
 		public IFee Fee { get { return Linked<IFee>("APFEEKEY", Welririx.CDR.Fee.SCOMPONENTMONIKER); } set { Link("APFEEKEY", value); } }

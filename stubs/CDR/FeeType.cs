@@ -47,12 +47,6 @@ namespace Welririx.CDR
 
 		public FeeType() : base(Table) { }
 
-		public static Result GetSchemaTable(out SchemaTable oTable)
-		{
-			oTable = Table;
-			return Result.Success;
-		}
-
 		public int FeeTypeKey { get { return Get<int>("FEETYPEKEY"); } set { Set("FEETYPEKEY", value); } }
 		public string FeeCode { get { return Get<string>("FEECODE"); } set { Set("FEECODE", value); } }
 		public string FeeDescription { get { return Get<string>("FEEDESC"); } set { Set("FEEDESC", value); } }

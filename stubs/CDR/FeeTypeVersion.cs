@@ -37,12 +37,6 @@ namespace Welririx.CDR
 
 		public FeeTypeVersion() : base(Table) { }
 
-		public static Result GetSchemaTable(out SchemaTable oTable)
-		{
-			oTable = Table;
-			return Result.Success;
-		}
-
 		public int FeeTypeVersionKey { get { return Get<int>("FEETYPEVERSIONKEY"); } set { Set("FEETYPEVERSIONKEY", value); } }
 		public IFeeType FeeType { get { return Linked<IFeeType>("FEETYPEKEY", Welririx.CDR.FeeType.SCOMPONENTMONIKER); } set { Link("FEETYPEKEY", value); } }
 		public DateTime EffectiveDate { get { return Get<DateTime>("VERSIONDATE"); } set { Set("VERSIONDATE", value); } }

@@ -28,12 +28,6 @@ namespace Welririx.CDR
 
 		public PlanCopy() : base(Table) { }
 
-		public static Result GetSchemaTable(out SchemaTable oTable)
-		{
-			oTable = Table;
-			return Result.Success;
-		}
-
 		public int PlanCopyKey { get { return Get<int>("PLANCOPYKEY"); } set { Set("PLANCOPYKEY", value); } }
 		public IPlanCopy CommonPlanCopy { get { return this; } }
 		public int Application { get { return Get<int>("APKEY"); } set { Set("APKEY", value); } }

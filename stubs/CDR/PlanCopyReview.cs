@@ -19,12 +19,6 @@ namespace Welririx.CDR
 
 		public PlanCopyReview() : base(Table) { }
 
-		public static Result GetSchemaTable(out SchemaTable oTable)
-		{
-			oTable = Table;
-			return Result.Success;
-		}
-
 		public IPlanCopy PlanCopy { get { return Linked<IPlanCopy>("PLANCOPYKEY", Welririx.CDR.PlanCopy.SCOMPONENTMONIKER); } set { Link("PLANCOPYKEY", value); } }
 
 		public IComponent BuildingReview

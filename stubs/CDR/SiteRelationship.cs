@@ -15,11 +15,5 @@ namespace Welririx.CDR
 		internal static readonly SchemaTable Table = StoredSchema.CodeTable("CDR", "SITERELATIONSHIP", "SiteRelationship", SCOMPONENTMONIKER);
 
 		public SiteRelationship() : base(Table) { }
-
-		public static Result GetSchemaTable(out SchemaTable oTable)
-		{
-			oTable = Table;
-			return Result.Success;
-		}
 	}
 }

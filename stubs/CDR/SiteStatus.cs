@@ -15,11 +15,5 @@ namespace Welririx.CDR
 		internal static readonly SchemaTable Table = StoredSchema.CodeTable("CDR", "SITESTATUS", "SiteStatus", SCOMPONENTMONIKER);
 
 		public SiteStatus() : base(Table) { }
-
-		public static Result GetSchemaTable(out SchemaTable oTable)
-		{
-			oTable = Table;
-			return Result.Success;
-		}
 	}
 }

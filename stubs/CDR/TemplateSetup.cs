@@ -33,12 +33,6 @@ namespace Welririx.CDR
 
 		public TemplateSetup() : base(Table) { }
 
-		public static Result GetSchemaTable(out SchemaTable oTable)
-		{
-			oTable = Table;
-			return Result.Success;
-		}
-
 		public CDRProductFamily CDRProductFamily { get { return (CDRProductFamily)Get<int>("CDRPRODFAM"); } set { Set("CDRPRODFAM", (int)value); } }
 		public bool ShowAsset { get { return Get<bool>("SHOWASSET"); } set { Set("SHOWASSET", value); } }
 		public bool IsAutomaticConfirmationOn { get { return Get<bool>("AUTOCONFIRM"); } set { Set("AUTOCONFIRM", value); } }

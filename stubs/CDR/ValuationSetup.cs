@@ -21,12 +21,6 @@ namespace Welririx.CDR
 
 		public ValuationSetup() : base(Table) { }
 
-		public static Result GetSchemaTable(out SchemaTable oTable)
-		{
-			oTable = Table;
-			return Result.Success;
-		}
-
 		public int ValuationSetupKey { get { return Get<int>("SUVLTNKEY"); } set { Set("SUVLTNKEY", value); } }
 		public double Multiplier { get { return Number<double>("MULTIPLIER"); } set { Set("MULTIPLIER", value); } }
 		public IValuationModifier ValuationModifier { get { return Linked<IValuationModifier>("VLTNMODIFIERKEY", Welririx.CDR.ValuationModifier.SCOMPONENTMONIKER); } set { Link("VLTNMODIFIERKEY", value); } }
@@ -58,12 +52,6 @@ namespace Welririx.CDR
 			"MODIFIER:F:ValuationModifier");
 
 		public ValuationModifier() : base(Table) { }
-
-		public static Result GetSchemaTable(out SchemaTable oTable)
-		{
-			oTable = Table;
-			return Result.Success;
-		}
 
 		public int ValuationModifierKey { get { return Get<int>("VLTNMODIFIERKEY"); } set { Set("VLTNMODIFIERKEY", value); } }
 		double IValuationModifier.ValuationModifier { get { return Number<double>("MODIFIER"); } set { Set("MODIFIER", value); } }

@@ -15,12 +15,6 @@ namespace Welririx.Property
 			"GPSX:F:GPSXCoordinate", "GPSY:F:GPSYCoordinate", "GPSZ:F:GPSZCoordinate",
 			"EXPDATE:T:ExpireDate", "ADDBY:V:AddedBy", "ADDDTTM:T:AddedDateTime", "MODBY:V:LastModifiedBy", "MODDTTM:T:LastModifiedDateTime");
 
-		public static Result GetSchemaTable(out SchemaTable oTable)
-		{
-			oTable = Table;
-			return Result.Success;
-		}
-
 		public PropertyInformation() : base(Table) { }
 
 		public int PropertyKey { get { return Get<int>("PROPKEY"); } set { Set("PROPKEY", value); } }

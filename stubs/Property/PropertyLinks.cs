@@ -24,12 +24,6 @@ namespace Welririx.Property
 		internal static readonly SchemaTable Table = StoredSchema.Table("Property", "ADDRPRCL", "AddressParcelLink", "Welririx.Property.AddressParcelLink",
 			"ADDRPRCLKEY:I:AddressParcelLinkKey", "ADDRKEY:I:Address:Property.ADDRESS.ADDRKEY", "PRCLKEY:I:Parcel:Property.PARCEL.PRCLKEY");
 
-		public static Result GetSchemaTable(out SchemaTable oTable)
-		{
-			oTable = Table;
-			return Result.Success;
-		}
-
 		public AddressParcelLink() : base(Table) { }
 
 		public IAddress Address
@@ -67,12 +61,6 @@ namespace Welririx.Property
 	{
 		internal static readonly SchemaTable Table = StoredSchema.Table("Property", "PROPADDR", "PropertyAddressLink", "Welririx.Property.PropertyAddressLink",
 			"PROPADDRKEY:I:PropertyAddressLinkKey", "PROPKEY:I:PropertyKey:Property.PROPERTYINFORMATION.PROPKEY", "ADDRKEY:I:AddressKey:Property.ADDRESS.ADDRKEY");
-
-		public static Result GetSchemaTable(out SchemaTable oTable)
-		{
-			oTable = Table;
-			return Result.Success;
-		}
 
 		public PropertyAddressLink() : base(Table) { }
 
@@ -112,12 +100,6 @@ namespace Welririx.Property
 		internal static readonly SchemaTable Table = StoredSchema.Table("Property", "PROPPRCL", "Property_Parcel", "Welririx.Property.Property_Parcel",
 			"PROPPRCLKEY:I:Property_ParcelKey", "PROPKEY:I:PropertyKey:Property.PROPERTYINFORMATION.PROPKEY", "PRCLKEY:I:ParcelKey:Property.PARCEL.PRCLKEY");
 
-		public static Result GetSchemaTable(out SchemaTable oTable)
-		{
-			oTable = Table;
-			return Result.Success;
-		}
-
 		public Property_Parcel() : base(Table) { }
 
 		public IPropertyInformation PropertyKey
@@ -155,12 +137,6 @@ namespace Welririx.Property
 	{
 		internal static readonly SchemaTable Table = StoredSchema.Table("Property", "PROPHIER", "PropertyHierarchy", "Welririx.Property.PropertyHierarchy",
 			"PROPHIERKEY:I:PropertyHierarchyKey", "PARENTKEY:I:ParentProperty:Property.PROPERTYINFORMATION.PROPKEY", "CHILDKEY:I:ChildProperty:Property.PROPERTYINFORMATION.PROPKEY");
-
-		public static Result GetSchemaTable(out SchemaTable oTable)
-		{
-			oTable = Table;
-			return Result.Success;
-		}
 
 		public PropertyHierarchy() : base(Table) { }
 

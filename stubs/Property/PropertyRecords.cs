@@ -23,12 +23,6 @@ namespace Welririx.Property
 		internal static readonly SchemaTable Table = StoredSchema.Table("Property", "PGROUP", "PropertyGroup", "Welririx.Property.PropertyGroup",
 			"GROUPKEY:I:GroupKey");
 
-		public static Result GetSchemaTable(out SchemaTable oTable)
-		{
-			oTable = Table;
-			return Result.Success;
-		}
-
 		public PropertyGroup() : base(Table) { }
 
 		public int GroupKey { get { return Get<int>("GROUPKEY"); } set { Set("GROUPKEY", value); } }
@@ -49,12 +43,6 @@ namespace Welririx.Property
 	{
 		internal static readonly SchemaTable Table = StoredSchema.Table("Property", "POCCUP", "PropertyOccupancy", "Welririx.Property.PropertyOccupancy",
 			"POCCUPKEY:I:PropertyOccupancyKey");
-
-		public static Result GetSchemaTable(out SchemaTable oTable)
-		{
-			oTable = Table;
-			return Result.Success;
-		}
 
 		public PropertyOccupancy() : base(Table) { }
 
@@ -77,12 +65,6 @@ namespace Welririx.Property
 		internal static readonly SchemaTable Table = StoredSchema.Table("Property", "PEQUIP", "PropertyEquipment", "Welririx.Property.PropertyEquipment",
 			"PEQUIPKEY:I:PropertyEquipmentKey");
 
-		public static Result GetSchemaTable(out SchemaTable oTable)
-		{
-			oTable = Table;
-			return Result.Success;
-		}
-
 		public PropertyEquipment() : base(Table) { }
 
 		public int PropertyEquipmentKey { get { return Get<int>("PEQUIPKEY"); } set { Set("PEQUIPKEY", value); } }
@@ -103,12 +85,6 @@ namespace Welririx.Property
 	{
 		internal static readonly SchemaTable Table = StoredSchema.Table("Property", "PCRANEDERRICK", "PropertyCraneDerrick", "Welririx.Property.PropertyCraneDerrick",
 			"PCRANEDERRICKKEY:I:PropertyCraneDerrickKey");
-
-		public static Result GetSchemaTable(out SchemaTable oTable)
-		{
-			oTable = Table;
-			return Result.Success;
-		}
 
 		public PropertyCraneDerrick() : base(Table) { }
 
@@ -131,12 +107,6 @@ namespace Welririx.Property
 		internal static readonly SchemaTable Table = StoredSchema.Table("Property", "PCONVEY", "PropertyConveyance", "Welririx.Property.PropertyConveyance",
 			"PCONVEYKEY:I:PropertyConveyanceKey");
 
-		public static Result GetSchemaTable(out SchemaTable oTable)
-		{
-			oTable = Table;
-			return Result.Success;
-		}
-
 		public PropertyConveyance() : base(Table) { }
 
 		public int PropertyConveyanceKey { get { return Get<int>("PCONVEYKEY"); } set { Set("PCONVEYKEY", value); } }
@@ -157,12 +127,6 @@ namespace Welririx.Property
 	{
 		internal static readonly SchemaTable Table = StoredSchema.Table("Property", "PMATERIAL", "PropertyMaterial", "Welririx.Property.PropertyMaterial",
 			"PMATERIALKEY:I:PropertyMaterialKey");
-
-		public static Result GetSchemaTable(out SchemaTable oTable)
-		{
-			oTable = Table;
-			return Result.Success;
-		}
 
 		public PropertyMaterial() : base(Table) { }
 
@@ -185,12 +149,6 @@ namespace Welririx.Property
 		internal static readonly SchemaTable Table = StoredSchema.Table("Property", "PFACADE", "PropertyFacade", "Welririx.Property.PropertyFacade",
 			"PFACADEKEY:I:PropertyFacadeKey");
 
-		public static Result GetSchemaTable(out SchemaTable oTable)
-		{
-			oTable = Table;
-			return Result.Success;
-		}
-
 		public PropertyFacade() : base(Table) { }
 
 		public int PropertyFacadeKey { get { return Get<int>("PFACADEKEY"); } set { Set("PFACADEKEY", value); } }
@@ -211,12 +169,6 @@ namespace Welririx.Property
 	{
 		internal static readonly SchemaTable Table = StoredSchema.Table("Property", "PVESSEL", "PropertyVessels", "Welririx.Property.PropertyVessels",
 			"PVESSELKEY:I:PropertyVesselKey");
-
-		public static Result GetSchemaTable(out SchemaTable oTable)
-		{
-			oTable = Table;
-			return Result.Success;
-		}
 
 		public PropertyVessels() : base(Table) { }
 

@@ -71,12 +71,6 @@ namespace Welririx.Property
 		internal static readonly SchemaTable Table = StoredSchema.Table("Property", "ADDRCNTCT", "AddressContactLink", "Welririx.Property.AddressContactLink",
 			"ADDRCNTCTKEY:I:AddressContactLinkKey", "ADDRKEY:I:Address:Property.ADDRESS.ADDRKEY", "CNTCTKEY:I:Contact:Resources.CONTACT.CNTCTKEY", "OWNER:V:IsOwner", "EXPDATE:T:ExpireDate");
 
-		public static Result GetSchemaTable(out SchemaTable oTable)
-		{
-			oTable = Table;
-			return Result.Success;
-		}
-
 		public AddressContactLink() : base(Table) { }
 
 		public int AddressKey { get { return Get<int>("ADDRKEY"); } set { Set("ADDRKEY", value); } }
@@ -100,12 +94,6 @@ namespace Welririx.Property
 		internal static readonly SchemaTable Table = StoredSchema.Table("Property", "PRCLCNTCT", "ParcelContactLink", "Welririx.Property.ParcelContactLink",
 			"PRCLCNTCTKEY:I:ParcelContactLinkKey", "PRCLKEY:I:Parcel:Property.PARCEL.PRCLKEY", "CNTCTKEY:I:Contact:Resources.CONTACT.CNTCTKEY", "OWNER:V:IsOwner", "EXPDATE:T:ExpireDate");
 
-		public static Result GetSchemaTable(out SchemaTable oTable)
-		{
-			oTable = Table;
-			return Result.Success;
-		}
-
 		public ParcelContactLink() : base(Table) { }
 
 		public int ParcelKey { get { return Get<int>("PRCLKEY"); } set { Set("PRCLKEY", value); } }
@@ -128,12 +116,6 @@ namespace Welririx.Property
 	{
 		internal static readonly SchemaTable Table = StoredSchema.Table("Property", "PROPCNTCT", "PropertyInformationContact", "Welririx.Property.PropertyInformationContact",
 			"PROPCNTCTKEY:I:PropertyInformationContactKey", "PROPKEY:I:PropertyInformation:Property.PROPERTYINFORMATION.PROPKEY", "CNTCTKEY:I:Contact:Resources.CONTACT.CNTCTKEY", "OWNER:V:IsOwner", "EXPDATE:T:ExpireDate");
-
-		public static Result GetSchemaTable(out SchemaTable oTable)
-		{
-			oTable = Table;
-			return Result.Success;
-		}
 
 		public PropertyInformationContact() : base(Table) { }
 

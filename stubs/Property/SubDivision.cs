@@ -17,12 +17,6 @@ namespace Welririx.Property
 	{
 		internal static readonly SchemaTable Table = StoredSchema.CodeTable("Property", "SUBDIVISION", "SubDivision", "Welririx.Property.SubDivision");
 
-		public static Result GetSchemaTable(out SchemaTable oTable)
-		{
-			oTable = Table;
-			return Result.Success;
-		}
-
 		public SubDivision() : base(Table) { }
 	}
 }

@@ -14,12 +14,6 @@ namespace Welririx.Resources
 		internal static readonly SchemaTable Table = StoredSchema.Table("Resources", "BUDGETNUM", "BudgetNumber", "Welririx.Resources.BudgetNumber",
 			"BUDGETNUMKEY:I:BudgetNumberKey", "CODE:V:Code", "DESCRIPT:V:Description");
 
-		public static Result GetSchemaTable(out SchemaTable oTable)
-		{
-			oTable = Table;
-			return Result.Success;
-		}
-
 		public BudgetNumber() : base(Table) { }
 
 		public int BudgetNumberKey { get { return Get<int>("BUDGETNUMKEY"); } set { Set("BUDGETNUMKEY", value); } }

@@ -14,12 +14,6 @@ namespace Welririx.Resources
 		internal static readonly SchemaTable Table = StoredSchema.Table("Resources", "CONTACT", "Contact", "Welririx.Resources.Contact",
 			"CNTCTKEY:I:ContactKey", "IDENTITYKEY:I:Identity:Resources.IDENTITY.IDENTITYKEY");
 
-		public static Result GetSchemaTable(out SchemaTable oTable)
-		{
-			oTable = Table;
-			return Result.Success;
-		}
-
 		public Contact() : base(Table) { }
 
 		public int ContactKey { get { return Get<int>("CNTCTKEY"); } set { Set("CNTCTKEY", value); } }

@@ -14,12 +14,6 @@ namespace Welririx.Resources
 		internal static readonly SchemaTable Table = StoredSchema.Table("Resources", "IDENTITY", "ContactIdentity", "Welririx.Resources.ContactIdentity",
 			"IDENTITYKEY:I:IdentityKey", "FIRSTNAME:V:FirstName", "LASTNAME:V:LastName", "CONTRACTORID:V:ContractorId", "DBANAME:V:PrimaryDbaName");
 
-		public static Result GetSchemaTable(out SchemaTable oTable)
-		{
-			oTable = Table;
-			return Result.Success;
-		}
-
 		public ContactIdentity() : base(Table) { }
 
 		public int IdentityKey { get { return Get<int>("IDENTITYKEY"); } set { Set("IDENTITYKEY", value); } }

@@ -13,12 +13,6 @@ namespace Welririx.Resources
 	{
 		internal static readonly SchemaTable Table = StoredSchema.CodeTable("Resources", "LICENSETYPE", "ContractorLicenseType", "Welririx.Resources.ContractorLicenseType");
 
-		public static Result GetSchemaTable(out SchemaTable oTable)
-		{
-			oTable = Table;
-			return Result.Success;
-		}
-
 		public ContractorLicenseType() : base(Table) { }
 	}
 }

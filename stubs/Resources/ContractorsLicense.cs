@@ -14,12 +14,6 @@ namespace Welririx.Resources
 		internal static readonly SchemaTable Table = StoredSchema.Table("Resources", "CONTRACTORSLICENSE", "ContractorsLicense", "Welririx.Resources.ContractorsLicense",
 			"CONTRACTORSLICENSEKEY:I:ContractorsLicenseKey", "LICTYPE:V:LicenseType:Resources.LICENSETYPE.CODE", "LICENSEE:I:Licensee:Resources.IDENTITY.IDENTITYKEY", "INACTIVE:V:IsInactive", "EXPDATE:T:ExpireDate");
 
-		public static Result GetSchemaTable(out SchemaTable oTable)
-		{
-			oTable = Table;
-			return Result.Success;
-		}
-
 		public ContractorsLicense() : base(Table) { }
 
 		public int ContractorsLicenseKey { get { return Get<int>("CONTRACTORSLICENSEKEY"); } set { Set("CONTRACTORSLICENSEKEY", value); } }

@@ -14,12 +14,6 @@ namespace Welririx.Resources
 		internal static readonly SchemaTable Table = StoredSchema.Table("Resources", "EMPLOYEE", "Employee", "Welririx.Resources.Employee",
 			"EMPID:V:EmployeeID", "CNTCTKEY:I:Contact:Resources.CONTACT.CNTCTKEY", "EFFDATE:T:EffectiveDate", "EXPDATE:T:ExpireDate");
 
-		public static Result GetSchemaTable(out SchemaTable oTable)
-		{
-			oTable = Table;
-			return Result.Success;
-		}
-
 		public Employee() : base(Table) { }
 
 		public string EmployeeID { get { return Get<string>("EMPID"); } set { Set("EMPID", value); } }

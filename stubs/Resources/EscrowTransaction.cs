@@ -21,12 +21,6 @@ namespace Welririx.Resources
 		internal static readonly SchemaTable Table = StoredSchema.Table("Resources", "ESCROWACCT", "EscrowAccount", "Welririx.Resources.EscrowAccount",
 			"ESCROWACCTKEY:I:EscrowAccountKey", "BALANCE:C:AccountBalance", "MINBALANCE:C:MinimumAccountBalanceValue");
 
-		public static Result GetSchemaTable(out SchemaTable oTable)
-		{
-			oTable = Table;
-			return Result.Success;
-		}
-
 		public EscrowAccount() : base(Table) { }
 
 		public int EscrowAccountKey { get { return Get<int>("ESCROWACCTKEY"); } set { Set("ESCROWACCTKEY", value); } }
@@ -50,12 +44,6 @@ namespace Welririx.Resources
 	{
 		internal static readonly SchemaTable Table = StoredSchema.Table("Resources", "ESCROWTRAN", "EscrowTransaction", "Welririx.Resources.EscrowTransaction",
 			"TRANSNUM:I:TransactionNumber", "ESCROWACCT:I:EscrowAccount:Resources.ESCROWACCT.ESCROWACCTKEY", "AMOUNT:C:TransactionAmount", "TRANSBY:V:TransactionBy:Resources.EMPLOYEE.EMPID", "TRANSTYPE:I:TransactionType", "TRANSDTTM:T:TransactionDateTime", "COMMENTS:V:Comments", "ADDBY:V:AddedBy", "ADDDTTM:T:AddedDateTime", "MODBY:V:LastModifiedBy", "MODDTTM:T:LastModifiedDateTime");
-
-		public static Result GetSchemaTable(out SchemaTable oTable)
-		{
-			oTable = Table;
-			return Result.Success;
-		}
 
 		public EscrowTransaction() : base(Table) { }
 

@@ -46,12 +46,6 @@ namespace Welririx.AssetManagement.Building
 		internal static readonly SchemaTable Table = StoredSchema.Table("AssetManagement", "BLDG", "Building", "Welririx.AssetManagement.Building.Building",
 			"COMPKEY:I:AssetKey", "ADDRKEY:I:Address:Property.ADDRESS.ADDRKEY", "PRCLKEY:I:Parcel:Property.PARCEL.PRCLKEY", "EFFDATE:T:EffectiveDate", "EXPDATE:T:ExpireDate");
 
-		public static Result GetSchemaTable(out SchemaTable oTable)
-		{
-			oTable = Table;
-			return Result.Success;
-		}
-
 		public Building() : base(Table) { }
 
 		public int AssetKey { get { return Get<int>("COMPKEY"); } set { Set("COMPKEY", value); } }
@@ -76,12 +70,6 @@ namespace Welririx.AssetManagement.Building
 		internal static readonly SchemaTable Table = StoredSchema.Table("AssetManagement.Building", "BLDGFLOR", "BuildingFloor", "Welririx.AssetManagement.Building.BuildingFloor",
 			"BLDGDTLKEY:I:FloorDetailKey", "COMPKEY:I:Building:AssetManagement.BLDG.COMPKEY", "FLOORID:V:FloorID");
 
-		public static Result GetSchemaTable(out SchemaTable oTable)
-		{
-			oTable = Table;
-			return Result.Success;
-		}
-
 		public BuildingFloor() : base(Table) { }
 
 		public int FloorDetailKey { get { return Get<int>("BLDGDTLKEY"); } set { Set("BLDGDTLKEY", value); } }
@@ -95,12 +83,6 @@ namespace Welririx.AssetManagement.Building
 	{
 		internal static readonly SchemaTable Table = StoredSchema.Table("AssetManagement.Building", "BLDGROOM", "BuildingRoom", "Welririx.AssetManagement.Building.BuildingRoom",
 			"BLDGDTLKEY:I:RoomDetailKey", "COMPKEY:I:Building:AssetManagement.BLDG.COMPKEY", "ROOMID:V:RoomID");
-
-		public static Result GetSchemaTable(out SchemaTable oTable)
-		{
-			oTable = Table;
-			return Result.Success;
-		}
 
 		public BuildingRoom() : base(Table) { }
 

@@ -32,12 +32,6 @@ namespace Welririx.CDR.CodeEnforcement
 
 		public Case() : base(Table) { }
 
-		public static Result GetSchemaTable(out SchemaTable oTable)
-		{
-			oTable = Table;
-			return Result.Success;
-		}
-
 		public bool CheckOpenCase(int addressKey, int parcelKey, int propertyKey, CDRProductFamily family, bool showAll, ref DataTable status, ArrayList openStatusCodes)
 		{
 			return CheckOpenCase(1, addressKey, parcelKey, propertyKey, family, showAll, ref status, openStatusCodes);

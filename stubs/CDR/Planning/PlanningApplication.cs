@@ -16,12 +16,6 @@ namespace Welririx.CDR.Planning
 
 		public PlanningApplication() : base(Table, "PLAN", PlanningConditionCollection.SCOMPONENTMONIKER) { }
 
-		public static Result GetSchemaTable(out SchemaTable oTable)
-		{
-			oTable = Table;
-			return Result.Success;
-		}
-
 		public int PlanningApplicationKey { get { return Get<int>("APPLANKEY"); } set { Set("APPLANKEY", value); } }
 		public IPlanningApplicationType ApplicationType { get { return Linked<IPlanningApplicationType>("PLANAPPLTYPEKEY", PlanningApplicationType.SCOMPONENTMONIKER); } }
 		public IPlanningConditionCollection PlanningConditions { get { return (IPlanningConditionCollection)Conditions; } }
@@ -37,12 +31,6 @@ namespace Welririx.CDR.Planning
 			"APTYPE:V:ApplicationType");
 
 		public PlanningApplicationType() : base(Table) { }
-
-		public static Result GetSchemaTable(out SchemaTable oTable)
-		{
-			oTable = Table;
-			return Result.Success;
-		}
 
 		public int ApplicationTypeKey { get { return Get<int>("PLANAPPLTYPEKEY"); } set { Set("PLANAPPLTYPEKEY", value); } }
 	}

@@ -18,12 +18,6 @@ namespace Welririx.CDR.Planning
 
 		public PlanningCondition() : base(Table) { }
 
-		public static Result GetSchemaTable(out SchemaTable oTable)
-		{
-			oTable = Table;
-			return Result.Success;
-		}
-
 		public IPlanningApplication PlanningApplication { get { return Linked<IPlanningApplication>("APPLANKEY", Welririx.CDR.Planning.PlanningApplication.SCOMPONENTMONIKER); } }
 	}
 

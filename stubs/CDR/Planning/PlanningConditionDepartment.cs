@@ -15,11 +15,5 @@ namespace Welririx.CDR.Planning
 		internal static readonly SchemaTable Table = StoredSchema.CodeTable("CDR.Planning", "PLANPLCONDDEPT", "PlanningConditionDepartment", SCOMPONENTMONIKER);
 
 		public PlanningConditionDepartment() : base(Table) { }
-
-		public static Result GetSchemaTable(out SchemaTable oTable)
-		{
-			oTable = Table;
-			return Result.Success;
-		}
 	}
 }

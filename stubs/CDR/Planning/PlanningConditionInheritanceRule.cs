@@ -24,12 +24,6 @@ namespace Welririx.CDR.Planning
 
 		public PlanningConditionInheritanceRule() : base(Table) { }
 
-		public static Result GetSchemaTable(out SchemaTable oTable)
-		{
-			oTable = Table;
-			return Result.Success;
-		}
-
 		public int PlanningConditionInheritanceRuleKey { get { return Get<int>("APPLANPLCONDINHERITRULEKEY"); } set { Set("APPLANPLCONDINHERITRULEKEY", value); } }
 		public InheritanceRuleTypeEnum InheritanceRuleType { get { return (InheritanceRuleTypeEnum)Math.Max(0, Get<int>("RULETYPE")); } set { Set("RULETYPE", (int)value); } }
 		public IEventHandler BuildingInheritanceRuleFormula { get { return Linked<IEventHandler>("BLDGFORMULA", FeeTypeVersion.FormulaMoniker); } }
@@ -145,12 +139,6 @@ namespace Welririx.CDR.Planning
 
 		public PlanningConditionInheritanceBuildingApplType() : base(Table) { }
 
-		public static Result GetSchemaTable(out SchemaTable oTable)
-		{
-			oTable = Table;
-			return Result.Success;
-		}
-
 		public dynamic ApplicationType
 		{
 			get { return PlanningConditionInheritanceRule.BuildingRow("Welririx.CDR.Building.ApplicationType", "APBLDGDEFNKEY", TypeKey, this); }
@@ -165,12 +153,6 @@ namespace Welririx.CDR.Planning
 
 		public PlanningConditionInheritancePlanningApplType() : base(Table) { }
 
-		public static Result GetSchemaTable(out SchemaTable oTable)
-		{
-			oTable = Table;
-			return Result.Success;
-		}
-
 		public IPlanningApplicationType ApplicationType { get { return Linked<IPlanningApplicationType>("APPLTYPEKEY", PlanningApplicationType.SCOMPONENTMONIKER); } }
 	}
 
@@ -181,12 +163,6 @@ namespace Welririx.CDR.Planning
 		internal static readonly SchemaTable Table = TypeTable("PLANCONDINHPROJTYPE", "PlanningConditionInheritanceProjectApplType", SCOMPONENTMONIKER);
 
 		public PlanningConditionInheritanceProjectApplType() : base(Table) { }
-
-		public static Result GetSchemaTable(out SchemaTable oTable)
-		{
-			oTable = Table;
-			return Result.Success;
-		}
 
 		public Welririx.CDR.Project.IProjectApplicationType ApplicationType { get { return Linked<Welririx.CDR.Project.IProjectApplicationType>("APPLTYPEKEY", Welririx.CDR.Project.ProjectApplicationType.SCOMPONENTMONIKER); } }
 	}

@@ -29,12 +29,6 @@ namespace Welririx.CDR.Planning
 			IDColumns.Add(new DBRef(Table.Name, "CODE"));
 		}
 
-		public static Result GetSchemaTable(out SchemaTable oTable)
-		{
-			oTable = Table;
-			return Result.Success;
-		}
-
 		public int PlanningConditionStatusKey { get { return Get<int>("APPLANPLCONDSTATUSKEY"); } set { Set("APPLANPLCONDSTATUSKEY", value); } }
 		public string Code { get { return Get<string>("CODE"); } set { Set("CODE", value); } }
 		public bool IsConditionActive { get { return Get<bool>("ISACTIVE"); } set { Set("ISACTIVE", value); } }
@@ -70,12 +64,6 @@ namespace Welririx.CDR.Planning
 			"NEXTSTATUSKEY:I:NextPlanningConditionStatus");
 
 		public PlanningConditionStatusOrder() : base(Table) { }
-
-		public static Result GetSchemaTable(out SchemaTable oTable)
-		{
-			oTable = Table;
-			return Result.Success;
-		}
 
 		public int PlanningConditionStatusKey { get { return Get<int>("APPLANPLCONDSTATUSKEY"); } set { Set("APPLANPLCONDSTATUSKEY", value); } }
 		public IPlanningConditionStatus NextPlanningConditionStatus { get { return Linked<IPlanningConditionStatus>("NEXTSTATUSKEY", PlanningConditionStatus.SCOMPONENTMONIKER); } set { Link("NEXTSTATUSKEY", value); } }

@@ -18,12 +18,6 @@ namespace Welririx.CDR.Project
 
 		public PlanningCondition() : base(Table) { }
 
-		public static Result GetSchemaTable(out SchemaTable oTable)
-		{
-			oTable = Table;
-			return Result.Success;
-		}
-
 		public IProjectApplication ProjectApplication { get { return Linked<IProjectApplication>("APPROJKEY", Welririx.CDR.Project.ProjectApplication.SCOMPONENTMONIKER); } }
 	}
 

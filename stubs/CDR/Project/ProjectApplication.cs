@@ -17,12 +17,6 @@ namespace Welririx.CDR.Project
 
 		public ProjectApplication() : base(Table, "PROJ", PlanningConditionCollection.SCOMPONENTMONIKER) { }
 
-		public static Result GetSchemaTable(out SchemaTable oTable)
-		{
-			oTable = Table;
-			return Result.Success;
-		}
-
 		public int ProjectApplicationKey { get { return Get<int>("APPROJKEY"); } set { Set("APPROJKEY", value); } }
 		public IProjectApplicationType ApplicationType { get { return Linked<IProjectApplicationType>("PROJAPPLTYPEKEY", ProjectApplicationType.SCOMPONENTMONIKER); } }
 		public IPlanningConditionCollection PlanningConditions { get { return (IPlanningConditionCollection)Conditions; } }
@@ -38,12 +32,6 @@ namespace Welririx.CDR.Project
 			"APTYPE:V:ApplicationType");
 
 		public ProjectApplicationType() : base(Table) { }
-
-		public static Result GetSchemaTable(out SchemaTable oTable)
-		{
-			oTable = Table;
-			return Result.Success;
-		}
 
 		public int ApplicationTypeKey { get { return Get<int>("PROJAPPLTYPEKEY"); } set { Set("PROJAPPLTYPEKEY", value); } }
 	}

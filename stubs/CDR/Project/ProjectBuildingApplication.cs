@@ -35,12 +35,6 @@ namespace Welririx.CDR.Project
 
 		public ProjectBuildingApplication() : base(Table) { }
 
-		public static Result GetSchemaTable(out SchemaTable oTable)
-		{
-			oTable = Table;
-			return Result.Success;
-		}
-
 		public IProjectApplication ProjectApplication { get { return Linked<IProjectApplication>("APPROJKEY", Welririx.CDR.Project.ProjectApplication.SCOMPONENTMONIKER); } }
 
 		/// <summary>Removes the building application from the project.</summary>

@@ -19,12 +19,6 @@ namespace Welririx.CDR.Project
 
 		public ProjectModel() : base(Table) { }
 
-		public static Result GetSchemaTable(out SchemaTable oTable)
-		{
-			oTable = Table;
-			return Result.Success;
-		}
-
 		public int ProjectModelKey { get { return Get<int>("PROJMODELKEY"); } set { Set("PROJMODELKEY", value); } }
 		public string ModelTitle { get { return Get<string>("MODELTITLE"); } set { Set("MODELTITLE", value); } }
 		public ModelType ModelType { get { return (ModelType)Math.Max(0, Get<int>("MODELTYPE")); } set { Set("MODELTYPE", (int)value); } }
@@ -51,12 +45,6 @@ namespace Welririx.CDR.Project
 
 		public ProjectModelCharacteristic() : base(Table) { }
 
-		public static Result GetSchemaTable(out SchemaTable oTable)
-		{
-			oTable = Table;
-			return Result.Success;
-		}
-
 		public IModelCharacteristicType ModelCharacteristicType { get { return Linked<IModelCharacteristicType>("MODELCHARTYPEKEY", Welririx.CDR.Project.ModelCharacteristicType.SCOMPONENTMONIKER); } }
 		public double Value { get { return Number<double>("VALUE"); } set { Set("VALUE", value); } }
 	}
@@ -79,12 +67,6 @@ namespace Welririx.CDR.Project
 			"CHARTITLE:V:CharacteristicTitle");
 
 		public ModelCharacteristicType() : base(Table) { }
-
-		public static Result GetSchemaTable(out SchemaTable oTable)
-		{
-			oTable = Table;
-			return Result.Success;
-		}
 
 		public string CharacteristicTitle { get { return Get<string>("CHARTITLE"); } set { Set("CHARTITLE", value); } }
 	}

@@ -29,12 +29,6 @@ namespace Welririx.CDR.TradeLicense
 
 		public TradeLicense() : base(Table) { }
 
-		public static Result GetSchemaTable(out SchemaTable oTable)
-		{
-			oTable = Table;
-			return Result.Success;
-		}
-
 		public int TradeLicenseKey { get { return Get<int>("APTRADEKEY"); } set { Set("APTRADEKEY", value); } }
 	}
 }

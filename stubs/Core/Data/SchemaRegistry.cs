@@ -6,7 +6,7 @@ using System.Reflection;
 namespace Welririx.Core.Data
 {
 	/// <summary>Finds the schema tables that the loaded component assemblies declare (each class with a
-	/// static GetSchemaTable(out SchemaTable)).</summary>
+	/// static GetSchemaTable(out SchemaTable), or an outside module's stored component with its static Table).</summary>
 	public static class SchemaRegistry
 	{
 		private static readonly object s_sync = new object();
@@ -53,14 +53,19 @@ namespace Welririx.Core.Data
 						}
 						MethodInfo method = type.GetMethod("GetSchemaTable", BindingFlags.Public | BindingFlags.Static | BindingFlags.DeclaredOnly,
 							null, new Type[] { typeof(SchemaTable).MakeByRefType() }, null);
-						if (method == null)
+						FieldInfo stored = method == null && type.IsSubclassOf(typeof(Welririx.Stubs.StoredComponent))
+							? type.GetField("Table", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static | BindingFlags.DeclaredOnly) : null;
+						if (method == null && stored == null)
 							continue;
 						object[] args = new object[1];
 						try
 						{
-							method.Invoke(null, args);
+							if (method != null)
+								method.Invoke(null, args);
+							else
+								args[0] = stored.GetValue(null);
 						}
-						catch (TargetInvocationException)
+						catch (Exception e) when (e is TargetInvocationException || e is TypeInitializationException)
 						{
 							continue;
 						}
