@@ -54,12 +54,6 @@ namespace Welririx.Core
 		{
 		}
 
-		public static Result GetSchemaTable(out SchemaTable oTable)
-		{
-			oTable = Table.Schema;
-			return Result.Success;
-		}
-
 		public int HandlerKey
 		{
 			get { return Get<int>("HANDLERKEY"); }

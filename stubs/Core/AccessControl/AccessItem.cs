@@ -34,12 +34,6 @@ namespace Welririx.Core.AccessControl
 		{
 		}
 
-		public static Result GetSchemaTable(out SchemaTable oTable)
-		{
-			oTable = Table.Schema;
-			return Result.Success;
-		}
-
 		public int AccessId
 		{
 			get { return Get<int>("ACCESSID"); }

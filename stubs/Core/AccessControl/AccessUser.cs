@@ -38,12 +38,6 @@ namespace Welririx.Core.AccessControl
 		{
 		}
 
-		public static Result GetSchemaTable(out SchemaTable oTable)
-		{
-			oTable = Table.Schema;
-			return Result.Success;
-		}
-
 		public int UserKey
 		{
 			get { return Get<int>("USERKEY"); }

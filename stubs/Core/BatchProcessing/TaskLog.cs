@@ -32,12 +32,6 @@ namespace Welririx.Core.BatchProcessing
 		{
 		}
 
-		public static Result GetSchemaTable(out SchemaTable oTable)
-		{
-			oTable = Table.Schema;
-			return Result.Success;
-		}
-
 		/// <summary>Adds a row to the log of the schedule.</summary>
 		public Result AddLog(int scheduleKey, string status, string message)
 		{

@@ -6,7 +6,7 @@ using System.Reflection;
 namespace Welririx.Core.Data
 {
 	/// <summary>Finds the schema tables that the loaded component assemblies declare (each class with a
-	/// static GetSchemaTable(out SchemaTable), or an outside module's stored component with its static Table).</summary>
+	/// static GetSchemaTable(out SchemaTable), or a stored component with its static Table).</summary>
 	public static class SchemaRegistry
 	{
 		private static readonly object s_sync = new object();
@@ -63,7 +63,10 @@ namespace Welririx.Core.Data
 							if (method != null)
 								method.Invoke(null, args);
 							else
-								args[0] = stored.GetValue(null);
+							{
+								object value = stored.GetValue(null);
+								args[0] = value is Welririx.Core.Business.CoreTable ? ((Welririx.Core.Business.CoreTable)value).Schema : value;
+							}
 						}
 						catch (Exception e) when (e is TargetInvocationException || e is TypeInitializationException)
 						{
