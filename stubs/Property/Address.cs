@@ -9,7 +9,7 @@ namespace Welririx.Property
 {
 	/// <summary>An address: its text, subdivision, lot and block, map coordinates and expiry.</summary>
 	[Serializable]
-	public class Address : PropertySite, IUSAddress
+	public class Address : PlattedSite, IUSAddress
 	{
 		internal static readonly SchemaTable Table = StoredSchema.Table("Property", "ADDRESS", "Address", "Welririx.Property.Address",
 			"ADDRKEY:I:AddressKey", "ADDRTYPE:I:Type", "ADDRESS:V:AddressText", "SUBDIVISION:V:SubDivisionCode:Property.SUBDIVISION.CODE",
@@ -21,16 +21,6 @@ namespace Welririx.Property
 		public int AddressKey { get { return Get<int>("ADDRKEY"); } set { Set("ADDRKEY", value); } }
 
 		public AddressType Type { get { return (AddressType)Math.Max(0, Get<int>("ADDRTYPE")); } set { Set("ADDRTYPE", (int)value); } }
-
-		public ISubDivision SubDivisionCode
-		{
-			get { return Linked<ISubDivision>("SUBDIVISION", "Welririx.Property.SubDivision"); }
-			set { Link("SUBDIVISION", value); }
-		}
-
-		public string Lot { get { return Get<string>("LOT"); } set { Set("LOT", value); } }
-
-		public string Block { get { return Get<string>("BLOCK"); } set { Set("BLOCK", value); } }
 
 		/// <summary>The parcels linked to the address.</summary>
 		public IAddressParcelLinkCollection AddressParcelLinks

@@ -8,7 +8,7 @@ namespace Welririx.Property
 {
 	/// <summary>A parcel of land: its ID and name, subdivision, lot and block, map coordinates and expiry.</summary>
 	[Serializable]
-	public class Parcel : PropertySite, IParcel
+	public class Parcel : PlattedSite, IParcel
 	{
 		internal static readonly SchemaTable Table = StoredSchema.Table("Property", "PARCEL", "Parcel", "Welririx.Property.Parcel",
 			"PRCLKEY:I:ParcelKey", "PRCLID:V:ParcelID", "PRCLNAME:V:ParcelName", "SUBDIVISION:V:SubDivisionCode:Property.SUBDIVISION.CODE",
@@ -22,16 +22,6 @@ namespace Welririx.Property
 		public string ParcelID { get { return Get<string>("PRCLID"); } set { Set("PRCLID", value); } }
 
 		public string ParcelName { get { return Get<string>("PRCLNAME"); } set { Set("PRCLNAME", value); } }
-
-		public ISubDivision SubDivisionCode
-		{
-			get { return Linked<ISubDivision>("SUBDIVISION", "Welririx.Property.SubDivision"); }
-			set { Link("SUBDIVISION", value); }
-		}
-
-		public string Lot { get { return Get<string>("LOT"); } set { Set("LOT", value); } }
-
-		public string Block { get { return Get<string>("BLOCK"); } set { Set("BLOCK", value); } }
 
 		/// <summary>The addresses linked to the parcel.</summary>
 		public IAddressParcelLinkCollection AddressParcelLinks

@@ -1,4 +1,4 @@
-// Stand-in for the absent framework: what the sites of Welririx.Property share (addresses, parcels, properties): map coordinates and expiry.
+// Stand-in for the absent framework: what the sites of Welririx.Property share (addresses, parcels, properties): map coordinates and expiry, and for addresses and parcels subdivision, lot and block.
 using System;
 using Welririx.Core.Data;
 using Welririx.Stubs;
@@ -24,5 +24,22 @@ namespace Welririx.Property
 		{
 			get { return NotExpired; }
 		}
+	}
+
+	/// <summary>A site laid out in a subdivision by lot and block (an address or a parcel).</summary>
+	[Serializable]
+	public abstract class PlattedSite : PropertySite
+	{
+		protected PlattedSite(SchemaTable table) : base(table) { }
+
+		public ISubDivision SubDivisionCode
+		{
+			get { return Linked<ISubDivision>("SUBDIVISION", "Welririx.Property.SubDivision"); }
+			set { Link("SUBDIVISION", value); }
+		}
+
+		public string Lot { get { return Get<string>("LOT"); } set { Set("LOT", value); } }
+
+		public string Block { get { return Get<string>("BLOCK"); } set { Set("BLOCK", value); } }
 	}
 }
