@@ -1,7 +1,6 @@
 // Stand-in for the absent framework: Welririx.AssetManagement.Asset, AssetType, AssetAddress and AssetProperty (tables AssetManagement.COMP, COMPTYPE, COMPADDR, COMPPROP).
 using System;
 using System.Globalization;
-using Welririx.Core;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
 using Welririx.Property;

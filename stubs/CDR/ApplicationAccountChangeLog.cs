@@ -1,6 +1,5 @@
 // Stand-in for the absent framework: Welririx.CDR.ApplicationAccountChangeLog (CDR.APBILLACCTCHNGLOG).
 using System;
-using Welririx.Core;
 using Welririx.Core.Data;
 using Welririx.Stubs;
 

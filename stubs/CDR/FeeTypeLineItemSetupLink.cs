@@ -1,7 +1,6 @@
 // Stand-in for the absent framework: Welririx.CDR.FeeTypeLineItemSetupLink and its interface, the billing line item of a fee type (CDR.FEETYPELINEITEM).
 using System;
 using Welririx.Billing;
-using Welririx.Core;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
 using Welririx.Stubs;

@@ -1,6 +1,5 @@
 // Stand-in for the absent framework: Welririx.CDR.PlanCopyReview and PlanCopyReviewCollection, common plan copies linked to building reviews (CDR.PLANCOPYREVIEW).
 using System;
-using Welririx.Core;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
 using Welririx.Stubs;

@@ -1,6 +1,5 @@
 // Stand-in for the absent framework: Welririx.Property.Parcel and ParcelCollection (table Property.PARCEL).
 using System;
-using Welririx.Core;
 using Welririx.Core.Data;
 using Welririx.Stubs;
 

@@ -1,6 +1,5 @@
 // Stand-in for the absent framework: Welririx.Property.PropertyInformation and PropertyInformationCollection (table Property.PROPERTYINFORMATION).
 using System;
-using Welririx.Core;
 using Welririx.Core.Data;
 using Welririx.Stubs;
 

@@ -1,6 +1,5 @@
 // Stand-in for the absent framework: Welririx.Property's links between addresses, parcels and properties (tables Property.ADDRPRCL, PROPADDR, PROPPRCL, PROPHIER).
 using System;
-using Welririx.Core;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
 using Welririx.Stubs;

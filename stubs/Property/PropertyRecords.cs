@@ -1,6 +1,5 @@
 // Stand-in for the absent framework: Welririx.Property's records kept on a property (groups, occupancies, equipment, cranes and derricks, conveyances, materials, facades, vessels).
 using System;
-using Welririx.Core;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
 using Welririx.Stubs;

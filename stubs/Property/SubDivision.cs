@@ -1,6 +1,5 @@
 // Stand-in for the absent framework: Welririx.Property.SubDivision (code table Property.SUBDIVISION).
 using System;
-using Welririx.Core;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
 using Welririx.Stubs;

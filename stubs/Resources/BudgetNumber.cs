@@ -1,6 +1,5 @@
 // Stand-in for the absent framework: Welririx.Resources.BudgetNumber (table Resources.BUDGETNUM).
 using System;
-using Welririx.Core;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
 using Welririx.Stubs;

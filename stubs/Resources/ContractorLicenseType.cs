@@ -1,6 +1,5 @@
 // Stand-in for the absent framework: Welririx.Resources.ContractorLicenseType (code table Resources.LICENSETYPE).
 using System;
-using Welririx.Core;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
 using Welririx.Stubs;

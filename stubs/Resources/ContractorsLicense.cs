@@ -1,6 +1,5 @@
 // Stand-in for the absent framework: Welririx.Resources.ContractorsLicense and ContractorsLicenseCollection (table Resources.CONTRACTORSLICENSE).
 using System;
-using Welririx.Core;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
 using Welririx.Stubs;

@@ -1,6 +1,5 @@
 // Stand-in for the absent framework: Welririx.CDR.Planning.PlanningApplication and PlanningApplicationType (CDR.PLANAPPL, CDR.PLANAPPLTYPE).
 using System;
-using Welririx.Core;
 using Welririx.Core.Data;
 using Welririx.Stubs;
 

@@ -1,7 +1,6 @@
 // Stand-in for the absent framework: Welririx.CDR.Project.PlanningCondition and its collection (CDR.PROJCOND).
 using System;
 using Welririx.CDR.Planning;
-using Welririx.Core;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
 using Welririx.Stubs;

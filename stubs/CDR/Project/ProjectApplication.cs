@@ -1,7 +1,6 @@
 // Stand-in for the absent framework: Welririx.CDR.Project.ProjectApplication and ProjectApplicationType (CDR.PROJAPPL, CDR.PROJAPPLTYPE).
 using System;
 using Welririx.CDR.Planning;
-using Welririx.Core;
 using Welririx.Core.Data;
 using Welririx.Stubs;
 

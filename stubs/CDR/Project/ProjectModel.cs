@@ -1,6 +1,5 @@
 // Stand-in for the absent framework: Welririx.CDR.Project.ProjectModel, ProjectModelCharacteristic and ModelCharacteristicType (CDR.PROJMODEL, PROJMODELCHAR, MODELCHARTYPE).
 using System;
-using Welririx.Core;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
 using Welririx.Stubs;

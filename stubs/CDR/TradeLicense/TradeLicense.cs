@@ -1,6 +1,5 @@
 // Stand-in for the absent framework: Welririx.CDR.TradeLicense.TradeLicense, ITradeLicense and ITradeLicenseBase, a trade licence (CDR.TRADELICENSE).
 using System;
-using Welririx.Core;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
 using Welririx.Stubs;
