@@ -68,18 +68,7 @@ namespace Welririx.Core
 			Type found = null;
 			foreach (Assembly assembly in AppDomain.CurrentDomain.GetAssemblies())
 			{
-				if (assembly.IsDynamic || !assembly.GetName().Name.StartsWith("Welririx", StringComparison.Ordinal))
-					continue;
-				Type[] types;
-				try
-				{
-					types = assembly.GetTypes();
-				}
-				catch (ReflectionTypeLoadException e)
-				{
-					types = e.Types;
-				}
-				foreach (Type type in types)
+				foreach (Type type in ModuleTypes(assembly))
 				{
 					if (type == null || type.IsAbstract || type.IsInterface || !contract.IsAssignableFrom(type) || !typeof(IComponent).IsAssignableFrom(type))
 						continue;
@@ -89,6 +78,21 @@ namespace Welririx.Core
 				}
 			}
 			return found;
+		}
+
+		/// <summary>The types of a loaded Welririx assembly (none for another assembly): those that load, when some do not.</summary>
+		internal static Type[] ModuleTypes(Assembly assembly)
+		{
+			if (assembly.IsDynamic || !assembly.GetName().Name.StartsWith("Welririx", StringComparison.Ordinal))
+				return Type.EmptyTypes;
+			try
+			{
+				return assembly.GetTypes();
+			}
+			catch (ReflectionTypeLoadException e)
+			{
+				return e.Types;
+			}
 		}
 
 		public static IComponent NewComponent(string moniker, UserInfo userInfo)

@@ -22,19 +22,9 @@ namespace Welririx.Core.Data
 			{
 				foreach (Assembly assembly in AppDomain.CurrentDomain.GetAssemblies())
 				{
-					if (s_scanned.Contains(assembly) || assembly.IsDynamic || !assembly.GetName().Name.StartsWith("Welririx", StringComparison.Ordinal))
+					if (!s_scanned.Add(assembly))
 						continue;
-					s_scanned.Add(assembly);
-					Type[] types;
-					try
-					{
-						types = assembly.GetTypes();
-					}
-					catch (ReflectionTypeLoadException e)
-					{
-						types = e.Types;
-					}
-					foreach (Type type in types)
+					foreach (Type type in ServerApplication.ModuleTypes(assembly))
 					{
 						if (type == null || type.ContainsGenericParameters)
 							continue;
