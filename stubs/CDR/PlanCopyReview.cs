@@ -1,6 +1,5 @@
 // Stand-in for the absent framework: Welririx.CDR.PlanCopyReview and PlanCopyReviewCollection, common plan copies linked to building reviews (CDR.PLANCOPYREVIEW).
 using System;
-using Welririx.Core;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
 using Welririx.Stubs;
@@ -18,12 +17,6 @@ namespace Welririx.CDR
 			"APBLDGREVIEWKEY:I:BuildingReview");
 
 		public PlanCopyReview() : base(Table) { }
-
-		public static Result GetSchemaTable(out SchemaTable oTable)
-		{
-			oTable = Table;
-			return Result.Success;
-		}
 
 		public IPlanCopy PlanCopy { get { return Linked<IPlanCopy>("PLANCOPYKEY", Welririx.CDR.PlanCopy.SCOMPONENTMONIKER); } set { Link("PLANCOPYKEY", value); } }
 

@@ -1,6 +1,5 @@
 // Stand-in for the absent framework: Welririx.Property.SubDivision (code table Property.SUBDIVISION).
 using System;
-using Welririx.Core;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
 using Welririx.Stubs;
@@ -16,12 +15,6 @@ namespace Welririx.Property
 	public class SubDivision : StoredComponentCode, ISubDivision
 	{
 		internal static readonly SchemaTable Table = StoredSchema.CodeTable("Property", "SUBDIVISION", "SubDivision", "Welririx.Property.SubDivision");
-
-		public static Result GetSchemaTable(out SchemaTable oTable)
-		{
-			oTable = Table;
-			return Result.Success;
-		}
 
 		public SubDivision() : base(Table) { }
 	}

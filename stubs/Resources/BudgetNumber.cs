@@ -1,6 +1,5 @@
 // Stand-in for the absent framework: Welririx.Resources.BudgetNumber (table Resources.BUDGETNUM).
 using System;
-using Welririx.Core;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
 using Welririx.Stubs;
@@ -13,12 +12,6 @@ namespace Welririx.Resources
 	{
 		internal static readonly SchemaTable Table = StoredSchema.Table("Resources", "BUDGETNUM", "BudgetNumber", "Welririx.Resources.BudgetNumber",
 			"BUDGETNUMKEY:I:BudgetNumberKey", "CODE:V:Code", "DESCRIPT:V:Description");
-
-		public static Result GetSchemaTable(out SchemaTable oTable)
-		{
-			oTable = Table;
-			return Result.Success;
-		}
 
 		public BudgetNumber() : base(Table) { }
 

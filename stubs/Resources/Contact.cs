@@ -1,6 +1,5 @@
 // Stand-in for the absent framework: Welririx.Resources.Contact (table Resources.CONTACT).
 using System;
-using Welririx.Core;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
 using Welririx.Stubs;
@@ -13,12 +12,6 @@ namespace Welririx.Resources
 	{
 		internal static readonly SchemaTable Table = StoredSchema.Table("Resources", "CONTACT", "Contact", "Welririx.Resources.Contact",
 			"CNTCTKEY:I:ContactKey", "IDENTITYKEY:I:Identity:Resources.IDENTITY.IDENTITYKEY");
-
-		public static Result GetSchemaTable(out SchemaTable oTable)
-		{
-			oTable = Table;
-			return Result.Success;
-		}
 
 		public Contact() : base(Table) { }
 

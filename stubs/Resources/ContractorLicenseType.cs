@@ -1,6 +1,5 @@
 // Stand-in for the absent framework: Welririx.Resources.ContractorLicenseType (code table Resources.LICENSETYPE).
 using System;
-using Welririx.Core;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
 using Welririx.Stubs;
@@ -12,12 +11,6 @@ namespace Welririx.Resources
 	public class ContractorLicenseType : StoredComponentCode, IContractorLicenseType
 	{
 		internal static readonly SchemaTable Table = StoredSchema.CodeTable("Resources", "LICENSETYPE", "ContractorLicenseType", "Welririx.Resources.ContractorLicenseType");
-
-		public static Result GetSchemaTable(out SchemaTable oTable)
-		{
-			oTable = Table;
-			return Result.Success;
-		}
 
 		public ContractorLicenseType() : base(Table) { }
 	}

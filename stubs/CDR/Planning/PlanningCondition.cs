@@ -1,6 +1,5 @@
 // Stand-in for the absent framework: Welririx.CDR.Planning.PlanningCondition and its collection (CDR.PLANCOND).
 using System;
-using Welririx.Core;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
 using Welririx.Stubs;
@@ -17,12 +16,6 @@ namespace Welririx.CDR.Planning
 		internal static readonly SchemaTable Table = ConditionTable("CDR.Planning", "PLANCOND", SCOMPONENTMONIKER, "APPLANKEY", "PlanningApplication");
 
 		public PlanningCondition() : base(Table) { }
-
-		public static Result GetSchemaTable(out SchemaTable oTable)
-		{
-			oTable = Table;
-			return Result.Success;
-		}
 
 		public IPlanningApplication PlanningApplication { get { return Linked<IPlanningApplication>("APPLANKEY", Welririx.CDR.Planning.PlanningApplication.SCOMPONENTMONIKER); } }
 	}

@@ -1,7 +1,6 @@
 // Stand-in for the absent framework: Welririx.CDR.Project.PlanningCondition and its collection (CDR.PROJCOND).
 using System;
 using Welririx.CDR.Planning;
-using Welririx.Core;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
 using Welririx.Stubs;
@@ -17,12 +16,6 @@ namespace Welririx.CDR.Project
 		internal static readonly SchemaTable Table = ApplicationCondition.ConditionTable("CDR.Project", "PROJCOND", SCOMPONENTMONIKER, "APPROJKEY", "ProjectApplication");
 
 		public PlanningCondition() : base(Table) { }
-
-		public static Result GetSchemaTable(out SchemaTable oTable)
-		{
-			oTable = Table;
-			return Result.Success;
-		}
 
 		public IProjectApplication ProjectApplication { get { return Linked<IProjectApplication>("APPROJKEY", Welririx.CDR.Project.ProjectApplication.SCOMPONENTMONIKER); } }
 	}

@@ -1,6 +1,5 @@
 // Stand-in for the absent framework: Welririx.CDR.Project.ProjectModel, ProjectModelCharacteristic and ModelCharacteristicType (CDR.PROJMODEL, PROJMODELCHAR, MODELCHARTYPE).
 using System;
-using Welririx.Core;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
 using Welririx.Stubs;
@@ -18,12 +17,6 @@ namespace Welririx.CDR.Project
 			"MODELTYPE:I:ModelType");
 
 		public ProjectModel() : base(Table) { }
-
-		public static Result GetSchemaTable(out SchemaTable oTable)
-		{
-			oTable = Table;
-			return Result.Success;
-		}
 
 		public int ProjectModelKey { get { return Get<int>("PROJMODELKEY"); } set { Set("PROJMODELKEY", value); } }
 		public string ModelTitle { get { return Get<string>("MODELTITLE"); } set { Set("MODELTITLE", value); } }
@@ -51,12 +44,6 @@ namespace Welririx.CDR.Project
 
 		public ProjectModelCharacteristic() : base(Table) { }
 
-		public static Result GetSchemaTable(out SchemaTable oTable)
-		{
-			oTable = Table;
-			return Result.Success;
-		}
-
 		public IModelCharacteristicType ModelCharacteristicType { get { return Linked<IModelCharacteristicType>("MODELCHARTYPEKEY", Welririx.CDR.Project.ModelCharacteristicType.SCOMPONENTMONIKER); } }
 		public double Value { get { return Number<double>("VALUE"); } set { Set("VALUE", value); } }
 	}
@@ -79,12 +66,6 @@ namespace Welririx.CDR.Project
 			"CHARTITLE:V:CharacteristicTitle");
 
 		public ModelCharacteristicType() : base(Table) { }
-
-		public static Result GetSchemaTable(out SchemaTable oTable)
-		{
-			oTable = Table;
-			return Result.Success;
-		}
 
 		public string CharacteristicTitle { get { return Get<string>("CHARTITLE"); } set { Set("CHARTITLE", value); } }
 	}

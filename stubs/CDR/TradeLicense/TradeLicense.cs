@@ -1,6 +1,5 @@
 // Stand-in for the absent framework: Welririx.CDR.TradeLicense.TradeLicense, ITradeLicense and ITradeLicenseBase, a trade licence (CDR.TRADELICENSE).
 using System;
-using Welririx.Core;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
 using Welririx.Stubs;
@@ -28,12 +27,6 @@ namespace Welririx.CDR.TradeLicense
 			"EXPDATE:T:ExpireDate");
 
 		public TradeLicense() : base(Table) { }
-
-		public static Result GetSchemaTable(out SchemaTable oTable)
-		{
-			oTable = Table;
-			return Result.Success;
-		}
 
 		public int TradeLicenseKey { get { return Get<int>("APTRADEKEY"); } set { Set("APTRADEKEY", value); } }
 	}

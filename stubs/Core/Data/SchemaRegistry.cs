@@ -6,7 +6,7 @@ using System.Reflection;
 namespace Welririx.Core.Data
 {
 	/// <summary>Finds the schema tables that the loaded component assemblies declare (each class with a
-	/// static GetSchemaTable(out SchemaTable)).</summary>
+	/// static GetSchemaTable(out SchemaTable), or a stored component with its static Table).</summary>
 	public static class SchemaRegistry
 	{
 		private static readonly object s_sync = new object();
@@ -22,19 +22,9 @@ namespace Welririx.Core.Data
 			{
 				foreach (Assembly assembly in AppDomain.CurrentDomain.GetAssemblies())
 				{
-					if (s_scanned.Contains(assembly) || assembly.IsDynamic || !assembly.GetName().Name.StartsWith("Welririx", StringComparison.Ordinal))
+					if (!s_scanned.Add(assembly))
 						continue;
-					s_scanned.Add(assembly);
-					Type[] types;
-					try
-					{
-						types = assembly.GetTypes();
-					}
-					catch (ReflectionTypeLoadException e)
-					{
-						types = e.Types;
-					}
-					foreach (Type type in types)
+					foreach (Type type in ServerApplication.ModuleTypes(assembly))
 					{
 						if (type == null || type.ContainsGenericParameters)
 							continue;
@@ -53,14 +43,22 @@ namespace Welririx.Core.Data
 						}
 						MethodInfo method = type.GetMethod("GetSchemaTable", BindingFlags.Public | BindingFlags.Static | BindingFlags.DeclaredOnly,
 							null, new Type[] { typeof(SchemaTable).MakeByRefType() }, null);
-						if (method == null)
+						FieldInfo stored = method == null && type.IsSubclassOf(typeof(Welririx.Stubs.StoredComponent))
+							? type.GetField("Table", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static | BindingFlags.DeclaredOnly) : null;
+						if (method == null && stored == null)
 							continue;
 						object[] args = new object[1];
 						try
 						{
-							method.Invoke(null, args);
+							if (method != null)
+								method.Invoke(null, args);
+							else
+							{
+								object value = stored.GetValue(null);
+								args[0] = value is Welririx.Core.Business.CoreTable ? ((Welririx.Core.Business.CoreTable)value).Schema : value;
+							}
 						}
-						catch (TargetInvocationException)
+						catch (Exception e) when (e is TargetInvocationException || e is TypeInitializationException)
 						{
 							continue;
 						}
