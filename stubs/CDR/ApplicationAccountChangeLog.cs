@@ -1,6 +1,5 @@
 // Stand-in for the absent framework: Welririx.CDR.ApplicationAccountChangeLog (CDR.APBILLACCTCHNGLOG).
 using System;
-using Welririx.Core;
 using Welririx.Core.Data;
 using Welririx.Stubs;
 
@@ -21,12 +20,6 @@ namespace Welririx.CDR
 			"COMMENTS:V:Comments");
 
 		public ApplicationAccountChangeLog() : base(Table) { }
-
-		public static Result GetSchemaTable(out SchemaTable oTable)
-		{
-			oTable = Table;
-			return Result.Success;
-		}
 
 		public int ApplicationAccountChangeLogKey { get { return Get<int>("APBILLACCTCHNGLOGKEY"); } set { Set("APBILLACCTCHNGLOGKEY", value); } }
 		public IApplication Application { get { return Linked<IApplication>("APKEY", Welririx.CDR.Application.SCOMPONENTMONIKER); } set { Link("APKEY", value); } }

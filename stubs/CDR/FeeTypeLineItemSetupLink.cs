@@ -1,7 +1,6 @@
 // Stand-in for the absent framework: Welririx.CDR.FeeTypeLineItemSetupLink and its interface, the billing line item of a fee type (CDR.FEETYPELINEITEM).
 using System;
 using Welririx.Billing;
-using Welririx.Core;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
 using Welririx.Stubs;
@@ -27,12 +26,6 @@ namespace Welririx.CDR
 			"LINEITEMSETUPKEY:I:LineItemSetup");
 
 		public FeeTypeLineItemSetupLink() : base(Table) { }
-
-		public static Result GetSchemaTable(out SchemaTable oTable)
-		{
-			oTable = Table;
-			return Result.Success;
-		}
 
 		public int FeeType { get { return Get<int>("FEETYPEKEY"); } set { Set("FEETYPEKEY", value); } }
 		public CDRProductFamily CDRProductFamily { get { return (CDRProductFamily)Get<int>("CDRPRODFAM"); } set { Set("CDRPRODFAM", (int)value); } }

@@ -1,6 +1,5 @@
 // Stand-in for the absent framework: Welririx.Property.PropertyInformation and PropertyInformationCollection (table Property.PROPERTYINFORMATION).
 using System;
-using Welririx.Core;
 using Welririx.Core.Data;
 using Welririx.Stubs;
 
@@ -14,12 +13,6 @@ namespace Welririx.Property
 			"PROPKEY:I:PropertyKey", "PROPID:V:PropertyID", "PROPNAME:V:PropertyName", "SUBDIVISION:V:SubDivision:Property.SUBDIVISION.CODE",
 			"GPSX:F:GPSXCoordinate", "GPSY:F:GPSYCoordinate", "GPSZ:F:GPSZCoordinate",
 			"EXPDATE:T:ExpireDate", "ADDBY:V:AddedBy", "ADDDTTM:T:AddedDateTime", "MODBY:V:LastModifiedBy", "MODDTTM:T:LastModifiedDateTime");
-
-		public static Result GetSchemaTable(out SchemaTable oTable)
-		{
-			oTable = Table;
-			return Result.Success;
-		}
 
 		public PropertyInformation() : base(Table) { }
 

@@ -1,6 +1,5 @@
 // Stand-in for the absent framework: Welririx.Resources.ContractorsLicense and ContractorsLicenseCollection (table Resources.CONTRACTORSLICENSE).
 using System;
-using Welririx.Core;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
 using Welririx.Stubs;
@@ -13,12 +12,6 @@ namespace Welririx.Resources
 	{
 		internal static readonly SchemaTable Table = StoredSchema.Table("Resources", "CONTRACTORSLICENSE", "ContractorsLicense", "Welririx.Resources.ContractorsLicense",
 			"CONTRACTORSLICENSEKEY:I:ContractorsLicenseKey", "LICTYPE:V:LicenseType:Resources.LICENSETYPE.CODE", "LICENSEE:I:Licensee:Resources.IDENTITY.IDENTITYKEY", "INACTIVE:V:IsInactive", "EXPDATE:T:ExpireDate");
-
-		public static Result GetSchemaTable(out SchemaTable oTable)
-		{
-			oTable = Table;
-			return Result.Success;
-		}
 
 		public ContractorsLicense() : base(Table) { }
 

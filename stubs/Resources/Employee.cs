@@ -1,6 +1,5 @@
 // Stand-in for the absent framework: Welririx.Resources.Employee (table Resources.EMPLOYEE).
 using System;
-using Welririx.Core;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
 using Welririx.Stubs;
@@ -13,12 +12,6 @@ namespace Welririx.Resources
 	{
 		internal static readonly SchemaTable Table = StoredSchema.Table("Resources", "EMPLOYEE", "Employee", "Welririx.Resources.Employee",
 			"EMPID:V:EmployeeID", "CNTCTKEY:I:Contact:Resources.CONTACT.CNTCTKEY", "EFFDATE:T:EffectiveDate", "EXPDATE:T:ExpireDate");
-
-		public static Result GetSchemaTable(out SchemaTable oTable)
-		{
-			oTable = Table;
-			return Result.Success;
-		}
 
 		public Employee() : base(Table) { }
 

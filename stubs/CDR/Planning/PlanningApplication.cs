@@ -1,6 +1,5 @@
 // Stand-in for the absent framework: Welririx.CDR.Planning.PlanningApplication and PlanningApplicationType (CDR.PLANAPPL, CDR.PLANAPPLTYPE).
 using System;
-using Welririx.Core;
 using Welririx.Core.Data;
 using Welririx.Stubs;
 
@@ -15,12 +14,6 @@ namespace Welririx.CDR.Planning
 		internal static readonly SchemaTable Table = ApplicationTable("CDR.Planning", "PLANAPPL", "PlanningApplication", SCOMPONENTMONIKER, "APPLANKEY", "PLANAPPLTYPEKEY");
 
 		public PlanningApplication() : base(Table, "PLAN", PlanningConditionCollection.SCOMPONENTMONIKER) { }
-
-		public static Result GetSchemaTable(out SchemaTable oTable)
-		{
-			oTable = Table;
-			return Result.Success;
-		}
 
 		public int PlanningApplicationKey { get { return Get<int>("APPLANKEY"); } set { Set("APPLANKEY", value); } }
 		public IPlanningApplicationType ApplicationType { get { return Linked<IPlanningApplicationType>("PLANAPPLTYPEKEY", PlanningApplicationType.SCOMPONENTMONIKER); } }
@@ -37,12 +30,6 @@ namespace Welririx.CDR.Planning
 			"APTYPE:V:ApplicationType");
 
 		public PlanningApplicationType() : base(Table) { }
-
-		public static Result GetSchemaTable(out SchemaTable oTable)
-		{
-			oTable = Table;
-			return Result.Success;
-		}
 
 		public int ApplicationTypeKey { get { return Get<int>("PLANAPPLTYPEKEY"); } set { Set("PLANAPPLTYPEKEY", value); } }
 	}

@@ -1,6 +1,5 @@
 // Stand-in for the absent framework: Welririx.CDR.Planning.PlanningConditionType, a type of planning condition (CDR.PLANPLCONDTYPE).
 using System;
-using Welririx.Core;
 using Welririx.Core.Data;
 using Welririx.Stubs;
 
@@ -18,12 +17,6 @@ namespace Welririx.CDR.Planning
 			"EXPDATE:T:ExpireDate");
 
 		public PlanningConditionType() : base(Table) { }
-
-		public static Result GetSchemaTable(out SchemaTable oTable)
-		{
-			oTable = Table;
-			return Result.Success;
-		}
 
 		public int PlanningConditionTypeKey { get { return Get<int>("APPLANPLCONDTYPEKEY"); } set { Set("APPLANPLCONDTYPEKEY", value); } }
 	}

@@ -1,7 +1,6 @@
 // Stand-in for the absent framework: Welririx.CDR.Project.ProjectApplication and ProjectApplicationType (CDR.PROJAPPL, CDR.PROJAPPLTYPE).
 using System;
 using Welririx.CDR.Planning;
-using Welririx.Core;
 using Welririx.Core.Data;
 using Welririx.Stubs;
 
@@ -16,12 +15,6 @@ namespace Welririx.CDR.Project
 		internal static readonly SchemaTable Table = ApplicationTable("CDR.Project", "PROJAPPL", "ProjectApplication", SCOMPONENTMONIKER, "APPROJKEY", "PROJAPPLTYPEKEY");
 
 		public ProjectApplication() : base(Table, "PROJ", PlanningConditionCollection.SCOMPONENTMONIKER) { }
-
-		public static Result GetSchemaTable(out SchemaTable oTable)
-		{
-			oTable = Table;
-			return Result.Success;
-		}
 
 		public int ProjectApplicationKey { get { return Get<int>("APPROJKEY"); } set { Set("APPROJKEY", value); } }
 		public IProjectApplicationType ApplicationType { get { return Linked<IProjectApplicationType>("PROJAPPLTYPEKEY", ProjectApplicationType.SCOMPONENTMONIKER); } }
@@ -38,12 +31,6 @@ namespace Welririx.CDR.Project
 			"APTYPE:V:ApplicationType");
 
 		public ProjectApplicationType() : base(Table) { }
-
-		public static Result GetSchemaTable(out SchemaTable oTable)
-		{
-			oTable = Table;
-			return Result.Success;
-		}
 
 		public int ApplicationTypeKey { get { return Get<int>("PROJAPPLTYPEKEY"); } set { Set("PROJAPPLTYPEKEY", value); } }
 	}
