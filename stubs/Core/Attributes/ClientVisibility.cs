@@ -11,7 +11,7 @@ namespace Welririx.Core.Attributes
 		{
 			ADO, AccessForInheritOnly, Active, ActiveXPublic, Adapter, All, AllSerialization, AlwaysVisible, Anonymous, Api,
 			AvailableToTheWindowsClient, BaseProperty, CDRWebClientOnly, CLIENT, Class, Client, ClientCanSerialize,
-			ClientHide, ClientInternalUse, ClientLogic, ClientMethodsOnly, ClientOnly, ClientService, ClientSide, Data,
+			ClientHide, ClientInternalUse, ClientLogic, ClientMethodsOnly, ClientOnly, ClientService, Data,
 			Debug, DebugLocal, DetailedStructure, ExplicitAllow, ExtensionMethods, External, ForServerUseLevel, ForceOn,
 			Foundation, Framework, General, HIDDEN, Hidden, HighVisibility, Hmc, INTERNAL, INTERNAL_USE_ONLY,
 			INTRA_ASSEMBLY, Important, IncludeReadOnly, InstanceMember, Internal, InternalAccessOnly, InternalOnly,
@@ -25,8 +25,6 @@ namespace Welririx.Core.Attributes
 			VisibleInMost, VisibleToAll, VisibleToClients, WebClientOnly
 		}
 
-		public VisibilityLevel Level { get; private set; }
-
 		/// <summary>Shown to clients (the default level).</summary>
 		public ClientVisibility() : this(VisibilityLevel.Visible)
 		{
@@ -34,19 +32,16 @@ namespace Welririx.Core.Attributes
 
 		public ClientVisibility(VisibilityLevel level)
 		{
-			Level = level;
 		}
 
 		public ClientVisibility(Welririx.Core.Attributes.VisibilityLevel level)
 		{
-			Level = (VisibilityLevel)level;
 		}
 	}
 
-	/// <summary>The levels callers name without the attribute class (each the same level of the attribute's own).</summary>
+	/// <summary>The levels callers name without the attribute class.</summary>
 	public enum VisibilityLevel
 	{
-		ClientSide = ClientVisibility.VisibilityLevel.ClientSide,
-		Hidden = ClientVisibility.VisibilityLevel.Hidden
+		ClientSide, Hidden
 	}
 }

@@ -38,19 +38,12 @@ namespace Welririx.Core.Business
 
 		public readonly ReplacementRules m_oReplacementRules = new ReplacementRules();
 
-		public string Moniker { get; private set; }
-
-		public CloningProperty ChildCollectionPolicy { get; private set; }
-
 		public CloningRule(string moniker)
 		{
-			Moniker = moniker;
 		}
 
 		public CloningRule(CloningProperty childCollectionPolicy, string moniker)
 		{
-			ChildCollectionPolicy = childCollectionPolicy;
-			Moniker = moniker;
 		}
 	}
 }

@@ -51,11 +51,8 @@ namespace Welririx.Core.Data
 	/// "BuildingApplication.ApplicationType" the table its ApplicationType column refers to.</summary>
 	public class SchemaLoader
 	{
-		public CDBProvider Provider { get; private set; }
-
 		public SchemaLoader(CDBProvider provider)
 		{
-			Provider = provider;
 		}
 
 		public Result GenerateSchemaByCommonID(string productFamily, string commonIDPath, ref CDBSchema schema)
