@@ -39,8 +39,6 @@ namespace Welririx.Core.Business
 		/// <summary>The moniker of the class of the members.</summary>
 		protected abstract string ChildMoniker { get; }
 
-		public string MemberMoniker { get { return ChildMoniker; } }
-
 		public override bool IsNullRec { get { return false; } }
 
 		private List<IComponent> Items
@@ -130,21 +128,6 @@ namespace Welririx.Core.Business
 					return true;
 			}
 			return false;
-		}
-
-		public void RemoveAt(int index)
-		{
-			Remove(Items[index]);
-		}
-
-		public bool Contains(IComponent item)
-		{
-			return Items.Contains(item);
-		}
-
-		public int IndexOf(IComponent item)
-		{
-			return Items.IndexOf(item);
 		}
 
 		/// <summary>Empties the collection and its filter, but for the columns that tie it to its parent (those
