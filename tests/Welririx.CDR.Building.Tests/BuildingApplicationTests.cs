@@ -70,7 +70,7 @@ namespace Welririx.CDR.Building.Tests
 			return status;
 		}
 
-		private BuildingApplication NewApplication(IApplicationType type)
+		private BuildingApplication NewLoadedApplication(IApplicationType type)
 		{
 			BuildingApplication application = New<BuildingApplication>("BuildingApplication");
 			application.ApplicationType = type;
@@ -181,7 +181,7 @@ namespace Welririx.CDR.Building.Tests
 			IApplicationType type = NewTypeWithInitialState();
 			IApplicationProcessState review = NewState(type, "REVIEW");
 			IStatusCode issued = NewStatus("ISSUED");
-			BuildingApplication application = NewApplication(type);
+			BuildingApplication application = NewLoadedApplication(type);
 			// The log rows join the application's StatusLog collection; saving collections is the caller's choice.
 			application.ProcessCollectionsRecursively = true;
 
@@ -197,7 +197,7 @@ namespace Welririx.CDR.Building.Tests
 			Ok(application.UpdateProcessState(log));
 			Assert.Equal("FINAL", Load(application.BuildingApplicationKey).ProcessState.Code);
 
-			BuildingApplication other = NewApplication(type);
+			BuildingApplication other = NewLoadedApplication(type);
 			BuildingApplication bulk = New<BuildingApplication>("BuildingApplication");
 			bulk.BuildingApplicationStatus = NewStatus("HOLD");
 			bulk.ApplicationName = "Bulk";
@@ -267,7 +267,7 @@ namespace Welririx.CDR.Building.Tests
 		public void MoveToTheNextMilestone()
 		{
 			IApplicationType type = NewTypeWithHold();
-			BuildingApplication application = NewApplication(type);
+			BuildingApplication application = NewLoadedApplication(type);
 			Assert.True(application.CheckApplicationStatus(new System.Collections.ArrayList()));
 			application.ProcessNextState();
 			Assert.Equal("INTAKE", Load(application.BuildingApplicationKey).ProcessState.Code);
@@ -278,7 +278,7 @@ namespace Welririx.CDR.Building.Tests
 			Assert.Equal("FINAL", application.ProcessState.Code);
 			Assert.Equal(new DateTime(2030, 1, 1), application.ExpireDateTime);
 
-			BuildingApplication held = NewApplication(type);
+			BuildingApplication held = NewLoadedApplication(type);
 			ISupervisorApproval approval = New<ISupervisorApproval>("SupervisorApproval");
 			approval.Supervisor.UserName = "boss";
 			Ok(held.ProcessNextState(approval));
@@ -289,7 +289,7 @@ namespace Welririx.CDR.Building.Tests
 		[Fact]
 		public void StatusCheckGridShowsWhatHolds()
 		{
-			BuildingApplication application = NewApplication(NewTypeWithHold());
+			BuildingApplication application = NewLoadedApplication(NewTypeWithHold());
 			System.Data.DataTable grid = new System.Data.DataTable();
 			Assert.True(application.CheckApplicationStatus(true, ref grid, new System.Collections.ArrayList()));
 			Assert.Contains(grid.Rows.Cast<System.Data.DataRow>(), row => (string)row["gcStatus"] == "Pending" && (string)row["gcItemDescription"] == "Permit fee paid");
@@ -299,7 +299,7 @@ namespace Welririx.CDR.Building.Tests
 		public void BatchMovesApplicationsToTheirNextMilestone()
 		{
 			IApplicationType type = NewTypeWithHold();
-			BuildingApplication application = NewApplication(type);
+			BuildingApplication application = NewLoadedApplication(type);
 			PayThePermit(application);
 
 			BatchSchedule schedule = new BatchSchedule { ScheduleKey = 7 };
@@ -312,7 +312,7 @@ namespace Welririx.CDR.Building.Tests
 			Ok(runner.TimeExpired(task));
 			Assert.Equal("FINAL", Load(application.BuildingApplicationKey).ProcessState.Code);
 
-			BuildingApplication halted = NewApplication(type);
+			BuildingApplication halted = NewLoadedApplication(type);
 			PayThePermit(halted);
 			Ok(runner.Halt(task));
 			Ok(runner.Run(task));
@@ -342,7 +342,7 @@ namespace Welririx.CDR.Building.Tests
 			IApplicationType type = NewTypeWithInitialState();
 			type.AutoFill = true;
 			Ok(type.Update());
-			BuildingApplication application = NewApplication(type);
+			BuildingApplication application = NewLoadedApplication(type);
 			Welririx.Resources.IContactIdentity identity = (Welririx.Resources.IContactIdentity)ServerApplication.NewComponent("Welririx.Resources.ContactIdentity", null, m_user);
 			Ok(identity.Add());
 			Welririx.Resources.IContact contact = (Welririx.Resources.IContact)ServerApplication.NewComponent("Welririx.Resources.Contact", null, m_user);
@@ -406,7 +406,7 @@ namespace Welririx.CDR.Building.Tests
 			Ok(application.FillAssociatedProperties());
 			Assert.Equal(1, application.AssociatedProperties.Count);
 
-			BuildingApplication copy = NewApplication(type);
+			BuildingApplication copy = NewLoadedApplication(type);
 			Ok(application.CopySites(copy, true));
 			Assert.Equal(parcel.ParcelKey, copy.Parcel.ParcelKey);
 			Assert.Equal(1, copy.LinkedSites.Count);
@@ -426,7 +426,7 @@ namespace Welririx.CDR.Building.Tests
 			plans.Description = "Plans";
 			plans.ApplicationType = type;
 			Ok(plans.Add());
-			BuildingApplication application = NewApplication(type);
+			BuildingApplication application = NewLoadedApplication(type);
 			application.ProcessCollectionsRecursively = true;
 			Ok(application.AddInspection("FOOTING"));
 			Ok(application.AddReview("PLANS"));
@@ -448,7 +448,7 @@ namespace Welririx.CDR.Building.Tests
 			Assert.True(application.Conditions.Cast<ICondition>().Single().IsApproved);
 			Assert.Equal(0, application.Inspections.Count + application.Reviews.Count);
 
-			BuildingApplication parent = NewApplication(type);
+			BuildingApplication parent = NewLoadedApplication(type);
 			Ok(application.GroupAddParentChildLinks(new System.Collections.ArrayList { parent.BuildingApplicationKey }, new System.Collections.ArrayList()));
 			Assert.Equal(1, Load(parent.BuildingApplicationKey).ChildrenRelationships.Count);
 			Ok(application.GroupAddPlanCopies(parent));
