@@ -1012,22 +1012,32 @@ namespace Welririx.Core.Business
 				result = WhereKeys(keys, sql, parameters);
 				if (!result.IsSuccess)
 					return result;
-				int rows;
-				try
-				{
-					rows = provider.Execute(sql.ToString(), parameters);
-				}
-				catch (Microsoft.Data.Sqlite.SqliteException e)
-				{
-					return new Result(2032, ResultSeverity.Error, e);
-				}
-				if (rows == 0)
-					return new Result(Result.DB_ERR_NODATA, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidRecord", GetType().Name));
+				result = ExecuteOnRow(provider, sql, parameters, 2032);
+				if (!result.IsSuccess)
+					return result;
 			}
 			UnderlyingDataStore.ClearDirty();
 			m_inDatabase = true;
 			KeepLoadedValues(table);
 			return result.Add(SaveChildren());
+		}
+
+		/// <summary>Runs an update or delete of this row: a database error fails with the operation's code,
+		/// no row touched fails as not in the database.</summary>
+		private Result ExecuteOnRow(CDBProvider provider, StringBuilder sql, DBParameterCollection parameters, int errorCode)
+		{
+			int rows;
+			try
+			{
+				rows = provider.Execute(sql.ToString(), parameters);
+			}
+			catch (Microsoft.Data.Sqlite.SqliteException e)
+			{
+				return new Result(errorCode, ResultSeverity.Error, e);
+			}
+			if (rows == 0)
+				return new Result(Result.DB_ERR_NODATA, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidRecord", GetType().Name));
+			return Result.Success;
 		}
 
 		/// <summary>Deletes the row.</summary>
@@ -1046,17 +1056,9 @@ namespace Welririx.Core.Business
 			result.Add(DeleteChildren());
 			if (!result.IsSuccess)
 				return result;
-			int rows;
-			try
-			{
-				rows = provider.Execute(sql.ToString(), parameters);
-			}
-			catch (Microsoft.Data.Sqlite.SqliteException e)
-			{
-				return new Result(2033, ResultSeverity.Error, e);
-			}
-			if (rows == 0)
-				return new Result(Result.DB_ERR_NODATA, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidRecord", GetType().Name));
+			Result executed = ExecuteOnRow(provider, sql, parameters, 2033);
+			if (!executed.IsSuccess)
+				return executed;
 			m_isLoaded = false;
 			m_inDatabase = false;
 			m_deleted = true;
