@@ -475,6 +475,9 @@ namespace Welririx.CDR.Building
 		public override Result Add()
 		{
             Result result = Result.Success;
+			// The group is chosen on the fee library type; the row keeps its code so that the fee
+			// groups of an application type can be found (FeeGroup.GetFeeGroupsByApplicationType).
+			SetDataValue("FEEGROUP", (string)((Welririx.Core.Business.IComponent)FeeLibraryType).GetDataValue("FEEGROUP") ?? "");
 			result = BeginTransaction("A_1037_3440");
 
 			if(result.IsSuccess)
@@ -590,6 +593,7 @@ namespace Welririx.CDR.Building
 		public override Result Update()
 		{
 			Result result = Result.Success;
+			SetDataValue("FEEGROUP", (string)((Welririx.Core.Business.IComponent)FeeLibraryType).GetDataValue("FEEGROUP") ?? "");
 			result = BeginTransaction("U_1037_3440");
 
 			if(result.IsSuccess)
@@ -709,17 +713,16 @@ namespace Welririx.CDR.Building
 		{
 			Result result = Result.Success;
 
-			// For a search that is not by key, an empty FEEGROUP of the fee library type (where the
-			// group is kept, see FeeGroup) is replaced with a single space
+			// For a search that is not by key, an empty FEEGROUP is replaced with a single space
 			// before the base inquire runs. The result of the schema lookup is overwritten by the
 			// base call.
 			if(!ByKey) 
 			{
 				SchemaTable schemaTable = null;
 				result = this.GetTheSchemaTable(out schemaTable);
-				if(result.IsSuccess && ((string)((Welririx.Core.Business.IComponent)FeeLibraryType).GetDataValue("FEEGROUP")) == "")
+				if(result.IsSuccess && ((string)GetDataValue("FEEGROUP")) == "")
 				{
-					((Welririx.Core.Business.IComponent)FeeLibraryType).SetDataValue("FEEGROUP", " ");
+					this.SetDataValue("FEEGROUP", " ");
 				}
 			}
 

@@ -851,6 +851,10 @@ namespace Welririx.CDR.Building
                     if (CanAutoLoad(name)) LoadByKey();
                     oValue = _feeTypeBaseData.FEETYPEKEY;
                     break;
+                case "FEEGROUP":
+                    if (CanAutoLoad(name)) LoadByKey();
+                    oValue = _feeTypeBaseData.FEEGROUP;
+                    break;
                 case "INTERNALONLYFLAG":
                     if (CanAutoLoad(name)) LoadByKey();
                     oValue = _feeTypeBaseData.INTERNALONLYFLAG;
@@ -1119,6 +1123,13 @@ namespace Welririx.CDR.Building
                         oAPBLDGFEETYPEKEY.RefTable = "ZEQ_BLDGFEETYPE";
                         oTable.PrimaryKeyColl.Add("APBLDGFEETYPEKEY");
                         oTable.Columns.Add("APBLDGFEETYPEKEY", oAPBLDGFEETYPEKEY);
+
+                        SchemaColumn oFEEGROUP = new SchemaColumn();
+                        oFEEGROUP.Name = "FEEGROUP";
+                        oFEEGROUP.CommonID = "FeeGroup";
+                        oFEEGROUP.DataType = "V";
+                        oFEEGROUP.ParentObject = oTable;
+                        oTable.Columns.Add("FEEGROUP", oFEEGROUP);
 
                         SchemaColumn oINTERNALONLYFLAG = new SchemaColumn();
                         oINTERNALONLYFLAG.Name = "INTERNALONLYFLAG";
@@ -1483,6 +1494,31 @@ namespace Welririx.CDR.Building
                             base.LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
                     }
                     break;
+                case "FEEGROUP":
+                    if (CanAutoLoad(name)) LoadByKey();
+                    if (value is string)
+                    {
+                        if ((string)value != _feeTypeBaseData.FEEGROUP)
+                        {
+                            _feeTypeBaseData.SetDirty("FEEGROUP");
+                            _feeTypeBaseData.FEEGROUP = (string)value;
+                            InternalOnPropertyChanged("FEEGROUP", _feeTypeBaseData.FEEGROUP);
+                        }
+                        if (Component.IsEmptyValue(value))
+                        {
+                            _feeTypeBaseData.SetNull("FEEGROUP");
+                        }
+                        else
+                        {
+                            _feeTypeBaseData.SetNotNull("FEEGROUP");
+                        }
+                    }
+                    else
+                    {
+                        returnValue = new Result(28011, ResultSeverity.Error,
+                            base.LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
+                    }
+                    break;
                 case "INTERNALONLYFLAG":
                     if (CanAutoLoad(name)) LoadByKey();
                     if (value is string)
@@ -1610,6 +1646,7 @@ namespace Welririx.CDR.Building
             _feeTypeBaseData.FEELIBTYPEUSEFROMDT = NullDefault.DateTimeDefault;
             _feeTypeBaseData.FEELIBTYPEUSETODT = NullDefault.DateTimeDefault;
             _feeTypeBaseData.FEETYPEKEY = NullDefault.IntDefault;
+            _feeTypeBaseData.FEEGROUP = NullDefault.StringDefault;
             _feeTypeBaseData.INTERNALONLYFLAG = NullDefault.StringDefault;
             _feeTypeBaseData.MODBY = NullDefault.StringDefault;
             _feeTypeBaseData.MODDTTM = NullDefault.DateTimeDefault;
@@ -1638,6 +1675,7 @@ namespace Welririx.CDR.Building
             public DateTime FEELIBTYPEUSEFROMDT;
             public DateTime FEELIBTYPEUSETODT;
             public int FEETYPEKEY;
+            public string FEEGROUP;
             public string INTERNALONLYFLAG;
             public string MODBY;
             public DateTime MODDTTM;
@@ -1647,7 +1685,7 @@ namespace Welririx.CDR.Building
             /// Initializes a new instance of the <see cref="T:Welririx.CDR.Building.FeeTypeBase.FeeTypeBaseData"/> class.
             /// </summary>
             public FeeTypeBaseData()
-                : base(14)
+                : base(15)
             { }
             /// <summary>
             /// Returns the column index associated with the field name.
@@ -1700,6 +1738,9 @@ namespace Welririx.CDR.Building
                     case "PAYFEEPROCESSSTATEKEY":
                         index = 13;
                         break;
+                    case "FEEGROUP":
+                        index = 14;
+                        break;
                 }
                 return index;
             }
@@ -1718,6 +1759,7 @@ namespace Welririx.CDR.Building
                 to.FEELIBTYPEUSEFROMDT = from.FEELIBTYPEUSEFROMDT;
                 to.FEELIBTYPEUSETODT = from.FEELIBTYPEUSETODT;
                 to.FEETYPEKEY = from.FEETYPEKEY;
+                to.FEEGROUP = from.FEEGROUP;
                 to.INTERNALONLYFLAG = from.INTERNALONLYFLAG;
                 to.MODBY = from.MODBY;
                 to.MODDTTM = from.MODDTTM;

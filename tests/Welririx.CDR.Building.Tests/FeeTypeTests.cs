@@ -1,6 +1,7 @@
 using System;
 using System.Collections;
 using System.Data;
+using System.Linq;
 using Welririx.CDR;
 using Welririx.Core;
 using Welririx.Core.Data.Paging;
@@ -66,6 +67,32 @@ namespace Welririx.CDR.Building.Tests
 			Ok(search.GetFeeTypes(out pager));
 			Assert.Equal(1, pager.Tables[0].Rows.Count);
 			Assert.Equal(feeType.FeeTypeKey, Convert.ToInt32(pager.Tables[0].Rows[0]["APBLDGFEETYPEKEY"]));
+		}
+
+		[Fact]
+		public void FeeGroupsOfAnApplicationTypeComeFromItsFeeTypes()
+		{
+			foreach (string code in new[] { "STRUCT", "OLD" })
+			{
+				IFeeGroup group = New<IFeeGroup>("FeeGroup");
+				group.Code = code;
+				group.Description = code + " fees";
+				if (code == "OLD")
+					group.ExpireDate = DateTime.Today.AddDays(-1);
+				Ok(group.Add());
+			}
+			IApplicationType deck = NewApplicationType("DECK");
+			foreach (string code in new[] { "STRUCT", "OLD" })
+			{
+				Welririx.CDR.IFeeType library = NewLibraryType("F" + code, ApplicationFeeType.Regular);
+				Ok(((Welririx.Core.Business.IComponent)library).SetDataValue("FEEGROUP", code));
+				NewFeeType(deck, library);
+			}
+			NewFeeType(NewApplicationType("POOL"), NewLibraryType("FNONE", ApplicationFeeType.Regular));
+
+			DataSet groups;
+			Ok(New<FeeGroup>("FeeGroup").GetFeeGroupsByApplicationType(out groups, deck.ApplicationTypeKey.ToString()));
+			Assert.Equal(new[] { "STRUCT" }, groups.Tables[0].Rows.Cast<DataRow>().Select(r => (string)r["CODE"]));
 		}
 
 		[Fact]
