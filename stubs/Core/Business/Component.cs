@@ -557,14 +557,8 @@ namespace Welririx.Core.Business
 			SchemaTable table = Schema;
 			if (table == null)
 				return new Result(2050, ResultSeverity.Error, "No schema for " + GetType().FullName);
-			CDBSchema tables = CDBSchema.ForOperatives(table, whereFields);
-			StringBuilder sql = new StringBuilder("SELECT " + table.Name + ".* FROM " + tables.FromClause());
-			foreach (SchemaTable joined in tables.Tables)
-				GetProvider().EnsureTable(joined);
 			DBParameterCollection parameters = new DBParameterCollection();
-			string where = whereFields == null ? "" : whereFields.ToSql(parameters);
-			if (where.Length > 0)
-				sql.Append(" WHERE ").Append(where);
+			StringBuilder sql = CDBSchema.ForOperatives(table, whereFields).SelectRows(table, whereFields, parameters, GetProvider());
 			List<string> keys = KeyColumnNames;
 			if (keys.Count > 0)
 				sql.Append(" ORDER BY ").Append(table.Name + "." + string.Join(", " + table.Name + ".", keys));

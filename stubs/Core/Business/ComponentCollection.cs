@@ -240,19 +240,7 @@ namespace Welririx.Core.Business
 		/// <summary>Loads the rows that the where operatives select.</summary>
 		public virtual Result Load(DBOperativeCollection selectFields, DBOperativeCollection whereFields)
 		{
-			SchemaTable table = Schema;
-			if (table == null)
-				return new Result(2050, ResultSeverity.Error, "No schema for " + GetType().FullName);
-			CDBSchema tables = CDBSchema.ForOperatives(table, whereFields);
-			StringBuilder sql = new StringBuilder("SELECT " + table.Name + ".* FROM " + tables.FromClause());
-			foreach (SchemaTable joined in tables.Tables)
-				GetProvider().EnsureTable(joined);
-			DBParameterCollection parameters = new DBParameterCollection();
-			string where = whereFields == null ? "" : whereFields.ToSql(parameters);
-			if (where.Length > 0)
-				sql.Append(" WHERE ").Append(where);
-			AppendOrder(table, sql);
-			return LoadRows(table, sql.ToString(), parameters);
+			return Load(selectFields, whereFields, null, false, true);
 		}
 
 		public override Result Load(DBOperativeCollection whereFields)
@@ -273,16 +261,9 @@ namespace Welririx.Core.Business
 				schema = CDBSchema.ForOperatives(table, whereFields);
 			if (!schema.Tables.Contains(table))
 				return new Result(2071, ResultSeverity.Error, table.Name + " is not among the tables of the schema.");
-			StringBuilder sql = new StringBuilder("SELECT " + table.Name + ".* FROM " + schema.FromClause());
-			foreach (SchemaTable joined in schema.Tables)
-				GetProvider().EnsureTable(joined);
 			DBParameterCollection parameters = new DBParameterCollection();
-			string where = whereFields == null ? "" : whereFields.ToSql(parameters);
-			if (where.Length > 0)
-				sql.Append(" WHERE ").Append(where);
-			List<string> keys = KeyColumnNames;
-			if (keys.Count > 0)
-				sql.Append(" ORDER BY ").Append(table.Name + "." + string.Join(", " + table.Name + ".", keys));
+			StringBuilder sql = schema.SelectRows(table, whereFields, parameters, GetProvider());
+			AppendOrder(table, sql);
 			if (maxRecords > 0 || startRecord > 1)
 				sql.Append(" LIMIT ").Append(maxRecords > 0 ? maxRecords : -1).Append(" OFFSET ").Append(Math.Max(startRecord, 1) - 1);
 			List<IComponent> kept = clearFirst ? new List<IComponent>() : new List<IComponent>(LoadedItems);

@@ -1,6 +1,7 @@
 // Stand-in for the absent framework: Welririx.Core.Data.SchemaLoader and CDBSchema (tables joined by common id for a select).
 using System;
 using System.Collections.Generic;
+using System.Text;
 
 namespace Welririx.Core.Data
 {
@@ -16,6 +17,19 @@ namespace Welririx.Core.Data
 		public string FromClause()
 		{
 			return Tables[0].FullName + " " + Tables[0].Name + string.Concat(Joins);
+		}
+
+		/// <summary>The select of table's rows from the schema's tables (which the provider makes sure of),
+		/// with the where operatives as the WHERE part and their values put into parameters.</summary>
+		public StringBuilder SelectRows(SchemaTable table, DBOperativeCollection whereFields, DBParameterCollection parameters, CDBProvider provider)
+		{
+			foreach (SchemaTable joined in Tables)
+				provider.EnsureTable(joined);
+			StringBuilder sql = new StringBuilder("SELECT " + table.Name + ".* FROM " + FromClause());
+			string where = whereFields == null ? "" : whereFields.ToSql(parameters);
+			if (where.Length > 0)
+				sql.Append(" WHERE ").Append(where);
+			return sql;
 		}
 
 		/// <summary>A table with the tables its where operatives reach through its foreign keys
