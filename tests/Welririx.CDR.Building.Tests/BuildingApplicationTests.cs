@@ -210,6 +210,24 @@ namespace Welririx.CDR.Building.Tests
 			Assert.Equal(2, other.StatusLog.Count);
 		}
 
+		[Fact]
+		public void MoveTwoApplicationsWithOneStatusLog()
+		{
+			IApplicationType type = NewTypeWithInitialState();
+			System.Collections.ArrayList keys = new System.Collections.ArrayList { NewLoadedApplication(type).BuildingApplicationKey, NewLoadedApplication(type).BuildingApplicationKey };
+			BuildingApplication bulk = New<BuildingApplication>("BuildingApplication");
+			bulk.BuildingApplicationStatus = NewStatus("HOLD");
+			Ok(bulk.UpdateStatusMilestoneForMultipleApplications(keys, New<IStatusLog>("StatusLog"), true));
+			bulk.ProcessState = NewState(type, "REVIEW");
+			Ok(bulk.UpdateStatusMilestoneForMultipleApplications(keys, New<IStatusLog>("StatusLog"), false));
+			foreach (int key in keys)
+			{
+				BuildingApplication moved = Load(key);
+				Assert.Equal("REVIEW", moved.ProcessState.Code);
+				Assert.Equal(3, moved.StatusLog.Count);
+			}
+		}
+
 		// INTAKE -> REVIEW (default next) -> FINAL (named by a formula, completed, sets the expiry);
 		// INTAKE holds while the PERMIT fee is unpaid.
 		private IApplicationType NewTypeWithHold()
@@ -410,6 +428,28 @@ namespace Welririx.CDR.Building.Tests
 			Ok(application.CopySites(copy, true));
 			Assert.Equal(parcel.ParcelKey, copy.Parcel.ParcelKey);
 			Assert.Equal(1, copy.LinkedSites.Count);
+		}
+
+		[Fact]
+		public void LinkedSitesOfAParcelWithTwoAddressesAreSaved()
+		{
+			Welririx.Property.IParcel parcel = (Welririx.Property.IParcel)ServerApplication.NewComponent("Welririx.Property.Parcel", null, m_user);
+			Ok(parcel.Add());
+			for (int i = 0; i < 2; i++)
+			{
+				Welririx.Property.IAddress address = (Welririx.Property.IAddress)ServerApplication.NewComponent("Welririx.Property.Address", null, m_user);
+				Ok(address.Add());
+				Welririx.Property.IAddressParcelLink link = (Welririx.Property.IAddressParcelLink)ServerApplication.NewComponent("Welririx.Property.AddressParcelLink", null, m_user);
+				link.Address = address;
+				link.Parcel = parcel;
+				Ok(link.Add());
+			}
+			BuildingApplication application = NewLoadedApplication(NewTypeWithInitialState());
+			application.Parcel = parcel;
+			Ok(application.FillLinkedProperties());
+			application.ProcessCollectionsRecursively = true;
+			Ok(application.Update());
+			Assert.Equal(2, Load(application.BuildingApplicationKey).LinkedSites.Count);
 		}
 
 		[Fact]

@@ -109,6 +109,23 @@ namespace Welririx.CDR.Building.Tests
 			Assert.Empty(LogTrail(copy));
 		}
 
+		[Fact]
+		public void TwoUnlinkedPlanCopiesAreDeletedWithTheirLogs()
+		{
+			PlanCopy[] copies = { New<PlanCopy>("PlanCopy"), New<PlanCopy>("PlanCopy") };
+			foreach (PlanCopy copy in copies)
+			{
+				Ok(copy.Add());
+				Ok(copy.StartLog());
+			}
+			foreach (PlanCopy copy in copies)
+			{
+				Ok(copy.Delete());
+				Assert.Empty(LogTrail(copy));
+				Assert.True(copy.LoadByKey().IsNoDataFound);
+			}
+		}
+
 		private IBuildingApplication AddApplication(string number)
 		{
 			ApplicationType type = New<ApplicationType>("ApplicationType");

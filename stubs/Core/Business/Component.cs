@@ -914,7 +914,7 @@ namespace Welririx.Core.Business
 		}
 
 		/// <summary>Inserts the row: validates, stamps who added it and when, gives an integer key its
-		/// next value, then saves the children that hang off this row.</summary>
+		/// next value when it has none or the one given is taken, then saves the children that hang off this row.</summary>
 		protected virtual Result AddInternal()
 		{
 			SchemaTable table = Schema;
@@ -927,7 +927,8 @@ namespace Welririx.Core.Business
 			if (identity != null)
 			{
 				object key = IsNull(identity.Name) ? null : GetDataValue(identity.Name);
-				if (!(key is int) || (int)key <= 1)
+				if (!(key is int) || (int)key <= 1 || provider.Select("SELECT 1 FROM " + table.FullName + " WHERE " + identity.Name + " = @k",
+					new DBParameterCollection { new DBParameter("@k", key) }).Tables[0].Rows.Count > 0)
 					SetColumnQuietly(identity.Name, provider.NextKey(table, identity));
 			}
 			Result result = Validate();
@@ -1034,9 +1035,11 @@ namespace Welririx.Core.Business
 			return Result.Success;
 		}
 
-		/// <summary>Deletes the row.</summary>
+		/// <summary>Deletes the row; the null record stays.</summary>
 		protected virtual Result DeleteInternal()
 		{
+			if (IsNullRec)
+				return Result.Success;
 			SchemaTable table = Schema;
 			if (table == null)
 				return new Result(2050, ResultSeverity.Error, "No schema for " + GetType().FullName);
