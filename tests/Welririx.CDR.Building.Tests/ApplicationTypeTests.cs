@@ -151,6 +151,30 @@ namespace Welririx.CDR.Building.Tests
 		}
 
 		[Fact]
+		public void DeleteAStatusCheckLoadedByKeyWithItsChecks()
+		{
+			ProcessStateStatusCheck reviews = New<ProcessStateStatusCheck>("ProcessStateStatusCheck");
+			reviews.ProcessState = AddState(AddType("NEWRES"), "REVIEW", false, false);
+			reviews.CheckType = BuildingProcessStateCheckType.Review;
+			reviews.CheckTitle = "Plan review done";
+			IReviewType plan = New<IReviewType>("ReviewType");
+			plan.Code = "PLAN";
+			plan.Description = "Plan review";
+			Assert.True(plan.Add().IsSuccess);
+			IProcessStateReviewStatusCheck check = New<IProcessStateReviewStatusCheck>("ProcessStateReviewStatusCheck");
+			check.ReviewType = plan;
+			reviews.ProcessStateReviewStatusChecks.Add(check);
+			Assert.True(reviews.Add().IsSuccess);
+
+			ProcessStateStatusCheck loaded = New<ProcessStateStatusCheck>("ProcessStateStatusCheck");
+			loaded.ProcessStateStatusCheckKey = reviews.ProcessStateStatusCheckKey;
+			Assert.True(loaded.LoadByKey().IsSuccess);
+			Result deleted = loaded.Delete();
+			Assert.True(deleted.IsSuccess, deleted.ToString());
+			Assert.Equal(0, Count("ProcessStateReviewStatusCheckCollection", c => ((IProcessStateReviewStatusCheckCollection)c).ProcessStateStatusCheck = loaded.ProcessStateStatusCheckKey));
+		}
+
+		[Fact]
 		public void DeleteAProcessStateWithWhatItBrings()
 		{
 			ApplicationProcessState state = AddState(AddType("NEWRES"), "PLANCHECK", false, false);

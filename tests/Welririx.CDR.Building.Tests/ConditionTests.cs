@@ -133,6 +133,27 @@ namespace Welririx.CDR.Building.Tests
 		}
 
 		[Fact]
+		public void AParentReloadedAfterItsConditionsWereReadPassesThemOn()
+		{
+			IApplicationType deck = NewApplicationType("DECK");
+			IBuildingApplication parent = NewApplication(deck);
+			Assert.Equal(0, parent.PlanningConditions.Count);
+			IPlanningConditionInheritanceRule all = New<IPlanningConditionInheritanceRule>("Welririx.CDR.Planning.PlanningConditionInheritanceRule");
+			all.InheritanceRuleType = InheritanceRuleTypeEnum.All;
+			Ok(all.Add());
+			PlanningCondition drainage = NewPlanningCondition(parent, "Drainage", NewStatus("OPEN"));
+			drainage.InheritanceRule = all;
+			Ok(drainage.Update());
+
+			Ok(parent.LoadByKey());
+			ParentChildRelationship link = New<ParentChildRelationship>("Welririx.CDR.Building.ParentChildRelationship");
+			link.ParentApplication = parent;
+			link.ChildApplication = NewApplication(deck);
+			Ok(link.Add());
+			Assert.Equal(1, link.GetInheritedPlanningConditionCount());
+		}
+
+		[Fact]
 		public void LinkABuildingApplicationToAPlanningApplication()
 		{
 			IApplicationType deck = NewApplicationType("DECK");

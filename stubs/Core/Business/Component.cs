@@ -597,6 +597,12 @@ namespace Welririx.Core.Business
 				m_autoLoadTried = true;
 				return Result.NoDataFound;
 			}
+			// The child collections read before are dropped: read again, they hold what the database holds now.
+			foreach (KeyValuePair<string, IComponent> child in new List<KeyValuePair<string, IComponent>>(Children))
+			{
+				if (child.Value is ComponentCollection)
+					Children.Remove(child.Key);
+			}
 			ApplyRow(rows[0]);
 			return new Result(Result.ResultCode.LoadPerformed, ResultSeverity.Success, "");
 		}
@@ -1238,6 +1244,12 @@ namespace Welririx.Core.Business
 			Result result = Result.Success;
 			if (!ProcessCollectionsRecursively)
 				return result;
+			// Every child collection is read first, so the cascade reaches those not read yet too.
+			foreach (System.Reflection.PropertyInfo property in GetType().GetProperties())
+			{
+				if (typeof(IComponentCollection).IsAssignableFrom(property.PropertyType) && property.GetIndexParameters().Length == 0)
+					property.GetValue(this);
+			}
 			foreach (Component component in LinkedChildren())
 			{
 				if (component is ComponentCollection || component.IsInDatabase)
