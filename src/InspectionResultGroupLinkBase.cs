@@ -68,7 +68,7 @@ namespace Welririx.CDR.Building
 				}		
 		
 				res = GetChild("Welririx.CDR.Building.FilterGroup","FilterGroup",ref theChild, true); 
-				if(res[0].Code == Result.DEF_SUCCESS) // get handled the exception and set to default
+				if(res[0].Code == 30) // the child was made new: give it the key
 				{
 					((IFilterGroupBase)((IFilterGroup)theChild)).FilterGroupKey = _inspectionResultGroupLinkBaseData.FILTERGRP;
 				}
@@ -132,7 +132,7 @@ namespace Welririx.CDR.Building
 				}		
 		
 				res = GetChild("Welririx.CDR.Building.InspectionResult","InspectionResult",ref theChild, true); 
-				if(res[0].Code == Result.DEF_SUCCESS) // get handled the exception and set to default
+				if(res[0].Code == 30) // the child was made new: give it the key
 				{
 					((IComponentCode)((IInspectionResult)theChild)).Code = _inspectionResultGroupLinkBaseData.INSPRES;
 				}

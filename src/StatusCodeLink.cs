@@ -152,8 +152,6 @@ namespace Welririx.CDR.Building
 
             if (oResult.IsSuccess)
             {
-                // If the collection cannot be created, nothing below runs and the transaction
-                // opened above is neither committed nor rolled back.
                 oBuildingApplications = ((IBuildingApplicationCollection)ServerApplication.NewComponent("Welririx.CDR.Building.BuildingApplicationCollection",null,UserInfo));
                 if(oBuildingApplications != null)
                 {
@@ -198,10 +196,18 @@ namespace Welririx.CDR.Building
                         // One or more matching applications exist, so the link is kept and the
                         // caller gets a warning, not an error.
                         oResult = oResult.Add(new Result(7110999, ResultSeverity.Warning, "The Status Code is in use by an Application(s) of this Type"));
+                        oResult += RollBackTransaction("D_1037_7110");
+                    }
+                    else
+                    {
+                        oResult += RollBackTransaction("D_1037_7110");
                     }
                 }
+                else
+                {
+                    oResult += RollBackTransaction("D_1037_7110");
+                }
             }
-            // On the in-use and failed-load paths the transaction opened above is left open here.
             return oResult;
         }
         #endregion

@@ -298,5 +298,20 @@ namespace Welririx.CDR.Building.Tests
 			Assert.Equal(7110999, kept.Code);
 			Assert.Equal(1, Count("StatusCodeLinkCollection", c => ((IStatusCodeLinkCollection)c).BuildingTypeKey = type.ApplicationTypeKey));
 		}
+
+		[Fact]
+		public void DeleteATypeWhoseStatusAnApplicationHolds()
+		{
+			IStatusCode open = AddStatus(TheBuildingStatus.Open);
+			ApplicationType type = AddType("NEWRES");
+			Assert.True(type.AddStatusCodes().IsSuccess);
+			Assert.True(type.StatusCodes.Update().IsSuccess);
+			IBuildingApplication application = NewApplication(type);
+			application.BuildingApplicationStatus = open;
+			Ok(application.Update());
+
+			Ok(type.Delete());
+			Ok(AddType("NEWCOM").Delete());
+		}
 	}
 }

@@ -157,5 +157,22 @@ namespace Welririx.CDR.Building.Tests
 				Assert.True(collection.Load().IsNoDataFound);
 			}
 		}
+
+		[Fact]
+		public void FilterGroupListsAndDeletesItsInspectionResultLinks()
+		{
+			FilterGroup group = Saved<FilterGroup>("FilterGroup", g => g.Name = "Residential");
+			foreach (string code in new[] { "FAIL", "PASS" })
+				Saved<InspectionResultGroupLink>("InspectionResultGroupLink", l => { l.FilterGroup = group; l.InspectionResult = Saved<IInspectionResult>("InspectionResult", r => r.Code = code); });
+
+			FilterGroup loaded = New<FilterGroup>("FilterGroup");
+			loaded.FilterGroupKey = group.FilterGroupKey;
+			Assert.True(loaded.LoadByKey().IsSuccess);
+			InspectionResultGroupLink[] links = loaded.InspectionResultLinks.Cast<InspectionResultGroupLink>().OrderBy(l => l.InspectionResult.Code).ToArray();
+			Assert.Equal(new[] { "FAIL", "PASS" }, links.Select(l => l.InspectionResult.Code));
+			Ok(links[0].Delete());
+			Assert.True(loaded.InspectionResultLinks.Load().IsSuccess);
+			Assert.Equal("PASS", loaded.InspectionResultLinks.Cast<InspectionResultGroupLink>().Single().InspectionResult.Code);
+		}
 	}
 }
