@@ -315,9 +315,7 @@ namespace Welririx.CDR.Building
                 dbWhereOperator.Add(new IDOperativeByCommonID("CDR.Building", "Constraint.ConstraintControlType", ComparisonOperator.Equal, CDRConstraintControlEnum.AssociatedSites));
                 dbWhereOperator.Add(new IDOperativeByCommonID("CDR.Building", "Constraint.Milestone.ProcessStateKey", ComparisonOperator.Equal, nStateKey));
 
-                result += oConstraint.Load(dbWhereOperator);
-                // Results accumulate from here on, so a failed load turns off every later check.
-                // The IsNoDataFound flag may also persist from an earlier control.
+                result = oConstraint.Load(dbWhereOperator);
                 if (result.IsSuccess && !result.IsNoDataFound && oConstraint.Setting == CDRConstraintsEnum.Required)
                 {                
                     // check if there is avaialbe location
@@ -352,7 +350,7 @@ namespace Welririx.CDR.Building
                 result += oConstraint.Clear();
                 dbWhereOperator.Add(new IDOperativeByCommonID("CDR.Building", "Constraint.ConstraintControlType", ComparisonOperator.Equal, CDRConstraintControlEnum.DeclaredValuation));
                 dbWhereOperator.Add(new IDOperativeByCommonID("CDR.Building", "Constraint.Milestone.ProcessStateKey", ComparisonOperator.Equal, nStateKey));
-                result += oConstraint.Load(dbWhereOperator);
+                result = oConstraint.Load(dbWhereOperator);
                 if (result.IsSuccess && !result.IsNoDataFound && oConstraint.Setting == CDRConstraintsEnum.Required)
                 {
                     if (this.DeclaredValuation <= 0)
@@ -366,7 +364,7 @@ namespace Welririx.CDR.Building
                 result += oConstraint.Clear();
                 dbWhereOperator.Add(new IDOperativeByCommonID("CDR.Building", "Constraint.ConstraintControlType", ComparisonOperator.Equal, CDRConstraintControlEnum.CalculatedValuation));
                 dbWhereOperator.Add(new IDOperativeByCommonID("CDR.Building", "Constraint.Milestone.ProcessStateKey", ComparisonOperator.Equal, nStateKey));
-                result += oConstraint.Load(dbWhereOperator);
+                result = oConstraint.Load(dbWhereOperator);
                 if (result.IsSuccess && !result.IsNoDataFound && oConstraint.Setting == CDRConstraintsEnum.Required)
                 {
                     if (this.CalculatedValuation <= 0)
@@ -380,7 +378,7 @@ namespace Welririx.CDR.Building
                 result += oConstraint.Clear();
                 dbWhereOperator.Add(new IDOperativeByCommonID("CDR.Building", "Constraint.ConstraintControlType", ComparisonOperator.Equal, CDRConstraintControlEnum.WorkType));
                 dbWhereOperator.Add(new IDOperativeByCommonID("CDR.Building", "Constraint.Milestone.ProcessStateKey", ComparisonOperator.Equal, nStateKey));
-                result += oConstraint.Load(dbWhereOperator);
+                result = oConstraint.Load(dbWhereOperator);
                 if (result.IsSuccess && !result.IsNoDataFound && oConstraint.Setting == CDRConstraintsEnum.Required)
                 {
                     if (this.WorkType.Code.Trim() == "" || this.WorkType == null)
@@ -394,7 +392,7 @@ namespace Welririx.CDR.Building
                 result += oConstraint.Clear();
                 dbWhereOperator.Add(new IDOperativeByCommonID("CDR.Building", "Constraint.ConstraintControlType", ComparisonOperator.Equal, CDRConstraintControlEnum.OccupancyType));
                 dbWhereOperator.Add(new IDOperativeByCommonID("CDR.Building", "Constraint.Milestone.ProcessStateKey", ComparisonOperator.Equal, nStateKey));
-                result += oConstraint.Load(dbWhereOperator);
+                result = oConstraint.Load(dbWhereOperator);
                 if (result.IsSuccess && !result.IsNoDataFound && oConstraint.Setting == CDRConstraintsEnum.Required)
                 {
                     if (this.OccupancyType.Code.Trim() == "" || this.OccupancyType == null)
@@ -408,7 +406,7 @@ namespace Welririx.CDR.Building
                 result += oConstraint.Clear();
                 dbWhereOperator.Add(new IDOperativeByCommonID("CDR.Building", "Constraint.ConstraintControlType", ComparisonOperator.Equal, CDRConstraintControlEnum.SquareFootage));
                 dbWhereOperator.Add(new IDOperativeByCommonID("CDR.Building", "Constraint.Milestone.ProcessStateKey", ComparisonOperator.Equal, nStateKey));
-                result += oConstraint.Load(dbWhereOperator);
+                result = oConstraint.Load(dbWhereOperator);
                 if (result.IsSuccess && !result.IsNoDataFound && oConstraint.Setting == CDRConstraintsEnum.Required)
                 {
                     if (this.BuildingArea <= 0)
@@ -422,7 +420,7 @@ namespace Welririx.CDR.Building
                 result += oConstraint.Clear();
                 dbWhereOperator.Add(new IDOperativeByCommonID("CDR.Building", "Constraint.ConstraintControlType", ComparisonOperator.Equal, CDRConstraintControlEnum.ApplicationName));
                 dbWhereOperator.Add(new IDOperativeByCommonID("CDR.Building", "Constraint.Milestone.ProcessStateKey", ComparisonOperator.Equal, nStateKey));
-                result += oConstraint.Load(dbWhereOperator);
+                result = oConstraint.Load(dbWhereOperator);
                 if (result.IsSuccess && !result.IsNoDataFound && oConstraint.Setting == CDRConstraintsEnum.Required)
                 {
                     if (this.ApplicationName.Trim() == "")
@@ -436,7 +434,7 @@ namespace Welririx.CDR.Building
                 result += oConstraint.Clear();
                 dbWhereOperator.Add(new IDOperativeByCommonID("CDR.Building", "Constraint.ConstraintControlType", ComparisonOperator.Equal, CDRConstraintControlEnum.Priority));
                 dbWhereOperator.Add(new IDOperativeByCommonID("CDR.Building", "Constraint.Milestone.ProcessStateKey", ComparisonOperator.Equal, nStateKey));
-                result += oConstraint.Load(dbWhereOperator);
+                result = oConstraint.Load(dbWhereOperator);
                 if (result.IsSuccess && !result.IsNoDataFound && oConstraint.Setting == CDRConstraintsEnum.Required)
                 {
                     if (this.Priority.Code.Trim() == "" || this.Priority == null)
@@ -450,7 +448,7 @@ namespace Welririx.CDR.Building
                 result += oConstraint.Clear();
                 dbWhereOperator.Add(new IDOperativeByCommonID("CDR.Building", "Constraint.ConstraintControlType", ComparisonOperator.Equal, CDRConstraintControlEnum.Plans));
                 dbWhereOperator.Add(new IDOperativeByCommonID("CDR.Building", "Constraint.Milestone.ProcessStateKey", ComparisonOperator.Equal, nStateKey));
-                result += oConstraint.Load(dbWhereOperator);
+                result = oConstraint.Load(dbWhereOperator);
                 if (result.IsSuccess && !result.IsNoDataFound && oConstraint.Setting == CDRConstraintsEnum.Required)
                 {
                     if (this.NumberOfPlans <= 0)
@@ -464,7 +462,7 @@ namespace Welririx.CDR.Building
                 result += oConstraint.Clear();
                 dbWhereOperator.Add(new IDOperativeByCommonID("CDR.Building", "Constraint.ConstraintControlType", ComparisonOperator.Equal, CDRConstraintControlEnum.Pages));
                 dbWhereOperator.Add(new IDOperativeByCommonID("CDR.Building", "Constraint.Milestone.ProcessStateKey", ComparisonOperator.Equal, nStateKey));
-                result += oConstraint.Load(dbWhereOperator);
+                result = oConstraint.Load(dbWhereOperator);
                 if (result.IsSuccess && !result.IsNoDataFound && oConstraint.Setting == CDRConstraintsEnum.Required)
                 {
                     if (this.NumberOfPages <= 0)
@@ -478,7 +476,7 @@ namespace Welririx.CDR.Building
                 result += oConstraint.Clear();
                 dbWhereOperator.Add(new IDOperativeByCommonID("CDR.Building", "Constraint.ConstraintControlType", ComparisonOperator.Equal, CDRConstraintControlEnum.DescriptionOfWork));
                 dbWhereOperator.Add(new IDOperativeByCommonID("CDR.Building", "Constraint.Milestone.ProcessStateKey", ComparisonOperator.Equal, nStateKey));
-                result += oConstraint.Load(dbWhereOperator);
+                result = oConstraint.Load(dbWhereOperator);
                 if (result.IsSuccess && !result.IsNoDataFound && oConstraint.Setting == CDRConstraintsEnum.Required)
                 {
                     if (this.Comments.Trim() == "")
@@ -492,7 +490,7 @@ namespace Welririx.CDR.Building
                 result += oConstraint.Clear();
                 dbWhereOperator.Add(new IDOperativeByCommonID("CDR.Building", "Constraint.ConstraintControlType", ComparisonOperator.Equal, CDRConstraintControlEnum.Applicants));
                 dbWhereOperator.Add(new IDOperativeByCommonID("CDR.Building", "Constraint.Milestone.ProcessStateKey", ComparisonOperator.Equal, nStateKey));
-                result += oConstraint.Load(dbWhereOperator);
+                result = oConstraint.Load(dbWhereOperator);
                 if (result.IsSuccess && !result.IsNoDataFound && oConstraint.Setting == CDRConstraintsEnum.Required)
                 {
                     //Application must have at least one applicant.

@@ -815,7 +815,7 @@ namespace Welririx.CDR.Building
             opCollNest.Add(new IDOpNestCollection(opColl2, Concatinator.Null, Concatinator.And));
             opCollNest.Add(new IDOpNestCollection(opColl3, Concatinator.Null, Concatinator.And));
 
-            IDOpNestCollection opCollNestFinal = new IDOpNestCollection(opCollNest, Concatinator.And, Concatinator.Null);
+            IDOpNestCollection opCollNestFinal = new IDOpNestCollection(opCollNest, Concatinator.Or, Concatinator.Null);
 
             whereCols.Add(opCollNestFinal);
 

@@ -1023,7 +1023,7 @@ namespace Welririx.CDR.Building
 		/// </summary>
 		private void CheckIfStartedOrCompleted()
 		{
-			if (this.IsDirty("STARTDTTM") & this.IsDataChanged("STARTDTTM"))
+			if (this.IsDirty("STARTDTTM") & this.IsDataChanged("StartDateTime"))
 			{
 				if (Component.IsEmptyValue(StartDateTime))
 				{
@@ -1036,7 +1036,7 @@ namespace Welririx.CDR.Building
 						this.StartedBy.EmployeeID = this.UserInfo.Employee.EmployeeID;
 				}
 			}
-			if (this.IsDirty("COMPDTTM") & this.IsDataChanged("COMPDTTM"))
+			if (this.IsDirty("COMPDTTM") & this.IsDataChanged("CompletedDateTime"))
 			{
 				if (Component.IsEmptyValue(CompletedDateTime))
 				{

@@ -296,6 +296,32 @@ namespace Welririx.CDR.Building.Tests
 		}
 
 		[Fact]
+		public void ARequiredControlHoldsTheMilestoneThoughAnEarlierControlHasNoConstraint()
+		{
+			IApplicationType type = NewTypeWithInitialState();
+			IApplicationProcessState intake = New<IApplicationProcessState>("ApplicationProcessState");
+			intake.Code = "INTAKE";
+			intake.ApplicationType = type;
+			Ok(intake.LoadByID());
+			intake.DefaultNextState = NewState(type, "REVIEW");
+			Ok(intake.Update());
+			IConstraint name = New<IConstraint>("Constraint");
+			name.ApplicationTypeKey = type;
+			name.Milestone = intake;
+			name.ConstraintControlType = CDRConstraintControlEnum.ApplicationName;
+			name.ConstraintName = "Application name";
+			name.Setting = CDRConstraintsEnum.Required;
+			Ok(name.Add());
+
+			BuildingApplication application = NewLoadedApplication(type);
+			Ok(application.ProcessNextState());
+			Assert.Equal("INTAKE", Load(application.BuildingApplicationKey).ProcessState.Code);
+			System.Data.DataTable grid = new System.Data.DataTable();
+			Assert.True(application.CheckApplicationStatus(true, ref grid, new System.Collections.ArrayList()));
+			Assert.Contains(grid.Rows.Cast<System.Data.DataRow>(), row => (string)row["gcItemDescription"] == "Application name");
+		}
+
+		[Fact]
 		public void BatchMovesApplicationsToTheirNextMilestone()
 		{
 			IApplicationType type = NewTypeWithHold();

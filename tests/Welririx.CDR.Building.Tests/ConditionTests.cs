@@ -133,6 +133,36 @@ namespace Welririx.CDR.Building.Tests
 		}
 
 		[Fact]
+		public void AnInheritedCopyFollowsTheStatusOfItsParentCondition()
+		{
+			IApplicationType deck = NewApplicationType("DECK");
+			IBuildingApplication parent = NewApplication(deck);
+			IPlanningConditionInheritanceRule all = New<IPlanningConditionInheritanceRule>("Welririx.CDR.Planning.PlanningConditionInheritanceRule");
+			all.InheritanceRuleType = InheritanceRuleTypeEnum.All;
+			Ok(all.Add());
+			IPlanningConditionStatus open = NewStatus("OPEN");
+			IPlanningConditionStatus met = NewStatus("MET");
+			PlanningCondition drainage = NewPlanningCondition(parent, "Drainage", open);
+			drainage.InheritanceRule = all;
+			Ok(drainage.Update());
+			ParentChildRelationship link = New<ParentChildRelationship>("Welririx.CDR.Building.ParentChildRelationship");
+			link.ParentApplication = parent;
+			link.ChildApplication = NewApplication(deck);
+			Ok(link.Add());
+
+			Ok(drainage.UpdateStatus(open.PlanningConditionStatusKey, met.PlanningConditionStatusKey));
+			IPlanningConditionCollection inherited = New<IPlanningConditionCollection>("Welririx.CDR.Building.PlanningConditionCollection");
+			inherited.BuildingApplication = link.ChildApplication.BuildingApplicationKey;
+			Ok(inherited.Load());
+			IPlanningCondition copy = (IPlanningCondition)inherited[0];
+			Assert.Equal("MET", copy.Status.Code);
+			IPlanningConditionLogCollection logs = New<IPlanningConditionLogCollection>("Welririx.CDR.Building.PlanningConditionLogCollection");
+			logs.PlanningCondition = copy.PlanningConditionKey;
+			Ok(logs.Load());
+			Assert.Equal(PlanningConditionChangeType.StatusUpdate, ((IPlanningConditionLog)logs[0]).ChangeType);
+		}
+
+		[Fact]
 		public void LinkABuildingApplicationToAPlanningApplication()
 		{
 			IApplicationType deck = NewApplicationType("DECK");

@@ -234,6 +234,21 @@ namespace Welririx.CDR.Building.Tests
 		}
 
 		[Fact]
+		public void AnUpdateThatStartsAndCompletesAReviewNamesTheUser()
+		{
+			AddEmployee("tester");
+			Review review = NewReview(AddApplication("B-1"), AddReviewType("PLUMB", 0, 0));
+			Ok(review.Add());
+			review = LoadReview(review.ReviewKey);
+			review.StartDateTime = new DateTime(2026, 12, 14, 8, 0, 0);
+			review.CompletedDateTime = new DateTime(2026, 12, 15, 8, 0, 0);
+			Ok(review.Update());
+			Review stored = LoadReview(review.ReviewKey);
+			Assert.Equal("tester", stored.StartedBy.EmployeeID.Trim());
+			Assert.Equal("tester", stored.CompletedBy.EmployeeID.Trim());
+		}
+
+		[Fact]
 		public void AReviewerIsFoundThroughTheAssignmentGroup()
 		{
 			IBuildingApplication application = AddApplication("B-1");
