@@ -45,7 +45,12 @@ namespace Welririx.CDR
 		[NonSerialized]
 		private IFeeTypeVersion m_current;
 
-		public FeeType() : base(Table) { }
+		public FeeType() : base(Table)
+		{
+			IDColumns.Add(new DBRef(Table.Name, "FEECODE"));
+			IDColumns.Add(new DBRef(Table.Name, "FEEDESC"));
+			IDColumns.Add(new DBRef(Table.Name, "CDRPRODFAM"));
+		}
 
 		public int FeeTypeKey { get { return Get<int>("FEETYPEKEY"); } set { Set("FEETYPEKEY", value); } }
 		public string FeeCode { get { return Get<string>("FEECODE"); } set { Set("FEECODE", value); } }

@@ -15,7 +15,27 @@ namespace Welririx.Core
 			{ "Component_ErrorNotEffective", "{0} is not effective." },
 			{ "Component_ErrorAddFailed", "{0} could not be added: {1}" },
 			{ "Component_ErrorInvalidField", "{0} is not a field of {1}." },
+			{ "PrimarySite", "Primary Site" },
+			{ "AssociatedSites", "Associated Sites" },
+			{ "DeclaredValuation", "Declared Valuation" },
+			{ "CalculatedValuation", "Calculated Valuation" },
+			{ "JobEstimation", "Job Estimation" },
+			{ "WorkType", "Work Type" },
+			{ "OccupancyType", "Occupancy Type" },
+			{ "SquareFootage", "Square Footage" },
+			{ "APName", "Application Name" },
+			{ "Priority", "Priority" },
+			{ "Plans", "Plans" },
+			{ "Pages", "Pages" },
+			{ "DescriptionOfWork", "Description of Work" },
+			{ "Applicants", "Applicants" },
 		};
+
+		/// <summary>True when there is a text for the id.</summary>
+		public static bool Has(string id)
+		{
+			return id != null && s_texts.ContainsKey(id);
+		}
 
 		public static string Format(string id, params object[] parameters)
 		{

@@ -287,6 +287,16 @@ namespace Welririx.CDR.Building.Tests
 		}
 
 		[Fact]
+		public void ASupervisorOverrideLogsItsDefaultComment()
+		{
+			BuildingApplication held = NewLoadedApplication(NewTypeWithHold());
+			ISupervisorApproval approval = New<ISupervisorApproval>("SupervisorApproval");
+			approval.Supervisor.UserName = "boss";
+			Ok(held.ProcessNextState(approval));
+			Assert.Contains(Load(held.BuildingApplicationKey).StatusLog.Cast<IStatusLog>(), log => log.Comments == "Milestone is advanced due to supervisor override");
+		}
+
+		[Fact]
 		public void StatusCheckGridShowsWhatHolds()
 		{
 			BuildingApplication application = NewLoadedApplication(NewTypeWithHold());

@@ -132,6 +132,21 @@ namespace Welririx.CDR.Building.Tests
 		}
 
 		[Fact]
+		public void AddAFeeByTheCodeAndDescriptionOfItsLibraryType()
+		{
+			FeeType permit = NewFeeType("PERMIT", 1, 40, l => l.CDRProductFamily = CDRProductFamily.Building);
+			BuildingApplication app = NewApplication();
+			IFee fee = New<IFee>("Welririx.CDR.Fee");
+			fee.FeeDescription = "PERMIT fee";
+			Ok(app.AddFee(fee, "PERMIT"));
+			Assert.Equal(permit.FeeTypeKey, fee.FeeType);
+			Assert.Equal("PERMIT", fee.FeeCode);
+			IFee other = New<IFee>("Welririx.CDR.Fee");
+			other.FeeDescription = "PERMIT fee";
+			Assert.Contains(app.AddFee(other, "BP").Items, item => item.Code == 2751994);
+		}
+
+		[Fact]
 		public void AFeeTypeWhoseAddConditionAnswersNoAddsNoFee()
 		{
 			bool charge = false;

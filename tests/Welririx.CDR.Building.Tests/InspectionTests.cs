@@ -333,6 +333,16 @@ namespace Welririx.CDR.Building.Tests
 		}
 
 		[Fact]
+		public void AnInspectionTypeOfAnotherApplicationTypeIsRefused()
+		{
+			InspectionType shed = NewInspectionType(NewApplicationType("SHED"), "SHED");
+			Inspection inspection = New<Inspection>("Welririx.CDR.Building.Inspection");
+			inspection.BuildingApplication = NewApplication(NewApplicationType("DECK"));
+			inspection.InspectionType = shed;
+			Assert.Contains(inspection.AddWithDtls().Items, item => item.Code == 2944996);
+		}
+
+		[Fact]
 		public void InspectionTypesAreFoundAndKeptWhileLinked()
 		{
 			IApplicationType deck = NewApplicationType("DECK");

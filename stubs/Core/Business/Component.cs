@@ -372,10 +372,11 @@ namespace Welririx.Core.Business
 			return LocalStrings.Format(id, parameters);
 		}
 
-		/// <summary>Puts the message text of an id with its parameters in text.</summary>
+		/// <summary>Puts the message text of an id with its parameters in text; with no text for the id, text stays as it was.</summary>
 		public Result LoadLocalString(ref string text, string id, params object[] parameters)
 		{
-			text = LocalStrings.Format(id, parameters);
+			if (LocalStrings.Has(id))
+				text = LocalStrings.Format(id, parameters);
 			return Result.Success;
 		}
 
@@ -534,12 +535,16 @@ namespace Welririx.Core.Business
 		}
 
 		/// <summary>Reads again each child kept under the name of a property: its generated getter hands the child's
-		/// key, set through the child (link.FeeType.FeeTypeKey = n), to this component's column.</summary>
+		/// key, set through the child (link.FeeType.FeeTypeKey = n), to this component's column. A child with no key
+		/// whose IDs are set (fee.FeeLibraryType.FeeCode = "BP") first takes the key of the row they name.</summary>
 		private void TakeChildKeys()
 		{
 			foreach (KeyValuePair<string, IComponent> child in new List<KeyValuePair<string, IComponent>>(Children))
 			{
 				System.Reflection.PropertyInfo property = child.Value is ComponentCollection ? null : FindProperty(GetType(), child.Key);
+				Component component = child.Value as Component;
+				if (property != null && component != null && component.IsNullRec && component.m_idColumns.Exists(id => !component.IsNull(id.ColumnName)))
+					component.LoadByID();
 				if (property != null && property.CanRead && property.PropertyType.IsInstanceOfType(child.Value))
 					property.GetValue(this);
 			}
@@ -601,8 +606,8 @@ namespace Welririx.Core.Business
 			return new Result(Result.ResultCode.LoadPerformed, ResultSeverity.Success, "");
 		}
 
-		/// <summary>Sets the columns of a row read from the database (columns set by hand keep their value) and
-		/// marks the component loaded.</summary>
+		/// <summary>Sets the columns of a row read from the database (columns set by hand keep their value, but the
+		/// key takes the row's) and marks the component loaded.</summary>
 		public void ApplyRow(IDictionary<string, object> row)
 		{
 			bool wasLoading = m_loading;
@@ -612,7 +617,7 @@ namespace Welririx.Core.Business
 			{
 				foreach (KeyValuePair<string, object> column in row)
 				{
-					if (IsDirty(column.Key))
+					if (IsDirty(column.Key) && !KeyColumnNames.Contains(column.Key))
 					{
 						kept[column.Key] = column.Value;
 						continue;
@@ -1090,17 +1095,34 @@ namespace Welririx.Core.Business
 			}
 		}
 
-		/// <summary>Succeeds when the key names a row in the database (or the null record).</summary>
+		/// <summary>Succeeds when a row has the values set in the ID columns; with none set, when the key names a
+		/// row in the database (or the null record).</summary>
 		public virtual Result CheckInDatabase()
 		{
-			if (IsNullRec || m_inDatabase)
+			TakeChildKeys();
+			List<string> ids = m_idColumns.ConvertAll(id => id.ColumnName).FindAll(name => !IsNull(name));
+			if (ids.Count == 0 && (IsNullRec || m_inDatabase))
 				return Result.Success;
-			Result result = LoadByKey();
+			Result result = ids.Count > 0 ? RowExists(ids) : LoadByKey();
 			if (!result.IsSuccess)
 				return result;
 			if (result.IsNoDataFound)
 				return new Result(Result.DB_ERR_NODATA, ResultSeverity.ValidationError, LoadLocalString("Component_ErrorInvalidRecord", GetType().Name));
 			return Result.Success;
+		}
+
+		/// <summary>Finds, without reading it in, a row with the component's values in the columns.</summary>
+		private Result RowExists(List<string> columns)
+		{
+			SchemaTable table = Schema;
+			if (table == null)
+				return new Result(2050, ResultSeverity.Error, "No schema for " + GetType().FullName);
+			StringBuilder sql = new StringBuilder("SELECT * FROM " + table.FullName);
+			DBParameterCollection parameters = new DBParameterCollection();
+			Result result = WhereKeys(columns, sql, parameters);
+			if (!result.IsSuccess)
+				return result;
+			return GetProvider().SelectRows(table, sql.ToString(), parameters).Count == 0 ? Result.NoDataFound : Result.Success;
 		}
 
 		/// <summary>Succeeds when every key column has a value.</summary>
