@@ -36,6 +36,18 @@ namespace Welririx.CDR.Building.Tests
 			return condition;
 		}
 
+		/// <summary>A Drainage condition of the parent that every child inherits.</summary>
+		private PlanningCondition NewInheritedCondition(IBuildingApplication parent, IPlanningConditionStatus status)
+		{
+			IPlanningConditionInheritanceRule all = New<IPlanningConditionInheritanceRule>("Welririx.CDR.Planning.PlanningConditionInheritanceRule");
+			all.InheritanceRuleType = InheritanceRuleTypeEnum.All;
+			Ok(all.Add());
+			PlanningCondition drainage = NewPlanningCondition(parent, "Drainage", status);
+			drainage.InheritanceRule = all;
+			Ok(drainage.Update());
+			return drainage;
+		}
+
 		[Fact]
 		public void ConditionsOnAnApplication()
 		{
@@ -105,12 +117,7 @@ namespace Welririx.CDR.Building.Tests
 			IApplicationType deck = NewApplicationType("DECK");
 			IBuildingApplication parent = NewApplication(deck);
 			IBuildingApplication child = NewApplication(deck);
-			IPlanningConditionInheritanceRule all = New<IPlanningConditionInheritanceRule>("Welririx.CDR.Planning.PlanningConditionInheritanceRule");
-			all.InheritanceRuleType = InheritanceRuleTypeEnum.All;
-			Ok(all.Add());
-			PlanningCondition drainage = NewPlanningCondition(parent, "Drainage", NewStatus("OPEN"));
-			drainage.InheritanceRule = all;
-			Ok(drainage.Update());
+			NewInheritedCondition(parent, NewStatus("OPEN"));
 
 			ParentChildRelationship link = New<ParentChildRelationship>("Welririx.CDR.Building.ParentChildRelationship");
 			link.ParentApplication = parent;
@@ -138,12 +145,7 @@ namespace Welririx.CDR.Building.Tests
 			IApplicationType deck = NewApplicationType("DECK");
 			IBuildingApplication parent = NewApplication(deck);
 			Assert.Equal(0, parent.PlanningConditions.Count);
-			IPlanningConditionInheritanceRule all = New<IPlanningConditionInheritanceRule>("Welririx.CDR.Planning.PlanningConditionInheritanceRule");
-			all.InheritanceRuleType = InheritanceRuleTypeEnum.All;
-			Ok(all.Add());
-			PlanningCondition drainage = NewPlanningCondition(parent, "Drainage", NewStatus("OPEN"));
-			drainage.InheritanceRule = all;
-			Ok(drainage.Update());
+			NewInheritedCondition(parent, NewStatus("OPEN"));
 
 			Ok(parent.LoadByKey());
 			ParentChildRelationship link = New<ParentChildRelationship>("Welririx.CDR.Building.ParentChildRelationship");
@@ -158,14 +160,9 @@ namespace Welririx.CDR.Building.Tests
 		{
 			IApplicationType deck = NewApplicationType("DECK");
 			IBuildingApplication parent = NewApplication(deck);
-			IPlanningConditionInheritanceRule all = New<IPlanningConditionInheritanceRule>("Welririx.CDR.Planning.PlanningConditionInheritanceRule");
-			all.InheritanceRuleType = InheritanceRuleTypeEnum.All;
-			Ok(all.Add());
 			IPlanningConditionStatus open = NewStatus("OPEN");
 			IPlanningConditionStatus met = NewStatus("MET");
-			PlanningCondition drainage = NewPlanningCondition(parent, "Drainage", open);
-			drainage.InheritanceRule = all;
-			Ok(drainage.Update());
+			PlanningCondition drainage = NewInheritedCondition(parent, open);
 			ParentChildRelationship link = New<ParentChildRelationship>("Welririx.CDR.Building.ParentChildRelationship");
 			link.ParentApplication = parent;
 			link.ChildApplication = NewApplication(deck);

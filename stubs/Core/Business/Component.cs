@@ -588,15 +588,10 @@ namespace Welririx.Core.Business
 		{
 			if (m_loading)
 				return Result.Success;
-			SchemaTable table = Schema;
-			if (table == null)
-				return new Result(2050, ResultSeverity.Error, "No schema for " + GetType().FullName);
-			StringBuilder sql = new StringBuilder("SELECT * FROM " + table.FullName);
-			DBParameterCollection parameters = new DBParameterCollection();
-			Result result = WhereKeys(columns, sql, parameters);
+			List<Dictionary<string, object>> rows;
+			Result result = SelectBy(columns, out rows);
 			if (!result.IsSuccess)
 				return result;
-			List<Dictionary<string, object>> rows = GetProvider().SelectRows(table, sql.ToString(), parameters);
 			if (rows.Count == 0)
 			{
 				m_autoLoadTried = true;
@@ -1123,15 +1118,26 @@ namespace Welririx.Core.Business
 		/// <summary>Finds, without reading it in, a row with the component's values in the columns.</summary>
 		private Result RowExists(List<string> columns)
 		{
+			List<Dictionary<string, object>> rows;
+			Result result = SelectBy(columns, out rows);
+			if (!result.IsSuccess)
+				return result;
+			return rows.Count == 0 ? Result.NoDataFound : Result.Success;
+		}
+
+		/// <summary>Selects the rows that have the component's values in the columns.</summary>
+		private Result SelectBy(List<string> columns, out List<Dictionary<string, object>> rows)
+		{
+			rows = null;
 			SchemaTable table = Schema;
 			if (table == null)
 				return new Result(2050, ResultSeverity.Error, "No schema for " + GetType().FullName);
 			StringBuilder sql = new StringBuilder("SELECT * FROM " + table.FullName);
 			DBParameterCollection parameters = new DBParameterCollection();
 			Result result = WhereKeys(columns, sql, parameters);
-			if (!result.IsSuccess)
-				return result;
-			return GetProvider().SelectRows(table, sql.ToString(), parameters).Count == 0 ? Result.NoDataFound : Result.Success;
+			if (result.IsSuccess)
+				rows = GetProvider().SelectRows(table, sql.ToString(), parameters);
+			return result;
 		}
 
 		/// <summary>Succeeds when every key column has a value.</summary>
