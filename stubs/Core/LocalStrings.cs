@@ -1,10 +1,15 @@
-// Stand-in for the absent framework: the message texts behind Welririx.Core's LoadLocalString.
+// Stand-in for the absent framework: the message texts behind Welririx.Core's LoadLocalString (a module's own texts come from its "<AssemblyName>.Strings" resource).
 using System;
+using System.Collections.Concurrent;
 using System.Collections.Generic;
+using System.Globalization;
+using System.Reflection;
+using System.Resources;
 
 namespace Welririx.Core
 {
-	/// <summary>Message texts by id, with {0}-style parameters; an unknown id shows itself and its parameters.</summary>
+	/// <summary>Message texts by id, with {0}-style parameters (a text loaded with none stays as it is, for the caller to format);
+	/// an unknown id shows itself and its parameters.</summary>
 	public static class LocalStrings
 	{
 		private static readonly Dictionary<string, string> s_texts = new Dictionary<string, string>(StringComparer.OrdinalIgnoreCase)
@@ -15,38 +20,40 @@ namespace Welririx.Core
 			{ "Component_ErrorNotEffective", "{0} is not effective." },
 			{ "Component_ErrorAddFailed", "{0} could not be added: {1}" },
 			{ "Component_ErrorInvalidField", "{0} is not a field of {1}." },
-			{ "PrimarySite", "Primary Site" },
-			{ "AssociatedSites", "Associated Sites" },
-			{ "DeclaredValuation", "Declared Valuation" },
-			{ "CalculatedValuation", "Calculated Valuation" },
-			{ "JobEstimation", "Job Estimation" },
-			{ "WorkType", "Work Type" },
-			{ "OccupancyType", "Occupancy Type" },
-			{ "SquareFootage", "Square Footage" },
-			{ "APName", "Application Name" },
-			{ "Priority", "Priority" },
-			{ "Plans", "Plans" },
-			{ "Pages", "Pages" },
-			{ "DescriptionOfWork", "Description of Work" },
-			{ "Applicants", "Applicants" },
 		};
 
-		/// <summary>True when there is a text for the id.</summary>
-		public static bool Has(string id)
+		private static readonly ConcurrentDictionary<Assembly, ResourceManager> s_modules = new ConcurrentDictionary<Assembly, ResourceManager>();
+
+		/// <summary>The text of an id: from the module's own "<AssemblyName>.Strings" resource when its assembly has one,
+		/// else from the framework's texts; null when neither has a text for the id.</summary>
+		public static string Find(Assembly module, string id)
 		{
-			return id != null && s_texts.ContainsKey(id);
+			string text;
+			if (id == null)
+				return null;
+			ResourceManager strings = module == null ? null : s_modules.GetOrAdd(module, a => Array.IndexOf(a.GetManifestResourceNames(), a.GetName().Name + ".Strings.resources") < 0
+				? null : new ResourceManager(a.GetName().Name + ".Strings", a) { IgnoreCase = true });
+			text = strings == null ? null : strings.GetString(id, CultureInfo.InvariantCulture);
+			return text != null || s_texts.TryGetValue(id, out text) ? text : null;
 		}
 
 		public static string Format(string id, params object[] parameters)
 		{
-			string text;
+			return Format((Assembly)null, id, parameters);
+		}
+
+		public static string Format(Assembly module, string id, params object[] parameters)
+		{
+			string text = Find(module, id);
 			if (id == null)
 				return "";
-			if (!s_texts.TryGetValue(id, out text))
-				return parameters == null || parameters.Length == 0 ? id : id + ": " + string.Join(", ", parameters);
+			if (parameters == null || parameters.Length == 0)
+				return text ?? id;
+			if (text == null)
+				return id + ": " + string.Join(", ", parameters);
 			try
 			{
-				return string.Format(text, parameters ?? new object[0]);
+				return string.Format(text, parameters);
 			}
 			catch (FormatException)
 			{

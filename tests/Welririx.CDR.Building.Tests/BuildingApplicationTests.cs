@@ -320,7 +320,7 @@ namespace Welririx.CDR.Building.Tests
 			BuildingApplication application = NewLoadedApplication(NewTypeWithHold());
 			System.Data.DataTable grid = new System.Data.DataTable();
 			Assert.True(application.CheckApplicationStatus(true, ref grid, new System.Collections.ArrayList()));
-			Assert.Contains(grid.Rows.Cast<System.Data.DataRow>(), row => (string)row["gcStatus"] == "Pending" && (string)row["gcItemDescription"] == "Permit fee paid");
+			Assert.Contains(grid.Rows.Cast<System.Data.DataRow>(), row => (string)row["gcStatus"] == "Pending" && (string)row["gcItemDescription"] == "Permit fee paid" && (string)row["gcItemStatus"] == "Pending");
 		}
 
 		[Fact]

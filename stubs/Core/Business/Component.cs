@@ -369,14 +369,14 @@ namespace Welririx.Core.Business
 		/// <summary>The message text of an id with its parameters.</summary>
 		public string LoadLocalString(string id, params object[] parameters)
 		{
-			return LocalStrings.Format(id, parameters);
+			return LocalStrings.Format(GetType().Assembly, id, parameters);
 		}
 
 		/// <summary>Puts the message text of an id with its parameters in text; with no text for the id, text stays as it was.</summary>
 		public Result LoadLocalString(ref string text, string id, params object[] parameters)
 		{
-			if (LocalStrings.Has(id))
-				text = LocalStrings.Format(id, parameters);
+			if (LocalStrings.Find(GetType().Assembly, id) != null)
+				text = LocalStrings.Format(GetType().Assembly, id, parameters);
 			return Result.Success;
 		}
 
