@@ -52,6 +52,16 @@ namespace Welririx.CDR.Building.Tests
 			return type;
 		}
 
+		/// <summary>The initial state INTAKE of a type made by NewTypeWithInitialState.</summary>
+		private IApplicationProcessState Intake(IApplicationType type)
+		{
+			IApplicationProcessState intake = New<IApplicationProcessState>("ApplicationProcessState");
+			intake.Code = "INTAKE";
+			intake.ApplicationType = type;
+			Ok(intake.LoadByID());
+			return intake;
+		}
+
 		private IApplicationProcessState NewState(IApplicationType type, string code)
 		{
 			IApplicationProcessState state = New<IApplicationProcessState>("ApplicationProcessState");
@@ -91,10 +101,7 @@ namespace Welririx.CDR.Building.Tests
 		{
 			IApplicationType type = NewTypeWithInitialState();
 			// The initial state also brings a condition, an inspection, a review, a licence and a detail.
-			IApplicationProcessState intake = New<IApplicationProcessState>("ApplicationProcessState");
-			intake.Code = "INTAKE";
-			intake.ApplicationType = type;
-			Ok(intake.LoadByID());
+			IApplicationProcessState intake = Intake(type);
 			ConditionType condition = New<ConditionType>("ConditionType");
 			condition.Code = "SETBACK";
 			condition.Description = "Setback";
@@ -233,10 +240,7 @@ namespace Welririx.CDR.Building.Tests
 		private IApplicationType NewTypeWithHold()
 		{
 			IApplicationType type = NewTypeWithInitialState();
-			IApplicationProcessState intake = New<IApplicationProcessState>("ApplicationProcessState");
-			intake.Code = "INTAKE";
-			intake.ApplicationType = type;
-			Ok(intake.LoadByID());
+			IApplicationProcessState intake = Intake(type);
 			IApplicationProcessState review = NewState(type, "REVIEW");
 			IApplicationProcessState final = NewState(type, "FINAL");
 			intake.DefaultNextState = review;
@@ -327,10 +331,7 @@ namespace Welririx.CDR.Building.Tests
 		public void ARequiredControlHoldsTheMilestoneThoughAnEarlierControlHasNoConstraint()
 		{
 			IApplicationType type = NewTypeWithInitialState();
-			IApplicationProcessState intake = New<IApplicationProcessState>("ApplicationProcessState");
-			intake.Code = "INTAKE";
-			intake.ApplicationType = type;
-			Ok(intake.LoadByID());
+			IApplicationProcessState intake = Intake(type);
 			intake.DefaultNextState = NewState(type, "REVIEW");
 			Ok(intake.Update());
 			IConstraint name = New<IConstraint>("Constraint");
@@ -535,10 +536,7 @@ namespace Welririx.CDR.Building.Tests
 		public void AMilestoneThatHasExpiredIsNotEntered()
 		{
 			IApplicationType type = NewTypeWithInitialState();
-			IApplicationProcessState intake = New<IApplicationProcessState>("ApplicationProcessState");
-			intake.Code = "INTAKE";
-			intake.ApplicationType = type;
-			Ok(intake.LoadByID());
+			IApplicationProcessState intake = Intake(type);
 			IApplicationProcessState old = NewState(type, "OLD");
 			old.ExpireDate = new DateTime(2020, 3, 1);
 			Ok(old.Update());
