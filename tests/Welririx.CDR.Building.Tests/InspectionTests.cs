@@ -227,6 +227,47 @@ namespace Welririx.CDR.Building.Tests
 		}
 
 		[Fact]
+		public void AddDetailsToInspectionsMadeBeforeTheirDetailTypes()
+		{
+			IApplicationType check = NewApplicationType("CHK");
+			InspectionType framing = NewInspectionType(check, "FRAME");
+			IBuildingApplication application = NewApplication(check);
+			Inspection[] inspections = { NewInspection(application, framing), NewInspection(application, framing) };
+			int runs = 0;
+			IEventHandler always;
+			Ok(ServerApplication.RegisterEventHandler(m_user, "Always", "System.Boolean Always(Welririx.CDR.Building.IBuildingApplication)",
+				delegate(UserInfo user, ref object value, object[] args) { runs++; value = true; return Result.Success; }, out always));
+			NewDetailType(framing, "Nailing", always);
+			NewDetailType(framing, "Anchors", always);
+			InspectionDetailType expired = NewDetailType(framing, "Old rule", always);
+			expired.ExpireDate = DateTime.Today.AddDays(-1);
+			Ok(expired.Update());
+			InspectionDetailType future = NewDetailType(framing, "Next year", always);
+			future.EffectiveDate = DateTime.Today.AddYears(1);
+			Ok(future.Update());
+
+			foreach (Inspection inspection in inspections)
+			{
+				Inspection loaded = New<Inspection>("Welririx.CDR.Building.Inspection");
+				loaded.InspectionKey = inspection.InspectionKey;
+				Ok(loaded.LoadByKey());
+				Ok(loaded.AddInspectionDetailsWithOverride());
+				IInspectionDetailCollection details = New<IInspectionDetailCollection>("Welririx.CDR.Building.InspectionDetailCollection");
+				details.Inspection = inspection.InspectionKey;
+				Ok(details.Load());
+				Assert.Equal(new[] { "Anchors", "Nailing" }, details.Cast<IInspectionDetail>().Select(d => ((InspectionDetailType)d.InspectionDetailType).Description).OrderBy(d => d));
+				foreach (IInspectionDetail detail in details)
+				{
+					IInspectionDetailLogCollection logs = New<IInspectionDetailLogCollection>("Welririx.CDR.Building.InspectionDetailLogCollection");
+					logs.InspectionDetail = detail.InspectionDetailKey;
+					Ok(logs.Load());
+					Assert.Equal(1, logs.Count);
+				}
+			}
+			Assert.Equal(4, runs);
+		}
+
+		[Fact]
 		public void ScheduleAndUpdateAnInspection()
 		{
 			IApplicationType deck = NewApplicationType("DECK");

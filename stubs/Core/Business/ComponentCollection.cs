@@ -49,7 +49,7 @@ namespace Welririx.Core.Business
 					m_items = new List<IComponent>();
 				if (m_removed == null)
 					m_removed = new List<IComponent>();
-				if (!m_itemsLoaded && Parent != null && Parent.IsInDatabase && UserInfo != null)
+				if (!m_itemsLoaded && Parent != null && (Parent.IsInDatabase || !Parent.IsNullRec) && UserInfo != null)
 				{
 					m_itemsLoaded = true;
 					Load();
