@@ -227,6 +227,23 @@ namespace Welririx.CDR.Building.Tests
 		}
 
 		[Fact]
+		public void GISLabelsNameTheTypeByItsCodeAndDescription()
+		{
+			IApplicationType deck = NewApplicationType("DECK");
+			Inspection inspection = NewInspection(NewApplication(deck), NewInspectionType(deck, "FRAME"));
+			Assert.Equal("Bldg. App. Inspection # " + inspection.InspectionKey + " - FRAME - FRAME inspection", inspection.GISToString("GISLabelOneLine"));
+
+			IReviewType plumbing = New<IReviewType>("Welririx.CDR.Building.ReviewType");
+			plumbing.Code = "PLUMB";
+			plumbing.Description = "Plumbing";
+			Ok(plumbing.Add());
+			Review review = New<Review>("Welririx.CDR.Building.Review");
+			review.ReviewKey = 3;
+			review.ReviewType = plumbing;
+			Assert.Equal("Review # 3 - PLUMB - Plumbing", review.GISToString("GISLabelTwoLine"));
+		}
+
+		[Fact]
 		public void ScheduleAndUpdateAnInspection()
 		{
 			IApplicationType deck = NewApplicationType("DECK");
