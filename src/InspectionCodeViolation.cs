@@ -39,11 +39,11 @@ namespace Welririx.CDR.Building
 		{
 			Result r = Result.Success;
 
-			if (this.ViolationStatus != null && this.StatusDateTime == NullDefault.DateTimeDefault)
+			if (this.ViolationStatus.Code != " " && this.StatusDateTime == NullDefault.DateTimeDefault)
 			{
 				r = r.Add(2945997, ResultSeverity.ValidationError, "Status Date is required if Status is entered");
 			}
-			else if (this.ViolationStatus == null && this.StatusDateTime != NullDefault.DateTimeDefault) 
+			else if (this.ViolationStatus.Code == " " && this.StatusDateTime != NullDefault.DateTimeDefault) 
 			{
 				r = r.Add(2945998, ResultSeverity.ValidationError, "Status is required if Status Date is entered");
 			}

@@ -135,6 +135,27 @@ namespace Welririx.CDR.Building.Tests
 		}
 
 		[Fact]
+		public void AViolationStatusAndItsDateGoTogether()
+		{
+			IApplicationType deck = NewApplicationType("DECK");
+			Inspection inspection = NewInspection(NewApplication(deck), NewInspectionType(deck, "FRAME"));
+			Ok(inspection.AddInspectionCodeViolation(NewViolation(inspection, NewCodeViolation("NAIL-1"), "North wall")));
+			ICodeViolationStatus resolved = NewViolationStatus("RESOLVED");
+			Inspection loaded = New<Inspection>("Welririx.CDR.Building.Inspection");
+			loaded.InspectionKey = inspection.InspectionKey;
+			Ok(loaded.LoadByKey());
+			InspectionCodeViolation violation = (InspectionCodeViolation)loaded.InspectionCodeViolations[0];
+
+			Ok(violation.DataValidation());
+			violation.StatusDateTime = DateTime.Today;
+			Assert.Equal(2945998, violation.DataValidation().Code);
+			violation.ViolationStatus = resolved;
+			Ok(violation.DataValidation());
+			violation.StatusDateTime = Welririx.Core.Business.NullDefault.DateTimeDefault;
+			Assert.Equal(2945997, violation.DataValidation().Code);
+		}
+
+		[Fact]
 		public void DeleteAnInspectionWithItsAttachmentLinks()
 		{
 			IApplicationType deck = NewApplicationType("DECK");
