@@ -681,13 +681,13 @@ namespace Welririx.CDR.Building
         public Result GroupAddPlanCopies(IBuildingApplication oSourceApplication)
         {
             Result res = Result.Success;
-            IPlanCopy oPlanCopy;
+            Welririx.CDR.IPlanCopy oPlanCopy;
 
             // Each source plan copy becomes a new copy marked Received with its status time set to
             // now; the source's status is not carried over.
-            foreach (IPlanCopy oSrcPlanCopy in oSourceApplication.Application.PlanCopies)
+            foreach (Welririx.CDR.IPlanCopy oSrcPlanCopy in oSourceApplication.Application.PlanCopies)
             {
-                oPlanCopy = (IPlanCopy)ServerApplication.NewComponent("Welririx.CDR.PlanCopy"
+                oPlanCopy = (Welririx.CDR.IPlanCopy)ServerApplication.NewComponent("Welririx.CDR.PlanCopy"
                                                                         , UserInfo);
                 if (oPlanCopy != null)
                 {

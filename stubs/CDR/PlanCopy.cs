@@ -8,7 +8,7 @@ using Welririx.Stubs;
 
 namespace Welririx.CDR
 {
-	/// <summary>A common plan copy. Its type and location are the building module's code tables, held by code.</summary>
+	/// <summary>A common plan copy. Its type is the building module's code table and its location the common one, held by code.</summary>
 	[Serializable]
 	public class PlanCopy : StoredComponent, IPlanCopy
 	{
@@ -50,10 +50,10 @@ namespace Welririx.CDR
 			set { Set("PLANCOPYTYPE", value == null ? "" : (string)((IComponentCode)value).Code); }
 		}
 
-		/// <summary>The building plan copy location whose code the copy holds.</summary>
+		/// <summary>The common plan copy location whose code the copy holds.</summary>
 		public dynamic CurrentLocation
 		{
-			get { return CodeRow("Welririx.CDR.Building.PlanCopyLocation", "CURRLOCATION"); }
+			get { return CodeRow(PlanCopyLocation.SCOMPONENTMONIKER, "CURRLOCATION"); }
 			set { Set("CURRLOCATION", value == null ? "" : (string)((IComponentCode)value).Code); }
 		}
 

@@ -485,6 +485,45 @@ namespace Welririx.CDR.Building.Tests
 			Ok(LoadCopy(copy.PlanCopyKey).Delete());
 		}
 
+		/// <summary>The plan copies of an application, read from the database: id/number/version/type/location/status.</summary>
+		private string[] CopiesOf(IBuildingApplication application)
+		{
+			return application.Application.PlanCopies.Cast<Welririx.CDR.PlanCopy>().Select(c => c.CopyId + "/" + c.CopyNumber + "/" + c.Version + "/"
+				+ (string)c.PlanCopyType.Code + "/" + (string)c.CurrentLocation.Code + "/" + (CopyStatus)c.GetDataValue("COPYSTATUS")).OrderBy(s => s).ToArray();
+		}
+
+		[Fact]
+		public void GroupAddPlanCopiesCopiesTheSourceCopiesButNotASinglePlanLocation()
+		{
+			IBuildingApplication source = AddApplication("B-1");
+			IPlanCopyType full = AddCode<IPlanCopyType>("PlanCopyType", "FULL");
+			Welririx.CDR.PlanCopyLocation shelf = AddCode<Welririx.CDR.PlanCopyLocation>("Welririx.CDR.PlanCopyLocation", "SHELF");
+			foreach (int number in new[] { 1, 2 })
+			{
+				Welririx.CDR.PlanCopy common = (Welririx.CDR.PlanCopy)ServerApplication.NewComponent("Welririx.CDR.PlanCopy", null, m_user);
+				common.Application = source.Application.ApplicationKey;
+				common.CopyId = "S-" + number;
+				common.CopyNumber = common.Version = number;
+				common.PlanCopyType = full;
+				common.CurrentLocation = shelf;
+				common.CopyStatus = CopyStatus.CheckedIn;
+				Ok(common.Add());
+			}
+			BuildingApplication target = (BuildingApplication)NewApplication(source.ApplicationType);
+			BuildingApplication other = (BuildingApplication)NewApplication(source.ApplicationType);
+
+			Ok(target.GroupAddPlanCopies(source));
+			Ok(target.GroupAddPlanCopies(other));
+			Assert.Equal(new[] { "S-1/1/1/FULL/SHELF/Received", "S-2/2/2/FULL/SHELF/Received" }, CopiesOf(target));
+			Assert.Equal(new[] { "S-1/1/1/FULL/SHELF/CheckedIn", "S-2/2/2/FULL/SHELF/CheckedIn" }, CopiesOf(source));
+			Assert.Empty(CopiesOf(other));
+
+			Ok(shelf.SetDataValue("SINGLEPLAN", true));
+			Ok(shelf.Update());
+			Ok(other.GroupAddPlanCopies(source));
+			Assert.Equal(new[] { "S-1/1/1/FULL//Received", "S-2/2/2/FULL//Received" }, CopiesOf(other));
+		}
+
 		[Fact]
 		public void DeletingAReviewTakesItsAttachmentsPlanCopyLinksAndProblems()
 		{
