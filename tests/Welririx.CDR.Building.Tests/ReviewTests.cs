@@ -488,7 +488,10 @@ namespace Welririx.CDR.Building.Tests
 		/// <summary>The plan copies of an application, read from the database: id/number/version/type/location/status.</summary>
 		private string[] CopiesOf(IBuildingApplication application)
 		{
-			return application.Application.PlanCopies.Cast<Welririx.CDR.PlanCopy>().Select(c => c.CopyId + "/" + c.CopyNumber + "/" + c.Version + "/"
+			IBuildingApplication read = New<IBuildingApplication>("BuildingApplication");
+			read.BuildingApplicationKey = application.BuildingApplicationKey;
+			Ok(read.LoadByKey());
+			return read.Application.PlanCopies.Cast<Welririx.CDR.PlanCopy>().Select(c => c.CopyId + "/" + c.CopyNumber + "/" + c.Version + "/"
 				+ (string)c.PlanCopyType.Code + "/" + (string)c.CurrentLocation.Code + "/" + (CopyStatus)c.GetDataValue("COPYSTATUS")).OrderBy(s => s).ToArray();
 		}
 
