@@ -326,23 +326,17 @@ namespace Welririx.Core.Business
 		}
 
 		/// <summary>Names the row by the ID columns that are set, joined by " - ", leaving out those a parent linkage
-		/// fills (they name the parent, not the row); with none set, by the key values; else by the class name.</summary>
+		/// fills (they name the parent, not the row); with none set, by the class name.</summary>
 		public override string ToString()
 		{
-			List<string> ids = m_idColumns.ConvertAll(id => id.ColumnName).FindAll(name => !m_parentLinkages.Exists(link => string.Equals(link.ChildColumn, name, StringComparison.OrdinalIgnoreCase)));
-			foreach (List<string> columns in new[] { ids, KeyColumnNames })
+			List<string> values = new List<string>();
+			foreach (DBRef id in m_idColumns)
 			{
-				List<string> values = new List<string>();
-				foreach (string name in columns)
-				{
-					object value = GetDataValue(name);
-					if (!IsNull(name))
-						values.Add(Convert.ToString(value, CultureInfo.InvariantCulture));
-				}
-				if (values.Count > 0)
-					return string.Join(" - ", values);
+				object value = GetDataValue(id.ColumnName);
+				if (!IsNull(id.ColumnName) && !m_parentLinkages.Exists(link => string.Equals(link.ChildColumn, id.ColumnName, StringComparison.OrdinalIgnoreCase)))
+					values.Add(Convert.ToString(value, CultureInfo.InvariantCulture));
 			}
-			return GetType().FullName;
+			return values.Count > 0 ? string.Join(" - ", values) : GetType().FullName;
 		}
 
 		/// <summary>Who changed the row last and when (for tables that keep them).</summary>
