@@ -1379,7 +1379,7 @@ namespace Welririx.CDR.Building
 						// Only a constraint that already has a stored key above 1 is forced to
 						// Link and written back. A constraint that has not been persisted yet is
 						// left as it is.
-						if(constraint.ConstraintKey > 1)
+						if(constraint != null && constraint.ConstraintKey > 1)
 						{
 							if (constraint.Setting != CDRConstraintsEnum.Link)
 							{
