@@ -118,6 +118,7 @@ namespace Welririx.CDR.Building
                         if (result.IsSuccess && result != Result.NoDataFound)
                         {
                             // From here on, each configured check assigns bPassed in turn.
+                            bool bAnyPending = bPassed;
                             bPassed = false;
 
                             foreach (IProcessStateStatusCheck objStatusCheck in conds)
@@ -372,7 +373,11 @@ namespace Welririx.CDR.Building
                                         }
                                     }
                                 }
+
+                                bAnyPending |= bPassed;
                             }
+
+                            bPassed = bAnyPending;
                         }
                         else
                         {
