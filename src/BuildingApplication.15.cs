@@ -801,7 +801,7 @@ namespace Welririx.CDR.Building
                                 }
 
                                 // If the selected fees total zero or less, no payment is made.
-                                if (result.IsSuccess && (AtCostTotalAmount > 0.0M))
+                                if (result.IsSuccess && (AtCostTotalAmount > 0.0M) && ((DepositBalance - dMinDepBalance) > 0.0M))
                                 {
                                     // The payment is the fees' total, capped at whatever the
                                     // deposit holds above its minimum balance. For example, with a
@@ -831,7 +831,10 @@ namespace Welririx.CDR.Building
                                         oPayment.AmountConfirmed = oPayment.PaymentAmount;
                                         oPayment.PaymentStatus = PaymentStatus.Confirmed;
                                         oPayment.ConfirmationDateTime = ServerApplication.GetDateNow();
-                                        oPayment.Contact = oAppl.Contact;
+                                        if (oAppl != null)
+                                        {
+                                            oPayment.Contact = oAppl.Contact;
+                                        }
                                         oPayment.TakenBy = this.UserInfo.Employee;
                             
                                         result = result + oPayment.Add();
