@@ -54,7 +54,10 @@ namespace Welririx.CDR.Building
 				}
 				
 				//Loop thru all the At Cost Fees, calculate the accrued amount based on the quantity used and add it all up as total deposit.
-				resReturn = GetAtCostFees(ref ListOfAtCostFees, oDepFee, true);
+				if (resReturn.IsSuccess)
+				{
+					resReturn = GetAtCostFees(ref ListOfAtCostFees, oDepFee, true);
+				}
 				
 				// Without the billing license, a confirmed journal-entry payment is built from the
 				// deposit balance. With it, only the billing posting runs.
