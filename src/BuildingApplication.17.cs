@@ -344,9 +344,9 @@ namespace Welririx.CDR.Building
 						}
 						if (oResult.IsSuccess)
 						{
-							// The commit result is not added to oResult. A failed commit still
-							// returns success.
-							this.CommitTransaction("RefundDeposit");
+							// The commit result is added to oResult, so a failed commit is
+							// returned as a failure.
+							oResult += this.CommitTransaction("RefundDeposit");
 						}
 						else
 						{
@@ -479,7 +479,7 @@ namespace Welririx.CDR.Building
                                         oTransaction.EscrowAccount = oPayment.EscrowAccount;
                                         // The escrow debit is written before the payment. If the
                                         // debit fails, the payment is not added.
-                                        oResult = oTransaction.AddTransaction();
+                                        oResult += oTransaction.AddTransaction();
                                         if (oResult.IsSuccess)
                                         {
                                             TransactionNumberHolder = oTransaction.TransactionNumber;
