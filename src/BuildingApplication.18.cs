@@ -564,7 +564,10 @@ namespace Welririx.CDR.Building
 
             // Pay transactions
 
-            oResult = base.BeginTransaction("PostCashieringPayments");
+            if (oResult.IsSuccess)
+            {
+                oResult = base.BeginTransaction("PostCashieringPayments");
+            }
             if (oResult.IsSuccess)
             {
                 bTransaction = true;
@@ -607,7 +610,7 @@ namespace Welririx.CDR.Building
                                         // checked before the payment is added. The payment is then
                                         // not added, and later payments in the list only add onto
                                         // the failure.
-                                        oResult = oEscrowTransaction.AddTransaction();
+                                        oResult += oEscrowTransaction.AddTransaction();
                                         if(oResult.IsSuccess)
                                         {
                                             iEscrowTransactionNumber = oEscrowTransaction.TransactionNumber;
