@@ -55,6 +55,10 @@ namespace Welririx.CDR.Building
                 foreach (int nAppKey in alAppKeys)
                 {                   
                      result = GetFeesAndPayments(oPaymentList, dtFeeInfo, nAppKey, out oPayments, out oFees);
+                     if (result.HasFailed)
+                     {
+                         break;
+                     }
                      // An application with no matching fees or payments is skipped without
                      // changing the result. The next iteration then overwrites that result.
                      if (result.IsSuccess && oPayments != null && oFees != null && oPayments.Count > 0 && oFees.Count > 0)
