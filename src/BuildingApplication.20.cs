@@ -139,9 +139,9 @@ namespace Welririx.CDR.Building
             // Nothing is done, and Success is returned, when the query yields no rows.
             if (res.IsSuccess && StatusDsPag != null && StatusDsPag.Tables[0].Rows.Count > 0)
             {
-                // totApps is the total count, which drives the final commit once nRecCounter
-                // reaches it.
-                int totApps = StatusDsPag.Tables[0].GetTotalCount();
+                // totApps is the number of rows returned, which drives the final commit once
+                // nRecCounter reaches it.
+                int totApps = StatusDsPag.Tables[0].Rows.Count;
                 string localString = "";
                 string appchgmsg = "";
                 Result localResult = Result.Success;
@@ -170,8 +170,8 @@ namespace Welririx.CDR.Building
                     foreach (DataRow drow in dtPag.Rows)
                     {
                         // Break the for-loop for the following conditions:
-                        // 1. Processing record number meet the pre-configured one, and the server application is been signled to stop/abort executing.
-						if (nTotalRecordsProcess >= NSBC.nNumOfRecsToCommit
+                        // 1. No commit group is open (the previous one was committed), and the server application is been signled to stop/abort executing.
+						if (nTotalRecordsProcess == 0
                                 && task.Status == BatchTaskStatus.AttemptingToAbort)
                             Halt(task);
 
