@@ -259,9 +259,9 @@ namespace Welririx.CDR.Building
                     sCheckItemText = objReview.ReviewType.Description;
                     sCheckItemResult = "No result code";
                     // Loads the localized text for the "no result" label, replacing the default
-                    // English text. If this load fails, the review is neither counted nor listed,
-                    // and the next review overwrites objResult.
-                    objResult = LoadLocalString(ref sCheckItemResult, "NoResult");
+                    // English text. If this load fails, the default English text is kept and the
+                    // review is still evaluated.
+                    LoadLocalString(ref sCheckItemResult, "NoResult");
                     if (objResult.IsSuccess == true)
                     {
                         // Once a review has a result code, the raw code is shown in place of the
