@@ -967,9 +967,12 @@ namespace Welririx.CDR.Building
                     if (oFee != null)
                     {
                         oFee.CDRProductFamily = CDRProductFamily.Building;
-                        oFee.SetFeeTypeVersion(oFeeType.FeeLibraryType, this);
+                        res += oFee.SetFeeTypeVersion(oFeeType.FeeLibraryType, this);
                         // stop if not success
-                        res += oFee.CalculateQuantity(this);
+                        if (res.IsSuccess)
+                        {
+                            res += oFee.CalculateQuantity(this);
+                        }
                         if (res.IsSuccess)
                         {
                             dQty = oFee.Quantity;
@@ -1009,9 +1012,12 @@ namespace Welririx.CDR.Building
                     if (oFee != null)
                     {
                         oFee.CDRProductFamily = CDRProductFamily.Building;
-                        oFee.SetFeeTypeVersion(oFeeType.FeeLibraryType, this);
+                        res += oFee.SetFeeTypeVersion(oFeeType.FeeLibraryType, this);
                         // stop if not success
-                        res += oFee.CalculateValue(this);
+                        if (res.IsSuccess)
+                        {
+                            res += oFee.CalculateValue(this);
+                        }
                         if (res.IsSuccess)
                         {
                             dValue = oFee.Value;
