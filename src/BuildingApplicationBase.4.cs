@@ -763,7 +763,7 @@ namespace Welririx.CDR.Building
             }
             // The application error is added when the linked record is a null record, when APKEY
             // is null, or when its own ID check failed; that nested result is added along with it.
-            if (Application.IsNullRec || IsNull("APKEY") || !nestedResult.IsSuccess) 
+            if (Application == null || Application.IsNullRec || IsNull("APKEY") || !nestedResult.IsSuccess) 
 			{
                 // The nested result is added before the required-field error, so its details come
                 // ahead of that error in the collection.
@@ -780,7 +780,7 @@ namespace Welririx.CDR.Building
             {
                 nestedResult = ApplicationType.CheckRequiredIDs();
             }
-            if (ApplicationType.IsNullRec || IsNull("APBLDGDEFNKEY") || !nestedResult.IsSuccess) 
+            if (ApplicationType == null || ApplicationType.IsNullRec || IsNull("APBLDGDEFNKEY") || !nestedResult.IsSuccess) 
 			{
                 rootLevelResults = rootLevelResults.Add(nestedResult);
 				rootLevelResults = rootLevelResults.Add(new Welririx.Core.Result(241113734715144L, Welririx.Core.ResultSeverity.Error, LoadLocalString("Component_ErrorRequired", "ApplicationType", "BuildingApplication")));
