@@ -314,9 +314,9 @@ namespace Welririx.CDR.Building
             oWhere.Add (new IDOperativeByCommonID("CDR.Building", "BuildingApplication.Address",
                 ComparisonOperator.Equal, iAddressKey));
             
-            // The result of this load is discarded, so the method always returns Success even if
-            // nothing was found or the load failed.
-            this.Load(oWhere);
+            // The result of this load is returned, so the caller sees when nothing was found or
+            // the load failed.
+            lResult = this.Load(oWhere);
             return lResult;
         }
 
