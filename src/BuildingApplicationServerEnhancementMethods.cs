@@ -145,7 +145,7 @@ namespace Welririx.CDR.Building
 						
 						if ( result.IsSuccess )
 						{	
-							CommitTransaction("RefundOverpayment");
+							result = CommitTransaction("RefundOverpayment");
 						}	
 						else
 						{
