@@ -78,6 +78,8 @@ namespace Welririx.CDR.Building
 		public override Result Add()
 		{
 			Result r = Result.Success;
+			bool setDuplicate = SetDuplicate;
+			SetDuplicate = true;
 			// Adding the link, copying inherited conditions and creating the relationship record
 			// all succeed together or are rolled back together.
 			r = BeginTransaction("AddBldgPlanAppl");
@@ -93,7 +95,7 @@ namespace Welririx.CDR.Building
                         r += PlanningConditionsAdding();
 						if (r.IsSuccess)
 						{
-							if (SetDuplicate)
+							if (setDuplicate)
 							{
                                 // The relationship record may be stored either way round. A new
                                 // one is created only when neither building-to-planning nor
@@ -155,6 +157,8 @@ namespace Welririx.CDR.Building
 		public override Result Update()
 		{
 			Result r = Result.Success;
+			bool setDuplicate = SetDuplicate;
+			SetDuplicate = true;
 			r = BeginTransaction("UpdateBldgPlanAppl");
 
 			try
@@ -170,7 +174,7 @@ namespace Welririx.CDR.Building
 				}
 				if (r.IsSuccess)
 				{
-					if (SetDuplicate)
+					if (setDuplicate)
 					{
                         IApplicationRelatedLink link = (IApplicationRelatedLink)Core.ServerApplication.NewComponent("Welririx.CDR.ApplicationRelatedLink", UserInfo);
                         if (link != null)
@@ -255,6 +259,8 @@ namespace Welririx.CDR.Building
 		public override Result Delete()
 		{
 			Result r = Result.Success;
+			bool setDuplicate = SetDuplicate;
+			SetDuplicate = true;
 			// The keys are read before DeleteInternal, so the relationship lookup does not depend
 			// on the object's state after the delete.
 			int befAppKey = BuildingApplication.Application.ApplicationKey;
@@ -267,7 +273,7 @@ namespace Welririx.CDR.Building
 					r = this.DeleteInternal();
 					if (r.IsSuccess)
 					{
-						if (SetDuplicate)
+						if (setDuplicate)
 						{
                             IApplicationRelatedLink link = (IApplicationRelatedLink)Core.ServerApplication.NewComponent("Welririx.CDR.ApplicationRelatedLink", UserInfo);
 						    if (link != null)
@@ -283,11 +289,11 @@ namespace Welririx.CDR.Building
 						            link.SetRelatedRecord();
 						            r = link.DeleteLink();
 						        }
-						        else
+						        else if (r.IsSuccess)
 						        {
 						            link.Application1.ApplicationKey = planAppKey;
 						            link.Application2.ApplicationKey = befAppKey;
-						            r += link.Load();
+						            r = link.Load();
 						            if (r.IsSuccess && !r.IsNoDataFound)
 						            {
 						                link.SetRelatedRecord();
@@ -356,7 +362,7 @@ namespace Welririx.CDR.Building
 
 		/// <summary>
 		/// Returns the type and title keys of conditions already on this building application.
-		/// Hashtable.Add throws ArgumentException if two of them share a type and title.
+		/// Two of them that share a type and title give one key.
 		/// </summary>
 		public Hashtable FindPreAddedConditions()
 		{
@@ -367,7 +373,7 @@ namespace Welririx.CDR.Building
 			foreach(IPlanningCondition s in dmsConditions)
 			{
 				string key = s.PlanningConditionType.PlanningConditionTypeKey.ToString()+s.ConditionTitle;
-				addTypes.Add(key,true);
+				addTypes[key] = true;
 			}
 			return addTypes;
 		}
