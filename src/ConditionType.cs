@@ -169,8 +169,8 @@ namespace Welririx.CDR.Building
 			strSQL += " OR C.EFFDATE IS NULL)";
 			strSQL += " AND (C.EXPDATE > GETDATE()";
 			strSQL += " OR C.EXPDATE IS NULL)";
-			// Code is read without a null check here, unlike the parameterless overload.
-			if (this.Code.Length > 0 && this.Code.CompareTo(" ") != 0)
+			// Code is read with a null check here, as in the parameterless overload.
+			if (this.Code != null && this.Code.Length > 0 && this.Code.CompareTo(" ") != 0)
 			{
 				// Code is upper-cased before the exact match, so the lookup finds a stored
 				// upper-case code whatever case was entered.
