@@ -110,6 +110,10 @@ namespace Welririx.CDR.Building
                                 oResult += base.RollBackTransaction("A_1037_3859");
                             }
                         }
+                        else
+                        {
+                            oResult += base.RollBackTransaction("A_1037_3859");
+                        }
                     }
                     catch (System.Exception oException)
                     {
