@@ -84,16 +84,16 @@ namespace Welririx.CDR.Building
                 // the Invalid Valuation Setup result below.
                 if (result.IsSuccess && !result.IsNoDataFound)
                 {
-                    // The modifier is loaded before the product is taken, so the calculation uses
-                    // its current stored value.
-                    ValuationSetup.ValuationModifier.Load();
-                    // Estimated value = setup multiplier × building area × modifier, stored as
-                    // decimal. For example, 1,200 area × 85 multiplier × 1.1 modifier gives
-                    // 112,200. It is computed before AddInternal so the row is inserted with its
-                    // valuation.
-                    CalculatedValuation = (decimal)(ValuationSetup.Multiplier * BuildingArea * ValuationSetup.ValuationModifier.ValuationModifier);
                     try
                     {
+                        // The modifier is loaded before the product is taken, so the calculation uses
+                        // its current stored value.
+                        ValuationSetup.ValuationModifier.Load();
+                        // Estimated value = setup multiplier × building area × modifier, stored as
+                        // decimal. For example, 1,200 area × 85 multiplier × 1.1 modifier gives
+                        // 112,200. It is computed before AddInternal so the row is inserted with its
+                        // valuation.
+                        CalculatedValuation = (decimal)(ValuationSetup.Multiplier * BuildingArea * ValuationSetup.ValuationModifier.ValuationModifier);
                         result = AddInternal();
                         if (result.IsSuccess)
                         {
@@ -114,11 +114,14 @@ namespace Welririx.CDR.Building
                         result += new Result(2031L, ResultSeverity.Error, ex);
                     }
                 }
-                else if (result.IsSuccess && result.IsNoDataFound)
+                else
                 {
-                    // The transaction begun above is neither committed nor rolled back on this
-                    // path.
-                    result += new Result(3925003L, ResultSeverity.Fatal, "Invalid Valuation Setup");
+                    // The transaction begun above is rolled back on this path.
+                    if (result.IsSuccess && result.IsNoDataFound)
+                    {
+                        result += new Result(3925003L, ResultSeverity.Fatal, "Invalid Valuation Setup");
+                    }
+                    result += RollBackTransaction("AddEstimatedValuationDtl");
                 }
             }
 			return result;
@@ -140,12 +143,12 @@ namespace Welririx.CDR.Building
 
                 if (result.IsSuccess && !result.IsNoDataFound)
                 {
-                    ValuationSetup.ValuationModifier.Load();
-                    // Same calculation as in Add: multiplier × area × modifier. It is recomputed
-                    // on every update, so a changed area or setup is reflected in the saved value.
-                    CalculatedValuation = (decimal)(ValuationSetup.Multiplier * BuildingArea * ValuationSetup.ValuationModifier.ValuationModifier);
                     try
                     {
+                        ValuationSetup.ValuationModifier.Load();
+                        // Same calculation as in Add: multiplier × area × modifier. It is recomputed
+                        // on every update, so a changed area or setup is reflected in the saved value.
+                        CalculatedValuation = (decimal)(ValuationSetup.Multiplier * BuildingArea * ValuationSetup.ValuationModifier.ValuationModifier);
                         result = UpdateInternal();
                         if (result.IsSuccess)
                         {
@@ -163,10 +166,14 @@ namespace Welririx.CDR.Building
                         result += new Result(2032L, ResultSeverity.Error, ex);
                     }
                 }
-                else if (result.IsSuccess && result.IsNoDataFound)
+                else
                 {
-                    // As in Add, this path leaves the transaction open.
-                    result += new Result(3925003L, ResultSeverity.Fatal, "Invalid Valuation Setup");
+                    // As in Add, this path rolls the transaction back.
+                    if (result.IsSuccess && result.IsNoDataFound)
+                    {
+                        result += new Result(3925003L, ResultSeverity.Fatal, "Invalid Valuation Setup");
+                    }
+                    result += RollBackTransaction("UpdateEstimatedValuationDtl");
                 }
             }
 			return result;
