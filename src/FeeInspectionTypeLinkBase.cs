@@ -538,7 +538,7 @@ namespace Welririx.CDR.Building
 				oCheckResult = this.FeeType.CheckRequiredIDs();			
 			}
 			
-			if ( FeeType.IsNullRec || IsNull("APBLDGFEETYPEKEY") || !oCheckResult.IsSuccess)
+			if ( FeeType == null || FeeType.IsNullRec || IsNull("APBLDGFEETYPEKEY") || !oCheckResult.IsSuccess)
 			{
 				oAllRequired = oAllRequired.Add(oCheckResult);
 				
@@ -554,7 +554,7 @@ namespace Welririx.CDR.Building
 				oCheckResult = this.InspectionType.CheckRequiredIDs();			
 			}
 			
-			if ( InspectionType.IsNullRec || IsNull("APBLDGINSPTYPEKEY") || !oCheckResult.IsSuccess)
+			if ( InspectionType == null || InspectionType.IsNullRec || IsNull("APBLDGINSPTYPEKEY") || !oCheckResult.IsSuccess)
 			{
 				oAllRequired = oAllRequired.Add(oCheckResult);
 				
