@@ -281,7 +281,7 @@ namespace Welririx.CDR.Building
 			}
 
 			// Check each property to see if it is null or empty.
-			if (this.FeeType.IsNullRec || this.IsNull("APBLDGFEETYPEKEY") || !oIDCheckResult.IsSuccess)
+			if (this.FeeType == null || this.FeeType.IsNullRec || this.IsNull("APBLDGFEETYPEKEY") || !oIDCheckResult.IsSuccess)
 			{
 				// Check to see if there was more then one error generated from the parent component.	
 				oResult = oResult.Add(oIDCheckResult);
@@ -295,7 +295,7 @@ namespace Welririx.CDR.Building
 			}
 
 			// Check each property to see if it is null or empty.
-			if (this.ReviewType.IsNullRec || this.IsNull("APBLDGREVIEWTYPEKEY") || !oIDCheckResult.IsSuccess)
+			if (this.ReviewType == null || this.ReviewType.IsNullRec || this.IsNull("APBLDGREVIEWTYPEKEY") || !oIDCheckResult.IsSuccess)
 			{
 				// Check to see if there was more then one error generated from the parent component.	
 				oResult = oResult.Add(oIDCheckResult);
