@@ -93,8 +93,8 @@ namespace Welririx.CDR.Building
 
 		public bool IsEscrowMethod
 		{
-			get{ return FeeLibraryType.IsDebitMethodAllowed; }
-			set{ FeeLibraryType.IsDebitMethodAllowed = value; } 
+			get{ return FeeLibraryType.IsEscrowMethodAllowed; }
+			set{ FeeLibraryType.IsEscrowMethodAllowed = value; } 
 		}
 
 		public bool IsWaivable

@@ -34,6 +34,7 @@ namespace Welririx.CDR
 			"ISCHECK:B:IsCheckMethodAllowed",
 			"ISCREDIT:B:IsCreditMethodAllowed",
 			"ISDEBIT:B:IsDebitMethodAllowed",
+			"ISESCROW:B:IsEscrowMethodAllowed",
 			"ISREFUNDABLE:B:IsRefundable",
 			"ISSURCHARGE:B:IsSurcharge",
 			"ISWAIVABLE:B:IsWaivable",
@@ -69,6 +70,7 @@ namespace Welririx.CDR
 		public bool IsCheckMethodAllowed { get { return Get<bool>("ISCHECK"); } set { Set("ISCHECK", value); } }
 		public bool IsCreditMethodAllowed { get { return Get<bool>("ISCREDIT"); } set { Set("ISCREDIT", value); } }
 		public bool IsDebitMethodAllowed { get { return Get<bool>("ISDEBIT"); } set { Set("ISDEBIT", value); } }
+		public bool IsEscrowMethodAllowed { get { return Get<bool>("ISESCROW"); } set { Set("ISESCROW", value); } }
 		public bool IsRefundable { get { return Get<bool>("ISREFUNDABLE"); } set { Set("ISREFUNDABLE", value); } }
 		public bool IsSurcharge { get { return Get<bool>("ISSURCHARGE"); } set { Set("ISSURCHARGE", value); } }
 		public bool IsWaivable { get { return Get<bool>("ISWAIVABLE"); } set { Set("ISWAIVABLE", value); } }

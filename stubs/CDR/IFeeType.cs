@@ -38,6 +38,7 @@ namespace Welririx.CDR
 		bool IsCheckMethodAllowed { get; set; }
 		bool IsCreditMethodAllowed { get; set; }
 		bool IsDebitMethodAllowed { get; set; }
+		bool IsEscrowMethodAllowed { get; set; }
 		bool IsRefundable { get; set; }
 		bool IsSurcharge { get; set; }
 		bool IsWaivable { get; set; }
