@@ -438,7 +438,7 @@ namespace Welririx.CDR.Building
 				childResult = CodeViolation.CheckRequiredIDs();
 			}
 			
-			if(CodeViolation.IsNullRec || IsNull("FAILED") || !childResult.IsSuccess)
+			if(CodeViolation == null || CodeViolation.IsNullRec || IsNull("FAILED") || !childResult.IsSuccess)
 			{
 				aResult = aResult.Add(childResult);
 
@@ -449,7 +449,7 @@ namespace Welririx.CDR.Building
 				childResult = Inspection.CheckRequiredIDs();
 			}
 			
-			if(Inspection.IsNullRec || IsNull("APBLDGINSPKEY") || !childResult.IsSuccess)
+			if(Inspection == null || Inspection.IsNullRec || IsNull("APBLDGINSPKEY") || !childResult.IsSuccess)
 			{
 				aResult = aResult.Add(childResult);
 
