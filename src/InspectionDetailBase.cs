@@ -313,7 +313,7 @@ namespace Welririx.CDR.Building
 			if (Inspection != null)
 				componentResult = ((IComponent)Inspection).CheckRequiredIDs();
 
-			if (((IComponent)Inspection).IsNullRec || IsNull("APBLDGINSPKEY") || !componentResult.IsSuccess)
+			if (Inspection == null || ((IComponent)Inspection).IsNullRec || IsNull("APBLDGINSPKEY") || !componentResult.IsSuccess)
 			{
 				result = result.Add(componentResult); 
 				result = result.Add(new Welririx.Core.Result(4007001L,
