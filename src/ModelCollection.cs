@@ -71,9 +71,9 @@ namespace Welririx.CDR.Building
 
 			if ( result.IsSuccess )
 			{				
-				// The results of commit and rollback are not kept; the returned result is from the
-				// last delete or from BeginTransaction.
-				this.CommitTransaction();	
+				// The result of rollback is not kept; the returned result is from the commit, or
+				// from the failing delete or BeginTransaction.
+				result = this.CommitTransaction();	
 			}
 			else
 			{
@@ -120,11 +120,13 @@ namespace Welririx.CDR.Building
 
           oLDR = ServerApplication.GetSchemaLoader(GetProvider());
 
-          // Each call overwrites result, so only the last schema step decides whether the query
-          // runs.
+          // Each schema step runs only when the previous one succeeded, so any failure stops the
+          // query.
           result = oLDR.GenerateSchemaByCommonID("CDR.Building", "Model.BuildingApplication", ref oSchema);
-          result = oLDR.AddToSchemaByCommonID("CDR.Building", "Model.ProjectModel", ref oSchema);
-          result = oLDR.AddToSchemaByCommonID("CDR.Building", "Model", ref oSchema);
+          if (result.IsSuccess)
+              result = oLDR.AddToSchemaByCommonID("CDR.Building", "Model.ProjectModel", ref oSchema);
+          if (result.IsSuccess)
+              result = oLDR.AddToSchemaByCommonID("CDR.Building", "Model", ref oSchema);
 
           if (result.IsSuccess)
           {
@@ -162,8 +164,9 @@ namespace Welririx.CDR.Building
               result = Clear();
           }
 
-          // Runs even when an earlier step failed, and then oPager is still null.
-          MakeItemList(oPager.Tables[0]);
+          // Runs only when every earlier step succeeded, so oPager is assigned.
+          if (result.IsSuccess)
+              MakeItemList(oPager.Tables[0]);
 
           // IsLoaded is set whatever the result, so callers must check the returned result as
           // well.
