@@ -264,7 +264,7 @@ namespace Welririx.CDR.Building
             foreach (IPlanningCondition cond in conds)
             {
                 string typeTitle = cond.PlanningConditionType.PlanningConditionTypeKey.ToString() + cond.ConditionTitle; ;
-                addedTypes.Add(typeTitle, true);
+                addedTypes[typeTitle] = true;
             }
             return addedTypes;
         }
@@ -355,9 +355,8 @@ namespace Welririx.CDR.Building
                         managementCond.HasConditionTextChanged = ppcond.HasConditionTextChanged;
                         managementCond.ConditionType = (ConditionTypeEnum)ppcond.ConditionType;
                         managementCond.PlanningConditionType.PlanningConditionTypeKey = ppcond.PlanningConditionType.PlanningConditionTypeKey;
-                        // Planning sources keep the Planning family as parent. Because of that,
-                        // they are not counted by GetInheritedPlanningConditionCount, which only
-                        // matches the Building family.
+                        // Planning sources keep the Planning family as parent and the planning
+                        // application key.
                         managementCond.ParentCDRType = CDRProductFamily.Planning;
                         managementCond.ParentApplicationKey = ppcond.PlanningApplication.PlanningApplicationKey;
                         int typeKey = ppcond.PlanningConditionType.PlanningConditionTypeKey;
@@ -467,21 +466,28 @@ namespace Welririx.CDR.Building
         }
 
         /// <summary>
-        /// Counts the child's conditions whose parent is this building parent application. Returns
-        /// 0 when the link fails to load.
+        /// Counts the child's conditions whose parent is this building parent application, and
+        /// those it passed on from planning or project sources. Returns 0 when the link fails to
+        /// load.
         /// </summary>
         public int GetInheritedPlanningConditionCount()
         {
             int rCount = 0;
             Result result = Result.Success;
+            Hashtable pcTypes = new Hashtable();
+            Hashtable indVals = new Hashtable();
             result = this.LoadByKey();
             if (result.IsSuccess)
             {
+                this.ParentApplication.FindAllPlanningConditionTypes(ref pcTypes, ref indVals);
                 foreach (IPlanningCondition pCond in ChildApplication.PlanningConditions)
                 {
-                    // Only conditions with the Building parent family match. Conditions inherited
-                    // from planning or project sources carry a different family and are left out.
-                    if (pCond.ParentCDRType == CDRProductFamily.Building && pCond.ParentApplicationKey == ParentApplication.BuildingApplicationKey)
+                    // Conditions with the Building parent family match on the parent's key.
+                    // Conditions inherited from planning or project sources keep their own
+                    // family, so they match, as in the delete, on a type and title the parent
+                    // passes on.
+                    if ((pCond.ParentCDRType == CDRProductFamily.Building && pCond.ParentApplicationKey == ParentApplication.BuildingApplicationKey)
+                        || (pCond.ParentCDRType != CDRProductFamily.Building && pCond.IsInheritedCondition && pcTypes.ContainsKey(pCond.PlanningConditionType.PlanningConditionTypeKey.ToString() + pCond.ConditionTitle)))
                     {
                         rCount++;
                     }
