@@ -265,13 +265,17 @@ namespace Welririx.CDR.Building {
 		// (ex. outsource plan copies cannot move back to reviewer or applicant, please use checkin method instead)
 		public Result CheckOutToApplicant()
 		{
-			// Unlike CheckOutToReviewer, this writes the log before changing the status. If
-			// UpdateCopy then fails, the checkout log is already written and the status stays as
-			// it was.
+			// Like CheckOutToReviewer, the status is saved before the log is written, so a
+			// refused update writes no log.
 			Result res = Result.Success;
 
+			if (res.IsSuccess)
+			{
+				CopyStatus = CopyStatus.Available;  
+				res += UpdateCopy();
+			}
 			IPlanCopyLog usLog = (IPlanCopyLog)ServerApplication.NewComponent("Welririx.CDR.Building.PlanCopyLog",this,UserInfo);
-			if (usLog != null)
+			if (res.IsSuccess && usLog != null)
 			{
 				usLog.BuildingApplication = BuildingApplication;
 				usLog.PlanCopy            = this;
@@ -283,11 +287,6 @@ namespace Welririx.CDR.Building {
 				usLog.CheckedInOutToType = CheckOutType.Applicant;
 				res += usLog.AddLog();
 			}
-			if (res.IsSuccess)
-			{
-				CopyStatus = CopyStatus.Available;  
-				res += UpdateCopy();
-			}
 
 
 			return res;
@@ -297,12 +296,17 @@ namespace Welririx.CDR.Building {
 		// (ex. outsource plan copies cannot move back to reviewer or applicant, please use checkin method instead)
 		public Result CheckOutToOutsource()
 		{
-			// Like CheckOutToApplicant, the log is written before the status change. A failed
-			// UpdateCopy therefore still leaves an Outsource checkout log.
+			// Like CheckOutToApplicant, the status is saved before the log is written, so a
+			// failed UpdateCopy writes no Outsource checkout log.
 			Result res = Result.Success;
 
+			if (res.IsSuccess)
+			{
+				CopyStatus = CopyStatus.Outsourced;  
+				res += UpdateCopy();
+			}
 			IPlanCopyLog usLog = (IPlanCopyLog)ServerApplication.NewComponent("Welririx.CDR.Building.PlanCopyLog",this,UserInfo);
-			if (usLog != null)
+			if (res.IsSuccess && usLog != null)
 			{
 				usLog.BuildingApplication = BuildingApplication;
 				usLog.PlanCopy            = this;
@@ -313,11 +317,6 @@ namespace Welririx.CDR.Building {
 				usLog.LogDateTime         = CopyStatusDateTime;
 				usLog.CheckedInOutToType = CheckOutType.Outsource;
 				res += usLog.AddLog();
-			}
-			if (res.IsSuccess)
-			{
-				CopyStatus = CopyStatus.Outsourced;  
-				res += UpdateCopy();
 			}
 
 			return res;
