@@ -812,7 +812,7 @@ namespace Welririx.CDR.Building
             opColl3.Add(new IDOperativeByCommonID("CDR.Building", "PlanningCondition.PlanningConditionKey", ComparisonOperator.NotEqual, this.PlanningConditionKey));
 
             // Nest the two groups together
-            opCollNest.Add(new IDOpNestCollection(opColl2, Concatinator.Null, Concatinator.And));
+            opCollNest.Add(new IDOpNestCollection(opColl2, Concatinator.Null, Concatinator.Or));
             opCollNest.Add(new IDOpNestCollection(opColl3, Concatinator.Null, Concatinator.And));
 
             IDOpNestCollection opCollNestFinal = new IDOpNestCollection(opCollNest, Concatinator.Or, Concatinator.Null);
