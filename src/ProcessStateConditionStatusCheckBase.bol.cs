@@ -277,7 +277,7 @@ oTable.Columns.Add ("APBLDGPROCSTATECHKKEY", column8);
 			{
 				fkResult = ((IComponent)ProcessStateStatusCheck).CheckRequiredIDs();
 			}
-			if (((IComponent)ProcessStateStatusCheck).IsNullRec || IsNull("APBLDGPROCSTATECHKKEY") || !fkResult.IsSuccess) 
+			if (ProcessStateStatusCheck == null || ((IComponent)ProcessStateStatusCheck).IsNullRec || IsNull("APBLDGPROCSTATECHKKEY") || !fkResult.IsSuccess) 
 			{
 				result = result.Add(fkResult);
 				result = result.Add(new Result(3530002, ResultSeverity.Error, LoadLocalString ("Component_ErrorRequired", "ProcessStateStatusCheck", "ProcessStateConditionStatusCheck")));
