@@ -273,7 +273,7 @@ namespace Welririx.CDR.Building {
                 requiredResult = ((IComponent)ProcessStateStatusCheck).CheckRequiredIDs();
             }
 
-            if (((IComponent)ProcessStateStatusCheck).IsNullRec || IsNull("APBLDGPROCSTATECHKKEY") || requiredResult.IsSuccess==false) {
+            if (ProcessStateStatusCheck == null || ((IComponent)ProcessStateStatusCheck).IsNullRec || IsNull("APBLDGPROCSTATECHKKEY") || requiredResult.IsSuccess==false) {
                 result = result.Add(requiredResult);
                 result = result.Add(new Result(3532002, ResultSeverity.ERROR, LoadLocalString("Component_ErrorRequired", new string[] { "ProcessStateStatusCheck", "ProcessStateInspectionStatusCheck"})));
             }
