@@ -72,7 +72,7 @@ namespace Welririx.CDR.Building {
 							// Results are combined with +, so any earlier failure stays in the
 							// result and stops the steps that follow.
 							result = result + componentDelete.Delete();
-							if (!result.IsSuccess)
+							if (result.IsSuccess)
 							{
 								result = result + 
 									ProcessStateCaseStatusChecks.RemoveByKey(iKey);	
