@@ -873,10 +873,10 @@ namespace Welririx.CDR.Building
                             }
                         }
 
-                        // The commit and rollback results are not kept. The caller sees only the
-                        // result of the work done before them.
+                        // The rollback result is not kept; a failed commit is added to the
+                        // result, so the caller sees it.
                         if (result.IsSuccess)
-                            CommitTransaction("AutoRecordResult");
+                            result += CommitTransaction("AutoRecordResult");
                         else
                             RollBackTransaction("AutoRecordResult");
                     }

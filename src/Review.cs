@@ -218,7 +218,7 @@ namespace Welririx.CDR.Building
 						}
 
 						if (rReturn.IsSuccess)
-							this.CommitTransaction("AutoRecordResult");
+							rReturn = rReturn + this.CommitTransaction("AutoRecordResult");
 						else
 							this.RollBackTransaction("AutoRecordResult");
 					}
@@ -310,7 +310,8 @@ namespace Welririx.CDR.Building
 								}
 							}
 							//Update Application Last Activity
-							rReturn = BuildingApplication.UpdateApplication_LastActivity();
+							if (rReturn.IsSuccess)
+								rReturn = rReturn + BuildingApplication.UpdateApplication_LastActivity();
 							//Routing
 							if (rReturn.IsSuccess)
 							{
