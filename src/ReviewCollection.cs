@@ -73,8 +73,8 @@ namespace Welririx.CDR.Building
                     else
                     {
                         // Any failed review update or activity update rolls back every change made
-                        // so far; the rollback's result replaces the failure result.
-                        res = this.RollBackTransaction();
+                        // so far; the rollback's result is appended to the failure result.
+                        res += this.RollBackTransaction();
                     }
                 }
                 catch (Exception ex)
