@@ -267,7 +267,7 @@ namespace Welririx.CDR.Building
             if (Review != null)
                 childResult = Review.CheckRequiredIDs();
 
-            if (Review.IsNullRec || IsNull("APBLDGREVIEWKEY") || (!childResult.IsSuccess))
+            if (Review == null || Review.IsNullRec || IsNull("APBLDGREVIEWKEY") || (!childResult.IsSuccess))
             {
                 oResult = oResult.Add(childResult);
                 oResult = oResult.Add(new Result(3927001, ResultSeverity.Fatal, LoadLocalString("Component_ErrorRequired", new string[] { "Review", "ReviewDetail" })));
