@@ -193,8 +193,8 @@ namespace Welririx.CDR.Building
         #region Checking for associated data
         /// <summary>
         /// Returns an empty string when the type can be deleted, or a sentence naming each kind of
-        /// linked record that blocks deletion. A failed load stops the remaining checks and also
-        /// suppresses the message, so an empty string is also returned on a load error.
+        /// linked record that blocks deletion. A failed load stops the remaining checks, and a
+        /// message saying the links could not be checked is returned.
         /// </summary>
         public string CheckCollectionConstraints()
         {
@@ -254,7 +254,11 @@ namespace Welririx.CDR.Building
             }
 
             // Format the error string message.
-            if (result.IsSuccess && arrayList.Count > 0)
+            if (!result.IsSuccess)
+            {
+                sError = "Unable to delete Inspection Type. Associated records could not be checked.";
+            }
+            else if (arrayList.Count > 0)
             {
                 // Builds an English list: one item gives "X.", two give "X and Y.", three or more
                 // give "X, Y, and Z." after the first item.

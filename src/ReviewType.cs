@@ -224,8 +224,8 @@ namespace Welririx.CDR.Building
 		{
 			// Each check runs only while every earlier load succeeded, so a failed load stops the
 			// later checks. The string is then built from the names found so far only if the
-			// result is still a success; otherwise it comes back empty, which reads the same as
-			// "nothing references this review type".
+			// result is still a success; otherwise it carries a message saying the references
+			// could not be checked.
 			Result result = Result.Success;
 			ArrayList itemList = new ArrayList();
 			string itemString = "";
@@ -292,9 +292,14 @@ namespace Welririx.CDR.Building
 				}
 			}
 
-			// Returns an empty string when no collection references this review type or when a
-			// load failed; callers treat a non-empty string as the reason to refuse deletion.
-			if (result.IsSuccess && itemList.Count > 0)
+			// Returns an empty string when no collection references this review type, and a
+			// message when a load failed; callers treat a non-empty string as the reason to
+			// refuse deletion.
+			if (!result.IsSuccess)
+			{
+				itemString = "Unable to delete Review Type. Associated records could not be checked.";
+			}
+			else if (itemList.Count > 0)
 			{
 				// The message joins names as a list: one gives "A.", two give "A and B.", three or
 				// more give "A, B, ... and D." with commas between all but the last pair. For
