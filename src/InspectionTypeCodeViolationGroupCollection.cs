@@ -70,10 +70,13 @@ namespace Welririx.CDR.Building
 				r = this.Clear();
 			}
 
-			// make items from the result
-			r += this.MakeItemList(ResultPager.Tables[0]);
-			// The collection is marked loaded even if the select returned an error.
-			this.IsLoaded = true;
+			if (r.IsSuccess)
+			{
+				// make items from the result
+				r += this.MakeItemList(ResultPager.Tables[0]);
+				// The collection is marked loaded only when the select and clearing succeeded.
+				this.IsLoaded = true;
+			}
 
 			return r;
 		}

@@ -46,13 +46,16 @@ namespace Welririx.CDR.Building
 			schemaLoader.AddToSchemaByCommonID(@"CDR.Building", @"ReviewTypeCodeViolationGroup", ref schema);
 			dataSource.Init(schema, UserInfo.UsersDefaultProvider);
 			result = dataSource.Select_AsSingleTable(operativeCollection, restrictiveCriteria, orderByCriteria, ref pager);
-			// Existing items are cleared only after a successful select, but MakeItemList still
-			// runs either way.
+			// Existing items are cleared only after a successful select, and MakeItemList
+			// runs only when clearing also succeeded.
 			if (result.IsSuccess)
 				result = this.Clear();
-			result += MakeItemList(pager.Tables[0]);
-			// IsLoaded is set even when the select or clearing failed.
-			IsLoaded = true;
+			if (result.IsSuccess)
+			{
+				result += MakeItemList(pager.Tables[0]);
+				// IsLoaded is set only when the select and clearing succeeded.
+				IsLoaded = true;
+			}
 			return result;
 		}
 
