@@ -58,10 +58,13 @@ namespace Welririx.CDR.Building
       {
         result = this.ValuationSetup.ValidateValuationSetup();
       }
+      else
+      {
+        result = new Result(2031, ResultSeverity.Error, new InvalidOperationException("ValuationSetup is not assigned."));
+      }
 
-			// A null ValuationSetup leaves result at Success, so the body still runs and
-			// dereferences ValuationSetup; a NoDataFound validation result skips the save without
-			// being an error.
+			// A null ValuationSetup yields an error result; a NoDataFound validation result skips
+			// the save without being an error.
 			if (result.IsSuccess && !result.IsNoDataFound)
 			{
         // The modifier is reloaded so the calculation uses its current stored value.
@@ -111,6 +114,10 @@ namespace Welririx.CDR.Building
       if (this.ValuationSetup != null)
       {
         result = this.ValuationSetup.ValidateValuationSetup();
+      }
+      else
+      {
+        result = new Result(2032, ResultSeverity.Error, new InvalidOperationException("ValuationSetup is not assigned."));
       }
 
 			// Same rules as Add: validation must succeed with data found before the value is
