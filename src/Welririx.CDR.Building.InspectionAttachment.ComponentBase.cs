@@ -540,7 +540,7 @@ namespace Welririx.CDR.Building
 				coARetVal = ((IComponent)this.Attachment).CheckRequiredIDs();
 			}
 
-			if (((IComponent)this.Attachment).IsNullRec || IsNull("ATTCHMTKEY") || !coARetVal.IsSuccess)
+			if (this.Attachment == null || ((IComponent)this.Attachment).IsNullRec || IsNull("ATTCHMTKEY") || !coARetVal.IsSuccess)
 			{
 				retVal = retVal.Add(coARetVal);
 				retVal = retVal.Add(new Result(3556002, ResultSeverity.Error, LoadLocalString("Component_ErrorRequired", new string[] { "Attachment",  "InspectionAttachment"})));
@@ -550,7 +550,7 @@ namespace Welririx.CDR.Building
 				coARetVal = ((IComponent)this.Inspection).CheckRequiredIDs();
 			}
 
-			if (((IComponent)this.Inspection).IsNullRec || IsNull("APBLDGINSPKEY") || !coARetVal.IsSuccess)
+			if (this.Inspection == null || ((IComponent)this.Inspection).IsNullRec || IsNull("APBLDGINSPKEY") || !coARetVal.IsSuccess)
 			{
 				retVal = retVal.Add(coARetVal);
 				retVal = retVal.Add(new Result(3556000, ResultSeverity.Error, LoadLocalString("Component_ErrorRequired", new string[] { "Inspection",  "InspectionAttachment"})));
