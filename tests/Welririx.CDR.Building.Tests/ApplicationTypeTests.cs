@@ -337,5 +337,19 @@ namespace Welririx.CDR.Building.Tests
 			Ok(type.Delete());
 			Ok(AddType("NEWCOM").Delete());
 		}
+
+		[Fact]
+		public void UpdateAnAccountAndSiteTypeWithoutConstraints()
+		{
+			ApplicationType type = AddType("NEWRES");
+			type.AccountTypeConfiguration = CDRAccountTypeConfiguration.AccountAndSite;
+			type.Description = "New residence";
+			Ok(type.Update());
+
+			ApplicationType loaded = New<ApplicationType>("ApplicationType");
+			loaded.ApplicationTypeKey = type.ApplicationTypeKey;
+			Ok(loaded.LoadByKey());
+			Assert.Equal("New residence", loaded.Description);
+		}
 	}
 }
