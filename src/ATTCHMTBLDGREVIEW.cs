@@ -282,7 +282,7 @@ namespace Welririx.CDR.Building
             r2 = ((IComponent)Attachment).CheckRequiredIDs();
          }
 
-         if (((IComponent)Attachment).IsNullRec || IsNull("ATTCHMTKEY") || !r2.IsSuccess)
+         if (Attachment == null || ((IComponent)Attachment).IsNullRec || IsNull("ATTCHMTKEY") || !r2.IsSuccess)
          {
             // ATTCHMT object is a NOT NULL Field in the database, so can NEVER be null. This check therefore
             // sees if we are in fact pointing to a null record AND have a null key, which is the database
@@ -301,7 +301,7 @@ namespace Welririx.CDR.Building
             r2 = ((IComponent)Review).CheckRequiredIDs();
          }
 
-         if (((IComponent)Review).IsNullRec || IsNull("APBLDGREVIEWKEY") || !r2.IsSuccess)
+         if (Review == null || ((IComponent)Review).IsNullRec || IsNull("APBLDGREVIEWKEY") || !r2.IsSuccess)
          {
             // BLDGREVIEW object is a NOT NULL Field in the database, so can NEVER be null. This check therefore
             // sees if we are in fact pointing to a null record AND have a null key, which is the database

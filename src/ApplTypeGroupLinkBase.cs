@@ -223,7 +223,7 @@ namespace Welririx.CDR.Building
 			{
 				innerResult = ApplicationType.CheckRequiredIDs();
 			}
-			if (ApplicationType.IsNullRec || IsNull("APPLTYPEKEY")
+			if (ApplicationType == null || ApplicationType.IsNullRec || IsNull("APPLTYPEKEY")
 					|| !innerResult.IsSuccess)
 			{
 				result = result.Add(innerResult);
@@ -234,7 +234,7 @@ namespace Welririx.CDR.Building
 			{
 				innerResult = FilterGroup.CheckRequiredIDs();
 			}
-			if (FilterGroup.IsNullRec || IsNull("FILTERGRP")
+			if (FilterGroup == null || FilterGroup.IsNullRec || IsNull("FILTERGRP")
 					|| !innerResult.IsSuccess)
 			{
 				result = result.Add(innerResult);

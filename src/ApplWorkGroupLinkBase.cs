@@ -291,7 +291,7 @@ namespace Welririx.CDR.Building
 
 			if (null != ApplWorkGroup)
 				checkRequired = ApplWorkGroup.CheckRequiredIDs();
-			if (ApplWorkGroup.IsNullRec || IsNull("APPLWORKGRP") || !checkRequired.IsSuccess)
+			if (null == ApplWorkGroup || ApplWorkGroup.IsNullRec || IsNull("APPLWORKGRP") || !checkRequired.IsSuccess)
 			{
 				result = result.Add(checkRequired);
 				result = result.Add(new Result(4714001, ResultSeverity.Error, LoadLocalString("Component_ErrorRequired", "ApplWorkGroup", "ApplWorkGroupLink")));
@@ -304,7 +304,7 @@ namespace Welririx.CDR.Building
  
 			if (null != WorkOccGroup)
 				checkRequired = WorkOccGroup.CheckRequiredIDs();
-			if (WorkOccGroup.IsNullRec || IsNull("WORKOCCFILTERGRP") || !checkRequired.IsSuccess)
+			if (null == WorkOccGroup || WorkOccGroup.IsNullRec || IsNull("WORKOCCFILTERGRP") || !checkRequired.IsSuccess)
 			{
 				result = result.Add(checkRequired);
 				result = result.Add(new Result(4714003, ResultSeverity.Error, LoadLocalString("Component_ErrorRequired", "WorkOccGroup", "ApplWorkGroupLink")));

@@ -611,7 +611,7 @@ namespace Welririx.CDR.Building
 			{
 				childResult = ((Welririx.Core.Business.IComponent)this.BuildingApplication).CheckRequiredIDs();
 			}
-			if (((Welririx.Core.Business.IComponent)this.BuildingApplication).IsNullRec || this.IsNull("APBLDGKEY") || !childResult.IsSuccess)
+			if (this.BuildingApplication == null || ((Welririx.Core.Business.IComponent)this.BuildingApplication).IsNullRec || this.IsNull("APBLDGKEY") || !childResult.IsSuccess)
 			{
 				locRes = locRes.Add(childResult);
 				locRes = locRes.Add(new Result(35100000, Welririx.Core.ResultSeverity.Information, string.Format(base.LoadLocalString("Component_ErrorRequired"), "BuildingApplication", "Applicant")));

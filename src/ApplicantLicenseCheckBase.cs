@@ -317,7 +317,7 @@ namespace Welririx.CDR.Building
 			Result oChildResult = Result.Success;
 			oResult = base.CheckAllRequired();
 			if(BuildingApplication!=null) { oChildResult = ((IComponent)BuildingApplication).CheckRequiredIDs(); }
-			if (((IComponent)BuildingApplication).IsNullRec || IsNull("APBLDGKEY") || !(oChildResult.IsSuccess))
+			if (BuildingApplication == null || ((IComponent)BuildingApplication).IsNullRec || IsNull("APBLDGKEY") || !(oChildResult.IsSuccess))
 			{
 				oResult = oResult.Add(oChildResult);
 				oResult = oResult.Add(new Result(3512000L, ResultSeverity.Fatal, LoadLocalString("Component_ErrorRequired", "BuildingApplication", "ApplicantLicenseCheck")));

@@ -855,7 +855,7 @@ namespace Welririx.CDR.Building {
                 result2 = BuildingApplication.CheckRequiredIDs();
             }
 
-            if (BuildingApplication.IsNullRec || IsNull("APBLDGKEY") || !result2.IsSuccess) {
+            if (BuildingApplication == null || BuildingApplication.IsNullRec || IsNull("APBLDGKEY") || !result2.IsSuccess) {
                 result = result.Add(result2);
                 result = result.Add(new Result(3778001, ResultSeverity.FATAL, LoadLocalString("Component_ErrorRequired", new string[] {"BuildingApplication", "ApplicationDetail"})));
             }

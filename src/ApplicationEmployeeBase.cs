@@ -603,7 +603,7 @@ namespace Welririx.CDR.Building
 				oChildResult = ((IComponent) this.BuildingApplication).CheckRequiredIDs();
 			}
 
-			if ((((IComponent) this.BuildingApplication).IsNullRec) || (IsNull("APBLDGKEY")) || (!oChildResult.IsSuccess))
+			if ((this.BuildingApplication == null) || (((IComponent) this.BuildingApplication).IsNullRec) || (IsNull("APBLDGKEY")) || (!oChildResult.IsSuccess))
 			{
 				 oResult = oResult.Add(oChildResult);
 				 oResult = oResult.Add(new Result(2986001, ResultSeverity.Critical, LoadLocalString("Component_ErrorRequired", "BuildingApplication", "ApplicationEmployee")));
@@ -613,7 +613,7 @@ namespace Welririx.CDR.Building
 				oChildResult = ((IComponent) Employee).CheckRequiredIDs();
 			}
 
-			if ((((IComponent) Employee).IsNullRec) || (IsNull("EMPID")) || (!oChildResult.IsSuccess))
+			if ((Employee == null) || (((IComponent) Employee).IsNullRec) || (IsNull("EMPID")) || (!oChildResult.IsSuccess))
 			{
 				 oResult = oResult.Add(oChildResult);
 				 oResult = oResult.Add(new Result(2986004, ResultSeverity.Critical, LoadLocalString("Component_ErrorRequired", "Employee", "ApplicationEmployee")));

@@ -1049,7 +1049,7 @@ namespace Welririx.CDR.Building
             	ovRsltTmp = ((Welririx.Core.Business.IComponent)ApplicationType).CheckRequiredIDs();
             }
 
-            if (((IComponent)ApplicationType).IsNullRec || IsNull("APBLDGDEFNKEY") || !(ovRsltTmp.IsSuccess))
+            if (ApplicationType == null || ((IComponent)ApplicationType).IsNullRec || IsNull("APBLDGDEFNKEY") || !(ovRsltTmp.IsSuccess))
             {
             	ovRslt = ovRslt.Add(ovRsltTmp);
             	ovRslt = ovRslt.Add(new Result(2952000, ResultSeverity.Error, LoadLocalString("Component_ErrorRequired", new string[] {"ApplicationType", "ApplicationProcessState"})));

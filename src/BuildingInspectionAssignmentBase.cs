@@ -196,7 +196,7 @@ namespace Welririx.CDR.Building
 
 			if (this.AssignmentGroup != null)
 				result = ((Welririx.Core.Business.IComponent)this.AssignmentGroup).CheckRequiredIDs();
-			if (((Welririx.Core.Business.IComponent)this.AssignmentGroup).IsNullRec || IsNull("ASSGNGROUP") || !result.IsSuccess)
+			if (this.AssignmentGroup == null || ((Welririx.Core.Business.IComponent)this.AssignmentGroup).IsNullRec || IsNull("ASSGNGROUP") || !result.IsSuccess)
 			{
 				res = res.Add(result);
 				res = res.Add(new Welririx.Core.Result(4019001,ResultSeverity.Error,
@@ -211,7 +211,7 @@ namespace Welririx.CDR.Building
 
 			if (this.BuildingType != null)
 				result = ((Welririx.Core.Business.IComponent)this.BuildingType).CheckRequiredIDs();
-			if (((Welririx.Core.Business.IComponent)this.BuildingType).IsNullRec || IsNull("BLDGTYPEKEY") || !result.IsSuccess)
+			if (this.BuildingType == null || ((Welririx.Core.Business.IComponent)this.BuildingType).IsNullRec || IsNull("BLDGTYPEKEY") || !result.IsSuccess)
 			{
 				res = res.Add(result);
 				res = res.Add(new Welririx.Core.Result(4019004,ResultSeverity.Error,
@@ -220,7 +220,7 @@ namespace Welririx.CDR.Building
 
 			if (this.InspectionType != null)
 				result = ((Welririx.Core.Business.IComponent)this.InspectionType).CheckRequiredIDs();
-			if (((Welririx.Core.Business.IComponent)this.InspectionType).IsNullRec || IsNull("INSPTYPEKEY") || !result.IsSuccess)
+			if (this.InspectionType == null || ((Welririx.Core.Business.IComponent)this.InspectionType).IsNullRec || IsNull("INSPTYPEKEY") || !result.IsSuccess)
 			{
 				res = res.Add(result);
 				res = res.Add(new Welririx.Core.Result(4019008,ResultSeverity.Error,
@@ -229,7 +229,7 @@ namespace Welririx.CDR.Building
 
 			if (this.Inspector != null)
 				result = ((Welririx.Core.Business.IComponent)this.Inspector).CheckRequiredIDs();
-			if (((Welririx.Core.Business.IComponent)this.Inspector).IsNullRec || IsNull("INSPECTOR") || !result.IsSuccess)
+			if (this.Inspector == null || ((Welririx.Core.Business.IComponent)this.Inspector).IsNullRec || IsNull("INSPECTOR") || !result.IsSuccess)
 			{
 				res = res.Add(result);
 				res = res.Add(new Welririx.Core.Result(4019006,ResultSeverity.Error,

@@ -488,7 +488,7 @@ namespace Welririx.CDR.Building{
 				iRetVal = iRetVal.Add(new Result(3995000L, ResultSeverity.Error, this.LoadLocalString("Component_ErrorRequired", new object[]{"AssignmentArea","BuildingReviewAssignment"})));
 				if(AssignmentGroup != null)
 				iCheck = ((IComponent)AssignmentGroup).CheckRequiredIDs();
-				if(((IComponent)AssignmentGroup).IsNullRec || IsNull("ASSGNGROUP") || iCheck.IsSuccess == false)
+				if(AssignmentGroup == null || ((IComponent)AssignmentGroup).IsNullRec || IsNull("ASSGNGROUP") || iCheck.IsSuccess == false)
 				{
 				iRetVal = iRetVal.Add(iCheck);
 				iRetVal = iRetVal.Add(new Result(3995001L, ResultSeverity.Error, this.LoadLocalString("Component_ErrorRequired", new object[]{"AssignmentGroup","BuildingReviewAssignment"})));
@@ -497,21 +497,21 @@ namespace Welririx.CDR.Building{
 				iRetVal = iRetVal.Add(new Result(3995003L, ResultSeverity.Error, this.LoadLocalString("Component_ErrorRequired", new object[]{"AssignmentKey","BuildingReviewAssignment"})));
 				if(BuildingType != null)
 				iCheck = ((IComponent)BuildingType).CheckRequiredIDs();
-				if(((IComponent)BuildingType).IsNullRec || IsNull("BLDGTYPEKEY") || iCheck.IsSuccess == false)
+				if(BuildingType == null || ((IComponent)BuildingType).IsNullRec || IsNull("BLDGTYPEKEY") || iCheck.IsSuccess == false)
 				{
 				iRetVal = iRetVal.Add(iCheck);
 				iRetVal = iRetVal.Add(new Result(3995004L, ResultSeverity.Error, this.LoadLocalString("Component_ErrorRequired", new object[]{"BuildingType","BuildingReviewAssignment"})));
 				}
 				if(Reviewer != null)
 				iCheck = ((IComponent)Reviewer).CheckRequiredIDs();
-				if(((IComponent)Reviewer).IsNullRec || IsNull("REVIEWER") || iCheck.IsSuccess == false)
+				if(Reviewer == null || ((IComponent)Reviewer).IsNullRec || IsNull("REVIEWER") || iCheck.IsSuccess == false)
 				{
 				iRetVal = iRetVal.Add(iCheck);
 				iRetVal = iRetVal.Add(new Result(3995006L, ResultSeverity.Error, this.LoadLocalString("Component_ErrorRequired", new object[]{"Reviewer","BuildingReviewAssignment"})));
 				}
 				if(this.ReviewType != null)
 				iCheck = ((IComponent)this.ReviewType).CheckRequiredIDs();
-				if(((IComponent)this.ReviewType).IsNullRec || IsNull("REVIEWTYPEKEY") || iCheck.IsSuccess == false)
+				if(this.ReviewType == null || ((IComponent)this.ReviewType).IsNullRec || IsNull("REVIEWTYPEKEY") || iCheck.IsSuccess == false)
 				{
 				iRetVal = iRetVal.Add(iCheck);
 				iRetVal = iRetVal.Add(new Result(3995008L, ResultSeverity.Error, this.LoadLocalString("Component_ErrorRequired", new object[]{"ReviewType","BuildingReviewAssignment"})));

@@ -466,7 +466,7 @@ namespace Welririx.CDR.Building
             {
                 temp = ( (IComponent)this.CodeViolationGroup ).CheckRequiredIDs();
             }
-            if ( ( (IComponent)this.CodeViolationGroup ).IsNullRec || this.IsNull("CODEVIOLGROUP") || !temp.IsSuccess)
+            if ( this.CodeViolationGroup == null || ( (IComponent)this.CodeViolationGroup ).IsNullRec || this.IsNull("CODEVIOLGROUP") || !temp.IsSuccess)
             {
                 result = result.Add(temp);
                 result = result.Add(new Result(3520001, ResultSeverity.Error, base.LoadLocalString("Component_ErrorRequired", new string[] { "CodeViolationGroup", "CodeViolation" })));

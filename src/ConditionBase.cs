@@ -606,7 +606,7 @@ namespace Welririx.CDR.Building
 
       if (BuildingApplication != null) roResult = ((IComponent)BuildingApplication).CheckRequiredIDs();
       
-      if (((IComponent)BuildingApplication).IsNullRec || 
+      if (BuildingApplication == null || ((IComponent)BuildingApplication).IsNullRec || 
         IsNull(BldgEntity.CondAttribute.APBLDGKEY) || !roResult.IsSuccess)
       {
         oResult = oResult.Add(roResult);

@@ -424,7 +424,7 @@ namespace Welririx.CDR.Building
 			{
 				tempResult = ((Welririx.Core.Business.IComponent)ApplicationType).CheckRequiredIDs();
 			}
-			if (((Welririx.Core.Business.IComponent)ApplicationType).IsNullRec || IsNull("APBLDGDEFNKEY") || (!(tempResult.IsSuccess)))
+			if (ApplicationType == null || ((Welririx.Core.Business.IComponent)ApplicationType).IsNullRec || IsNull("APBLDGDEFNKEY") || (!(tempResult.IsSuccess)))
 			{
 				totalResult = totalResult.Add(tempResult);
 				totalResult = totalResult.Add(new Result(3859000, ResultSeverity.Error, LoadLocalString("Component_ErrorRequired", new string[] {"ApplicationType","EstimatedValuation"})));

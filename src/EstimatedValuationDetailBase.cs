@@ -1304,7 +1304,7 @@ namespace Welririx.CDR.Building
 			{
 				checkResult = EstimatedValuation.CheckRequiredIDs();
 			}
-			if (EstimatedValuation.IsNullRec  || IsNull("BLDGESTVLTNKEY") || !checkResult.IsSuccess)
+			if (EstimatedValuation == null || EstimatedValuation.IsNullRec  || IsNull("BLDGESTVLTNKEY") || !checkResult.IsSuccess)
 			{
 				functionReturnValue = functionReturnValue.Add( checkResult );
 				functionReturnValue = functionReturnValue.Add(new Result(3925000, ResultSeverity.ValidationError, LoadLocalString("Component_ErrorRequired", "EstimatedValuation", "EstimatedValuationDetail")));
@@ -1313,7 +1313,7 @@ namespace Welririx.CDR.Building
 			{
 				checkResult = ValuationSetup.CheckRequiredIDs();
 			}
-			if (ValuationSetup.IsNullRec  || IsNull("SUVLTNKEY") || !checkResult.IsSuccess)
+			if (ValuationSetup == null || ValuationSetup.IsNullRec  || IsNull("SUVLTNKEY") || !checkResult.IsSuccess)
 			{
 				functionReturnValue = functionReturnValue.Add( checkResult );
 				functionReturnValue = functionReturnValue.Add(new Result(3925002, ResultSeverity.ValidationError, LoadLocalString("Component_ErrorRequired", "ValuationSetup", "EstimatedValuationDetail")));

@@ -604,7 +604,7 @@ namespace Welririx.CDR.Building
                 arrResult =  ((IComponent)this.ApplicationType).CheckRequiredIDs();
             }
             
-            if (this.ApplicationType.IsNullRec || IsNull("APBLDGDEFNKEY") || !arrResult.IsSuccess)
+            if (this.ApplicationType == null || this.ApplicationType.IsNullRec || IsNull("APBLDGDEFNKEY") || !arrResult.IsSuccess)
             {
                 myResult = myResult.Add(arrResult);
                 //
@@ -620,7 +620,7 @@ namespace Welririx.CDR.Building
                 arrResult =  ((IComponent)FeeLibraryType).CheckRequiredIDs();
             }
             
-            if (FeeLibraryType.IsNullRec || IsNull("FEETYPEKEY") || !arrResult.IsSuccess)
+            if (FeeLibraryType == null || FeeLibraryType.IsNullRec || IsNull("FEETYPEKEY") || !arrResult.IsSuccess)
             {
                 myResult = myResult.Add(arrResult);
                 //

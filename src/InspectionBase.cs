@@ -2021,7 +2021,7 @@ namespace Welririx.CDR.Building
             {
                 oRequiredResult = this.BuildingApplication.CheckRequiredIDs();
             }
-            if( this.BuildingApplication.IsNullRec || IsNull("APBLDGKEY") || !oRequiredResult.IsSuccess )
+            if( this.BuildingApplication == null || this.BuildingApplication.IsNullRec || IsNull("APBLDGKEY") || !oRequiredResult.IsSuccess )
             {
                 oResult = oResult.Add(oRequiredResult);
                 oResult = oResult.Add(new Result(2944004, ResultSeverity.Critical, LoadLocalString("Component_ErrorRequired", new string[]{"BuildingApplication" , "Inspection"})));
@@ -2036,7 +2036,7 @@ namespace Welririx.CDR.Building
             {
                 oRequiredResult = this.InspectionType.CheckRequiredIDs();
             }
-            if( this.InspectionType.IsNullRec || IsNull("APBLDGINSPTYPEKEY") || !oRequiredResult.IsSuccess )
+            if( this.InspectionType == null || this.InspectionType.IsNullRec || IsNull("APBLDGINSPTYPEKEY") || !oRequiredResult.IsSuccess )
             {
                 oResult = oResult.Add(oRequiredResult);
                 oResult = oResult.Add(new Result(2944002, ResultSeverity.Critical, LoadLocalString("Component_ErrorRequired", new string[]{"InspectionType" , "Inspection"})));

@@ -219,7 +219,7 @@ namespace Welririx.CDR.Building
 			{
 				res1 = ((IComponent)this.FilterGroup).CheckRequiredIDs();
 			}
-			if(((IComponent)this.FilterGroup).IsNullRec || (IsNull("FILTERGRP") || res1.IsSuccess == false))	
+			if(this.FilterGroup == null || ((IComponent)this.FilterGroup).IsNullRec || (IsNull("FILTERGRP") || res1.IsSuccess == false))	
 			{
 				res = res.Add(res1);
 				res = res.Add(new Result(4564000L, Result.DEF_SEVERITY_ERROR,LoadLocalString("Component_ErrorRequired", new string[]{"FilterGroup","InspectionResultGroupLink"})));
@@ -228,7 +228,7 @@ namespace Welririx.CDR.Building
 			{
 				res1 = ((IComponent)this.InspectionResult).CheckRequiredIDs();
 			}
-			if(((IComponent)this.InspectionResult).IsNullRec || (IsNull("INSPRES") || res1.IsSuccess == false))	
+			if(this.InspectionResult == null || ((IComponent)this.InspectionResult).IsNullRec || (IsNull("INSPRES") || res1.IsSuccess == false))	
 			{
 				res = res.Add(res1);
 				res = res.Add(new Result(4564002L, Result.DEF_SEVERITY_ERROR,LoadLocalString("Component_ErrorRequired", new string[]{"InspectionResult","InspectionResultGroupLink"})));

@@ -177,14 +177,14 @@ namespace Welririx.CDR.Building {
 			if(FilterGroup != null){
 				valRes = ((IComponent)FilterGroup).CheckRequiredIDs();
 			}
-			if(((IComponent)FilterGroup).IsNullRec || IsNull("FILTERGRP") || !valRes.IsSuccess) {
+			if(FilterGroup == null || ((IComponent)FilterGroup).IsNullRec || IsNull("FILTERGRP") || !valRes.IsSuccess) {
 				retVal = retVal.Add(valRes);
 				retVal = retVal.Add(new Result(4565000, ResultSeverity.ValidationError, LoadLocalString("Component_ErrorRequired", "FilterGroup", "InspectionTypeGroupLink")));
 			}
 			if(InspectionType != null){
 				valRes = ((IComponent)InspectionType).CheckRequiredIDs();
 			}
-			if(((IComponent)InspectionType).IsNullRec || IsNull("INSPTYPE") || !valRes.IsSuccess) {
+			if(InspectionType == null || ((IComponent)InspectionType).IsNullRec || IsNull("INSPTYPE") || !valRes.IsSuccess) {
 				retVal = retVal.Add(valRes);
 				retVal = retVal.Add(new Result(4565002, ResultSeverity.ValidationError, LoadLocalString("Component_ErrorRequired", "InspectionType", "InspectionTypeGroupLink")));
 			}

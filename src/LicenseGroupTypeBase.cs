@@ -333,7 +333,7 @@ namespace Welririx.CDR.Building
                 childResult = ((IComponent)ContractorLicenseType).CheckRequiredIDs();
             }
 
-            if (((IComponent)ContractorLicenseType).IsNullRec || IsNull("LICTYPE") || !childResult.IsSuccess)
+            if (ContractorLicenseType == null || ((IComponent)ContractorLicenseType).IsNullRec || IsNull("LICTYPE") || !childResult.IsSuccess)
             {
                 result = result.Add(childResult);
 
@@ -344,7 +344,7 @@ namespace Welririx.CDR.Building
                 childResult = ((IComponent)LicenseGroup).CheckRequiredIDs();
             }
 
-            if (((IComponent)LicenseGroup).IsNullRec || IsNull("APBLDGLICGRPKEY") || !childResult.IsSuccess)
+            if (LicenseGroup == null || ((IComponent)LicenseGroup).IsNullRec || IsNull("APBLDGLICGRPKEY") || !childResult.IsSuccess)
             {
                 result = result.Add(childResult);
 

@@ -866,7 +866,7 @@ namespace Welririx.CDR.Building
       {
         childResult = BuildingApplication.CheckRequiredIDs();
       }
-        if (BuildingApplication.IsNullRec
+        if (BuildingApplication == null || BuildingApplication.IsNullRec
             || IsNull("APBLDGKEY")
           || !childResult.IsSuccess)
       {

@@ -221,7 +221,7 @@ namespace Welririx.CDR.Building
 			{
 				r1 = ((Welririx.Core.Business.IComponent)this.ApplicationType).CheckRequiredIDs();
 			}
-			if( ((IApplicationTypeBase)ApplicationType).IsNullRec || IsNull("APBLDGDEFNKEY") || !r1.IsSuccess )
+			if( ApplicationType == null || ((IApplicationTypeBase)ApplicationType).IsNullRec || IsNull("APBLDGDEFNKEY") || !r1.IsSuccess )
 			{
 				r = r.Add(r1);
 				r = r.Add(new Welririx.Core.Result(1598001, ResultSeverity.Error, LoadLocalString("Component_ErrorRequired", "ApplicationType", "ModelHomeBatch")));
@@ -234,7 +234,7 @@ namespace Welririx.CDR.Building
 			{
 				r1 = ((Welririx.Core.Business.IComponent)SubDivisionCode).CheckRequiredIDs();
 			}
-			if( ((Welririx.Property.ISubDivision)SubDivisionCode).IsNullRec || IsNull("SUBDIVCODE") || !r1.IsSuccess )
+			if( SubDivisionCode == null || ((Welririx.Property.ISubDivision)SubDivisionCode).IsNullRec || IsNull("SUBDIVCODE") || !r1.IsSuccess )
 			{
 				r = r.Add(r1);
 				r = r.Add(new Welririx.Core.Result(1598003, ResultSeverity.Error, LoadLocalString("Component_ErrorRequired", "SubDivisionCode", "ModelHomeBatch")));

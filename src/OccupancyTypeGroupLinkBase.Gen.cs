@@ -337,7 +337,7 @@ namespace Welririx.CDR.Building
 				oChildResult = FilterGroup.CheckRequiredIDs();
 			}
 
-			if (FilterGroup.IsNullRec || IsNull("FILTERGRP") || (!oChildResult.IsSuccess))
+			if (FilterGroup == null || FilterGroup.IsNullRec || IsNull("FILTERGRP") || (!oChildResult.IsSuccess))
 			{
 				result = result.Add(oChildResult);
 				result = result.Add(new Result(4566000, ResultSeverity.ValidationError, LoadLocalString("Component_ErrorRequired", "FilterGroup", "OccupancyTypeGroupLink")));
@@ -347,7 +347,7 @@ namespace Welririx.CDR.Building
 				oChildResult = OccupancyType.CheckRequiredIDs();
 			}
 
-			if (OccupancyType.IsNullRec || IsNull("OCCTYPE") || (!oChildResult.IsSuccess))
+			if (OccupancyType == null || OccupancyType.IsNullRec || IsNull("OCCTYPE") || (!oChildResult.IsSuccess))
 			{
 				result = result.Add(oChildResult);
 				result = result.Add(new Result(4566002, ResultSeverity.ValidationError, LoadLocalString("Component_ErrorRequired", "OccupancyType", "OccupancyTypeGroupLink")));

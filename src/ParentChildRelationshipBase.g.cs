@@ -239,13 +239,13 @@ namespace Welririx.CDR.Building {
 			oResult = base.CheckAllRequired();
 			if(ChildApplication != null)
 				oChildResult = ChildApplication.CheckRequiredIDs();
-			if(ChildApplication.IsNullRec || IsNull("CHILDKEY") || !oChildResult.IsSuccess) {
+			if(ChildApplication == null || ChildApplication.IsNullRec || IsNull("CHILDKEY") || !oChildResult.IsSuccess) {
 				oResult = oResult.Add(oChildResult);
 				oResult = oResult.Add(new Result(3894000, ResultSeverity.Error, LoadLocalString("Component_ErrorRequired", new string[]{"ChildApplication", "ParentChildRelationship"}), null, null, null, null));
 			}
 			if(ParentApplication != null)
 				oChildResult = ParentApplication.CheckRequiredIDs();
-			if(ParentApplication.IsNullRec || IsNull("PARENTKEY") || !oChildResult.IsSuccess) {
+			if(ParentApplication == null || ParentApplication.IsNullRec || IsNull("PARENTKEY") || !oChildResult.IsSuccess) {
 				oResult = oResult.Add(oChildResult);
 				oResult = oResult.Add(new Result(3894002, ResultSeverity.Error, LoadLocalString("Component_ErrorRequired", new string[]{"ParentApplication", "ParentChildRelationship"}), null, null, null, null));
 			}

@@ -1704,7 +1704,7 @@ namespace Welririx.CDR.Building
                 oTmpRequired    = this.BuildingApplication.CheckRequiredIDs();
             }
 
-            if (this.BuildingApplication.IsNullRec || this.IsNull("APBLDGKEY") || !oTmpRequired.IsSuccess)
+            if (this.BuildingApplication == null || this.BuildingApplication.IsNullRec || this.IsNull("APBLDGKEY") || !oTmpRequired.IsSuccess)
             {
                 oRequiredResult     = oRequiredResult.Add(oTmpRequired);
                 oRequiredResult     = oRequiredResult.Add(new Result(4242000, ResultSeverity.Error, LoadLocalString("Component_ErrorRequired", new string[] { "BuildingApplication", "PlanningCondition" })));

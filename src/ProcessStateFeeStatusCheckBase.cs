@@ -262,7 +262,7 @@ namespace Welririx.CDR.Building
                 rc = rc.Add(new Result(3531001L, ResultSeverity.Error, LoadLocalString("Component_ErrorRequired", new string[] { "ProcessStateFeeStatusCheckKey", "ProcessStateFeeStatusCheck" } )));
             }
             if (ProcessStateStatusCheck != null) rcNested = ((IComponent)ProcessStateStatusCheck).CheckRequiredIDs();
-            if (((IComponent)ProcessStateStatusCheck).IsNullRec || IsNull("APBLDGPROCSTATECHKKEY") || !rcNested.IsSuccess)
+            if (ProcessStateStatusCheck == null || ((IComponent)ProcessStateStatusCheck).IsNullRec || IsNull("APBLDGPROCSTATECHKKEY") || !rcNested.IsSuccess)
             {
                 rc = rc.Add(rcNested);
                 rc = rc.Add(new Result(3531002L, ResultSeverity.Error, LoadLocalString("Component_ErrorRequired", new string[] { "ProcessStateStatusCheck", "ProcessStateFeeStatusCheck" } )));

@@ -599,10 +599,9 @@ namespace Welririx.CDR.Building {
                 if (ProcessStateStatusCheck != null)
                     oChildResult = ((IComponent)ProcessStateStatusCheck).CheckRequiredIDs();
 
-                    // This test sits outside the null check above. If the property returned null,
-                    // the cast and IsNullRec would be reached with a null reference, and the check
-                    // does not depend on the property ever returning a component.
-                    if (((IComponent)ProcessStateStatusCheck).IsNullRec || IsNull("APBLDGPROCSTATECHKKEY") || !oChildResult.IsSuccess)
+                    // This test sits outside the null check above, so a null property is tested
+                    // here too and reported as a missing link.
+                    if (ProcessStateStatusCheck == null || ((IComponent)ProcessStateStatusCheck).IsNullRec || IsNull("APBLDGPROCSTATECHKKEY") || !oChildResult.IsSuccess)
                 {
                     oResult = oResult.Add(oChildResult);
                     // The child's own result is added first and then this record's error 3529000,

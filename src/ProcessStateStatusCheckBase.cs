@@ -618,7 +618,7 @@ namespace Welririx.CDR.Building
 			
 			if(ProcessState !=null)
 				resultTemp = ProcessState.CheckRequiredIDs();
-			if (ProcessState.IsNullRec || IsNull("APBLDGPROCESSSTATEKEY") || !resultTemp.IsSuccess)
+			if (ProcessState == null || ProcessState.IsNullRec || IsNull("APBLDGPROCESSSTATEKEY") || !resultTemp.IsSuccess)
 			{
 				result = result.Add(resultTemp);
 				result = result.Add(new Result(3525000, ResultSeverity.Error, LoadLocalString("Component_ErrorRequired", "ProcessState", "ProcessStateStatusCheck")));

@@ -407,7 +407,7 @@ namespace Welririx.CDR.Building
 				oResAll = BuildingApplication.CheckRequiredIDs();
 			}
 
-			if (BuildingApplication.IsNullRec || IsNull("APBLDGKEY") || !oResAll.IsSuccess) 
+			if (BuildingApplication == null || BuildingApplication.IsNullRec || IsNull("APBLDGKEY") || !oResAll.IsSuccess) 
 			{
 				oResRet = oResRet.Add(oResAll);
 				oResRet = oResRet.Add(new Result(3758000,ResultSeverity.Error, LoadLocalString("Component_ErrorRequired", new string[] {"BuildingApplication", "RequiredLicense"})));
@@ -418,7 +418,7 @@ namespace Welririx.CDR.Building
 				oResAll = ContractorLicenseType.CheckRequiredIDs();
 			}
 
-			if (ContractorLicenseType.IsNullRec || IsNull("LICTYPE") || !oResAll.IsSuccess) 
+			if (ContractorLicenseType == null || ContractorLicenseType.IsNullRec || IsNull("LICTYPE") || !oResAll.IsSuccess) 
 			{
 				oResRet = oResRet.Add(oResAll);
 				oResRet = oResRet.Add(new Result(3758004,ResultSeverity.Error, LoadLocalString("Component_ErrorRequired", new string[] {"ContractorLicenseType", "RequiredLicense"})));

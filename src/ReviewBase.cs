@@ -1478,7 +1478,7 @@ namespace Welririx.CDR.Building
 			{
 				lr_ResultReference = BuildingApplication.CheckRequiredIDs();
 			}
-			if (BuildingApplication.IsNullRec || IsNull("APBLDGKEY") || !lr_ResultReference.IsSuccess)
+			if (BuildingApplication == null || BuildingApplication.IsNullRec || IsNull("APBLDGKEY") || !lr_ResultReference.IsSuccess)
 			{
 				lr_ResultBase = lr_ResultBase.Add(lr_ResultReference);
 				lr_ResultBase = lr_ResultBase.Add(new Result(2943000, ResultSeverity.Error, LoadLocalString("Component_ErrorRequired", "BuildingApplication", "Review")));
@@ -1493,7 +1493,7 @@ namespace Welririx.CDR.Building
 			{
 				lr_ResultReference = ReviewType.CheckRequiredIDs();
 			}
-			if (ReviewType.IsNullRec || IsNull("APBLDGREVIEWTYPEKEY") || !lr_ResultReference.IsSuccess)
+			if (ReviewType == null || ReviewType.IsNullRec || IsNull("APBLDGREVIEWTYPEKEY") || !lr_ResultReference.IsSuccess)
 			{
 				lr_ResultBase = lr_ResultBase.Add(lr_ResultReference);
 				lr_ResultBase = lr_ResultBase.Add(new Result(2943003, ResultSeverity.Error, LoadLocalString("Component_ErrorRequired", "ReviewType", "Review")));

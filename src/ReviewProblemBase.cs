@@ -844,7 +844,7 @@ namespace Welririx.CDR.Building
 
 				// If the Column has no value or the child object has no value
 				// then add it to the list of required items not filled out
-				if (((Welririx.Core.Business.IComponent)Review).IsNullRec || IsNull("APBLDGREVIEWKEY") || !rChildResult.IsSuccess)
+				if (Review == null || ((Welririx.Core.Business.IComponent)Review).IsNullRec || IsNull("APBLDGREVIEWKEY") || !rChildResult.IsSuccess)
 				{
 					rReturn = rReturn.Add(rChildResult);
 					rReturn = rReturn.Add(new Result(2951001L, ResultSeverity.Error, LoadLocalString("Component_ErrorRequired", "Review", "ReviewProblem")));

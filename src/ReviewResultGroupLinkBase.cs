@@ -408,7 +408,7 @@ namespace Welririx.CDR.Building
 			{
 				rsltsChildren = ((IComponent)FilterGroup).CheckRequiredIDs();			
 			}
-            if (((IComponent)FilterGroup).IsNullRec || IsNull("FILTERGRP") || !rsltsChildren.IsSuccess)
+            if (FilterGroup == null || ((IComponent)FilterGroup).IsNullRec || IsNull("FILTERGRP") || !rsltsChildren.IsSuccess)
             {
                 rslts = rslts.Add(rsltsChildren);
                 rslts = rslts.Add(new Result(4567000, ResultSeverity.ValidationError, LoadLocalString("Component_ErrorRequired", new string[]{"FilterGroup", "ReviewResultGroupLink"})));
@@ -417,7 +417,7 @@ namespace Welririx.CDR.Building
 			{
 				rsltsChildren = ((IComponent)ReviewResult).CheckRequiredIDs();			
 			}
-            if (((IComponent)ReviewResult).IsNullRec || IsNull("REVRES") || !rsltsChildren.IsSuccess)
+            if (ReviewResult == null || ((IComponent)ReviewResult).IsNullRec || IsNull("REVRES") || !rsltsChildren.IsSuccess)
             {
                 rslts = rslts.Add(rsltsChildren);
                 rslts = rslts.Add(new Result(4567002, ResultSeverity.ValidationError, LoadLocalString("Component_ErrorRequired", new string[]{"ReviewResult", "ReviewResultGroupLink"})));

@@ -213,7 +213,7 @@ namespace Welririx.CDR.Building
  if (this.FilterGroup != null) {
 				cr = ((IComponent)this.FilterGroup).CheckRequiredIDs();
 			}
-			if (((IComponent)this.FilterGroup).IsNullRec || this.IsNull("FILTERGRP") || !cr.IsSuccess)
+			if (this.FilterGroup == null || ((IComponent)this.FilterGroup).IsNullRec || this.IsNull("FILTERGRP") || !cr.IsSuccess)
    			{
 				rvalue = rvalue.Add(cr);
  			rvalue = rvalue.Add(new Result(4568000L, ResultSeverity.ValidationError, base.LoadLocalString("Component_ErrorRequired", new string[]{"FilterGroup", "ReviewTypeGroupLink"})));
@@ -222,7 +222,7 @@ namespace Welririx.CDR.Building
  if (this.ReviewType != null) {
 				cr = ((IComponent)this.ReviewType).CheckRequiredIDs();
 			}
-			if (((IComponent)this.ReviewType).IsNullRec || this.IsNull("REVTYPE") || !cr.IsSuccess)
+			if (this.ReviewType == null || ((IComponent)this.ReviewType).IsNullRec || this.IsNull("REVTYPE") || !cr.IsSuccess)
    			{
 				rvalue = rvalue.Add(cr);
  			rvalue = rvalue.Add(new Result(4568002L, ResultSeverity.ValidationError, base.LoadLocalString("Component_ErrorRequired", new string[]{"ReviewType", "ReviewTypeGroupLink"})));

@@ -248,7 +248,7 @@ namespace Welririx.CDR.Building
             {
                 oKeyResult = BuildingTypeKey.CheckRequiredIDs();
             }
-            if ( BuildingTypeKey.IsNullRec 
+            if ( BuildingTypeKey == null || BuildingTypeKey.IsNullRec 
                 || IsNull("APBLDGDEFNKEY")
                 || !(oKeyResult.IsSuccess) )
             {
@@ -260,7 +260,7 @@ namespace Welririx.CDR.Building
             {
                 oKeyResult = StatusCode.CheckRequiredIDs();
             }
-            if ( StatusCode.IsNullRec 
+            if ( StatusCode == null || StatusCode.IsNullRec 
                 || IsNull("STATUSCODE")
                 || !(oKeyResult.IsSuccess) )
             {

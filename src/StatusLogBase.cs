@@ -585,7 +585,7 @@ namespace Welririx.CDR.Building
 				oRes = this.BuildingApplication.CheckRequiredIDs();
 			}
 
-			if ( this.BuildingApplication.IsNullRec || IsNull("APBLDGKEY") || !oRes.IsSuccess )
+			if ( this.BuildingApplication == null || this.BuildingApplication.IsNullRec || IsNull("APBLDGKEY") || !oRes.IsSuccess )
 			{
 				oRetVal = oRetVal.Add(oRes);
 				oRetVal = oRetVal.Add(new Result(3118000, ResultSeverity.Error, LoadLocalString("Component_ErrorRequired", "BuildingApplication", "StatusLog")));

@@ -378,7 +378,7 @@ namespace Welririx.CDR.Building{
 			{
 				checkResult = this.BuildingApplication.CheckRequiredIDs();
 			}
-			if(BuildingApplication.IsNullRec || IsNull("APBLDGKEY") || !checkResult.IsSuccess)
+			if(BuildingApplication == null || BuildingApplication.IsNullRec || IsNull("APBLDGKEY") || !checkResult.IsSuccess)
 			{
 				result = result.Add(checkResult);
 				result = result.Add(new Result(2994000,ResultSeverity.Error,LoadLocalString("Component_ErrorRequired","BuildingApplication","Valuation")));
@@ -391,7 +391,7 @@ namespace Welririx.CDR.Building{
 			{
 				checkResult = ValuationSetup.CheckRequiredIDs();
 			}
-			if(ValuationSetup.IsNullRec || IsNull("SUVLTNKEY") || !checkResult.IsSuccess)
+			if(ValuationSetup == null || ValuationSetup.IsNullRec || IsNull("SUVLTNKEY") || !checkResult.IsSuccess)
 			{
 				result = result.Add(checkResult);
 				result = result.Add(new Result(2994003,ResultSeverity.Error,LoadLocalString("Component_ErrorRequired","ValuationSetup","Valuation")));

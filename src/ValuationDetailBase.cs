@@ -358,7 +358,7 @@ namespace Welririx.CDR.Building
 				childCheck = Valuation.CheckRequiredIDs();
 			}
 			
-			if ((Valuation.IsNullRec) 
+			if ((Valuation == null) || (Valuation.IsNullRec) 
 			 || (IsNull("APBLDGVLTNKEY")) 
 			 || (!childCheck.IsSuccess))
 			{

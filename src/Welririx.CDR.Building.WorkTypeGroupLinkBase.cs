@@ -252,7 +252,7 @@ namespace Welririx.CDR.Building
             //okay if there are children without db rep
             //error if there are children without db ref
             //ok if this db ref is not set and there are no children
-            if ( this.FilterGroup.IsNullRec  || this.IsNull( "FILTERGRP" ) || oKeyRes.IsSuccess == false )
+            if ( this.FilterGroup == null || this.FilterGroup.IsNullRec  || this.IsNull( "FILTERGRP" ) || oKeyRes.IsSuccess == false )
             {
                 oResult = oResult.Add(oKeyRes);
                 oResult = oResult.Add(new Result(4569000, Result.SEVERITY_ERROR, LoadLocalString("Component_ErrorRequired",
@@ -268,7 +268,7 @@ namespace Welririx.CDR.Building
             //okay if there are children without db rep
             //error if there are children without db ref
             //ok if this db ref is not set and there are no children
-            if ( this.WorkType.IsNullRec  || this.IsNull( "WORKTYPE" ) || oKeyRes.IsSuccess == false )
+            if ( this.WorkType == null || this.WorkType.IsNullRec  || this.IsNull( "WORKTYPE" ) || oKeyRes.IsSuccess == false )
             {
                 oResult = oResult.Add(oKeyRes);
                 oResult = oResult.Add(new Result(4569002, Result.SEVERITY_ERROR, LoadLocalString("Component_ErrorRequired",
