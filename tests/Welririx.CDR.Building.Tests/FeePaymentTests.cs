@@ -405,6 +405,44 @@ namespace Welririx.CDR.Building.Tests
 			Assert.Equal(30m, refund.Amount);
 		}
 
+		// An unpaid at-cost fee of 50 tied to a paid deposit of 500 whose version keeps the given minimum.
+		private IFee NewAtCostFeeOnPaidDeposit(BuildingApplication app, decimal minimum)
+		{
+			FeeType deposit = NewFeeType("DEP", 1, 500, l => l.FeeClass = ApplicationFeeType.Deposit);
+			deposit.FeeLibraryType.CurrentFeeTypeVersion.MinimumBalance = minimum;
+			Ok(deposit.FeeLibraryType.CurrentFeeTypeVersion.Update());
+			FeeType atCost = NewFeeType("HOURS", 1, 50, l => { l.FeeClass = ApplicationFeeType.AtCost; l.InitialDepositFee = deposit.FeeLibraryType; });
+			Ok(app.AddFee(deposit.FeeTypeKey));
+			ComponentList toPay = List(Fees(app)[0]);
+			ComponentList payments = List(NewPayment(500m));
+			Ok(app.PayFees(ref toPay, ref payments));
+			Ok(app.AddFee(atCost.FeeTypeKey));
+			IFee fee = Fees(app)[1];
+			fee.InitialDepositFee.ApplicationFeeKey = Fees(app)[0].ApplicationFeeKey;
+			Ok(fee.Update());
+			return fee;
+		}
+
+		[Fact]
+		public void PaySelectedAtCostFeesWithNoApplicant()
+		{
+			BuildingApplication app = NewApplication();
+			Ok(app.PaySelectedAtCostFees(null, List(NewAtCostFeeOnPaidDeposit(app, 0m))));
+			Assert.Equal(0m, Fees(app)[1].TotalUnpaidAmount);
+		}
+
+		[Fact]
+		public void ADepositBelowItsMinimumPaysNoAtCostFee()
+		{
+			BuildingApplication app = NewApplication();
+			Ok(app.PaySelectedAtCostFees(NewPayer(app), List(NewAtCostFeeOnPaidDeposit(app, 600m))));
+			IFeePaymentCollection payments = New<IFeePaymentCollection>("Welririx.CDR.FeePaymentCollection");
+			payments.SetDataValue("APKEY", app.Application.ApplicationKey);
+			Ok(payments.Load());
+			Assert.Equal(new[] { 500m }, payments.Cast<IFeePayment>().Select(p => p.PaymentAmount));
+			Assert.Equal(50m, Fees(app)[1].TotalUnpaidAmount);
+		}
+
 		[Fact]
 		public void BillingAccountTransferWaitsForTheBillingLicence()
 		{
