@@ -372,6 +372,10 @@ namespace Welririx.CDR.Building.Tests
 			Ok(runner.Halt(task));
 			Ok(runner.Run(task));
 			Assert.Equal("INTAKE", Load(halted.BuildingApplicationKey).ProcessState.Code);
+
+			task.Status = BatchTaskStatus.AttemptingToAbort;
+			Ok(New<BuildingApplication>("BuildingApplication").Run(task));
+			Assert.Equal("INTAKE", Load(halted.BuildingApplicationKey).ProcessState.Code);
 		}
 
 		[Fact]
