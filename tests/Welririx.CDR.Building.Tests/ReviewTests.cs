@@ -390,6 +390,32 @@ namespace Welririx.CDR.Building.Tests
 		}
 
 		[Fact]
+		public void AReReviewResultWhoseProblemsCannotBeTransferredIsNotRecorded()
+		{
+			IBuildingApplication application = AddApplication("B-1");
+			IReviewType type = AddReviewType("PLUMB", 0, 0);
+			IReviewResult again = AddResult("AGAIN", BuildingReviewResultAction.ReReview, null);
+			AddEmployee("tester");
+
+			Review first = NewReview(application, type);
+			first.IsRelevantReview = true;
+			Ok(first.Add());
+			ReviewProblemCollection problems = ProblemsOf(first);
+			problems.Add(NewProblem(first, "No vent"));
+			Ok(problems.ManageBulkAddReviewProblems());
+
+			// No "Transfer" resolution is set up, so the open problem cannot be closed.
+			first = LoadReview(first.ReviewKey);
+			first.ReviewResult = again;
+			first.CompletedDateTime = ServerApplication.GetDateNow();
+			Assert.False(first.RecordReviewResult().IsSuccess);
+			IReviewCollection reviews = New<IReviewCollection>("ReviewCollection");
+			reviews.BuildingApplication = application.BuildingApplicationKey;
+			Ok(reviews.Load());
+			Assert.Single(reviews.Cast<IReview>());
+		}
+
+		[Fact]
 		public void AProblemResultResolvesTheOpenProblems()
 		{
 			IBuildingApplication application = AddApplication("B-1");
