@@ -48,6 +48,25 @@ namespace Welririx.CDR.Building.Tests
 			return drainage;
 		}
 
+		private IPlanningApplication NewPlanningApplication()
+		{
+			IApplication common = New<IApplication>("Welririx.CDR.Application");
+			Ok(common.Add());
+			IPlanningApplication planning = New<IPlanningApplication>("Welririx.CDR.Planning.PlanningApplication");
+			planning.SetDataValue("APKEY", common.ApplicationKey);
+			Ok(planning.Add());
+			return planning;
+		}
+
+		private BuildingPlanningApplication LinkToPlanning(IBuildingApplication building, IPlanningApplication planning)
+		{
+			BuildingPlanningApplication link = New<BuildingPlanningApplication>("Welririx.CDR.Building.BuildingPlanningApplication");
+			link.BuildingApplication = building;
+			link.PlanningApplication = planning;
+			Ok(link.Add());
+			return link;
+		}
+
 		[Fact]
 		public void ConditionsOnAnApplication()
 		{
@@ -222,6 +241,22 @@ namespace Welririx.CDR.Building.Tests
 			Ok(left.Load());
 			Assert.Equal(0, left.Count);
 			Assert.True(related.Load().IsNoDataFound);
+		}
+
+		[Fact]
+		public void AnApplicationHoldingTwoConditionsOfOneTitleCanBeLinked()
+		{
+			IApplicationType deck = NewApplicationType("DECK");
+			IBuildingApplication child = NewApplication(deck);
+			IPlanningConditionStatus open = NewStatus("OPEN");
+			NewPlanningCondition(child, "Drainage", open);
+			NewPlanningCondition(child, "Drainage", open);
+
+			ParentChildRelationship link = New<ParentChildRelationship>("Welririx.CDR.Building.ParentChildRelationship");
+			link.ParentApplication = NewApplication(deck);
+			link.ChildApplication = child;
+			Ok(link.Add());
+			LinkToPlanning(child, NewPlanningApplication());
 		}
 
 		[Fact]
