@@ -260,6 +260,35 @@ namespace Welririx.CDR.Building.Tests
 		}
 
 		[Fact]
+		public void APlanningConditionPassedOnByTheParentIsCountedAndKeepsItsSource()
+		{
+			IApplicationType deck = NewApplicationType("DECK");
+			IBuildingApplication parent = NewApplication(deck);
+			IPlanningApplication planning = NewPlanningApplication();
+			LinkToPlanning(parent, planning);
+			// Added after the parent's link, so the parent holds no copy and passes on the planning one.
+			IPlanningConditionInheritanceRule all = New<IPlanningConditionInheritanceRule>("Welririx.CDR.Planning.PlanningConditionInheritanceRule");
+			all.InheritanceRuleType = InheritanceRuleTypeEnum.All;
+			Ok(all.Add());
+			Welririx.CDR.Planning.IPlanningCondition landscaping = New<Welririx.CDR.Planning.IPlanningCondition>("Welririx.CDR.Planning.PlanningCondition");
+			landscaping.SetDataValue("APPLANKEY", planning.PlanningApplicationKey);
+			landscaping.SetDataValue("APPLANPLCONDINHERITRULEKEY", all.PlanningConditionInheritanceRuleKey);
+			landscaping.ConditionTitle = "Landscaping";
+			Ok(landscaping.Add());
+
+			ParentChildRelationship link = New<ParentChildRelationship>("Welririx.CDR.Building.ParentChildRelationship");
+			link.ParentApplication = parent;
+			link.ChildApplication = NewApplication(deck);
+			Ok(link.Add());
+			Assert.Equal(1, link.GetInheritedPlanningConditionCount());
+			IPlanningConditionCollection inherited = New<IPlanningConditionCollection>("Welririx.CDR.Building.PlanningConditionCollection");
+			inherited.BuildingApplication = link.ChildApplication.BuildingApplicationKey;
+			Ok(inherited.Load());
+			Assert.Equal(CDRProductFamily.Planning, ((IPlanningCondition)inherited[0]).ParentCDRType);
+			Assert.Equal(planning.PlanningApplicationKey, ((IPlanningCondition)inherited[0]).ParentApplicationKey);
+		}
+
+		[Fact]
 		public void ConditionTypesAreFoundAndNotRepeated()
 		{
 			IApplicationType deck = NewApplicationType("DECK");
