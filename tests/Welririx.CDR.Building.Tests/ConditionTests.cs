@@ -289,6 +289,20 @@ namespace Welririx.CDR.Building.Tests
 		}
 
 		[Fact]
+		public void DeletingALinkRemovesARelationshipRecordStoredPlanningFirst()
+		{
+			IBuildingApplication building = NewApplication(NewApplicationType("DECK"));
+			IPlanningApplication planning = NewPlanningApplication();
+			IApplicationRelatedLink related = New<IApplicationRelatedLink>("Welririx.CDR.ApplicationRelatedLink");
+			related.Application1.ApplicationKey = planning.Application.ApplicationKey;
+			related.Application2.ApplicationKey = building.Application.ApplicationKey;
+			Ok(related.AddLink());
+
+			Ok(LinkToPlanning(building, planning).Delete());
+			Assert.True(related.Load().IsNoDataFound);
+		}
+
+		[Fact]
 		public void ConditionTypesAreFoundAndNotRepeated()
 		{
 			IApplicationType deck = NewApplicationType("DECK");
