@@ -126,6 +126,18 @@ namespace Welririx.CDR.Building.Tests
 			}
 		}
 
+		[Fact]
+		public void ACheckOutWhoseUpdateIsRefusedWritesNoLog()
+		{
+			PlanCopy copy = AddPlanCopy(null, 1, CopyStatus.CheckedIn, null);
+			// No copy type of this code is on file, so saving the copy is refused.
+			copy.PlanCopyType.Code = "GONE";
+			Assert.False(copy.CheckOutToApplicant().IsSuccess);
+			Assert.False(copy.CheckOutToOutsource().IsSuccess);
+			Assert.Empty(LogTrail(copy));
+			Assert.Equal(CopyStatus.CheckedIn, LoadCopy(copy.PlanCopyKey).CopyStatus);
+		}
+
 		private IBuildingApplication AddApplication(string number)
 		{
 			ApplicationType type = New<ApplicationType>("ApplicationType");
