@@ -172,6 +172,16 @@ namespace Welririx.CDR.Building.Tests
 		}
 
 		[Fact]
+		public void AnEstimatedValuationDetailWithoutASetUpIsRefusedAndLeavesNoTransactionOpen()
+		{
+			IEstimatedValuationDetail detail = New<IEstimatedValuationDetail>("Welririx.CDR.Building.EstimatedValuationDetail");
+			detail.BuildingArea = 10;
+			Assert.False(detail.Add().IsSuccess);
+			// The refused Add ended its transaction, so none is left open to end.
+			Assert.False(detail.RollBackTransaction("AddEstimatedValuationDtl").IsSuccess);
+		}
+
+		[Fact]
 		public void AtCostFeeLinksRefuseARepeatAndFollowAClonedApplicationType()
 		{
 			IApplicationType deck = NewApplicationType("DECK");
