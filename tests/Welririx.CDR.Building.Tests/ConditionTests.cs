@@ -48,6 +48,25 @@ namespace Welririx.CDR.Building.Tests
 			return drainage;
 		}
 
+		private IPlanningApplication NewPlanningApplication()
+		{
+			IApplication common = New<IApplication>("Welririx.CDR.Application");
+			Ok(common.Add());
+			IPlanningApplication planning = New<IPlanningApplication>("Welririx.CDR.Planning.PlanningApplication");
+			planning.SetDataValue("APKEY", common.ApplicationKey);
+			Ok(planning.Add());
+			return planning;
+		}
+
+		private BuildingPlanningApplication LinkToPlanning(IBuildingApplication building, IPlanningApplication planning)
+		{
+			BuildingPlanningApplication link = New<BuildingPlanningApplication>("Welririx.CDR.Building.BuildingPlanningApplication");
+			link.BuildingApplication = building;
+			link.PlanningApplication = planning;
+			Ok(link.Add());
+			return link;
+		}
+
 		[Fact]
 		public void ConditionsOnAnApplication()
 		{
@@ -221,6 +240,65 @@ namespace Welririx.CDR.Building.Tests
 			left.BuildingApplication = building.BuildingApplicationKey;
 			Ok(left.Load());
 			Assert.Equal(0, left.Count);
+			Assert.True(related.Load().IsNoDataFound);
+		}
+
+		[Fact]
+		public void AnApplicationHoldingTwoConditionsOfOneTitleCanBeLinked()
+		{
+			IApplicationType deck = NewApplicationType("DECK");
+			IBuildingApplication child = NewApplication(deck);
+			IPlanningConditionStatus open = NewStatus("OPEN");
+			NewPlanningCondition(child, "Drainage", open);
+			NewPlanningCondition(child, "Drainage", open);
+
+			ParentChildRelationship link = New<ParentChildRelationship>("Welririx.CDR.Building.ParentChildRelationship");
+			link.ParentApplication = NewApplication(deck);
+			link.ChildApplication = child;
+			Ok(link.Add());
+			LinkToPlanning(child, NewPlanningApplication());
+		}
+
+		[Fact]
+		public void APlanningConditionPassedOnByTheParentIsCountedAndKeepsItsSource()
+		{
+			IApplicationType deck = NewApplicationType("DECK");
+			IBuildingApplication parent = NewApplication(deck);
+			IPlanningApplication planning = NewPlanningApplication();
+			LinkToPlanning(parent, planning);
+			// Added after the parent's link, so the parent holds no copy and passes on the planning one.
+			IPlanningConditionInheritanceRule all = New<IPlanningConditionInheritanceRule>("Welririx.CDR.Planning.PlanningConditionInheritanceRule");
+			all.InheritanceRuleType = InheritanceRuleTypeEnum.All;
+			Ok(all.Add());
+			Welririx.CDR.Planning.IPlanningCondition landscaping = New<Welririx.CDR.Planning.IPlanningCondition>("Welririx.CDR.Planning.PlanningCondition");
+			landscaping.SetDataValue("APPLANKEY", planning.PlanningApplicationKey);
+			landscaping.SetDataValue("APPLANPLCONDINHERITRULEKEY", all.PlanningConditionInheritanceRuleKey);
+			landscaping.ConditionTitle = "Landscaping";
+			Ok(landscaping.Add());
+
+			ParentChildRelationship link = New<ParentChildRelationship>("Welririx.CDR.Building.ParentChildRelationship");
+			link.ParentApplication = parent;
+			link.ChildApplication = NewApplication(deck);
+			Ok(link.Add());
+			Assert.Equal(1, link.GetInheritedPlanningConditionCount());
+			IPlanningConditionCollection inherited = New<IPlanningConditionCollection>("Welririx.CDR.Building.PlanningConditionCollection");
+			inherited.BuildingApplication = link.ChildApplication.BuildingApplicationKey;
+			Ok(inherited.Load());
+			Assert.Equal(CDRProductFamily.Planning, ((IPlanningCondition)inherited[0]).ParentCDRType);
+			Assert.Equal(planning.PlanningApplicationKey, ((IPlanningCondition)inherited[0]).ParentApplicationKey);
+		}
+
+		[Fact]
+		public void DeletingALinkRemovesARelationshipRecordStoredPlanningFirst()
+		{
+			IBuildingApplication building = NewApplication(NewApplicationType("DECK"));
+			IPlanningApplication planning = NewPlanningApplication();
+			IApplicationRelatedLink related = New<IApplicationRelatedLink>("Welririx.CDR.ApplicationRelatedLink");
+			related.Application1.ApplicationKey = planning.Application.ApplicationKey;
+			related.Application2.ApplicationKey = building.Application.ApplicationKey;
+			Ok(related.AddLink());
+
+			Ok(LinkToPlanning(building, planning).Delete());
 			Assert.True(related.Load().IsNoDataFound);
 		}
 

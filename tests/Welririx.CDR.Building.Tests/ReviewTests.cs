@@ -126,6 +126,18 @@ namespace Welririx.CDR.Building.Tests
 			}
 		}
 
+		[Fact]
+		public void ACheckOutWhoseUpdateIsRefusedWritesNoLog()
+		{
+			PlanCopy copy = AddPlanCopy(null, 1, CopyStatus.CheckedIn, null);
+			// No copy type of this code is on file, so saving the copy is refused.
+			copy.PlanCopyType.Code = "GONE";
+			Assert.False(copy.CheckOutToApplicant().IsSuccess);
+			Assert.False(copy.CheckOutToOutsource().IsSuccess);
+			Assert.Empty(LogTrail(copy));
+			Assert.Equal(CopyStatus.CheckedIn, LoadCopy(copy.PlanCopyKey).CopyStatus);
+		}
+
 		private IBuildingApplication AddApplication(string number)
 		{
 			ApplicationType type = New<ApplicationType>("ApplicationType");
@@ -387,6 +399,32 @@ namespace Welririx.CDR.Building.Tests
 			Assert.False(LoadReview(first.ReviewKey).IsRelevantReview);
 			Assert.Equal(new[] { "No vent" }, ProblemsOf(second).Cast<IReviewProblem>().Select(p => p.Comments).ToArray());
 			Assert.Equal(new[] { "FIXED", "Transfer" }, ProblemsOf(first).Cast<IReviewProblem>().Select(p => p.Resolution.Code.Trim()).OrderBy(c => c).ToArray());
+		}
+
+		[Fact]
+		public void AReReviewResultWhoseProblemsCannotBeTransferredIsNotRecorded()
+		{
+			IBuildingApplication application = AddApplication("B-1");
+			IReviewType type = AddReviewType("PLUMB", 0, 0);
+			IReviewResult again = AddResult("AGAIN", BuildingReviewResultAction.ReReview, null);
+			AddEmployee("tester");
+
+			Review first = NewReview(application, type);
+			first.IsRelevantReview = true;
+			Ok(first.Add());
+			ReviewProblemCollection problems = ProblemsOf(first);
+			problems.Add(NewProblem(first, "No vent"));
+			Ok(problems.ManageBulkAddReviewProblems());
+
+			// No "Transfer" resolution is set up, so the open problem cannot be closed.
+			first = LoadReview(first.ReviewKey);
+			first.ReviewResult = again;
+			first.CompletedDateTime = ServerApplication.GetDateNow();
+			Assert.False(first.RecordReviewResult().IsSuccess);
+			IReviewCollection reviews = New<IReviewCollection>("ReviewCollection");
+			reviews.BuildingApplication = application.BuildingApplicationKey;
+			Ok(reviews.Load());
+			Assert.Single(reviews.Cast<IReview>());
 		}
 
 		[Fact]
