@@ -885,10 +885,10 @@ namespace Welririx.CDR.Building {
                 } else {
                     // Props. are valid. See if locked.
                     if (IsDirty("APBLDGAPPLDTLTYPEKEY") && !ApplicationDetailType.IsEffective && ApplicationDetailType.IsLoaded) {
-                        // SCR18565: only throw error if its dirty and not effective.
+                        // Only throw error if its dirty and not effective.
                         result = result.Add(new Result(2029, ResultSeverity.FATAL, LoadLocalString("Component_ErrorNotEffective", new string[] { "ApplicationDetailType" })));
                     } else {
-                        // SCR29335: This will refresh the Last Mod fields of the parent object, if necessary.
+                        // This will refresh the Last Mod fields of the parent object, if necessary.
                         ApplicationDetailType = ApplicationDetailType;
                     }
                 }
@@ -905,10 +905,10 @@ namespace Welririx.CDR.Building {
                 } else {
                     // Props. are valid. See if locked.
                     if (IsDirty("APBLDGKEY") && !BuildingApplication.IsEffective && BuildingApplication.IsLoaded) {
-                        // SCR18565: only throw error if its dirty and not effective.
+                        // Only throw error if its dirty and not effective.
                         result = result.Add(new Result(2029, ResultSeverity.FATAL, LoadLocalString("Component_ErrorNotEffective", new string[] { "BuildingApplication" })));
                     } else {
-                        // SCR29335: This will refresh the Last Mod fields of the parent object, if necessary.
+                        // This will refresh the Last Mod fields of the parent object, if necessary.
                         BuildingApplication = BuildingApplication;
                     }
                 }

@@ -10,7 +10,6 @@ using Welririx.Resources;
 namespace Welririx.CDR.Building
 {
 	/// <summary>
-	/// Case #: 32030
 	/// Description: add DPDescription for dynamic portal status check
 	/// Subsystem: Building
 	/// </summary>
@@ -278,7 +277,7 @@ namespace Welririx.CDR.Building
 						if (nRetVal > 0)
 						{
 							bRetVal = true;
-							dtStatus.Rows.Add(statusRow); //30158
+							dtStatus.Rows.Add(statusRow);
 							// The first pending match per inspection adds one row and stops
 							// checking. This prevents duplicate rows for the same inspection.
 							break;
@@ -291,7 +290,7 @@ namespace Welririx.CDR.Building
 				{
 					if (bShowAll)
 					{
-						if (statusRow != null)  //30158
+						if (statusRow != null)
 						{
 							dtStatus.Rows.Add(statusRow);
 						}
@@ -419,7 +418,7 @@ namespace Welririx.CDR.Building
 						if (nRetVal > 0)
 						{
 							bRetVal = true;
-							dtStatus.Rows.Add(statusRow); //30158
+							dtStatus.Rows.Add(statusRow);
 							break;
 						}
 					}
@@ -429,7 +428,7 @@ namespace Welririx.CDR.Building
 				{
 					if (bShowAll)
 					{
-						if (statusRow != null)  //30158
+						if (statusRow != null)
 						{
 							dtStatus.Rows.Add(statusRow);
 						}
@@ -488,7 +487,7 @@ namespace Welririx.CDR.Building
 			string sStatus_desc = "";
 			string sExtraCol = "";
 			string sConType = "";
-			string sLineFeeDesc = ""; //COR00016652 add dynamic portal desc
+			string sLineFeeDesc = ""; //add dynamic portal desc
 
 			try
 			{
@@ -531,7 +530,7 @@ namespace Welririx.CDR.Building
 					}
 				}
 
-				//COR0026472 force to show 1st milestone status check
+				//force to show 1st milestone status check
 				if (!bRet && ProcessState.ProcessStateKey > 1)
 				{
 					//ATTEMPT TO READ STATUS CHECK
@@ -573,7 +572,7 @@ namespace Welririx.CDR.Building
 										LoadLocalString(ref sStatus_desc, m_SUCCESS);
 										sConType = "";
 										sLineFeeDesc = "";
-										//COR00016652 add dynamic portal check
+										//add dynamic portal check
 										if (!objStatusCheck.IsInternalOnly)
 										{
 											// Only checks visible on the portal get a portal
@@ -589,7 +588,7 @@ namespace Welririx.CDR.Building
 												sLineFeeDesc = objStatusCheck.CheckTitle;
 											}
 										}
-										//END COR00016652 add dynamic portal check
+										//END add dynamic portal check
 										//USE ASSEMBLY/MODULE
 										if (objStatusCheck.CheckFormula.HandlerKey > 1)
 										{

@@ -241,7 +241,7 @@ namespace Welririx.CDR.Building
 			// This instance is only tested for null. GetInitialDepositFees replaces it through its
 			// out parameter.
 			IFeeCollection colFeeCol = (IFeeCollection)ServerApplication.NewComponent("Welririx.CDR.FeeCollection", null, this.UserInfo);
-            if (colFeeCol != null) //This is added for CR 100136
+            if (colFeeCol != null)
             {
                 oRetVal = GetInitialDepositFees(out colFeeCol, false, false);
                 if (oRetVal.IsSuccess && colFeeCol != null && colFeeCol.Count > 0)
@@ -506,7 +506,7 @@ namespace Welririx.CDR.Building
                                         && conf != null
                                         && conf.PayWithEscrowRequiresApproval(Application.CDRProductFamily))
                                     {
-                                        //for now hardcode because CR 87061 in Q4 2010
+                                        //for now hardcode
                                         oApproval.ApprovalType = SupervisorOverType.EscrowAccountBalanceMinimum;
                                         // In this path an approval is needed for every escrow
                                         // payment, with no balance check, unlike the billing path.

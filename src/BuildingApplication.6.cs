@@ -88,7 +88,7 @@ namespace Welririx.CDR.Building
                         poResult = new Result( 2944003, ResultSeverity.Critical, "Invalid Inspection Type");
 
                     else if (poResult.IsSuccess)
-                    {//SCR 32538
+                    {
 						// A key above 1 is treated as a stored type. If the type loaded by that
 						// key has a different code, the code wins and the type is reloaded by code
 						// and application type.
@@ -220,7 +220,6 @@ namespace Welririx.CDR.Building
                         }
 
                         //we do this so the rules class will update the assigned reviewer.
-                        //see bug 10164 in the bug log
                         objBldgReview.ProcessCollectionsRecursively = true;
 
                         // Order inside the transaction: add the review, update last activity, then
@@ -232,7 +231,7 @@ namespace Welririx.CDR.Building
                             {
                                 poResult = objBldgReview.Add();
                                 if(poResult.IsSuccess)
-                                {//SCR 13736
+                                {
                                     poResult = UpdateLastActivityForApplication();
                                 }
 
@@ -300,7 +299,6 @@ namespace Welririx.CDR.Building
 
                     else if (poResult.IsSuccess)
                     {
-						//SCR 32538
 						if(oReview.ReviewType.ReviewTypeKey > 1)
 						{
 							IReviewType poReviewTypeKey = (IReviewType) ServerApplication.NewComponent
@@ -781,7 +779,7 @@ namespace Welririx.CDR.Building
 
                             // The group only applies when its object model matches this
                             // application's type.
-                            if(IsTypeMatched(sObjectModel)) //scr 22506
+                            if(IsTypeMatched(sObjectModel))
                             {
                                 string poValueString = "";
                                 string ClndProperty = "Reviews.";

@@ -41,7 +41,7 @@ namespace Welririx.CDR.Building
         /// <summary>
         /// This message code is used for fee descriptions.
         /// </summary>
-        private const string m_FEEDESC = "FeeDesc";    //#66855: New message code
+        private const string m_FEEDESC = "FeeDesc";
         private const string m_NOFEESTAT = "NoFeeStatus";
         private const string m_NORESCODE = "NoResultCode";
         private const string m_REQUIRED = "Required";
@@ -62,7 +62,7 @@ namespace Welririx.CDR.Building
         //member variables for Financials
         private bool m_StartApplicationDetailsFlag = false;
         private ILocation m_ModelHomeLocation = null;
-        private bool m_HaltProcessNextStage = false;        //FW Issue: #9441
+        private bool m_HaltProcessNextStage = false;
 
         /// <summary>
         /// The two deposit fee caches are keyed by _primaryKeyCache and rebuilt when the
@@ -184,7 +184,7 @@ namespace Welririx.CDR.Building
         }
 
         /// <summary>
-        /// TFS # 90912: Update the contact for who this is based
+        /// Update the contact for who this is based
         /// </summary>
         /// <param name="applicant">the ICommonApplicant object to be updated</param>
         /// <returns>a <c>Success</c> result or a failure response code with message that has a severity to indicate success or not</returns>
@@ -532,7 +532,7 @@ namespace Welririx.CDR.Building
         }
 
         /// <summary>
-        /// This property is a workaround for a CDR issue (Bug 25968) on weblet rendering for CaptureFees screen
+        /// This property is a workaround for a CDR issue on weblet rendering for CaptureFees screen
         /// where new fee situation rows were added one after another each time it's loaded
         /// See Screen.cs.base, key := /Weblet0/Web/fee/capidt/GetFees
         /// </summary>
@@ -878,7 +878,7 @@ namespace Welririx.CDR.Building
 
                 // Fees are linked to deposit accounts only after the transaction has committed, so
                 // a failure here does not undo the state change.
-                if (result.IsSuccess)       //FW Issue #9297
+                if (result.IsSuccess)
                     result += LinkFeesToDepositAccount();
 
                 // If this application type is PaidAtTime, change the status of PayAtTime fees to PA.

@@ -14,10 +14,10 @@ namespace  Welririx.CDR.Building
 
 #region InspectionDetailLogBaseClass
   [GeneratedCode("Dorveren Global Solutions - Dorveren Public Sector Rev 8.4.0.0", "8.4.0.0")]
-  public abstract class InspectionDetailLogBase : Component, IInspectionDetailLogBase, INonValidateComponent, IReadOnlyComponent { //W-18411
+  public abstract class InspectionDetailLogBase : Component, IInspectionDetailLogBase, INonValidateComponent, IReadOnlyComponent {
     #region Data
     [GeneratedCode("Dorveren Global Solutions - Dorveren Public Sector Rev 8.4.0.0", "8.4.0.0")]
-    public class InspectionDetailLogBaseData : ComponentData<InspectionDetailLogBaseData> { //W-18408
+    public class InspectionDetailLogBaseData : ComponentData<InspectionDetailLogBaseData> {
         public string ADDBY;
         public DateTime ADDDTTM;
         public int APBLDGINSPDTLKEY;
@@ -176,15 +176,12 @@ namespace  Welririx.CDR.Building
         IInspectionDetail voInspectionDetailChild;
         Result oResult;
 
-        //Bug57304 - start
         if(_inspectionDetailLogBaseData.APBLDGINSPDTLKEY == NullDefault.IntDefault) {
           _inspectionDetailLogBaseData.APBLDGINSPDTLKEY = 1;
           _inspectionDetailLogBaseData.SetNotNull("APBLDGINSPDTLKEY"); 
         }
-        //Bug57304 - end
         IComponent child = null;
         oResult = GetChild("Welririx.CDR.Building.InspectionDetail", "InspectionDetail", ref child, true);
-        //Bug57304 - start
         if (oResult[0].Code == 30)        {
             ((IInspectionDetailBase)child).InspectionDetailKey = _inspectionDetailLogBaseData.APBLDGINSPDTLKEY;
         }
@@ -193,7 +190,6 @@ namespace  Welririx.CDR.Building
             _inspectionDetailLogBaseData.APBLDGINSPDTLKEY = ((IInspectionDetailBase)child).InspectionDetailKey;
             InternalOnPropertyChanged("APBLDGINSPDTLKEY", _inspectionDetailLogBaseData.APBLDGINSPDTLKEY);
         }
-        //Bug57304 - end
         voInspectionDetailChild = (IInspectionDetail)child; 
 
         return voInspectionDetailChild;
@@ -238,7 +234,6 @@ namespace  Welririx.CDR.Building
       [InterRule()]
       set {
 
-        //W-44588        
         bool requireNotifyAndInvalid = false;
         bool vbDirty = false;
 
@@ -261,7 +256,6 @@ namespace  Welririx.CDR.Building
           _inspectionDetailLogBaseData.BLDGINSPDETAILLOGKEY = value;
         }
 
-        //W-44588
         if (requireNotifyAndInvalid) {
           NotifyParent();
         }
