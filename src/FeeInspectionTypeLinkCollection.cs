@@ -68,7 +68,7 @@ namespace Welririx.CDR.Building
                                 break;
                             }
 
-                            foreach (IFeeInspectionTypeLink antCrnt in objSrcFee.InspectionTypes)
+                            foreach (IFeeInspectionTypeLink objSrcLink in objSrcFee.InspectionTypes)
                             {
                                 if (!myResult.IsSuccess)
                                 {
@@ -77,8 +77,8 @@ namespace Welririx.CDR.Building
 
                                 // The cloned inspection type is found by the source code and
                                 // description under the new application type.
-                                objInspType.Code = antCrnt.InspectionType.Code;
-                                objInspType.Description = antCrnt.InspectionType.Description;
+                                objInspType.Code = objSrcLink.InspectionType.Code;
+                                objInspType.Description = objSrcLink.InspectionType.Description;
                                 objInspType.ApplicationType.ApplicationTypeKey = iNewClonedAppTypeKey;
 
                                 Result myTempResult = Result.Success;
