@@ -275,23 +275,23 @@ namespace Welririx.CDR.Building
           LoadByKey();
         }
         Result result = null;
-        IComponent card1 = null;
+        IComponent child = null;
         if(_reviewResultBaseData.AUTORESOLVEPROBLEM == NullDefault.StringDefault)
         {
           _reviewResultBaseData.AUTORESOLVEPROBLEM = " ";
           _reviewResultBaseData.SetNotNull("AUTORESOLVEPROBLEM");
         }
-        result = GetChild("Welririx.CDR.Building.ProblemResolution", "AutoResolveProblem", ref card1, true);
+        result = GetChild("Welririx.CDR.Building.ProblemResolution", "AutoResolveProblem", ref child, true);
         if(result[0].Code == 30)
         {
-          ((IProblemResolution)card1).Code = _reviewResultBaseData.AUTORESOLVEPROBLEM;
+          ((IProblemResolution)child).Code = _reviewResultBaseData.AUTORESOLVEPROBLEM;
         }
-        else if(card1 != null)
+        else if(child != null)
         {
-          _reviewResultBaseData.AUTORESOLVEPROBLEM = ((IProblemResolution)card1).Code;
+          _reviewResultBaseData.AUTORESOLVEPROBLEM = ((IProblemResolution)child).Code;
           InternalOnPropertyChanged( "AUTORESOLVEPROBLEM", _reviewResultBaseData.AUTORESOLVEPROBLEM ); 
         }
-        return ( IProblemResolution ) card1;
+        return ( IProblemResolution ) child;
         
       }
       set
