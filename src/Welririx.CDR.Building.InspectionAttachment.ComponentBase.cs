@@ -122,8 +122,8 @@ namespace Welririx.CDR.Building
 		{
 			get
 			{
-				Result courseOfActions=null;
-				IComponent ocInspectionAttachment=null;
+				Result oResult=null;
+				IComponent ocAttachment=null;
 			
 				if (this._inspectionAttachmentBaseData.ATTCHMTKEY == NullDefault.IntDefault)
 				{
@@ -132,20 +132,20 @@ namespace Welririx.CDR.Building
 					this._inspectionAttachmentBaseData.SetNotNull("ATTCHMTKEY");
 				}
 
-				courseOfActions = GetChild ("Welririx.Core.Attachments.Attachment", "Attachment",ref ocInspectionAttachment,true);
+				oResult = GetChild ("Welririx.Core.Attachments.Attachment", "Attachment",ref ocAttachment,true);
 
-				if(courseOfActions[0].Code == 30 )
+				if(oResult[0].Code == 30 )
 				{
-					((IAttachmentBase)ocInspectionAttachment).AttachmentKey = this._inspectionAttachmentBaseData.ATTCHMTKEY;
+					((IAttachmentBase)ocAttachment).AttachmentKey = this._inspectionAttachmentBaseData.ATTCHMTKEY;
 				}
-				else if (ocInspectionAttachment != null)
+				else if (ocAttachment != null)
 				{
-					this._inspectionAttachmentBaseData.ATTCHMTKEY= ((IAttachmentBase)ocInspectionAttachment).AttachmentKey;
+					this._inspectionAttachmentBaseData.ATTCHMTKEY= ((IAttachmentBase)ocAttachment).AttachmentKey;
 
 					InternalOnPropertyChanged("ATTCHMTKEY", this._inspectionAttachmentBaseData.ATTCHMTKEY);
 				}
 
-				return (Welririx.Core.Attachments.IAttachment)ocInspectionAttachment;
+				return (Welririx.Core.Attachments.IAttachment)ocAttachment;
 			}
 			set
 			{
@@ -193,7 +193,7 @@ namespace Welririx.CDR.Building
 		{
 			get
 			{
-				Result courseOfActions=null;
+				Result oResult=null;
 				IComponent ocInspection=null;
 			
 				if (this._inspectionAttachmentBaseData.APBLDGINSPKEY == NullDefault.IntDefault)
@@ -203,9 +203,9 @@ namespace Welririx.CDR.Building
 					this._inspectionAttachmentBaseData.SetNotNull("APBLDGINSPKEY");
 				}
 
-				courseOfActions = GetChild ("Welririx.CDR.Building.Inspection", "Inspection",ref ocInspection,true);
+				oResult = GetChild ("Welririx.CDR.Building.Inspection", "Inspection",ref ocInspection,true);
 
-				if(courseOfActions[0].Code == 30 )
+				if(oResult[0].Code == 30 )
 				{
 					((IInspectionBase)ocInspection).InspectionKey = this._inspectionAttachmentBaseData.APBLDGINSPKEY;
 				}
@@ -313,7 +313,7 @@ namespace Welririx.CDR.Building
 
 		public static Result GetFKRelationships(ref Welririx.Core.Data.RelationPool oFKRelationships)
 		{
-			Result courseOfActions = Result.Success ;
+			Result oResult = Result.Success ;
 
 			if (!oFKRelationships.ContainsKey("FK_ATTCHMTBLDGINSP_ATTCHMTKEY1"))
 			{
@@ -347,7 +347,7 @@ namespace Welririx.CDR.Building
 				oFKRelationships.Add( "FK_ATTCHMTBLDGINSP_BLDGINSPKEY1",  oRelation);
 			}
 
-			return courseOfActions ;
+			return oResult ;
 		}
 		#endregion
 
@@ -355,7 +355,7 @@ namespace Welririx.CDR.Building
 
 		public static Result GetSchemaTable(out Welririx.Core.Data.SchemaTable oTable)
 		{
-			Result courseOfActions = Result.Success ;
+			Result oResult = Result.Success ;
 		
 			if( m_SchemaTable == null )
 			{
@@ -491,7 +491,7 @@ namespace Welririx.CDR.Building
 			}
 			oTable = m_SchemaTable; 
 		  
-			return courseOfActions ;
+			return oResult ;
 		}
 
 		/// <summary>
@@ -513,16 +513,16 @@ namespace Welririx.CDR.Building
 		#region Protected/Friend methods
 		protected override Result GetTheSchemaTable(out Welririx.Core.Data.SchemaTable oTable)
 		{
-			Result courseOfActions = Result.Success ;
+			Result oResult = Result.Success ;
 
 			oTable = null;
-			courseOfActions = GetSchemaTable(out oTable);
-			if(courseOfActions.IsSuccess)
+			oResult = GetSchemaTable(out oTable);
+			if(oResult.IsSuccess)
 			{
-				courseOfActions = AppendParentClassColumnsToSchema (ref oTable);
+				oResult = AppendParentClassColumnsToSchema (ref oTable);
 			}
 
-			return courseOfActions ;
+			return oResult ;
 		}
 
 		
