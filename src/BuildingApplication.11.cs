@@ -459,7 +459,7 @@ namespace Welririx.CDR.Building
                     // A Conditions check matches the condition type together with its approval
                     // code, and the last argument is true. A Restrictions check matches the type
                     // alone, with an empty code and false.
-                    iActiveConditions = CheckConditionStatus(((IConditionType)objStatusCheckCond.ConditionType).Code, ((IComponentCode)objStatusCheckCond.ApprovalCode).Code.ToString(), true);
+                    iActiveConditions = CheckConditionStatus(objStatusCheckCond.ConditionType.Code, ((IComponentCode)objStatusCheckCond.ApprovalCode).Code.ToString(), true);
 
                     if (iActiveConditions > 0)
                     {
@@ -469,7 +469,7 @@ namespace Welririx.CDR.Building
                 }
                 else if ((int)objStatusCheck.CheckType == (int)BuildingProcessStateCheckType.ApplicationProjectConditions)
                 {
-                    iActiveConditions = CheckConditionStatus(((IConditionType)objStatusCheckCond.ConditionType).Code, "", false);
+                    iActiveConditions = CheckConditionStatus(objStatusCheckCond.ConditionType.Code, "", false);
 
                     if (iActiveConditions > 0)
                     {
@@ -516,14 +516,14 @@ namespace Welririx.CDR.Building
                 if ((int)objStatusCheck.CheckType == (int)BuildingProcessStateCheckType.ApplicationCondition)
                 {
 #pragma warning disable 618
-                    iActiveConditions = CheckConditionStatus(bShowAll, objStatusCheckCond.ProcessStateStatusCheck.ProcessStateStatusCheckKey.ToString(), ((IConditionType)objStatusCheckCond.ConditionType).Code, ((IComponentCode)objStatusCheckCond.ApprovalCode).Code.ToString(), true, ref dtStatus);
+                    iActiveConditions = CheckConditionStatus(bShowAll, objStatusCheckCond.ProcessStateStatusCheck.ProcessStateStatusCheckKey.ToString(), objStatusCheckCond.ConditionType.Code, ((IComponentCode)objStatusCheckCond.ApprovalCode).Code.ToString(), true, ref dtStatus);
 #pragma warning restore 618
                     if (iActiveConditions > 0) bReturn = true;
                 }
                 else if ((int)objStatusCheck.CheckType == (int)BuildingProcessStateCheckType.ApplicationProjectConditions)
                 {
 #pragma warning disable 618
-                    iActiveConditions = CheckConditionStatus(bShowAll, objStatusCheckCond.ProcessStateStatusCheck.ProcessStateStatusCheckKey.ToString(), ((IConditionType)objStatusCheckCond.ConditionType).Code, "", false, ref dtStatus);
+                    iActiveConditions = CheckConditionStatus(bShowAll, objStatusCheckCond.ProcessStateStatusCheck.ProcessStateStatusCheckKey.ToString(), objStatusCheckCond.ConditionType.Code, "", false, ref dtStatus);
 #pragma warning restore 618
                     if (iActiveConditions > 0) bReturn = true;
                 }
@@ -553,7 +553,7 @@ namespace Welririx.CDR.Building
                 // overload never changes the caller's table.
                 dt = new DataTable();
 
-                iFeeStatus = CheckFeeStatus(((IFeeType)objStatusCheckFee.FeeType).FeeTypeKey, objStatusCheckFee.FeeStatus, false, ref dt);
+                iFeeStatus = CheckFeeStatus(objStatusCheckFee.FeeType.FeeTypeKey, objStatusCheckFee.FeeStatus, false, ref dt);
 
                 if (iFeeStatus > 0)
                 {
@@ -600,13 +600,13 @@ namespace Welririx.CDR.Building
                 if (strKey != "")
                 {
 #pragma warning disable 618
-                    iFeeStatus = CheckFeeStatus(bShowAll, strKey, ((IFeeType)objStatusCheckFee.FeeType).FeeTypeKey, objStatusCheckFee.FeeStatus, ref dtStatus);
+                    iFeeStatus = CheckFeeStatus(bShowAll, strKey, objStatusCheckFee.FeeType.FeeTypeKey, objStatusCheckFee.FeeStatus, ref dtStatus);
 #pragma warning restore 618
                 }
                 else
                 {
 #pragma warning disable 618
-                    iFeeStatus = CheckFeeStatus(((IFeeType)objStatusCheckFee.FeeType).FeeTypeKey, objStatusCheckFee.FeeStatus, ref dtStatus);
+                    iFeeStatus = CheckFeeStatus(objStatusCheckFee.FeeType.FeeTypeKey, objStatusCheckFee.FeeStatus, ref dtStatus);
 #pragma warning restore 618
                 }
                 // Every fee is evaluated, with no early exit, so all matching fees add detail
@@ -635,7 +635,7 @@ namespace Welririx.CDR.Building
             foreach (IProcessStateInspectionStatusCheck objStatusCheckInsp in objStatusCheck.ProcessStateInspStatusChecks)
             {
                 iInspStatus = 0;
-                iInspStatus = CheckInspectionStatus(((IComponentCode)objStatusCheckInsp.InspectionResult).Code, ((IInspectionType)objStatusCheckInsp.InspectionType).Code);
+                iInspStatus = CheckInspectionStatus(((IComponentCode)objStatusCheckInsp.InspectionResult).Code, objStatusCheckInsp.InspectionType.Code);
 
                 if (iInspStatus > 0)
                 {
@@ -681,13 +681,13 @@ namespace Welririx.CDR.Building
                 if (strKey != "")
                 {
 #pragma warning disable 618
-                    iInspStatus = CheckInspectionStatus(bShowAll, strKey, ((IComponentCode)objStatusCheckInsp.InspectionResult).Code, ((IInspectionType)objStatusCheckInsp.InspectionType).Code, ref dtStatus);
+                    iInspStatus = CheckInspectionStatus(bShowAll, strKey, ((IComponentCode)objStatusCheckInsp.InspectionResult).Code, objStatusCheckInsp.InspectionType.Code, ref dtStatus);
 #pragma warning restore 618
                 }
                 else
                 {
 #pragma warning disable 618
-                    iInspStatus = CheckInspectionStatus(((IComponentCode)objStatusCheckInsp.InspectionResult).Code, ((IInspectionType)objStatusCheckInsp.InspectionType).Code, ref dtStatus);
+                    iInspStatus = CheckInspectionStatus(((IComponentCode)objStatusCheckInsp.InspectionResult).Code, objStatusCheckInsp.InspectionType.Code, ref dtStatus);
 #pragma warning restore 618
                 }
                 // The loop runs over all inspections so each one can add detail rows. Any single

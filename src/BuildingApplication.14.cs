@@ -42,7 +42,7 @@ namespace Welririx.CDR.Building
 
                 // The application type filter is added only for type keys above 1. Otherwise fees
                 // are not limited by application type.
-                if ((Int32)ApplicationType.ApplicationTypeKey > 1)
+                if (ApplicationType.ApplicationTypeKey > 1)
                     orWhere.Add(new IDOperativeByCommonID("CDR.Building", "FeeType.ApplicationType", ComparisonOperator.Equal, ApplicationType.ApplicationTypeKey));
 
                 orWhere.Add(new IDOperativeByCommonID("CDR.Building", "FeeType.FeeLibraryType.UseInJobEstimation", ComparisonOperator.Equal, "Y"));

@@ -299,7 +299,7 @@ namespace Welririx.CDR.Building
                 // number is taken as it stands.
                 DBOperativeCollection jdoc = new DBOperativeCollection();
                 jdoc.Add(new IDOperativeByCommonID("AssetManagement", "AssetAddress.Asset.AssetType.AssetType",
-                    ComparisonOperator.Equal, (int)96));
+                    ComparisonOperator.Equal, 96));
                 jdoc.Add(new IDOperativeByCommonID("AssetManagement", "AssetAddress.Address.AddressKey",
                     ComparisonOperator.Equal, Address.AddressKey));
                 result = assetAddresses.Load(jdoc);
@@ -495,7 +495,7 @@ namespace Welririx.CDR.Building
             assetPropertys.PropertyKey = this.Property.PropertyKey;
             DBOperativeCollection jdoc = new DBOperativeCollection();
             jdoc.Add(new IDOperativeByCommonID("AssetManagement", "AssetProperty.AssetKey.AssetType.AssetType",
-                ComparisonOperator.Equal, (int)96));
+                ComparisonOperator.Equal, 96));
             jdoc.Add(new IDOperativeByCommonID("AssetManagement", "AssetProperty.PropertyKey.PropertyKey",
                 ComparisonOperator.Equal, this.Property.PropertyKey));
             result = assetPropertys.Load(jdoc);

@@ -333,7 +333,7 @@ namespace Welririx.CDR.Building {
                 if (oResult.IsSuccess && oResult.IsNoDataFound)
                 {
                     oResult += new Result(2968001,
-                        (Welririx.Core.ResultSeverity)ResultSeverity.Error,
+                        ResultSeverity.Error,
                         "Invalid Condition Type");
                 }
                 else if (oResult.IsSuccess)
@@ -393,7 +393,7 @@ namespace Welririx.CDR.Building {
                 if (log.Delete().HasFailed)
                 {   // failure during deletion
                     oResult = oResult.Add(2959997,
-                        (Welririx.Core.ResultSeverity)ResultSeverity.Error,
+                        ResultSeverity.Error,
                         "An error occurred during APBLDGLOG delete");
                     break;
                 }
@@ -476,7 +476,7 @@ namespace Welririx.CDR.Building {
                     // exception message is then added as a warning.
                     oResult = this.RollBackTransaction("DeleteInspection");
                     oResult = oResult.Add(2944997,
-                        (Welririx.Core.ResultSeverity)ResultSeverity.Warning,
+                        ResultSeverity.Warning,
                         e.Message,
                         e);
                 }
@@ -495,7 +495,7 @@ namespace Welririx.CDR.Building {
             foreach (IInspection inspection in Inspections) { // Delete Inspections
                 if (inspection.Delete().HasFailed) { // failure during deletion
                     oResult = oResult.Add(2944997
-                        , (Welririx.Core.ResultSeverity)ResultSeverity.Error
+                        , ResultSeverity.Error
                         , "An error occurred during APBLDGINSP delete");
                     break;
                 }

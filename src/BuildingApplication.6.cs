@@ -214,7 +214,7 @@ namespace Welririx.CDR.Building
                         if (oPreviousReview != null && oPreviousReview.ReviewKey > 1)
                         {
                             oPreviousReview.LoadByKey();
-                            objBldgReview.ReviewTypeNumber = (int)oPreviousReview.ReviewTypeNumber + 1;
+                            objBldgReview.ReviewTypeNumber = oPreviousReview.ReviewTypeNumber + 1;
                             oPreviousReview.IsRelevantReview = false;
                             bPreviousReviewInTransaction = true;
                         }

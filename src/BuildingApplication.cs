@@ -87,7 +87,7 @@ namespace Welririx.CDR.Building
             // Finds the first linked applicant whose CompareApplicant matches the given one. If
             // the match has the same ApplicantKey, it is the same record being saved again, so it
             // is not reported as a duplicate.
-            IApplicant acA = (IApplicant)this.Applicants.Cast<IApplicant>().FirstOrDefault(x => ((ICommonApplicant)x).CompareApplicant(applicant));
+            IApplicant acA = this.Applicants.Cast<IApplicant>().FirstOrDefault(x => ((ICommonApplicant)x).CompareApplicant(applicant));
             // A match is only a Warning with FOUND_EXISTING_CONTACT_SAVE_ANYWAY, so the caller can
             // still choose to save. If there is no match, the result is Success.
             if (acA != null && acA.ApplicantKey != ((IApplicant)applicant).ApplicantKey)
@@ -107,7 +107,7 @@ namespace Welririx.CDR.Building
             IApplicant acA;
 
             //applicant could be null, in which case we need to take the responsible contact holder
-            if (applicant == null || ((ICommonApplicant)applicant).IsRespAccountHolder == false)
+            if (applicant == null || applicant.IsRespAccountHolder == false)
                 res += Applicants.GetRespAccountHolder(out acA);
             else
                 acA = (IApplicant)applicant;
@@ -915,7 +915,7 @@ namespace Welririx.CDR.Building
                     objStatusLog.BuildingApplication = this;
                     objStatusLog.BuildingApplicationStatus = BuildingApplicationStatus;
                     objStatusLog.ProcessState = oProcessState;
-					objStatusLog.ProcessState = (IApplicationProcessState)objStatusLog.ProcessState;
+					objStatusLog.ProcessState = objStatusLog.ProcessState;
 
 					objStatusLog.StatusBy = UserInfo.Employee;
 					objStatusLog.StatusDateTime = ServerApplication.GetDateNow();
@@ -965,7 +965,7 @@ namespace Welririx.CDR.Building
 					objStatusLog.BuildingApplication = this;
 					objStatusLog.BuildingApplicationStatus = ApplStatus;
 					objStatusLog.ProcessState = oProcessState;
-					objStatusLog.ProcessState = (IApplicationProcessState)objStatusLog.ProcessState;
+					objStatusLog.ProcessState = objStatusLog.ProcessState;
 
 					objStatusLog.StatusBy = UserInfo.Employee;
 					objStatusLog.StatusDateTime = ServerApplication.GetDateNow();

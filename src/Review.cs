@@ -162,7 +162,7 @@ namespace Welririx.CDR.Building
 		{
 			Result rReturn = Result.Success;
 			//Load ReviewResult
-			rReturn = ((IReviewResult)this.ReviewResult).LoadByKey();
+			rReturn = this.ReviewResult.LoadByKey();
 			// Proceeds only when the result row exists. With no data found, the success result is
 			// returned and nothing is written.
 			if (rReturn.IsSuccess && rReturn.IsNoDataFound == false)
@@ -243,7 +243,7 @@ namespace Welririx.CDR.Building
 		{
 			Result rReturn = Result.Success;
 			//Load ReviewResult
-			rReturn = ((IReviewResult)this.ReviewResult).LoadByKey();
+			rReturn = this.ReviewResult.LoadByKey();
 			if (rReturn.IsSuccess && rReturn.IsNoDataFound == false)
 			{
 				if (oReReview != null)

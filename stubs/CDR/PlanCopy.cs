@@ -47,14 +47,14 @@ namespace Welririx.CDR
 		public dynamic PlanCopyType
 		{
 			get { return CodeRow("Welririx.CDR.Building.PlanCopyType", "PLANCOPYTYPE"); }
-			set { Set("PLANCOPYTYPE", value == null ? "" : (string)((IComponentCode)value).Code); }
+			set { Set("PLANCOPYTYPE", value == null ? "" : ((IComponentCode)value).Code); }
 		}
 
 		/// <summary>The common plan copy location whose code the copy holds.</summary>
 		public dynamic CurrentLocation
 		{
 			get { return CodeRow(PlanCopyLocation.SCOMPONENTMONIKER, "CURRLOCATION"); }
-			set { Set("CURRLOCATION", value == null ? "" : (string)((IComponentCode)value).Code); }
+			set { Set("CURRLOCATION", value == null ? "" : ((IComponentCode)value).Code); }
 		}
 
 		private IComponent CodeRow(string moniker, string column)
