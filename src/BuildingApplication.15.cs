@@ -31,7 +31,6 @@ namespace Welririx.CDR.Building
         public Result GetInheritedPlanningConditionCount(Hashtable PlanCondTypesToDelete, ref Hashtable ProcessedApplications, ref int nConditionCount, int startingBuildingApplKey)
         {
             Result result = Result.Success;
-            Hashtable htCountedPlanCondTypes = new Hashtable();
             Hashtable htPlanCondTypesToDelete = new Hashtable();
             // This is a working copy, so the tallies added below never change the caller's table.
             // The untouched original is cloned again further down for the recursion into child

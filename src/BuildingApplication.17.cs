@@ -437,10 +437,9 @@ namespace Welririx.CDR.Building
                         int TransactionNumberHolder = 0;
 
                         IFeePayment oPayment = (IFeePayment)ServerApplication.NewComponent("Welririx.CDR.FeePayment", null, UserInfo);
-                        System.Collections.DictionaryEntry de = (System.Collections.DictionaryEntry)cde;
                         if (oPayment != null)
                         {
-                            oPayment = (IFeePayment)de.Value;
+                            oPayment = (IFeePayment)cde.Value;
                             if (oPayment != null)
                             {
                                 if (oPayment.PaymentDateTime == NullDefault.DateTimeDefault)

@@ -411,7 +411,6 @@ namespace Welririx.CDR.Building
         {
             int nMax = displayOrder;
             int nOrderFormStartAppl = displayOrder;
-            IDictionaryEnumerator oDictEnum = sl.GetEnumerator();
 
             // Get the highest display order value from the sorted list object
             foreach (DictionaryEntry de in sl)

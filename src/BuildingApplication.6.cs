@@ -572,13 +572,11 @@ namespace Welririx.CDR.Building
                         IReviewType oReviewType = (IReviewType) ServerApplication.NewComponent
                             ("Welririx.CDR.Building.ReviewType", null, this.UserInfo);
                             
-                        DictionaryEntry oProcessReviewTypeDE = (DictionaryEntry) poDE;
-
                         if ( oReviewType != null )
                         {
                             // The freshly created component is replaced by the review type from
                             // the collection; it only serves as a null check.
-                            oReviewType = (IReviewType) oProcessReviewTypeDE.Value;
+                            oReviewType = (IReviewType) poDE.Value;
                             bool bOkToAddReview = true;
 
                             // execute the add on condition formula

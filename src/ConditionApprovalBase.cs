@@ -395,7 +395,6 @@ namespace Welririx.CDR.Building
         public override Result SetDataValue(string name, System.Object value)
         {
             Result result = Result.Success;
-            bool bTest = false;
             switch (name.ToUpper())
             {
                 case "ADDBY": 
