@@ -1529,35 +1529,35 @@ namespace Welririx.CDR.Building
 		/// <returns>System.String</returns>
 		public string GISToString(string FormatID)
 		{
-			System.Text.StringBuilder sbDummy = new System.Text.StringBuilder();
+			System.Text.StringBuilder sb = new System.Text.StringBuilder();
 			// Format IDs not listed here return an empty string. The two listed at the end throw
 			// instead.
 			switch ( FormatID )
 			{
 				case "GISIcon":
-                    sbDummy.AppendFormat( "" );
+                    sb.AppendFormat( "" );
                     break;
 
 				case "GISLabelOneLine":
 				case "GISLabelTwoLine":
                     // Both label formats give the same single-line text.
-                    sbDummy.AppendFormat( "Bldg. App. Inspection # {0}", this.InspectionKey.ToString() );
+                    sb.AppendFormat( "Bldg. App. Inspection # {0}", this.InspectionKey.ToString() );
 					if(InspectionType.Code.Length>0)
 					{
-						sbDummy.AppendFormat(" - {0}", this.InspectionType);
+						sb.AppendFormat(" - {0}", this.InspectionType);
 					}
                     break;
 
 				case "SubType":
 				case "SubTypeDesc":
-                    sbDummy.AppendFormat("" );
+                    sb.AppendFormat("" );
                     break;
 
 				case "GISSearchStreet":
 				case "PostalCodeNoTrail":
 					throw new NotSupportedException();
 			}
-			return sbDummy.ToString();
+			return sb.ToString();
 		}
 	
 		/// <summary>
