@@ -200,12 +200,16 @@ namespace Welririx.CDR.Building
 
             //Wehere relationship
             DBOperativeCollection oWhereCollection = new DBOperativeCollection();
-            // With an empty or single-space contractor id, no filter is added, and the query
-            // returns every application instead of those of one contractor.
+            // An empty or single-space contractor id is refused, so the query never runs
+            // without the contractor filter.
             if ((this.Contact.Identity.ContractorId.Length > 0) && (this.Contact.Identity.ContractorId != " "))
             {
                 oWhereCollection.Add(new IDOperativeByCommonID("CDR.Building",
                                 "BuildingApplication.Applicants.Contact.Identity.ContractorId", Welririx.Core.Data.ComparisonOperator.EqualTo, this.Contact.Identity.ContractorId));
+            }
+            else
+            {
+                return new Result(2820, this, ResultSeverity.Error, "The contact has no contractor id", "A DataSetPager could not be returned");
             }
 
 

@@ -121,6 +121,17 @@ namespace Welririx.CDR.Building.Tests
 		}
 
 		[Fact]
+		public void AContactWithoutAContractorIdIsRefusedThePortalList()
+		{
+			Ok(NewApplicant(AddApplication("B-1", Welririx.CDR.CDRRespAccountHolder.Default), AddContact("Ann", ""), BuildingApplicantType.Applicant).Add());
+			Applicant portal = New<Applicant>("Applicant");
+			portal.Contact = AddContact("Bob", " ");
+			Welririx.Core.Data.Paging.DataSetPager list;
+			Assert.False(portal.LoadAPInfoByContractorID(out list).IsSuccess);
+			Assert.Null(list);
+		}
+
+		[Fact]
 		public void TheSameLicenceIsCheckedOnceForACapacity()
 		{
 			IBuildingApplication application = AddApplication("B-1", Welririx.CDR.CDRRespAccountHolder.Default);
