@@ -41,9 +41,22 @@ namespace Welririx.CDR.Building
 				dbOperativeCollection.Add(new IDOperativeByCommonID("CDR.Building", "BuildingReviewAssignmentGroup"));
 				DateTime today = ServerApplication.GetDateNow();
 
+				// effective date <= today OR effective date IS NULL
+				DBOperativeCollection where = new DBOperativeCollection();
+				DBOperativeCollection effectiveCriteria = new DBOperativeCollection();
+				effectiveCriteria.Add(new IDOperativeByCommonID("CDR.Building", "BuildingReviewAssignmentGroup.EffectiveDate", ComparisonOperator.IsNull, "null"));
+				effectiveCriteria.Add(new IDOperativeByCommonID("CDR.Building", "BuildingReviewAssignmentGroup.EffectiveDate", ComparisonOperator.LessThanOrEqualTo, today));
+				where.Add(new IDOpNestCollection(effectiveCriteria, Concatinator.OR, Concatinator.AND));
+
+				// expire date >= today OR expire date IS NULL
+				DBOperativeCollection expireCriteria = new DBOperativeCollection();
+				expireCriteria.Add(new IDOperativeByCommonID("CDR.Building", "BuildingReviewAssignmentGroup.ExpireDate", ComparisonOperator.IsNull, "null"));
+				expireCriteria.Add(new IDOperativeByCommonID("CDR.Building", "BuildingReviewAssignmentGroup.ExpireDate", ComparisonOperator.GreaterThanOrEqualTo, today));
+				where.Add(new IDOpNestCollection(expireCriteria, Concatinator.OR, Concatinator.AND));
+
 				// The pager is passed by ref and filled by the select; it stays null if the select
 				// does not assign it.
-				DataSrc.Select_AsSingleTable(dbOperativeCollection, null, null, ref pager);
+				DataSrc.Select_AsSingleTable(dbOperativeCollection, where, null, ref pager);
 				return pager;
 			}
 			catch (Exception ex)

@@ -329,6 +329,23 @@ namespace Welririx.CDR.Building.Tests
 			Assert.Equal(0, assignments.Count);
 		}
 
+		[Fact]
+		public void OnlyEffectiveAssignmentGroupsAreValid()
+		{
+			foreach (string name in new[] { "PLANS", "LATER", "GONE" })
+			{
+				BuildingReviewAssignmentGroup group = New<BuildingReviewAssignmentGroup>("BuildingReviewAssignmentGroup");
+				group.AssignmentGroup = name;
+				group.ObjectModel = "Welririx.CDR.Building.BuildingApplication";
+				group.Property = "ApplicationNumber";
+				if (name == "LATER") group.EffectiveDate = DateTime.Today.AddDays(1);
+				if (name == "GONE") group.ExpireDate = DateTime.Today.AddDays(-1);
+				Ok(group.Add());
+			}
+			DataTable valid = New<BuildingReviewAssignmentGroup>("BuildingReviewAssignmentGroup").LoadValidAssignmentGroups().Tables[0];
+			Assert.Equal(new[] { "PLANS" }, valid.Rows.Cast<DataRow>().Select(r => r["ASSGNGROUP"] as string).Where(g => !string.IsNullOrWhiteSpace(g)).ToArray());
+		}
+
 		private T AddCode<T>(string name, string code) where T : class, IComponentCode
 		{
 			T item = New<T>(name);
