@@ -662,9 +662,8 @@ namespace Welririx.CDR.Building
       {
         if (eApplicant.Delete().HasFailed)
         {
-          // The failure is added with Information severity and does not identify which applicant
-          // failed.
-          result = result.Add(3510998L, ResultSeverity.Information,
+          // The failure does not identify which applicant failed.
+          result = result.Add(3510998L, ResultSeverity.Error,
             "An error occurred during APBLDGAPL delete");
           break;
         }

@@ -101,6 +101,21 @@ namespace Welririx.CDR.Building.Tests
 		}
 
 		[Fact]
+		public void DeletingTheApplicantsFailsOnAnApplicantAlreadyGone()
+		{
+			IBuildingApplication application = AddApplication("B-1", Welririx.CDR.CDRRespAccountHolder.Default);
+			Applicant ann = NewApplicant(application, AddContact("Ann", ""), BuildingApplicantType.Applicant);
+			Ok(ann.Add());
+			BuildingApplication listed = New<BuildingApplication>("BuildingApplication");
+			listed.BuildingApplicationKey = application.BuildingApplicationKey;
+			Ok(listed.LoadByKey());
+			Ok(listed.Applicants.Load());
+			// Another session removes the applicant after this one listed it.
+			Ok(ann.Delete());
+			Assert.False(listed.DeleteApplicants().IsSuccess);
+		}
+
+		[Fact]
 		public void AContractorSeesTheApplicationsItIsAnApplicantOn()
 		{
 			IBuildingApplication first = AddApplication("B-1", Welririx.CDR.CDRRespAccountHolder.Default);
