@@ -208,6 +208,8 @@ namespace Welririx.CDR.Building
 
                 if (isAssocPropADuplicate(oProp).IsNoDataFound == true)
                   FillAssocResult = oProp.AddAssociatedProperty();
+                if (!FillAssocResult.IsSuccess)
+                  break;
               }
             }
 
@@ -222,6 +224,8 @@ namespace Welririx.CDR.Building
 
                 if (isAssocPropADuplicate(oProp).IsNoDataFound == true)
                   FillAssocResult = oProp.AddAssociatedProperty();
+                if (!FillAssocResult.IsSuccess)
+                  break;
               }
             }
           }
@@ -244,6 +248,8 @@ namespace Welririx.CDR.Building
 
                 if (isAssocPropADuplicate(oProp).IsNoDataFound == true)
                   FillAssocResult = oProp.AddAssociatedProperty();
+                if (!FillAssocResult.IsSuccess)
+                  break;
               }
             }
 
@@ -258,6 +264,8 @@ namespace Welririx.CDR.Building
 
                 if (isAssocPropADuplicate(oProp).IsNoDataFound == true)
                   FillAssocResult = oProp.AddAssociatedProperty();
+                if (!FillAssocResult.IsSuccess)
+                  break;
               }
             }
           }
@@ -280,6 +288,8 @@ namespace Welririx.CDR.Building
 
                 if (isAssocPropADuplicate(oProp).IsNoDataFound == true)
                   FillAssocResult = oProp.AddAssociatedProperty();
+                if (!FillAssocResult.IsSuccess)
+                  break;
               }
             }
 
@@ -294,6 +304,8 @@ namespace Welririx.CDR.Building
 
                 if (isAssocPropADuplicate(oProp).IsNoDataFound == true)
                   FillAssocResult = oProp.AddAssociatedProperty();
+                if (!FillAssocResult.IsSuccess)
+                  break;
               }
             }
           }

@@ -494,6 +494,30 @@ namespace Welririx.CDR.Building.Tests
 		}
 
 		[Fact]
+		public void FillingTheSitesOfASavedApplicationKeepsTheFirstFailure()
+		{
+			// The parcel's first address is gone, so adding it as a site fails; the second adds.
+			Welririx.Property.IParcel parcel = (Welririx.Property.IParcel)ServerApplication.NewComponent("Welririx.Property.Parcel", null, m_user);
+			Ok(parcel.Add());
+			Welririx.Property.IAddress[] addresses = new Welririx.Property.IAddress[2];
+			for (int i = 0; i < 2; i++)
+			{
+				addresses[i] = (Welririx.Property.IAddress)ServerApplication.NewComponent("Welririx.Property.Address", null, m_user);
+				Ok(addresses[i].Add());
+				Welririx.Property.IAddressParcelLink link = (Welririx.Property.IAddressParcelLink)ServerApplication.NewComponent("Welririx.Property.AddressParcelLink", null, m_user);
+				link.Address = addresses[i];
+				link.Parcel = parcel;
+				Ok(link.Add());
+			}
+			Ok(addresses[0].Delete());
+			BuildingApplication application = New<BuildingApplication>("BuildingApplication");
+			application.ApplicationType = NewTypeWithInitialState();
+			application.Parcel = parcel;
+			Ok(application.Add());
+			Assert.False(application.FillAssociatedProperties().IsSuccess);
+		}
+
+		[Fact]
 		public void InspectionsReviewsAndConditionsThroughTheApplication()
 		{
 			IApplicationType type = NewTypeWithInitialState();
