@@ -408,8 +408,8 @@ namespace Welririx.CDR.Building
                             bMatch = (fee.FeeType == objFeeType.FeeTypeKey);
                         }
 
-                        // With bShowAll, fees that do not match still get a row, marked Passed,
-                        // but iRet still counts them.
+                        // With bShowAll, fees not in CheckedStatus still get a row, marked Passed,
+                        // and are not counted in iRet.
                         if (bStatus || bShowAll)
                         {
                             if (bMatch && (fee.FeeStatus != FeeStatus.Deleted))
@@ -417,7 +417,7 @@ namespace Welririx.CDR.Building
                                 // The full fee amount is shown as paid plus unpaid, for example
                                 // 40.00 paid and 60.00 unpaid shows as 100.00.
                                 decAmount = fee.TotalPaidAmount + fee.TotalUnpaidAmount;
-                                iRet++;
+                                if (bStatus) iRet++;
 
                                 if (bDetail)
                                 {

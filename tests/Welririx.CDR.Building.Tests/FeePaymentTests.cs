@@ -258,6 +258,24 @@ namespace Welririx.CDR.Building.Tests
 		}
 
 		[Fact]
+		public void ShowingAllFeesCountsOnlyThoseStillUnpaid()
+		{
+			FeeType permit = NewFeeType("BP", 1, 100);
+			BuildingApplication app = NewApplication();
+			Ok(app.AddFee(permit.FeeTypeKey));
+			Ok(app.AddFee(permit.FeeTypeKey));
+			ComponentList toPay = List(Fees(app)[0]);
+			ComponentList payments = List(NewPayment(100m));
+			Ok(app.PayFees(ref toPay, ref payments));
+
+			System.Data.DataTable rows = new System.Data.DataTable();
+			foreach (string name in new[] { "gcStatus", "gcTitle", "gcItemDescription", "gcItemStatus", "gcType", "gcKey", "gcDPDesc", "ProcessStateStatusCheckKey", "AssignedTo", "dueDate", "SOP" })
+				rows.Columns.Add(name);
+			Assert.Equal(1, app.CheckFeeStatus(true, "5", 0, FeeStatus.Unpaid, true, ref rows));
+			Assert.Equal(new[] { "Passed", "Failed" }, rows.Rows.Cast<System.Data.DataRow>().Select(r => (string)r["gcStatus"]));
+		}
+
+		[Fact]
 		public void PayConfirmReverseAndVoidPayments()
 		{
 			FeeType permit = NewFeeType("BP", 1, 100);
