@@ -256,10 +256,9 @@ namespace Welririx.CDR.Building
                             if (oFt != null)
                             {
                                 oFt.FeeTypeKey = af.FeeType;
-                                // A child fee whose type fails to load is skipped. oRetVal still
-                                // keeps the failure, and that failure becomes the return value
-                                // unless a later fee overwrites it.
-                                oRetVal = oFt.LoadByKey();
+                                // A failed load is kept in oRetVal, so this and every later fee
+                                // are skipped and the failure is returned.
+                                oRetVal += oFt.LoadByKey();
                                 if (oRetVal.IsSuccess && oFt.FeeClass != ApplicationFeeType.Initial &&
                                     oFt.InitialDepositFeeLibraryType.FeeTypeKey ==
                                     f.FeeTypeVersion.FeeType.FeeTypeKey)
@@ -296,9 +295,8 @@ namespace Welririx.CDR.Building
                                         if (!oRetVal.IsSuccess)
                                         {
                                             // This break leaves only the inner loop over
-                                            // application fees. The next deposit is still
-                                            // processed, and a later success can overwrite this
-                                            // failure.
+                                            // application fees. The next deposit's fees are
+                                            // skipped, as their loads add to this failure.
                                             break;
                                         }
                                     }

@@ -276,6 +276,21 @@ namespace Welririx.CDR.Building.Tests
 		}
 
 		[Fact]
+		public void AFeeWhoseTypeFailsToLoadFailsTheDepositLinksThoughALaterFeeLoads()
+		{
+			FeeType deposit = NewFeeType("DEP", 1, 500, l => l.FeeClass = ApplicationFeeType.Deposit);
+			FeeType permit = NewFeeType("BP", 1, 100);
+			BuildingApplication app = NewApplication();
+			Ok(app.AddFee(deposit.FeeTypeKey));
+			IFee untyped = New<IFee>("Welririx.CDR.Fee");
+			untyped.Application = app.Application;
+			Ok(untyped.Add());
+			Ok(app.AddFee(permit.FeeTypeKey));
+			Result result = app.UpdateProcessState(New<IStatusLog>("Welririx.CDR.Building.StatusLog"));
+			Assert.Contains(result.Items, item => item.Code == 2052);
+		}
+
+		[Fact]
 		public void PayConfirmReverseAndVoidPayments()
 		{
 			FeeType permit = NewFeeType("BP", 1, 100);
