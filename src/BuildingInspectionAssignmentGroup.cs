@@ -31,10 +31,10 @@ namespace Welririx.CDR.Building
         #region Business Methods
 
         /// <summary>
-        /// Returns all AssignmentGroups.
+        /// Returns the AssignmentGroups effective today and not expired.
         /// 
         /// </summary>
-        /// <returns>(DataSetPager) Pager for all assignment groups.</returns>
+        /// <returns>(DataSetPager) Pager for the valid assignment groups.</returns>
         public DataSetPager LoadValidAssignmentGroups()
         {
             DataSetPager pager = null;
@@ -46,10 +46,21 @@ namespace Welririx.CDR.Building
                 DBOperativeCollection where = new DBOperativeCollection();
 
                 where.Add(new IDOperativeByCommonID("CDR.Building", "BuildingInspectionAssignmentGroup"));
-                ServerApplication.GetDateNow();
+                DateTime today = ServerApplication.GetDateNow();
+
+                // effective date <= today OR effective date IS NULL, expire date >= today OR expire date IS NULL
+                DBOperativeCollection criteria = new DBOperativeCollection();
+                DBOperativeCollection effectiveCriteria = new DBOperativeCollection();
+                effectiveCriteria.Add(new IDOperativeByCommonID("CDR.Building", "BuildingInspectionAssignmentGroup.EffectiveDate", ComparisonOperator.IsNull, "null"));
+                effectiveCriteria.Add(new IDOperativeByCommonID("CDR.Building", "BuildingInspectionAssignmentGroup.EffectiveDate", ComparisonOperator.LessThanOrEqualTo, today));
+                criteria.Add(new IDOpNestCollection(effectiveCriteria, Concatinator.OR, Concatinator.AND));
+                DBOperativeCollection expireCriteria = new DBOperativeCollection();
+                expireCriteria.Add(new IDOperativeByCommonID("CDR.Building", "BuildingInspectionAssignmentGroup.ExpireDate", ComparisonOperator.IsNull, "null"));
+                expireCriteria.Add(new IDOperativeByCommonID("CDR.Building", "BuildingInspectionAssignmentGroup.ExpireDate", ComparisonOperator.GreaterThanOrEqualTo, today));
+                criteria.Add(new IDOpNestCollection(expireCriteria, Concatinator.OR, Concatinator.AND));
 
                 //execute select query and retrieve data
-                DataSrc.Select_AsSingleTable(where, null, null, ref pager);
+                DataSrc.Select_AsSingleTable(where, criteria, null, ref pager);
                 return pager;
                
             }

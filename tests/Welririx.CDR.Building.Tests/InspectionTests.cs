@@ -212,7 +212,15 @@ namespace Welririx.CDR.Building.Tests
 			Assert.True(found);
 			Ok(group.CheckAssignmentGroupExist("north", out found));
 			Assert.True(found);
-			Assert.Contains(group.LoadValidAssignmentGroups().Tables[0].Rows.Cast<DataRow>(), row => "NORTH".Equals(row["ASSGNGROUP"]));
+			BuildingInspectionAssignmentGroup expired = New<BuildingInspectionAssignmentGroup>("Welririx.CDR.Building.BuildingInspectionAssignmentGroup");
+			expired.AssignmentGroup = "SOUTH";
+			expired.ObjectModel = group.ObjectModel;
+			expired.Property = group.Property;
+			expired.ExpireDate = DateTime.Today.AddDays(-1);
+			Ok(expired.Add());
+			DataRow[] valid = group.LoadValidAssignmentGroups().Tables[0].Rows.Cast<DataRow>().ToArray();
+			Assert.Contains(valid, row => "NORTH".Equals(row["ASSGNGROUP"]));
+			Assert.DoesNotContain(valid, row => "SOUTH".Equals(row["ASSGNGROUP"]));
 
 			NewEmployee("INSP2");
 			ArrayList keys = new ArrayList { assignment.AssignmentKey };
