@@ -369,9 +369,11 @@ namespace Welririx.CDR.Building
         if (result.IsSuccess && SiteType.Equals("property"))
         {
           result = this.Property.Property_Parcels.Load();
-          // This load's result is not captured, and the parcel load's result is not checked before
+          // These loads' results are not captured, and the parcel load's result is not checked before
           // the loops run, so a failed load shows only in the returned result.
           this.Property.PropertyAddressLinks.Load();
+          this.Property.PropertyParents.Load();
+          this.Property.PropertyChildren.Load();
 
           foreach (IProperty_Parcel p in this.Property.Property_Parcels)
           {
@@ -426,9 +428,7 @@ namespace Welririx.CDR.Building
           // the key unset, and the key > 1 check then skips the row.
           foreach (IPropertyHierarchy p in this.Property.PropertyParents)
           {
-            // In this loop currency is tested on the child; in the children loop below it is
-            // tested on the parent.
-            if (p.ChildProperty.IsCurrent)
+            if (p.ParentProperty.IsCurrent)
             {
               IAssociatedProperty ap = ServerApplication.NewComponent<IAssociatedProperty>();
               ap.AutoLoad = false;
@@ -458,7 +458,7 @@ namespace Welririx.CDR.Building
 
           foreach (IPropertyHierarchy p in this.Property.PropertyChildren)
           {
-            if (p.ParentProperty.IsCurrent)
+            if (p.ChildProperty.IsCurrent)
             {
               IAssociatedProperty ap = ServerApplication.NewComponent<IAssociatedProperty>();
               ap.AutoLoad = false;

@@ -518,6 +518,30 @@ namespace Welririx.CDR.Building.Tests
 		}
 
 		[Fact]
+		public void OnlyCurrentParentAndChildPropertiesAreLinked()
+		{
+			// A property with an expired child, an expired parent and a current child.
+			Welririx.Property.PropertyInformation property = New<Welririx.Property.PropertyInformation>("Welririx.Property.PropertyInformation");
+			Ok(property.Add());
+			Welririx.Property.PropertyInformation[] related = new Welririx.Property.PropertyInformation[3];
+			for (int i = 0; i < 3; i++)
+			{
+				related[i] = New<Welririx.Property.PropertyInformation>("Welririx.Property.PropertyInformation");
+				if (i < 2)
+					related[i].ExpireDate = DateTime.Today.AddDays(-1);
+				Ok(related[i].Add());
+				Welririx.Property.IPropertyHierarchy row = New<Welririx.Property.IPropertyHierarchy>("Welririx.Property.PropertyHierarchy");
+				row.ParentProperty = i == 1 ? related[i] : property;
+				row.ChildProperty = i == 1 ? property : related[i];
+				Ok(row.Add());
+			}
+			BuildingApplication application = NewLoadedApplication(NewTypeWithInitialState());
+			application.Property = property;
+			Ok(application.FillLinkedProperties());
+			Assert.Equal(related[2].PropertyKey, application.AssociatedProperties.Cast<IAssociatedProperty>().Single().Property.PropertyKey);
+		}
+
+		[Fact]
 		public void InspectionsReviewsAndConditionsThroughTheApplication()
 		{
 			IApplicationType type = NewTypeWithInitialState();
