@@ -953,7 +953,7 @@ namespace Welririx.CDR.Building
 
 			//Load the building application if not loaded
 			if (BuildingApplicationKey > 1 && !IsLoaded)
-				Load();
+				result += Load();
 
 			if (result.IsSuccess)
 			{
@@ -1003,7 +1003,7 @@ namespace Welririx.CDR.Building
 
             //Load the building application if not loaded
             if (BuildingApplicationKey > 1 && !IsLoaded)
-                Load();
+                result += Load();
 
             if (result.IsSuccess)
             {
