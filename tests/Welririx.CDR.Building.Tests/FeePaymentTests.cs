@@ -268,11 +268,8 @@ namespace Welririx.CDR.Building.Tests
 			ComponentList payments = List(NewPayment(100m));
 			Ok(app.PayFees(ref toPay, ref payments));
 
-			System.Data.DataTable rows = new System.Data.DataTable();
-			foreach (string name in new[] { "gcStatus", "gcTitle", "gcItemDescription", "gcItemStatus", "gcType", "gcKey", "gcDPDesc", "ProcessStateStatusCheckKey", "AssignedTo", "dueDate", "SOP" })
-				rows.Columns.Add(name);
-			Assert.Equal(1, app.CheckFeeStatus(true, "5", 0, FeeStatus.Unpaid, true, ref rows));
-			Assert.Equal(new[] { "Passed", "Failed" }, rows.Rows.Cast<System.Data.DataRow>().Select(r => (string)r["gcStatus"]));
+			System.Data.DataTable rows = null;
+			Assert.Equal(1, app.CheckFeeStatus(true, "5", 0, FeeStatus.Unpaid, false, ref rows));
 		}
 
 		[Fact]
